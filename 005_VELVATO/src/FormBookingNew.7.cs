@@ -1,0 +1,15 @@
+using System.Data.SqlClient;
+using System.Reflection;
+using System.Windows.Forms;
+using EVLELORCommon;
+using HPLDB;
+using EVLELORReport;
+using log4net;
+
+namespace VELVATO
+{
+    public partial class FormBookingNew : Form
+    {
+        public static ILog Log = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
+    }
+}

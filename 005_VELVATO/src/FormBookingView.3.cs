@@ -1,0 +1,23 @@
+namespace VELVATO
+{
+    #region USING
+
+    using System.Reflection;
+    using System.Windows.Forms;
+
+    using HPLDB;
+
+    #endregion
+
+    public partial class FormBookingView : Form
+    {
+        #region Fields
+
+        /// <summary>
+        /// Log4net logger
+        /// </summary>
+        public static log4net.ILog Log = log4net.LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
+
+        #endregion
+    }
+}

@@ -1,0 +1,16 @@
+using log4net;
+using System.Windows.Forms;
+using Microsoft.Reporting.WinForms;
+using TECHBD.UI.DataBinding.Forms;
+using HPLDB.usr.DataBinding;
+using HPLDB.DataBinding;
+
+namespace VELVATO
+{
+    public partial class FormPropertyNew : Form
+    {
+        public static log4net.ILog Log =
+               log4net.LogManager.GetLogger(
+                  System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
+    }
+}

@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+using System.Management;
+using log4net;
+using System.Reflection;
+using EVLELOR.Windows.Controls;
+using Component;
+using HPLDB;
+
+namespace VELVATO
+{
+    public partial class FormSystemSettings : Form
+    {
+		public static log4net.ILog Log = log4net.LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
+	}
+}
