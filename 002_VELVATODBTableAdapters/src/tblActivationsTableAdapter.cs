@@ -98,7 +98,7 @@ namespace VELVATO.DBTableAdapters {
 
         private void InitConnection() {
             _connection = new SqlConnection();
-            _connection.ConnectionString = "Data Source=.\\HPLSQLSRV;Initial Catalog=GARDABEX;Persist Security Info=True;User ID=<db-user>;Password=<db-password>";
+            _connection.ConnectionString = "Data Source=.\\HPLSQLSRV;Initial Catalog=HPLDB;Integrated Security=True";
         }
 
         private static SqlParameter CreateParameter(string name, SqlDbType type, string sourceColumn, DataRowVersion version, bool sourceColumnNullMapping) {

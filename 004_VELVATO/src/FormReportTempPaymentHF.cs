@@ -6,7 +6,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using EVLELORCommon;
+using VELVATO;
 using Microsoft.Reporting.WinForms;
 
 namespace VELVATO

@@ -66,7 +66,7 @@ namespace VELVATO
                 // Fill must precede RefreshReport so the receipt renders with data;
                 // ClearBeforeFill empties the table first.
                 this.RptTempReceiptTableAdapter.Fill(this.DBProc.RptTempReceipt, ReceiptNo, ReceivedFrom);
-                ReportParameter p1 = new ReportParameter("FileLocation", ((DS.SystemSetupRow)Common.SystemSetups.
+                ReportParameter p1 = new ReportParameter("FileLocation", ((DB.tblSystemSetupsRow)Common.SystemSetups.
                     FindBySystemKeyName("FILE_SERVER"))["SystemKeyValue"].ToString());
                 ReportParameter p2 = new ReportParameter("LogoLink", LogoLink);
                 // Parameter names must match those declared in ReportTempReceipt.rdlc, or

@@ -104,7 +104,7 @@ namespace VELVATO
         {
             this.components = new System.ComponentModel.Container();
             ReportDataSource reportDataSource1 = new ReportDataSource();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormRptTempInvoiceFPage));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormRptTempInvoiceHMakerFPage));
             this.DBProc = new DBProc();
             this.reportViewer1 = new ReportViewer();
             this.RptTempInvoiceHolidayMakerBindingSource = new BindingSource(this.components);

@@ -6,7 +6,7 @@ namespace VELVATO
     using System.Windows.Forms;
     using VELVATO.DBTableAdapters;
     using VELVATO.DBProcTableAdapters;
-    using ALNOLIX.UI.Forms;
+    using TECHBD.UI.Forms;
     using System.Drawing;
 
     public class FormAddNotes : Form

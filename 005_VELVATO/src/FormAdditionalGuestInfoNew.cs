@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using HPLCommon;
 using System.Data;
 using System.Net.NetworkInformation;
 using DataTable = System.Data.DataTable;

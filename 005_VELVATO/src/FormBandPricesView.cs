@@ -9,7 +9,7 @@ namespace VELVATO
     using System.Windows.Forms;
     using VELVATO.DBTableAdapters;
     using log4net;
-    using ALNOLIX.UI.Forms;
+    using TECHBD.UI.Forms;
 
     public class FormBandPricesView : Form
     {

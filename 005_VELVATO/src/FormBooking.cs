@@ -3,7 +3,6 @@ namespace VELVATO
 	using System;
 	using System.Collections.Generic;
 	using System.Windows.Forms;
-	using HPLCommon;
 	using System.Data.SqlClient;
 	using TECHBD.UI.Forms;
 

@@ -2,8 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using HPLCommon;
-using HPLDatabase;
+using VELVATO;
 using VELVATO.Properties;
 
 using System.Web;

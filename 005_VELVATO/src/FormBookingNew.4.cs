@@ -1,4 +1,3 @@
-using HPLCommon;
 using VELVATO.DBProcTableAdapters;
 using VELVATO.DBTableAdapters;
 using log4net;

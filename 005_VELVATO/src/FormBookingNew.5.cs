@@ -10,7 +10,9 @@ namespace VELVATO
     /// </summary>
     public partial class FormBookingNew : Form
     {
+#if DUPLICATE
         public static log4net.ILog Log;
+#endif
         
         void CreateOneInvoice(string BInvoiceNo)
         {

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using VELVATO.DBProcTableAdapters;
 using VELVATO.DBTableAdapters;
 using Microsoft.Reporting.WinForms;
-using Action = HPLCommon.EnumData.Action;
 
 #endregion
 

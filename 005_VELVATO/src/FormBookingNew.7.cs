@@ -1,9 +1,6 @@
 using System.Data.SqlClient;
 using System.Reflection;
 using System.Windows.Forms;
-using EVLELORCommon;
-using HPLDB;
-using EVLELORReport;
 using log4net;
 
 namespace VELVATO

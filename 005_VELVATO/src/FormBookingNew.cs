@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using HPLReport;
 using log4net;
 
 namespace VELVATO
@@ -48,7 +47,9 @@ namespace VELVATO
         DateTime oldBookingFrom;
         DateTime oldBookingTo;
         private Decimal RoundFigure = 0;
+#if DUPLICATE
         public static ILog Log;
+#endif
         #endregion
 
         #region Controls

@@ -1,7 +1,6 @@
 namespace VELVATO
 {
-    using HPLCommon;
-    using HPLDAL;
+    using VELVATO;
     using VELVATO.DBTableAdapters;
     using Microsoft.Reporting.WinForms;
     using System;
@@ -107,7 +106,7 @@ namespace VELVATO
             }
             else
             {
-                if (status != (int)STATUSES.NEW)
+                if (status != 0)
                 {
                     ReCalculateRent(false);
 
@@ -235,7 +234,7 @@ namespace VELVATO
             OldDiscount = 0;
             OldVat = 0;
 
-            if (status != (int)STATUSES.NEW)
+            if (status != 0)
             {
                 this.getOldRentTableAdapter.Fill(dB.GetOldRent, BookingRefNo, isAdjust);
                 if (dB.GetOldRent.Rows.Count > 0)

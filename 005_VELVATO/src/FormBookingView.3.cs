@@ -5,7 +5,6 @@ namespace VELVATO
     using System.Reflection;
     using System.Windows.Forms;
 
-    using HPLDB;
 
     #endregion
 

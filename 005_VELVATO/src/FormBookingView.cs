@@ -11,7 +11,9 @@ namespace VELVATO
 {
     public partial class FormBookingView : Form
     {
+#if DUPLICATE
         public static log4net.ILog Log;
+#endif
 
         private decimal PerHoliCost = 0;
         private decimal PerFixAmount = 0;

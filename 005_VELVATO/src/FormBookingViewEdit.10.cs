@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows;
 using System.Web;
 using System.Windows.Forms;
-using TECHBD.UI.Controls;
 using System.Drawing.Printing;
 using Microsoft.Win32;
 using System.Net.Mail;
@@ -12,11 +11,8 @@ using System.Data.SqlClient;
 using System.Timers;
 
 //EVLELOR_DB
-using HPLDB;
-using DB_CommonTableAdapters = HPLDB.DB_CommonTableAdapters;
+using VELVATO;
 
-//EVLELOR_Common
-using EVLELOR_Common;
 
 
 namespace VELVATO

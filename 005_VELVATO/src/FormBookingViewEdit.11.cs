@@ -44,7 +44,7 @@ namespace VELVATO
             DataRow[] drInvoice;
             DataRow[] drRent;
 
-            if (this.status == Constants.InvoiceStatus.UPCOMING)
+            if (this.status == 0)
             {
                 foreach (DataRow drHeaderDeposit in dB.tblInvoices.Select("BookingRefNo='" + this.BookingRefNo + "' and InvoiceNo='" + this.txtDepositInvRefNo.Text + "'"))
                 {

@@ -7,9 +7,6 @@ using System.Management;
 using System.Security.Cryptography;
 using Microsoft.VisualBasic;
 using log4net;
-using Techbd.Common.Utils;
-using Techbd.UI.Common;
-using Techbd.Common.Constants;
 
 namespace VELVATO
 {

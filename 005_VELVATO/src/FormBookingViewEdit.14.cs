@@ -5,10 +5,8 @@ using System.Data;
 using System.Management;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using HPLCommon;
 using VELVATO.DBTableAdapters;
 using Microsoft.Reporting.WinForms;
-using HPLReport;
 using System.Web.UI.WebControls;
 using log4net;
 

@@ -696,6 +696,12 @@ namespace VELVATO
 
         }
 
+        private void cmbStatus_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+            TextChanged(sender, e);
+        }
+
         private void btnSelectPropCleaner_Click(object sender, EventArgs e)
         {
             Dictionary<string, string> result = FormSearchMaintenanceProvider.SelectOne();

@@ -6,12 +6,6 @@ using System.Windows.Forms;
 using log4net;
 using System.Data.SqlClient;
 
-using HPLCommon;
-using HPLReport;
-using VELVATO.Invoice;
-using VELVATO.NewOwner;
-using VELVATO.NewProperty;
-using VELVATO.NewPropertyMaintenance;
 using Microsoft.Reporting.WinForms;
 
 using System.Net.Mail;

@@ -7,7 +7,6 @@ using VELVATO.DBProcTableAdapters;
 using System.Data.SqlClient;
 using System.Web;
 using System.Net.NetworkInformation;
-using EVLELORReport;
 using Microsoft.Reporting.WinForms;
 using log4net;
 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using EVLELORCommon;
 
 namespace VELVATO
 {

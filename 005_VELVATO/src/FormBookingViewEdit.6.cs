@@ -16,13 +16,7 @@ using log4net;
 
 using Microsoft.Reporting.WinForms;
 using Microsoft.Win32;
-using Techno;
-using Techno.Export.ToExcel;
-using Techno.Export.ToExcel.FormatColumns;
-using HPLIT.Tools;
-using EVLELORSend.Tools;
 using TECHBD.UI.Forms;
-using Techno.Data.Tools;
 
 namespace VELVATO
 {

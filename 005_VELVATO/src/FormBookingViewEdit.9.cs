@@ -13,10 +13,8 @@ using System.Net.Mime;
 using System.Windows;
 using VELVATO.DBTableAdapters;
 using Microsoft.Win32;
-using HPLCommon;
 using Microsoft.Reporting.WinForms;
 using TECHBD.UI.Forms;
-using HPLReport;
 
 
 namespace VELVATO
@@ -358,7 +356,7 @@ namespace VELVATO
                         {
                             if (refNoLink.Contains("AE") || refNoLink.Contains("PLet") || refNoLink.Contains("CLet"))
                             {
-                                FormDocumentEmail.ShowPropertyEmail(refNoLink);
+                                FormDocumentEmail.ShowPropertyEmail(refNoLink, null, null);
                             }
                             else
                             {
@@ -775,7 +773,7 @@ namespace VELVATO
                     {
                         if (Convert.ToBoolean(Program.SystemSetups.FindBySystemKeyName("WEBBOOKING_SYNC_ENABLED")["SystemKeyValue"]))
                         {
-                            WebBookingSync.Push(bookingsRow.RefNo, bookingsRow.PropertyRefNo, bookingsRow.BookingFrom, bookingsRow.BookingTo, true, false);
+                            WebBookingSync.Push(bookingsRow.RefNo, bookingsRow.PropertyRefNo, bookingsRow.BookingFrom, bookingsRow.BookingTo, true, false, false);
                         }
                         tblBookingsTableAdapter.Update(dB.tblBookings);
                         Program.HideProgress();

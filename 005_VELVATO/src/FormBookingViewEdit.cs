@@ -5,10 +5,7 @@ using System.Windows.Forms;
 using System.Data;
 
 
-using VELVATO.BLL;
 using VELVATO.DBTableAdapters;
-using VELVATO.DAL;
-using Microsoft.ReportingServices.DataVisualization.Processing;
 using TECHBD.UI.Forms;
 
 namespace VELVATO

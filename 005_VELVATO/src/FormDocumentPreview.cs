@@ -28,8 +28,8 @@ namespace VELVATO
         private System.Windows.Forms.RadioButton rdbEmail;
         private System.Windows.Forms.RadioButton rdbAttachment;
         private System.Windows.Forms.Label lblSendOptions;
-        private ALNOLIX.UI.Forms.ImageButton btnSend;
-        private ALNOLIX.UI.Forms.ImageButton btnPrint;
+        private TECHBD.UI.Forms.ImageButton btnSend;
+        private TECHBD.UI.Forms.ImageButton btnPrint;
         private System.Windows.Forms.Panel pnlEditor;
 
         /// <summary>
@@ -464,8 +464,8 @@ namespace VELVATO
             this.rdbEmail = new System.Windows.Forms.RadioButton();
             this.rdbAttachment = new System.Windows.Forms.RadioButton();
             this.lblSendOptions = new System.Windows.Forms.Label();
-            this.btnSend = new ALNOLIX.UI.Forms.ImageButton();
-            this.btnPrint = new ALNOLIX.UI.Forms.ImageButton();
+            this.btnSend = new TECHBD.UI.Forms.ImageButton();
+            this.btnPrint = new TECHBD.UI.Forms.ImageButton();
             this.SuspendLayout();
             // 
             // pnlEditor

@@ -4,9 +4,7 @@ using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
-using HPLDB.dsTableAdapters;
 using log4net;
-using ALNOLIX.UI.Forms;
 using System.Linq;
 
 namespace VELVATO

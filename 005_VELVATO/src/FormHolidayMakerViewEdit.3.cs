@@ -5,9 +5,6 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Lorrizo.Data;
-using Lorrizo.Data.BusinessEntities;
-using Lorrizo.Data.BusinessTransactions;
 using Lorrizo.Utility;
 using log4net;
 using TECHBD.UI.Forms;
@@ -16,7 +13,9 @@ namespace VELVATO
 {
     public partial class FormHolidayMakerViewEdit : Form
     {
+#if DUPLICATE
         public static ILog Log;
+#endif
         private void tblAdditionalPartyMemberDataGridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.ColumnIndex == 16)

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
-using TECHBD.Data;
 
 
-using TECHBD.Logic;
 using TECHBD.UI.Forms;
 
 using System.Reflection;

@@ -7,9 +7,7 @@ using System.Windows.Forms;
 using TECHBD.UI.Forms;
 using System.Drawing.Printing;
 using System.Data.SqlClient;
-using ZALBEBEX.Util;
-using HPLDB;
-using VELVATO.Data;
+using VELVATO;
 
 namespace VELVATO
 {

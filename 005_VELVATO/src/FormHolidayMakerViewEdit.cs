@@ -248,7 +248,9 @@ namespace VELVATO
         private Label lblHolidayMaker;
         private Label lblStatus;
 
+#if DUPLICATE
         public static log4net.ILog Log;
+#endif
 
 
         public static Dictionary<string, string> ShowHolidayMaker(string refNo)

@@ -2,9 +2,7 @@ namespace VELVATO {
     using System.Reflection;
     using System.Windows.Forms;
 
-    using HPLCommon;
 
-    using HPLDB;
 
     using log4net;
 

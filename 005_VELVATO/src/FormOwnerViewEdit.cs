@@ -14,7 +14,9 @@ namespace VELVATO
         bool IsDirty;
         string Status;
         string DefaultEmail;
+#if DUPLICATE
         public static ILog Log;       
+#endif
         Dictionary<string, string[]> SelectedOwner = new Dictionary<string, string[]>();
         Dictionary<string, string[]> SelectedValue = new Dictionary<string, string[]>();
         string LetterID = "";

@@ -27,7 +27,9 @@ namespace VELVATO
         /// <summary>
         /// Static, so every instance of this form writes through the same logger.
         /// </summary>
+#if DUPLICATE
         public static log4net.ILog Log;
+#endif
 
         private void FormOwnerViewEdit_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -414,7 +416,7 @@ namespace VELVATO
                                 // The progress indicator is shown around the email view and hidden
                                 // once it returns.
                                 Program.ShowProgress("Loading...");
-                                FormDocumentEmail.ShowPropertyEmail(str);
+                                FormDocumentEmail.ShowPropertyEmail(str, null, null);
                                 Program.HideProgress();
                             }
                             else
@@ -431,7 +433,7 @@ namespace VELVATO
                     else if (eventLinkRef.Contains("AE") || eventLinkRef.Contains("PLet") || eventLinkRef.Contains("CLet"))
                     {
                         Program.ShowProgress("Loading...");
-                        FormDocumentEmail.ShowPropertyEmail(eventLinkRef);
+                        FormDocumentEmail.ShowPropertyEmail(eventLinkRef, null, null);
                         Program.HideProgress();
                     }
 

@@ -1136,21 +1136,21 @@ namespace VELVATO
             if (RefNo.StartsWith("O"))
             {
 
-                SystemEvents.NewEvents("Payment to Owner", null, null, null, StName, RefNo);
+                SystemEvents.NewEvents("Payment to Owner", null, null, null, StName, RefNo, null, null, null, null);
                 DBProcTableAdapters.QueriesTableAdapter queryadapter = new DBProcTableAdapters.QueriesTableAdapter();
                 queryadapter.EmailHistoryR2(null, RefNo, null, PropertyNo, null, null, null, "Statements produced", StNo, Program.UserID, DateTime.Now, null);
 
             }
             else if (RefNo.StartsWith("M"))
             {
-                SystemEvents.NewEvents("Payment to Maintenance Company", null, null, null, null, null, StName, RefNo);
+                SystemEvents.NewEvents("Payment to Maintenance Company", null, null, null, null, null, StName, RefNo, null, null);
                 DBProcTableAdapters.QueriesTableAdapter queryadapter = new DBProcTableAdapters.QueriesTableAdapter();
                 queryadapter.EmailHistoryR2(null, null, RefNo, PropRefNo, null, null, null, "Statements produced", StNo, Program.UserID, DateTime.Now, null);
 
             }
             else if (RefNo.StartsWith("H"))
             {
-                SystemEvents.NewEvents("Refund to Holidaymaker", null, StName, RefNo);
+                SystemEvents.NewEvents("Refund to Holidaymaker", null, StName, RefNo, null, null, null, null, null, null);
                 DBProcTableAdapters.QueriesTableAdapter queryadapter = new DBProcTableAdapters.QueriesTableAdapter();
                 queryadapter.EmailHistoryR2(RefNo, null, null, PropRefNo, null, null, null, "Statements produced", StNo, Program.UserID, DateTime.Now, null);
 

@@ -3,12 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Timers;
 using System.Windows.Forms;
-using VELVATO.WinParts.Controls;
-using VELVATO.WinParts.Utilities;
-using VELVATO.WinParts.PopUps;
 using log4net;
-using HPLReport;
-using HPLCommon;
 
 namespace VELVATO
 {
@@ -17,7 +12,9 @@ namespace VELVATO
         #region Properties
 
 
+#if DUPLICATE
         public static ILog Log;
+#endif
 
 
         #endregion

@@ -1,6 +1,6 @@
 namespace VELVATO
 {
-    using HPLReport;
+    using VELVATO;
     using Microsoft.Reporting.WinForms;
     using System;
     using System.Collections.Generic;

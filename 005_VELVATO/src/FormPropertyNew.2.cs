@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using VELVATO.Utils;
 using System.Data.SqlClient;
 using Microsoft.Win32;
 
@@ -422,6 +421,35 @@ namespace VELVATO
         private void addressL2TextBox_Leave(object sender, EventArgs e)
         {
             addressL2TextBox.Text = System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase(addressL2TextBox.Text);
+        }
+
+        private void propNameTextBox_Leave(object sender, EventArgs e)
+        {
+        }
+
+        private void streetNameTextBox_Leave(object sender, EventArgs e)
+        {
+            streetNameTextBox.Text = System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase(streetNameTextBox.Text);
+        }
+
+        private void localityTextBox_Leave(object sender, EventArgs e)
+        {
+            localityTextBox.Text = System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase(localityTextBox.Text);
+        }
+
+        private void townTextBox_Leave(object sender, EventArgs e)
+        {
+            townTextBox.Text = System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase(townTextBox.Text);
+        }
+
+        private void countyTextBox_Leave(object sender, EventArgs e)
+        {
+            countyTextBox.Text = System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase(countyTextBox.Text);
+        }
+
+        private void countryTextBox_Leave(object sender, EventArgs e)
+        {
+            countryTextBox.Text = System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase(countryTextBox.Text);
         }
 
         private void tblImagesDataGridView_CellContentClick(object sender, DataGridViewCellEventArgs e)

@@ -1,9 +1,6 @@
 using log4net;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
-using TECHBD.UI.DataBinding.Forms;
-using HPLDB.usr.DataBinding;
-using HPLDB.DataBinding;
 
 namespace VELVATO
 {

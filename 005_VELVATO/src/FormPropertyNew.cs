@@ -3,9 +3,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using log4net;
-using HPLDB;
+using VELVATO;
 using VELVATO.DBTableAdapters;
-using TECHBD.UI.Forms.Common;
 using System.Web;
 
 namespace VELVATO
@@ -311,7 +310,7 @@ namespace VELVATO
 
                 if (chkHtml1.Checked)
                 {
-                    txtResult1.Lines = StripHTML(txtWeb1.Text).Split("\r".ToCharArray());
+                    txtResult1.Lines = FormPropertyViewEdit.StripHTML(txtWeb1.Text).Split("\r".ToCharArray());
                     this.dB.tblProperties.Rows[0]["Web1"] = txtResult1.Text;
                 }
                 else
@@ -320,7 +319,7 @@ namespace VELVATO
                 }
                 if (chkHtml2.Checked)
                 {
-                    txtResult2.Lines = StripHTML(txtWeb2.Text).Split("\r".ToCharArray());
+                    txtResult2.Lines = FormPropertyViewEdit.StripHTML(txtWeb2.Text).Split("\r".ToCharArray());
                     this.dB.tblProperties.Rows[0]["Web2"] = txtResult2.Text;
                 }
                 else
@@ -329,7 +328,7 @@ namespace VELVATO
                 }
                 if (chkHtml3.Checked)
                 {
-                    txtResult3.Lines = StripHTML(txtWeb3.Text).Split("\r".ToCharArray());
+                    txtResult3.Lines = FormPropertyViewEdit.StripHTML(txtWeb3.Text).Split("\r".ToCharArray());
                     this.dB.tblProperties.Rows[0]["Web3"] = txtResult3.Text;
                 }
                 else
@@ -338,7 +337,7 @@ namespace VELVATO
                 }
                 if (chkHtml4.Checked)
                 {
-                    txtResult4.Lines = StripHTML(txtWeb4.Text).Split("\r".ToCharArray());
+                    txtResult4.Lines = FormPropertyViewEdit.StripHTML(txtWeb4.Text).Split("\r".ToCharArray());
                     this.dB.tblProperties.Rows[0]["Web4"] = txtResult4.Text;
                 }
                 else
@@ -347,7 +346,7 @@ namespace VELVATO
                 }
                 if (chkHtml5.Checked)
                 {
-                    txtResult5.Lines = StripHTML(txtWeb5.Text).Split("\r".ToCharArray());
+                    txtResult5.Lines = FormPropertyViewEdit.StripHTML(txtWeb5.Text).Split("\r".ToCharArray());
                     this.dB.tblProperties.Rows[0]["Web5"] = txtResult5.Text;
                 }
                 else
@@ -356,7 +355,7 @@ namespace VELVATO
                 }
                 if (chkHtml6.Checked)
                 {
-                    txtResult6.Lines = StripHTML(txtWeb6.Text).Split("\r".ToCharArray());
+                    txtResult6.Lines = FormPropertyViewEdit.StripHTML(txtWeb6.Text).Split("\r".ToCharArray());
                     this.dB.tblProperties.Rows[0]["Web6"] = txtResult6.Text;
                 }
                 else
@@ -365,7 +364,7 @@ namespace VELVATO
                 }
                 if (chkHtml7.Checked)
                 {
-                    txtResult7.Lines = StripHTML(txtWeb7.Text).Split("\r".ToCharArray());
+                    txtResult7.Lines = FormPropertyViewEdit.StripHTML(txtWeb7.Text).Split("\r".ToCharArray());
                     this.dB.tblProperties.Rows[0]["Web7"] = txtResult7.Text;
                 }
                 else
@@ -374,7 +373,7 @@ namespace VELVATO
                 }
                 if (chkHtml8.Checked)
                 {
-                    txtResult8.Lines = StripHTML(txtWeb8.Text).Split("\r".ToCharArray());
+                    txtResult8.Lines = FormPropertyViewEdit.StripHTML(txtWeb8.Text).Split("\r".ToCharArray());
                     this.dB.tblProperties.Rows[0]["Web8"] = txtResult8.Text;
                 }
                 else
@@ -383,7 +382,7 @@ namespace VELVATO
                 }
                 if (chkHtml9.Checked)
                 {
-                    txtResult9.Lines = StripHTML(txtWeb9.Text).Split("\r".ToCharArray());
+                    txtResult9.Lines = FormPropertyViewEdit.StripHTML(txtWeb9.Text).Split("\r".ToCharArray());
                     this.dB.tblProperties.Rows[0]["Web9"] = txtResult9.Text;
                 }
                 else
@@ -392,7 +391,7 @@ namespace VELVATO
                 }
                 if (chkHtml10.Checked)
                 {
-                    txtResult10.Lines = StripHTML(txtWeb10.Text).Split("\r".ToCharArray());
+                    txtResult10.Lines = FormPropertyViewEdit.StripHTML(txtWeb10.Text).Split("\r".ToCharArray());
                     this.dB.tblProperties.Rows[0]["Web10"] = txtResult10.Text;
                 }
                 else

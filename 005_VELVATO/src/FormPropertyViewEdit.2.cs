@@ -6,9 +6,7 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using System.Web;
-using HPLDB;
-using EVLELORCommon;
-using EVLELORControl;
+using VELVATO;
 
 namespace VELVATO
 {

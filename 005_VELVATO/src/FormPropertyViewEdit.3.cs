@@ -11,10 +11,6 @@ using System.Drawing.Imaging;
 using Microsoft.Reporting;
 using Microsoft.Reporting.WinForms;
 
-using EVLELOR.Common;
-using EVLELOR.Enum;
-using EVLELOR.Business;
-using EVLELOR.Objects;
 
 using VELVATO.DBTableAdapters;
 namespace VELVATO

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 
 using System.Windows.Forms;
-using HPLCommon.Entity;
-using VELVATO.Commands;
 
 namespace VELVATO
 {
@@ -569,7 +567,7 @@ namespace VELVATO
         /// </summary>
         /// <param name="source">The source.</param>
         /// <returns></returns>
-        private string StripHTML(string source)
+        internal static string StripHTML(string source)
         {
             try
             {

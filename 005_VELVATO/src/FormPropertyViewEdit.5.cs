@@ -11,6 +11,8 @@ namespace VELVATO
 {
     public partial class FormPropertyViewEdit : Form
     {
+#if DUPLICATE
         public static log4net.ILog Log = log4net.LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
+#endif
     }
 }

@@ -10,7 +10,6 @@ using System.Drawing.Printing;
 using VELVATO.DBProcTableAdapters;
 using System.Drawing.Imaging;
 using log4net;
-using HPLCommon;
 
 
 namespace VELVATO
@@ -29,7 +28,9 @@ namespace VELVATO
         private string LetterReceipientId = "";
         private string propTitle = "";
 
+#if DUPLICATE
         public static ILog Log;
+#endif
 
         #region Constructor Code
 

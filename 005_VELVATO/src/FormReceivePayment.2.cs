@@ -12,7 +12,9 @@ namespace VELVATO
 {
     public partial class FormReceivePayment : Form
     {
+#if DUPLICATE
         public static ILog Log;
+#endif
 
         private void btnUpdate_Click(object sender, EventArgs e)
         {

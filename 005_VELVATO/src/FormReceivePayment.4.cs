@@ -14,7 +14,9 @@ namespace VELVATO
     {
         #region Fields
 
+#if DUPLICATE
         public static ILog Log;
+#endif
         #endregion
         #region Methods
         private void AddSurcharge()

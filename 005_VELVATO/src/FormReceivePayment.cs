@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using TECHBD.UI.Forms;
-using VELVATO.Operations;
 using VELVATO.DBTableAdapters;
 using System.Linq;
 
@@ -12,7 +11,9 @@ namespace VELVATO
 {
  public partial class FormReceivePayment : Form
     {
+#if DUPLICATE
         public static log4net.ILog Log;
+#endif
 
         private static string EscapeFilterValue(string value)
         {

@@ -3,7 +3,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.IO;
-using HPLCommon;
 using System.Collections.Generic;
 
 namespace VELVATO

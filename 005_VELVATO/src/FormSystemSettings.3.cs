@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using HPLCommon;
-using HPLDB;
-using HPLReport.ReportClasses.Sales;
 
 
 namespace VELVATO

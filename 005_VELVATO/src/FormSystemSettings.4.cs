@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
-using HPLCommon;
 namespace VELVATO
 {
 	public partial class FormSystemSettings : Form

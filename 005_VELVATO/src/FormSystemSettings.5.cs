@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using log4net;
-using HPLCommon;
 namespace VELVATO
 {
     public partial class FormSystemSettings : Form

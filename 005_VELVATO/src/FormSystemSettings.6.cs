@@ -5,15 +5,10 @@ using System.Windows.Forms;
 
 using System.Drawing.Imaging;
 
-using VELVATO.Settings;
 using System.Data.SqlClient;
 
 
 using Microsoft.Reporting.WinForms;
-using VELVATO.SMS;
-using VELVATO.Email;
-using VELVATO.Statements;
-using VELVATO.SystemEvents;
 
 
 namespace VELVATO

@@ -10,7 +10,9 @@ namespace VELVATO
 
     public partial class FormSystemSettings : Form
     {
+#if DUPLICATE
         public static log4net.ILog Log;
+#endif
 
         private void tblEnumInvoiceTypesDataGridView_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {

@@ -2,9 +2,6 @@ using System.Windows.Forms;
 using System.Management;
 using log4net;
 using System.Reflection;
-using EVLELOR.Windows.Controls;
-using Component;
-using HPLDB;
 
 namespace VELVATO
 {

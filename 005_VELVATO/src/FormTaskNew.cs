@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using HPLCommon;
 using System.Data;
 using log4net;
 using System.Reflection;

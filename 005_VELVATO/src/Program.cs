@@ -4,9 +4,7 @@ using System.IO;
 using DB = VELVATO.DB;
 using System.Diagnostics;
 using System.Net;
-using HPLCommon;
 using System.Drawing;
-using HPLCommon.Properties;
 using System.Xml;
 using System.Threading;
 using System.Reflection;
@@ -100,6 +98,7 @@ namespace VELVATO
             {
                 Application.DoEvents();
             }
+            f.Close();
         }
 
         public static string UserID

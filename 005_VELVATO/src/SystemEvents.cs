@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using DB = VELVATO.DB;
 using VELVATO;
-using ALNOLIX.UI.Forms;
 
 namespace VELVATO
 {

@@ -15,7 +15,6 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using VELVATO.DBTableAdapters;
-using HPLDB;
 using System.Reflection;
 using log4net;
 

@@ -12,8 +12,6 @@
 using System;
 using System.Windows.Forms;
 using System.IO;
-using Microsoft.SqlServer.Management.Smo;
-using Microsoft.SqlServer.Management.Common;
 using System.Data.SqlClient;
 using System.Data;
 

@@ -10,7 +10,6 @@
  */
 using System;
 using System.Windows.Forms;
-using Microsoft.SqlServer.Management.Smo;
 using System.Security.Cryptography;
 using System.Data.SqlClient;
 using log4net;

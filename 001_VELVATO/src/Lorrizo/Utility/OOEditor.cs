@@ -139,8 +139,10 @@ namespace Lorrizo.Utility
             process.StartInfo.FileName = "soffice.exe";
             process.StartInfo.CreateNoWindow = true;
             // Process.Start returns false when no new process was started, which here becomes an
-            // exception; a missing executable instead makes Start itself throw.
-            if (!process.Start()) throw new InvalidProgramException("OpenOffice failed to start.");
+            // exception; a missing executable makes Start throw, and then nothing is started: the
+            // bootstrap later connects to whatever office is there.
+            try { if (!process.Start()) throw new InvalidProgramException("OpenOffice failed to start."); }
+            catch (System.ComponentModel.Win32Exception ex) { Log.Warn("OpenOffice not started: " + ex.Message); }
         }
 
         /// <summary>
@@ -151,6 +153,7 @@ namespace Lorrizo.Utility
             // GetWindowHandle polls the document's frame for its Win32 window, so a document must
             // already be created or loaded before this call.
             IntPtr Handle = GetWindowHandle();
+            if (Handle == IntPtr.Zero) return;
             SetParent(Handle, container.Handle);
             // A GWL_STYLE value replaces the whole window style, so setting only WS_VISIBLE drops
             // the caption and borders and leaves a bare visible child window.

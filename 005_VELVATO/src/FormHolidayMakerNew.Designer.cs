@@ -1,0 +1,133 @@
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using TECHBD.UI.Forms;
+
+namespace VELVATO
+{
+    partial class FormHolidayMakerNew
+    {
+        private System.ComponentModel.IContainer components = null;
+        private DB dB;
+        private DBTableAdapters.tblHolidayMakersTableAdapter tblHolidayMakersTableAdapter;
+        private DBTableAdapters.tblEnumTitlesTableAdapter tblEnumTitlesTableAdapter;
+        private DBTableAdapters.tblEnumEnquirySourcesTableAdapter tblEnumEnquirySourcesTableAdapter;
+        /// <summary>The text boxes of the holiday maker's columns, by column name.</summary>
+        private Dictionary<string, TextBox> Fields = new Dictionary<string, TextBox>();
+        private TextBox refNoTextBox;
+        private Label lblDateTime;
+        private ComboBox cmbTitle;
+        private ComboBox cmbEnquirySource;
+        private ComboBox cmbStatus;
+        private RadioButton rdbDefaultEmail1;
+        private RadioButton rdbDefaultEmail2;
+        private RadioButton rdbDefaultEmail3;
+        private ImageButton btnSave;
+        private ImageButton btnCancel;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void Field(string label, string column, int x, int y, int width)
+        {
+            FormLayout.Label(this, label, x, y);
+            TextBox box = FormLayout.TextBox(this, char.ToLower(column[0]) + column.Substring(1) + "TextBox", x + 110, y, width);
+            Fields.Add(column, box);
+        }
+
+        private ComboBox Combo(string name, int x, int y, params object[] items)
+        {
+            ComboBox box = new ComboBox();
+            box.Items.AddRange(items);
+            box.Location = new Point(x, y);
+            box.Name = name;
+            box.Size = new Size(150, 22);
+            this.Controls.Add(box);
+            return box;
+        }
+
+        /// <summary>A group of three radio buttons beside three fields, the first group member checked as given.</summary>
+        private RadioButton[] Radios(string[] names, int x, int y, int checkedIndex)
+        {
+            Panel panel = new Panel();
+            panel.Location = new Point(x, y);
+            panel.Size = new Size(20, 80);
+            this.Controls.Add(panel);
+            RadioButton[] radios = new RadioButton[names.Length];
+            for (int i = 0; i < names.Length; i++)
+            {
+                radios[i] = new RadioButton();
+                radios[i].Checked = i == checkedIndex;
+                radios[i].Location = new Point(0, i * 30 + 2);
+                radios[i].Name = names[i];
+                radios[i].Size = new Size(18, 18);
+                panel.Controls.Add(radios[i]);
+            }
+            return radios;
+        }
+
+        private void InitializeComponent()
+        {
+            this.dB = new DB();
+            this.tblHolidayMakersTableAdapter = new DBTableAdapters.tblHolidayMakersTableAdapter();
+            this.tblEnumTitlesTableAdapter = new DBTableAdapters.tblEnumTitlesTableAdapter();
+            this.tblEnumEnquirySourcesTableAdapter = new DBTableAdapters.tblEnumEnquirySourcesTableAdapter();
+            ((System.ComponentModel.ISupportInitialize)(this.dB)).BeginInit();
+            this.SuspendLayout();
+            this.dB.DataSetName = "DB";
+            FormLayout.Label(this, "Ref No", 15, 15);
+            this.refNoTextBox = FormLayout.TextBox(this, "refNoTextBox", 125, 15, 150);
+            this.refNoTextBox.ReadOnly = true;
+            FormLayout.Label(this, "Status", 330, 15);
+            this.cmbStatus = Combo("cmbStatus", 440, 15, "ARCHIVE", "BLACKLISTED", "LIVE");
+            this.cmbStatus.DropDownStyle = ComboBoxStyle.DropDownList;
+            FormLayout.Label(this, "Date Added", 620, 15);
+            this.lblDateTime = FormLayout.Label(this, "", 700, 15);
+            FormLayout.Label(this, "Title", 15, 50);
+            this.cmbTitle = Combo("cmbTitle", 125, 50);
+            Field("First Name", "FName", 15, 80, 190);
+            Field("Surname", "Surname", 15, 110, 190);
+            Field("Company", "CompanyName", 15, 140, 190);
+            Field("House Name", "HouseName", 15, 170, 190);
+            Field("Address L1", "AddressL1", 15, 200, 190);
+            Field("Address L2", "AddressL2", 15, 230, 190);
+            Field("Town", "Town", 15, 260, 190);
+            Field("County", "County", 15, 290, 190);
+            Field("Postcode", "Postcode", 15, 320, 190);
+            Field("Country", "Country", 15, 350, 190);
+            Field("Day Tel", "DayTel", 330, 50, 190);
+            Field("Evening Tel", "EveTel", 330, 80, 190);
+            Field("Mobile", "MobTel", 330, 110, 190);
+            Field("Email 1", "Email1", 330, 150, 190);
+            Field("Email 2", "Email2", 330, 180, 190);
+            Field("Email 3", "Email3", 330, 210, 190);
+            Field("Car Reg", "CarReg", 330, 240, 190);
+            FormLayout.Label(this, "Enquiry Source", 330, 270);
+            this.cmbEnquirySource = Combo("cmbEnquirySource", 440, 270);
+            Field("Notes", "Notes", 330, 300, 300);
+            Fields["Notes"].Multiline = true;
+            Fields["Notes"].Size = new Size(300, 80);
+            RadioButton[] emails = Radios(new string[] { "rdbDefaultEmail1", "rdbDefaultEmail2", "rdbDefaultEmail3" }, 635, 150, 0);
+            this.rdbDefaultEmail1 = emails[0];
+            this.rdbDefaultEmail2 = emails[1];
+            this.rdbDefaultEmail3 = emails[2];
+            foreach (string column in new string[] { "FName", "Surname", "Town", "County", "Country" })
+            {
+                Fields[column].Leave += new System.EventHandler(this.TitleCase);
+            }
+            this.btnSave = FormLayout.Button(this, "btnSave", "&Save", 600, 390, this.btnSave_Click);
+            this.btnCancel = FormLayout.Button(this, "btnCancel", "&Cancel", 682, 390, this.btnCancel_Click);
+            FormLayout.Setup(this, "FormHolidayMakerNew", "New Holiday Maker", 780, 430);
+            this.Load += new System.EventHandler(this.FormHolidayMakerNew_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.dB)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}
