@@ -2,6 +2,8 @@
  * The table adapters of VELVATO.DB: each fills its typed table and saves its changes through
  * TableAdapterBase; the queries a screen runs beyond that are in DBTableAdapters.Queries.cs.
  */
+using System.Collections.Generic;
+
 namespace VELVATO.DBTableAdapters {
     public partial class GetOldRentTableAdapter : TableAdapterBase<DB.GetOldRentDataTable> { }
     public partial class tblAccountCodesTableAdapter : TableAdapterBase<DB.tblAccountCodesDataTable> { }
@@ -65,7 +67,13 @@ namespace VELVATO.DBTableAdapters {
     public partial class tblPriceBandsTableAdapter : TableAdapterBase<DB.tblPriceBandsDataTable> { }
     public partial class tblPropertiesEmailTableAdapter : TableAdapterBase<DB.tblPropertiesEmailDataTable> { }
     public partial class tblPropertyMaintenanceTableAdapter : TableAdapterBase<DB.tblPropertyMaintenanceDataTable> { }
-    public partial class tblPropertyOwnershipsTableAdapter : TableAdapterBase<DB.tblPropertyOwnershipsDataTable> { }
+    public partial class tblPropertyOwnershipsTableAdapter : TableAdapterBase<DB.tblPropertyOwnershipsDataTable> {
+        public tblPropertyOwnershipsTableAdapter() : base(new string[0], int.MaxValue, new Dictionary<string, string> {
+            { "PropName", "SELECT p.[PropName] FROM [tblProperties] p WHERE p.[RefNo] = [tblPropertyOwnerships].[PropertyRefNo]" },
+            { "OwnerName", "SELECT REPLACE(REPLACE('{1} {2}', '{1}', COALESCE(o.[FName], '')), '{2}', COALESCE(o.[Surname], '')) FROM [tblOwners] o WHERE o.[RefNo] = [tblPropertyOwnerships].[OwnerRefNo]" },
+        }) {
+        }
+    }
     public partial class tblReceiptsTableAdapter : TableAdapterBase<DB.tblReceiptsDataTable> { }
     public partial class tblReceiveDetailsTableAdapter : TableAdapterBase<DB.tblReceiveDetailsDataTable> { }
     public partial class tblReceivePaymentTableAdapter : TableAdapterBase<DB.tblReceivePaymentDataTable> { }

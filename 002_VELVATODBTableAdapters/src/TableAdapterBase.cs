@@ -2,9 +2,10 @@
  * Shared body of the table adapters of VELVATO.DB. An adapter reads the shape of its typed table
  * (columns, primary key, identity column) and builds from it the SELECT that Fill and GetData run
  * and the INSERT, UPDATE and DELETE commands that Update(...) sends for changed rows: rows are
- * written by primary key, and an identity key is read back after each insert. Extra queries
- * (FillBy..., GetDataBy..., scalar queries) are SQL with named parameters whose values are given
- * in the order the names first appear in the text.
+ * written by primary key (and, where asked, by the original values of other columns, as the Update
+ * methods beside the owners', properties' and bookings' adapters expect), and an identity key is
+ * read back after each insert. Extra queries (FillBy...) are SQL with named
+ * parameters whose values are given in the order the names first appear in the text.
  */
 using System;
 using System.Collections.Generic;
@@ -29,13 +30,12 @@ namespace VELVATO.DBTableAdapters {
 
         private readonly string[] _concurrencyColumns;
         private readonly int _columnsInPlace;
+        private readonly IDictionary<string, string> _computed;
 
         // The generated tables' constructors are internal to the assembly.
         private static TTable NewTable() {
             return (TTable)Activator.CreateInstance(typeof(TTable), true);
         }
-
-        private readonly IDictionary<string, string> _computed;
 
         public TableAdapterBase() : this(new string[0], int.MaxValue, null) {
         }
@@ -242,13 +242,6 @@ namespace VELVATO.DBTableAdapters {
             return Adapter.Fill(dataTable);
         }
 
-        protected internal TTable GetDataBy(string clause, params object[] values) {
-            TTable dataTable = NewTable();
-            Adapter.SelectCommand = Query(SelectText + " " + clause, values);
-            Adapter.Fill(dataTable);
-            return dataTable;
-        }
-
         private static T Run<T>(SqlCommand command, Func<SqlCommand, T> action) {
             ConnectionState previousConnectionState = command.Connection.State;
             if ((command.Connection.State & ConnectionState.Open) != ConnectionState.Open) {
@@ -261,15 +254,6 @@ namespace VELVATO.DBTableAdapters {
                     command.Connection.Close();
                 }
             }
-        }
-
-        protected internal object Scalar(string text, params object[] values) {
-            object value = Run(Query(text, values), c => c.ExecuteScalar());
-            return value == DBNull.Value ? null : value;
-        }
-
-        protected internal int Execute(string text, params object[] values) {
-            return Run(Query(text, values), c => c.ExecuteNonQuery());
         }
 
         /// <summary>Sets the command's parameters from the values, then from the original values (each with its IsNull_ flag where it has one), and runs it.</summary>
@@ -295,10 +279,6 @@ namespace VELVATO.DBTableAdapters {
         /// <summary>Updates the row whose key (and compared columns) hold the original values.</summary>
         protected internal int UpdateRow(object[] values, params object[] originals) {
             return Execute(Adapter.UpdateCommand, values, originals);
-        }
-
-        protected internal int DeleteRow(params object[] originals) {
-            return Execute(Adapter.DeleteCommand, new object[0], originals);
         }
     }
 }

@@ -2,7 +2,7 @@
  * The account reports that FormGeneralReportingAccount opens: extras, agent fees, property income,
  * year-end transactions, invoice arrears, payments due and overdue payments. Incomes come from
  * OwnerOrAgencyIncome per booking, transactions from ShowAllOwnerTransactions, invoices from
- * SearchInvoice; each picks its rows as ReportLayoutScreen describes.
+ * SearchInvoice (arrears, payments due, overdue); each picks its rows as ReportLayoutScreen describes.
  */
 using System;
 using System.Collections.Generic;
@@ -151,7 +151,7 @@ namespace VELVATO
         }
     }
 
-    /// <summary>Bookings with a deposit or balance falling due in the range and not fully paid.</summary>
+    /// <summary>Invoices not fully received that fall due in the range.</summary>
     public class FormReportLayoutPaymentsDue : ReportLayoutScreen
     {
         private readonly string OwnerIDs;
@@ -173,20 +173,25 @@ namespace VELVATO
 
         protected override DataTable GetData()
         {
-            if (!string.IsNullOrEmpty(OwnerIDs))
+            DBProc.SearchInvoiceDataTable invoices = new DBProc.SearchInvoiceDataTable();
+            new DBProcTableAdapters.SearchInvoiceTableAdapter().Fill(invoices, null, null, null, null, null, null, null);
+            Only("RefNo", OwnerIDs);
+            Only("RefNo", HolidayMakerIDs);
+            Only("RefNo", ProviderIDs);
+            Only("BookingRefNo", BookingIDs);
+            Within("DueDate");
+            Where("ISNULL([NetAmount], 0) > ISNULL([Received], 0)");
+            DataTable due = Select(invoices, "DueDate");
+            due.Columns.Add("Outstanding", typeof(decimal));
+            foreach (DataRow row in due.Rows)
             {
-                OnlyAnyOf("PropertyRefNo", PropertiesOf(OwnerIDs));
+                row["Outstanding"] = Number(row["NetAmount"]) - Number(row["Received"]);
             }
-            Only("HolidayMakerRefNo", HolidayMakerIDs);
-            Only("RefNo", BookingIDs);
-            Only("PropMain", ProviderIDs);
-            Within("DepositofDueDate", "BalanceofDueDate");
-            Where("ISNULL([AmountPaid], 0) < ISNULL([TotalAmount], 0)");
-            return Bookings();
+            return due;
         }
     }
 
-    /// <summary>As payments due, for dues already past today.</summary>
+    /// <summary>As payments due, for invoices whose due date has passed.</summary>
     public class FormReportLayoutOverDue : FormReportLayoutPaymentsDue
     {
         public FormReportLayoutOverDue(DateTime? dateFrom, DateTime? dateTo, string ownerIDs, string holidayMakerIDs, string bookingIDs, string providerIDs)
@@ -194,7 +199,7 @@ namespace VELVATO
 
         protected override DataTable GetData()
         {
-            Where("[DepositofDueDate] < " + Date(DateTime.Today) + " OR [BalanceofDueDate] < " + Date(DateTime.Today));
+            Where("[DueDate] < " + Date(DateTime.Today));
             return base.GetData();
         }
     }

@@ -132,12 +132,13 @@ namespace VELVATO
     public class FormReportLayoutNewBooking : ReportLayoutScreen
     {
         public FormReportLayoutNewBooking(DateTime? dateFrom, DateTime? dateTo)
-            : base("RptLayoutNewBooking.rdlc", "Holiday Manager : New Bookings", dateFrom, dateTo) { }
+            : base("RptLayoutNewBooking.rdlc", "Holiday Manager : Bookings by Cleaner", dateFrom, dateTo) { }
 
+        /// <summary>The bookings in the range, grouped by the cleaner assigned to each.</summary>
         protected override DataTable GetData()
         {
-            Within("CreatedDate");
-            return Bookings();
+            Within("BookingFrom", "BookingTo");
+            return Bookings("PropCleanName, PropertyRefNo, BookingFrom");
         }
     }
 
@@ -174,11 +175,11 @@ namespace VELVATO
     public class FormReportLayoutNewExtras : ReportLayoutScreen
     {
         public FormReportLayoutNewExtras(DateTime? dateFrom, DateTime? dateTo)
-            : base("RptLayoutNewExtras.rdlc", "Holiday Manager : New Extras", dateFrom, dateTo) { }
+            : base("RptLayoutNewExtras.rdlc", "Holiday Manager : Extras by Booking", dateFrom, dateTo) { }
 
         protected override DataTable GetData()
         {
-            Within("CreatedDate");
+            Within("BookingFrom", "BookingTo");
             return ExtrasOf(Bookings());
         }
     }
@@ -271,6 +272,7 @@ namespace VELVATO
         }
     }
 
+    /// <summary>Each property's name and its Notes 2 field, where the agency keeps key and alarm codes.</summary>
     public class FormReportModuleKeyCodes : ReportLayoutScreen
     {
         public FormReportModuleKeyCodes()
@@ -278,10 +280,11 @@ namespace VELVATO
 
         protected override DataTable GetData()
         {
-            return Select(new DBTableAdapters.tblKeysTableAdapter().GetData());
+            return Select(new DBTableAdapters.tblPropertiesTableAdapter().GetData(), "PropName");
         }
     }
 
+    /// <summary>The owners with the properties they own and how those are set up (GetOwnerProperty).</summary>
     public class FormReportModuleNewCustomer : ReportLayoutScreen
     {
         public FormReportModuleNewCustomer()
@@ -289,12 +292,13 @@ namespace VELVATO
 
         protected override DataTable GetData()
         {
-            DBProc.ReportModuleOwnerDataTable table = new DBProc.ReportModuleOwnerDataTable();
-            new DBProcTableAdapters.ReportModuleOwnerTableAdapter().Fill(table);
-            return table;
+            DBProc.GetOwnerPropertyDataTable table = new DBProc.GetOwnerPropertyDataTable();
+            new DBProcTableAdapters.GetOwnerPropertyTableAdapter().Fill(table);
+            return Select(table, "OwnerName, PropName");
         }
     }
 
+    /// <summary>The bookings by property, with the property's default cleaner beside the cleaner allocated to each booking.</summary>
     public class FormReportModulePMAllocation : ReportLayoutScreen
     {
         public FormReportModulePMAllocation()
@@ -302,9 +306,20 @@ namespace VELVATO
 
         protected override DataTable GetData()
         {
-            DBProc.GetOwnerPropertyDataTable table = new DBProc.GetOwnerPropertyDataTable();
-            new DBProcTableAdapters.GetOwnerPropertyTableAdapter().Fill(table);
-            return table;
+            DBProc.GetOwnerPropertyDataTable properties = new DBProc.GetOwnerPropertyDataTable();
+            new DBProcTableAdapters.GetOwnerPropertyTableAdapter().Fill(properties);
+            DataTable bookings = Bookings("PropertyRefNo, BookingFrom");
+            bookings.Columns.Add("PropName", typeof(string));
+            bookings.Columns.Add("DefaultCleaner", typeof(string));
+            foreach (DataRow booking in bookings.Rows)
+            {
+                foreach (DataRow property in properties.Select("RefNo = '" + booking["PropertyRefNo"].ToString().Replace("'", "''") + "'"))
+                {
+                    booking["PropName"] = property["PropName"];
+                    booking["DefaultCleaner"] = property["PropClean"];
+                }
+            }
+            return bookings;
         }
     }
 }

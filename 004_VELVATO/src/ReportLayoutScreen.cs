@@ -85,25 +85,28 @@ namespace VELVATO
         }
 
         /// <summary>The rows of the table that every filter keeps.</summary>
-        protected DataTable Select(DataTable table)
+        protected DataTable Select(DataTable table, string sort = "")
         {
             DataView view = new DataView(table);
             view.RowFilter = string.Join(" AND ", Filters);
+            view.Sort = sort;
             return view.ToTable();
         }
 
-        /// <summary>The properties the listed owners own (tblPropertyOwnerships).</summary>
+        /// <summary>The properties the listed owners own (GetOwnerProperty).</summary>
         protected static IEnumerable<string> PropertiesOf(string ownerIds)
         {
             string[] owners = Refs(ownerIds);
-            return new DBTableAdapters.tblPropertyOwnershipsTableAdapter().GetData().Rows.Cast<DataRow>()
-                .Where(r => owners.Contains(r["OwnerRefNo"].ToString())).Select(r => r["PropertyRefNo"].ToString()).Distinct().ToList();
+            DBProc.GetOwnerPropertyDataTable ownerships = new DBProc.GetOwnerPropertyDataTable();
+            new DBProcTableAdapters.GetOwnerPropertyTableAdapter().Fill(ownerships);
+            return ownerships.Rows.Cast<DataRow>()
+                .Where(r => owners.Contains(r["OwnerRefNo"].ToString())).Select(r => r["RefNo"].ToString()).Distinct().ToList();
         }
 
         /// <summary>The bookings of tblBookings that the filters keep.</summary>
-        protected DataTable Bookings()
+        protected DataTable Bookings(string sort = "")
         {
-            return Select(new DBTableAdapters.tblBookingsTableAdapter().GetData());
+            return Select(new DBTableAdapters.tblBookingsTableAdapter().GetData(), sort);
         }
 
         /// <summary>

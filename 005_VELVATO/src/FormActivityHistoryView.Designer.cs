@@ -67,6 +67,7 @@ namespace VELVATO
             this.txtRefNo = FormLayout.TextBox(this, "txtRefNo", 400, 15, 130);
             this.btnSearch = FormLayout.Button(this, "btnSearch", "&Search", 545, 12, this.btnSearch_Click);
             this.lblPrompt = FormLayout.Label(this, "", 15, 45);
+            this.lblPrompt.Name = "lblPrompt";
             this.tblHistoriesDataGridView = FormLayout.Grid(this, "tblHistoriesDataGridView", 15, 70, 850, 380);
             this.tblHistoriesDataGridView.AutoGenerateColumns = false;
             this.tblHistoriesDataGridView.ReadOnly = true;

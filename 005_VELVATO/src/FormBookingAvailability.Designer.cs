@@ -27,6 +27,7 @@ namespace VELVATO
             this.SuspendLayout();
             this.btnPrevious = FormLayout.Button(this, "btnPrevious", "<< &Prev", 15, 10, this.btnPrevious_Click);
             this.lblPeriod = FormLayout.Label(this, "", 110, 12);
+            this.lblPeriod.Name = "lblPeriod";
             this.lblPeriod.Font = new Font("Tahoma", 9F, FontStyle.Bold);
             this.btnNext = FormLayout.Button(this, "btnNext", "&Next >>", 660, 10, this.btnNext_Click);
             this.pnlCalendars = new Panel();

@@ -57,6 +57,7 @@ namespace VELVATO
 
         private void FormBookingAvailability_Load(object sender, EventArgs e)
         {
+            ShowPeriod();
             try
             {
                 DB.tblPropertiesDataTable properties = new DB.tblPropertiesDataTable();
@@ -95,7 +96,6 @@ namespace VELVATO
                     }
                     top += 175;
                 }
-                ShowPeriod();
             }
             catch (Exception ex)
             {

@@ -30,6 +30,7 @@ namespace VELVATO
             this.SuspendLayout();
             this.dB.DataSetName = "DB";
             this.lblBooking = FormLayout.Label(this, "", 15, 10);
+            this.lblBooking.Name = "lblBooking";
             FormLayout.Label(this, "Run these system events:", 15, 35);
             this.chkEvents = new CheckedListBox();
             this.chkEvents.CheckOnClick = true;

@@ -5,9 +5,6 @@ namespace VELVATO
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.Windows.Forms.Label cmbStatusLabel;
-            System.Windows.Forms.Label unavailabilityStatusLabel;
-            System.Windows.Forms.Label availabilityRefNoLabel;
             System.Windows.Forms.Label propertyRefNoLabel;
             System.Windows.Forms.Label txtPropNameLabel;
             System.Windows.Forms.Label txtPropertyNotesLabel;
@@ -282,9 +279,6 @@ namespace VELVATO
             this.cmbStatus = new System.Windows.Forms.ComboBox();
             this.unavailabilityStatusTextBox = new System.Windows.Forms.TextBox();
             this.availabilityRefNoTextBox = new System.Windows.Forms.TextBox();
-            cmbStatusLabel = new System.Windows.Forms.Label();
-            unavailabilityStatusLabel = new System.Windows.Forms.Label();
-            availabilityRefNoLabel = new System.Windows.Forms.Label();
             propertyRefNoLabel = new System.Windows.Forms.Label();
             txtPropNameLabel = new System.Windows.Forms.Label();
             txtPropertyNotesLabel = new System.Windows.Forms.Label();
@@ -394,9 +388,7 @@ namespace VELVATO
             this.tabPageMaintenanceNotes.SuspendLayout();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
-            // 
             // flatTabBooking
-            // 
             this.flatTabBooking.Controls.Add(this.tabBookingInfo);
             this.flatTabBooking.Controls.Add(this.tabPageBookingSummary);
             this.flatTabBooking.Controls.Add(this.tabBookingHistory);
@@ -406,9 +398,7 @@ namespace VELVATO
             this.flatTabBooking.SelectedIndex = 0;
             this.flatTabBooking.Click += new System.EventHandler(this.flatTabBooking_Click);
             this.flatTabBooking.SelectedIndexChanged += new System.EventHandler(this.flatTabBooking_SelectedIndexChanged);
-            // 
             // tabBookingInfo
-            // 
             this.tabBookingInfo.Controls.Add(this.gbProperty);
             this.tabBookingInfo.Controls.Add(this.gbHolidayMaker);
             this.tabBookingInfo.Controls.Add(this.groupBox2);
@@ -422,17 +412,13 @@ namespace VELVATO
             this.tabBookingInfo.AutoScroll = true;
             this.tabBookingInfo.Padding = new System.Windows.Forms.Padding(3);
             this.tabBookingInfo.Text = "Booking";
-            // 
             // descriptionTextBox
-            // 
             this.descriptionTextBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.descriptionTextBox.Multiline = true;
             this.descriptionTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.descriptionTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblBookingsBindingSource, "BookingNote", true));
             this.descriptionTextBox.Name = "descriptionTextBox";
-            // 
             // gbHolidayMaker
-            // 
             this.gbHolidayMaker.Controls.Add(holidayMakerRefNoLabel);
             this.gbHolidayMaker.Controls.Add(this.holidayMakerRefNoTextBox);
             this.gbHolidayMaker.Controls.Add(txtHolidaymakerNameLabel);
@@ -447,49 +433,36 @@ namespace VELVATO
             this.gbHolidayMaker.Controls.Add(this.txtHCarReg);
             this.gbHolidayMaker.Controls.Add(cmbSourceLabel);
             this.gbHolidayMaker.Controls.Add(this.cmbSource);
-            this.gbHolidayMaker.Location = new System.Drawing.Point(8, 132);
+            this.gbHolidayMaker.Location = new System.Drawing.Point(477, 8);
             this.gbHolidayMaker.Name = "gbHolidayMaker";
-            this.gbHolidayMaker.Size = new System.Drawing.Size(470, 226);
+            this.gbHolidayMaker.Size = new System.Drawing.Size(463, 226);
             this.gbHolidayMaker.Text = "Holiday Maker";
-            // 
             // holidayMakerRefNoTextBox
-            // 
             this.holidayMakerRefNoTextBox.Location = new System.Drawing.Point(133, 33);
+            this.holidayMakerRefNoTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblBookingsBindingSource, "HolidayMakerRefNo", true));
             this.holidayMakerRefNoTextBox.Name = "holidayMakerRefNoTextBox";
             this.holidayMakerRefNoTextBox.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtHCarReg
-            // 
             this.txtHCarReg.Location = new System.Drawing.Point(133, 168);
             this.txtHCarReg.Name = "txtHCarReg";
             this.txtHCarReg.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtHEmail
-            // 
             this.txtHEmail.Location = new System.Drawing.Point(133, 141);
             this.txtHEmail.Name = "txtHEmail";
             this.txtHEmail.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtHTelephone
-            // 
             this.txtHTelephone.Location = new System.Drawing.Point(133, 114);
             this.txtHTelephone.Name = "txtHTelephone";
             this.txtHTelephone.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtHAddress
-            // 
             this.txtHAddress.Location = new System.Drawing.Point(133, 87);
             this.txtHAddress.Name = "txtHAddress";
             this.txtHAddress.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtHolidaymakerName
-            // 
             this.txtHolidaymakerName.Location = new System.Drawing.Point(133, 60);
             this.txtHolidaymakerName.Name = "txtHolidaymakerName";
             this.txtHolidaymakerName.Size = new System.Drawing.Size(170, 21);
-            // 
             // gbProperty
-            // 
             this.gbProperty.Controls.Add(propertyRefNoLabel);
             this.gbProperty.Controls.Add(this.propertyRefNoTextBox);
             this.gbProperty.Controls.Add(txtPropNameLabel);
@@ -498,23 +471,18 @@ namespace VELVATO
             this.gbProperty.Controls.Add(this.txtPropertyNotes);
             this.gbProperty.Location = new System.Drawing.Point(8, 8);
             this.gbProperty.Name = "gbProperty";
-            this.gbProperty.Size = new System.Drawing.Size(470, 118);
+            this.gbProperty.Size = new System.Drawing.Size(463, 118);
             this.gbProperty.Text = "Property";
-            // 
             // propertyRefNoTextBox
-            // 
             this.propertyRefNoTextBox.Location = new System.Drawing.Point(133, 33);
+            this.propertyRefNoTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblBookingsBindingSource, "PropertyRefNo", true));
             this.propertyRefNoTextBox.Name = "propertyRefNoTextBox";
             this.propertyRefNoTextBox.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtPropertyNotes
-            // 
             this.txtPropertyNotes.Location = new System.Drawing.Point(133, 87);
             this.txtPropertyNotes.Name = "txtPropertyNotes";
             this.txtPropertyNotes.Size = new System.Drawing.Size(170, 21);
-            // 
             // btnClose
-            // 
             this.btnClose.Location = new System.Drawing.Point(588, 658);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(110, 27);
@@ -522,80 +490,48 @@ namespace VELVATO
             this.btnClose.Image = global::VELVATO.Properties.Resources.Standard_button;
             this.btnClose.HotImage = global::VELVATO.Properties.Resources.mouseover_button;
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
-            // 
             // dB
-            // 
             this.dB.DataSetName = "DB";
             this.dB.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
-            // 
             // tblBookingsBindingSource
-            // 
             this.tblBookingsBindingSource.DataMember = "tblBookings";
             this.tblBookingsBindingSource.DataSource = this.dB;
-            // 
             // tblBookingsTableAdapter
-            // 
             this.tblBookingsTableAdapter.ClearBeforeFill = true;
-            // 
             // tblExtrasBindingSource
-            // 
             this.tblExtrasBindingSource.DataMember = "tblExtras";
             this.tblExtrasBindingSource.DataSource = this.dB;
-            // 
             // tblExtrasTableAdapter
-            // 
             this.tblExtrasTableAdapter.ClearBeforeFill = true;
-            // 
             // tblBookingDetailsBindingSource
-            // 
             this.tblBookingDetailsBindingSource.DataMember = "tblBookingDetails";
             this.tblBookingDetailsBindingSource.DataSource = this.dB;
-            // 
             // tblBookingDetailsTableAdapter
-            // 
             this.tblBookingDetailsTableAdapter.ClearBeforeFill = true;
-            // 
             // tblAdditionalPartyMemberBindingSource
-            // 
             this.tblAdditionalPartyMemberBindingSource.DataMember = "tblAdditionalPartyMember";
             this.tblAdditionalPartyMemberBindingSource.DataSource = this.dB;
-            // 
             // tblAdditionalPartyMemberTableAdapter
-            // 
             this.tblAdditionalPartyMemberTableAdapter.ClearBeforeFill = true;
-            // 
             // dbProc
-            // 
             this.dbProc.DataSetName = "DBProc";
             this.dbProc.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
-            // 
             // getAvailabilityTableAdapter
-            // 
             this.getAvailabilityTableAdapter.ClearBeforeFill = true;
-            // 
             // tblInvoicesBindingSource
-            // 
             this.tblInvoicesBindingSource.DataMember = "tblInvoices";
             this.tblInvoicesBindingSource.DataSource = this.dB;
-            // 
             // tblInvoicesTableAdapter
-            // 
             this.tblInvoicesTableAdapter.ClearBeforeFill = true;
-            // 
             // txtBalanceInvRefNo
-            // 
             this.txtBalanceInvRefNo.Location = new System.Drawing.Point(133, 35);
             this.txtBalanceInvRefNo.Name = "txtBalanceInvRefNo";
             this.txtBalanceInvRefNo.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtDepositInvRefNo
-            // 
             this.txtDepositInvRefNo.Location = new System.Drawing.Point(735, 8);
             this.txtDepositInvRefNo.Name = "txtDepositInvRefNo";
             this.txtDepositInvRefNo.Size = new System.Drawing.Size(170, 21);
-            // 
             // tabBookingHistory
-            // 
             this.tabBookingHistory.Controls.Add(this.label32);
             this.tabBookingHistory.Controls.Add(this.showBookingTransactionDataGridView);
             this.tabBookingHistory.Controls.Add(this.label33);
@@ -607,17 +543,13 @@ namespace VELVATO
             this.tabBookingHistory.AutoScroll = true;
             this.tabBookingHistory.Padding = new System.Windows.Forms.Padding(3);
             this.tabBookingHistory.Text = "History";
-            // 
             // label32
-            // 
             this.label32.Location = new System.Drawing.Point(8, 8);
             this.label32.Name = "label32";
             this.label32.Size = new System.Drawing.Size(200, 17);
             this.label32.Text = "Transactions";
             this.label32.AutoSize = true;
-            // 
             // showBookingTransactionDataGridView
-            // 
             this.showBookingTransactionDataGridView.AllowUserToAddRows = false;
             this.showBookingTransactionDataGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.showBookingTransactionDataGridView.DataSource = this.showBookingTransactionBindingSource;
@@ -626,9 +558,7 @@ namespace VELVATO
             this.showBookingTransactionDataGridView.ReadOnly = true;
             this.showBookingTransactionDataGridView.Size = new System.Drawing.Size(930, 200);
             this.showBookingTransactionDataGridView.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.showBookingTransactionDataGridView_CellContentClick);
-            // 
             // tblHistoriesDataGridView
-            // 
             this.tblHistoriesDataGridView.AutoGenerateColumns = false;
             this.tblHistoriesDataGridView.AllowUserToAddRows = false;
             this.tblHistoriesDataGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -648,35 +578,23 @@ namespace VELVATO
             this.tblHistoriesDataGridView.ReadOnly = true;
             this.tblHistoriesDataGridView.Size = new System.Drawing.Size(930, 200);
             this.tblHistoriesDataGridView.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.tblHistoriesDataGridView_CellContentClick);
-            // 
             // label33
-            // 
             this.label33.Location = new System.Drawing.Point(8, 237);
             this.label33.Name = "label33";
             this.label33.Size = new System.Drawing.Size(200, 17);
             this.label33.Text = "History";
             this.label33.AutoSize = true;
-            // 
             // tblHistoriesBindingSource
-            // 
             this.tblHistoriesBindingSource.DataMember = "tblHistories";
             this.tblHistoriesBindingSource.DataSource = this.dB;
-            // 
             // tblHistoriesTableAdapter
-            // 
             this.tblHistoriesTableAdapter.ClearBeforeFill = true;
-            // 
             // showBookingTransactionBindingSource
-            // 
             this.showBookingTransactionBindingSource.DataMember = "ShowBookingTransaction";
             this.showBookingTransactionBindingSource.DataSource = this.dbProc;
-            // 
             // showBookingTransactionTableAdapter
-            // 
             this.showBookingTransactionTableAdapter.ClearBeforeFill = true;
-            // 
             // tabPageBookingSummary
-            // 
             this.tabPageBookingSummary.Controls.Add(txtBookingRefNoSummaryLabel);
             this.tabPageBookingSummary.Controls.Add(this.txtBookingRefNoSummary);
             this.tabPageBookingSummary.Controls.Add(txtHolidayMakerSummaryLabel);
@@ -717,9 +635,7 @@ namespace VELVATO
             this.tabPageBookingSummary.AutoScroll = true;
             this.tabPageBookingSummary.Padding = new System.Windows.Forms.Padding(3);
             this.tabPageBookingSummary.Text = "Booking Summary";
-            // 
             // panel3
-            // 
             this.panel3.Controls.Add(txtOtherExtraLabel);
             this.panel3.Controls.Add(this.txtOtherExtra);
             this.panel3.Controls.Add(txtHmakerDepositLabel);
@@ -737,51 +653,35 @@ namespace VELVATO
             this.panel3.Location = new System.Drawing.Point(8, 579);
             this.panel3.Name = "panel3";
             this.panel3.Size = new System.Drawing.Size(940, 93);
-            // 
             // txtOtherExtra
-            // 
             this.txtOtherExtra.Location = new System.Drawing.Point(133, 8);
             this.txtOtherExtra.Name = "txtOtherExtra";
             this.txtOtherExtra.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtHmakerDeposit
-            // 
             this.txtHmakerDeposit.Location = new System.Drawing.Point(434, 8);
             this.txtHmakerDeposit.Name = "txtHmakerDeposit";
             this.txtHmakerDeposit.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtAgencyIncomeSubHmaker
-            // 
             this.txtAgencyIncomeSubHmaker.Location = new System.Drawing.Point(735, 8);
             this.txtAgencyIncomeSubHmaker.Name = "txtAgencyIncomeSubHmaker";
             this.txtAgencyIncomeSubHmaker.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtAgencyIncomeSubOwner
-            // 
             this.txtAgencyIncomeSubOwner.Location = new System.Drawing.Point(133, 35);
             this.txtAgencyIncomeSubOwner.Name = "txtAgencyIncomeSubOwner";
             this.txtAgencyIncomeSubOwner.Size = new System.Drawing.Size(170, 21);
-            // 
             // textBox15
-            // 
             this.textBox15.Location = new System.Drawing.Point(434, 35);
             this.textBox15.Name = "textBox15";
             this.textBox15.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtTotalHolidayCost
-            // 
             this.txtTotalHolidayCost.Location = new System.Drawing.Point(735, 35);
             this.txtTotalHolidayCost.Name = "txtTotalHolidayCost";
             this.txtTotalHolidayCost.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtOwnerIncome
-            // 
             this.txtOwnerIncome.Location = new System.Drawing.Point(133, 62);
             this.txtOwnerIncome.Name = "txtOwnerIncome";
             this.txtOwnerIncome.Size = new System.Drawing.Size(170, 21);
-            // 
             // panel2
-            // 
             this.panel2.Controls.Add(txtDInvNoLabel);
             this.panel2.Controls.Add(this.txtDInvNo);
             this.panel2.Controls.Add(txtBInvNoLabel);
@@ -822,219 +722,155 @@ namespace VELVATO
             this.panel2.Location = new System.Drawing.Point(8, 372);
             this.panel2.Name = "panel2";
             this.panel2.Size = new System.Drawing.Size(940, 201);
-            // 
             // txtDInvNo
-            // 
             this.txtDInvNo.Location = new System.Drawing.Point(133, 8);
             this.txtDInvNo.Name = "txtDInvNo";
             this.txtDInvNo.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtBInvNo
-            // 
             this.txtBInvNo.Location = new System.Drawing.Point(434, 8);
             this.txtBInvNo.Name = "txtBInvNo";
             this.txtBInvNo.Size = new System.Drawing.Size(170, 21);
-            // 
             // balanceofTextBox
-            // 
             this.balanceofTextBox.Location = new System.Drawing.Point(339, 116);
+            this.balanceofTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblBookingsBindingSource, "Balanceof", true));
             this.balanceofTextBox.Name = "balanceofTextBox";
             this.balanceofTextBox.Size = new System.Drawing.Size(170, 21);
-            // 
             // balanceofDueDateDateTimePicker
-            // 
             this.balanceofDueDateDateTimePicker.Location = new System.Drawing.Point(640, 116);
             this.balanceofDueDateDateTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.balanceofDueDateDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblBookingsBindingSource, "BalanceofDueDate", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.balanceofDueDateDateTimePicker.Name = "balanceofDueDateDateTimePicker";
             this.balanceofDueDateDateTimePicker.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtBalancHolidayCost
-            // 
             this.txtBalancHolidayCost.Location = new System.Drawing.Point(133, 143);
             this.txtBalancHolidayCost.Name = "txtBalancHolidayCost";
             this.txtBalancHolidayCost.Size = new System.Drawing.Size(170, 21);
-            // 
             // depositofTextBox
-            // 
             this.depositofTextBox.Location = new System.Drawing.Point(640, 35);
+            this.depositofTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblBookingsBindingSource, "Depositof", true));
             this.depositofTextBox.Name = "depositofTextBox";
             this.depositofTextBox.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtCardSurchargeBalance
-            // 
             this.txtCardSurchargeBalance.Location = new System.Drawing.Point(133, 170);
             this.txtCardSurchargeBalance.Name = "txtCardSurchargeBalance";
             this.txtCardSurchargeBalance.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtCardSurChargeDeposit
-            // 
             this.txtCardSurChargeDeposit.Location = new System.Drawing.Point(735, 89);
             this.txtCardSurChargeDeposit.Name = "txtCardSurChargeDeposit";
             this.txtCardSurChargeDeposit.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtExtraBalance
-            // 
             this.txtExtraBalance.Location = new System.Drawing.Point(434, 143);
             this.txtExtraBalance.Name = "txtExtraBalance";
             this.txtExtraBalance.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtExtraDeposit
-            // 
             this.txtExtraDeposit.Location = new System.Drawing.Point(133, 89);
             this.txtExtraDeposit.Name = "txtExtraDeposit";
             this.txtExtraDeposit.Size = new System.Drawing.Size(170, 21);
-            // 
             // depositofDueDateDateTimePicker
-            // 
             this.depositofDueDateDateTimePicker.Location = new System.Drawing.Point(133, 62);
             this.depositofDueDateDateTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.depositofDueDateDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblBookingsBindingSource, "DepositofDueDate", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.depositofDueDateDateTimePicker.Name = "depositofDueDateDateTimePicker";
             this.depositofDueDateDateTimePicker.Size = new System.Drawing.Size(170, 21);
-            // 
             // lblPerDeposit
-            // 
             this.lblPerDeposit.Location = new System.Drawing.Point(309, 62);
             this.lblPerDeposit.Name = "lblPerDeposit";
             this.lblPerDeposit.Size = new System.Drawing.Size(200, 17);
             this.lblPerDeposit.AutoSize = true;
-            // 
             // textBox5
-            // 
             this.textBox5.Location = new System.Drawing.Point(434, 170);
             this.textBox5.Name = "textBox5";
             this.textBox5.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtVATBalance
-            // 
             this.txtVATBalance.Location = new System.Drawing.Point(735, 143);
             this.txtVATBalance.Name = "txtVATBalance";
             this.txtVATBalance.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtVATDeposit
-            // 
             this.txtVATDeposit.Location = new System.Drawing.Point(434, 89);
             this.txtVATDeposit.Name = "txtVATDeposit";
             this.txtVATDeposit.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtPerHolidayCost
-            // 
             this.txtPerHolidayCost.Location = new System.Drawing.Point(640, 62);
             this.txtPerHolidayCost.Name = "txtPerHolidayCost";
             this.txtPerHolidayCost.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtDiscount
-            // 
             this.txtDiscount.Location = new System.Drawing.Point(434, 62);
             this.txtDiscount.Name = "txtDiscount";
             this.txtDiscount.Size = new System.Drawing.Size(170, 21);
-            // 
             // lnkDiscountClear
-            // 
             this.lnkDiscountClear.Location = new System.Drawing.Point(8, 89);
             this.lnkDiscountClear.Name = "lnkDiscountClear";
             this.lnkDiscountClear.Size = new System.Drawing.Size(200, 17);
             this.lnkDiscountClear.Text = "Clear";
             this.lnkDiscountClear.AutoSize = true;
-            // 
             // lblDiscountFixed
-            // 
             this.lblDiscountFixed.Location = new System.Drawing.Point(420, 89);
             this.lblDiscountFixed.Name = "lblDiscountFixed";
             this.lblDiscountFixed.Size = new System.Drawing.Size(200, 17);
             this.lblDiscountFixed.AutoSize = true;
-            // 
             // label8
-            // 
             this.label8.Location = new System.Drawing.Point(626, 89);
             this.label8.Name = "label8";
             this.label8.Size = new System.Drawing.Size(200, 17);
             this.label8.AutoSize = true;
-            // 
             // lblDiscountPer
-            // 
             this.lblDiscountPer.Location = new System.Drawing.Point(214, 89);
             this.lblDiscountPer.Name = "lblDiscountPer";
             this.lblDiscountPer.Size = new System.Drawing.Size(200, 17);
             this.lblDiscountPer.AutoSize = true;
-            // 
             // chkDisOverride
-            // 
             this.chkDisOverride.Location = new System.Drawing.Point(610, 62);
             this.chkDisOverride.Name = "chkDisOverride";
             this.chkDisOverride.Size = new System.Drawing.Size(170, 20);
             this.chkDisOverride.Text = "Dis Override";
             this.chkDisOverride.AutoSize = true;
-            // 
             // chkRentOverride
-            // 
             this.chkRentOverride.Location = new System.Drawing.Point(610, 35);
             this.chkRentOverride.Name = "chkRentOverride";
             this.chkRentOverride.Size = new System.Drawing.Size(170, 20);
             this.chkRentOverride.Text = "Rent Override";
             this.chkRentOverride.AutoSize = true;
-            // 
             // txtBookingRefNoSummary
-            // 
             this.txtBookingRefNoSummary.Location = new System.Drawing.Point(133, 8);
             this.txtBookingRefNoSummary.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblBookingsBindingSource, "RefNo", true));
             this.txtBookingRefNoSummary.Name = "txtBookingRefNoSummary";
             this.txtBookingRefNoSummary.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtHolidayMakerSummary
-            // 
             this.txtHolidayMakerSummary.Location = new System.Drawing.Point(434, 8);
             this.txtHolidayMakerSummary.Name = "txtHolidayMakerSummary";
             this.txtHolidayMakerSummary.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtRentSummary
-            // 
             this.txtRentSummary.Location = new System.Drawing.Point(434, 35);
             this.txtRentSummary.Name = "txtRentSummary";
             this.txtRentSummary.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtNetTotal
-            // 
             this.txtNetTotal.Location = new System.Drawing.Point(434, 139);
             this.txtNetTotal.Name = "txtNetTotal";
             this.txtNetTotal.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtBookingNotesSummary
-            // 
             this.txtBookingNotesSummary.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtBookingNotesSummary.Multiline = true;
             this.txtBookingNotesSummary.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtBookingNotesSummary.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblBookingsBindingSource, "BookingNote", true));
             this.txtBookingNotesSummary.Name = "txtBookingNotesSummary";
-            // 
             // txtCardSurCharge
-            // 
             this.txtCardSurCharge.Location = new System.Drawing.Point(434, 112);
             this.txtCardSurCharge.Name = "txtCardSurCharge";
             this.txtCardSurCharge.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtVAT
-            // 
             this.txtVAT.Location = new System.Drawing.Point(735, 112);
             this.txtVAT.Name = "txtVAT";
             this.txtVAT.Size = new System.Drawing.Size(170, 21);
-            // 
             // textBox3
-            // 
             this.textBox3.Location = new System.Drawing.Point(133, 139);
             this.textBox3.Name = "textBox3";
             this.textBox3.Size = new System.Drawing.Size(170, 21);
-            // 
             // tblEnumCardTypesBindingSource
-            // 
             this.tblEnumCardTypesBindingSource.DataMember = "tblEnumCardTypes";
             this.tblEnumCardTypesBindingSource.DataSource = this.dB;
-            // 
             // tblEnumCardTypesTableAdapter
-            // 
             this.tblEnumCardTypesTableAdapter.ClearBeforeFill = true;
-            // 
             // tblBookingDetailsDataGridViewSummary
-            // 
             this.tblBookingDetailsDataGridViewSummary.AutoGenerateColumns = false;
             this.tblBookingDetailsDataGridViewSummary.AllowUserToAddRows = false;
             this.tblBookingDetailsDataGridViewSummary.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -1062,9 +898,7 @@ namespace VELVATO
             this.tblBookingDetailsDataGridViewSummary.Location = new System.Drawing.Point(8, 166);
             this.tblBookingDetailsDataGridViewSummary.Name = "tblBookingDetailsDataGridViewSummary";
             this.tblBookingDetailsDataGridViewSummary.Size = new System.Drawing.Size(930, 200);
-            // 
             // btnPreview
-            // 
             this.btnPreview.Location = new System.Drawing.Point(240, 658);
             this.btnPreview.Name = "btnPreview";
             this.btnPreview.Size = new System.Drawing.Size(110, 27);
@@ -1072,82 +906,52 @@ namespace VELVATO
             this.btnPreview.Image = global::VELVATO.Properties.Resources.Standard_button;
             this.btnPreview.HotImage = global::VELVATO.Properties.Resources.mouseover_button;
             this.btnPreview.Click += new System.EventHandler(this.btnPreview_Click);
-            // 
             // txtTo
-            // 
             this.txtTo.Location = new System.Drawing.Point(133, 35);
             this.txtTo.Name = "txtTo";
             this.txtTo.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtFrom
-            // 
             this.txtFrom.Location = new System.Drawing.Point(735, 8);
             this.txtFrom.Name = "txtFrom";
             this.txtFrom.Size = new System.Drawing.Size(170, 21);
-            // 
             // getOwnerPropertyBindingSource
-            // 
             this.getOwnerPropertyBindingSource.DataMember = "GetOwnerProperty";
             this.getOwnerPropertyBindingSource.DataSource = this.dbProc;
-            // 
             // getOwnerPropertyTableAdapter
-            // 
             this.getOwnerPropertyTableAdapter.ClearBeforeFill = true;
-            // 
             // getOldRentBindingSource
-            // 
             this.getOldRentBindingSource.DataMember = "GetOldRent";
             this.getOldRentBindingSource.DataSource = this.dB;
-            // 
             // getOldRentTableAdapter
-            // 
             this.getOldRentTableAdapter.ClearBeforeFill = true;
-            // 
             // lblBalanceDue
-            // 
             this.lblBalanceDue.Location = new System.Drawing.Point(8, 116);
             this.lblBalanceDue.Name = "lblBalanceDue";
             this.lblBalanceDue.Size = new System.Drawing.Size(200, 17);
             this.lblBalanceDue.Text = "Balance Due";
             this.lblBalanceDue.AutoSize = true;
-            // 
             // lblDepositDue
-            // 
             this.lblDepositDue.Location = new System.Drawing.Point(309, 35);
             this.lblDepositDue.Name = "lblDepositDue";
             this.lblDepositDue.Size = new System.Drawing.Size(200, 17);
             this.lblDepositDue.Text = "Deposit Due";
             this.lblDepositDue.AutoSize = true;
-            // 
             // tblCardsBindingSource
-            // 
             this.tblCardsBindingSource.DataMember = "tblCards";
             this.tblCardsBindingSource.DataSource = this.dB;
-            // 
             // tblCardsTableAdapter
-            // 
             this.tblCardsTableAdapter.ClearBeforeFill = true;
-            // 
             // tblTempBookingDetailsBindingSource
-            // 
             this.tblTempBookingDetailsBindingSource.DataMember = "tblTempBookingDetails";
             this.tblTempBookingDetailsBindingSource.DataSource = this.dB;
-            // 
             // tblTempBookingDetailsTableAdapter
-            // 
             this.tblTempBookingDetailsTableAdapter.ClearBeforeFill = true;
-            // 
             // tblDiscountCodesBindingSource
-            // 
             this.tblDiscountCodesBindingSource.DataMember = "tblDiscountCodes";
             this.tblDiscountCodesBindingSource.DataSource = this.dB;
-            // 
             // tblDiscountCodesTableAdapter
-            // 
             this.tblDiscountCodesTableAdapter.ClearBeforeFill = true;
-            // 
             // btnSendMail
-            // 
             this.btnSendMail.Location = new System.Drawing.Point(356, 658);
             this.btnSendMail.Name = "btnSendMail";
             this.btnSendMail.Size = new System.Drawing.Size(110, 27);
@@ -1155,30 +959,20 @@ namespace VELVATO
             this.btnSendMail.Image = global::VELVATO.Properties.Resources.Standard_button;
             this.btnSendMail.HotImage = global::VELVATO.Properties.Resources.mouseover_button;
             this.btnSendMail.Click += new System.EventHandler(this.btnSendMail_Click);
-            // 
             // tblBookingInfoBindingSource
-            // 
             this.tblBookingInfoBindingSource.DataMember = "tblBookingInfo";
             this.tblBookingInfoBindingSource.DataSource = this.dB;
-            // 
             // tblBookingInfoTableAdapter
-            // 
             this.tblBookingInfoTableAdapter.ClearBeforeFill = true;
-            // 
             // txtCardName
-            // 
             this.txtCardName.Location = new System.Drawing.Point(133, 112);
             this.txtCardName.Name = "txtCardName";
             this.txtCardName.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtDiscountCode
-            // 
             this.txtDiscountCode.Location = new System.Drawing.Point(133, 62);
             this.txtDiscountCode.Name = "txtDiscountCode";
             this.txtDiscountCode.Size = new System.Drawing.Size(170, 21);
-            // 
             // btnNext
-            // 
             this.btnNext.Location = new System.Drawing.Point(124, 658);
             this.btnNext.Name = "btnNext";
             this.btnNext.Size = new System.Drawing.Size(110, 27);
@@ -1186,9 +980,7 @@ namespace VELVATO
             this.btnNext.Image = global::VELVATO.Properties.Resources.Standard_button;
             this.btnNext.HotImage = global::VELVATO.Properties.Resources.mouseover_button;
             this.btnNext.Click += new System.EventHandler(this.btnNext_Click);
-            // 
             // btnBack
-            // 
             this.btnBack.Location = new System.Drawing.Point(8, 658);
             this.btnBack.Name = "btnBack";
             this.btnBack.Size = new System.Drawing.Size(110, 27);
@@ -1196,9 +988,7 @@ namespace VELVATO
             this.btnBack.Image = global::VELVATO.Properties.Resources.Standard_button;
             this.btnBack.HotImage = global::VELVATO.Properties.Resources.mouseover_button;
             this.btnBack.Click += new System.EventHandler(this.btnBack_Click);
-            // 
             // btnReceive
-            // 
             this.btnReceive.Location = new System.Drawing.Point(472, 658);
             this.btnReceive.Name = "btnReceive";
             this.btnReceive.Size = new System.Drawing.Size(110, 27);
@@ -1206,9 +996,7 @@ namespace VELVATO
             this.btnReceive.Image = global::VELVATO.Properties.Resources.Standard_button;
             this.btnReceive.HotImage = global::VELVATO.Properties.Resources.mouseover_button;
             this.btnReceive.Click += new System.EventHandler(this.btnReceive_Click);
-            // 
             // gbAdditioanlGuestInformation
-            // 
             this.gbAdditioanlGuestInformation.Controls.Add(txtTotalPartyLabel);
             this.gbAdditioanlGuestInformation.Controls.Add(this.txtTotalParty);
             this.gbAdditioanlGuestInformation.Controls.Add(txtAdultsLabel);
@@ -1222,66 +1010,48 @@ namespace VELVATO
             this.gbAdditioanlGuestInformation.Controls.Add(txtPartyMemberID1Label);
             this.gbAdditioanlGuestInformation.Controls.Add(this.txtPartyMemberID1);
             this.gbAdditioanlGuestInformation.Controls.Add(this.btnGuestInformation);
-            this.gbAdditioanlGuestInformation.Location = new System.Drawing.Point(8, 565);
+            this.gbAdditioanlGuestInformation.Location = new System.Drawing.Point(477, 240);
             this.gbAdditioanlGuestInformation.Name = "gbAdditioanlGuestInformation";
-            this.gbAdditioanlGuestInformation.Size = new System.Drawing.Size(470, 205);
+            this.gbAdditioanlGuestInformation.Size = new System.Drawing.Size(463, 205);
             this.gbAdditioanlGuestInformation.Text = "Additional Guest Information";
-            // 
             // txtPartyMemberID1
-            // 
             this.txtPartyMemberID1.Location = new System.Drawing.Point(133, 168);
             this.txtPartyMemberID1.Name = "txtPartyMemberID1";
             this.txtPartyMemberID1.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtChildren
-            // 
             this.txtChildren.Location = new System.Drawing.Point(133, 87);
             this.txtChildren.Name = "txtChildren";
             this.txtChildren.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtInfants
-            // 
             this.txtInfants.Location = new System.Drawing.Point(133, 114);
             this.txtInfants.Name = "txtInfants";
             this.txtInfants.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtAdults
-            // 
             this.txtAdults.Location = new System.Drawing.Point(133, 60);
             this.txtAdults.Name = "txtAdults";
             this.txtAdults.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtTotalParty
-            // 
             this.txtTotalParty.Location = new System.Drawing.Point(133, 33);
             this.txtTotalParty.Name = "txtTotalParty";
             this.txtTotalParty.Size = new System.Drawing.Size(170, 21);
-            // 
             // cmbSource
-            // 
             this.cmbSource.Location = new System.Drawing.Point(133, 195);
             this.cmbSource.DataSource = this.tblEnumEnquirySourcesBindingSource;
             this.cmbSource.DisplayMember = "Description";
             this.cmbSource.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblBookingsBindingSource, "BookingSource", true));
             this.cmbSource.Name = "cmbSource";
             this.cmbSource.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtPropName
-            // 
             this.txtPropName.Location = new System.Drawing.Point(133, 60);
             this.txtPropName.Name = "txtPropName";
             this.txtPropName.Size = new System.Drawing.Size(170, 21);
-            // 
             // btnGuestInformation
-            // 
             this.btnGuestInformation.Location = new System.Drawing.Point(309, 168);
             this.btnGuestInformation.Name = "btnGuestInformation";
             this.btnGuestInformation.Size = new System.Drawing.Size(110, 27);
             this.btnGuestInformation.Text = "Guest Information";
             this.btnGuestInformation.Click += new System.EventHandler(this.btnGuestInformation_Click);
-            // 
             // groupBox2
-            // 
             this.groupBox2.Controls.Add(bookingRefNoLabel);
             this.groupBox2.Controls.Add(this.bookingRefNoTextBox);
             this.groupBox2.Controls.Add(bookingFromLabel);
@@ -1294,52 +1064,40 @@ namespace VELVATO
             this.groupBox2.Controls.Add(this.txtRent);
             this.groupBox2.Controls.Add(this.lblShortBreak);
             this.groupBox2.Controls.Add(this.label4);
-            this.groupBox2.Location = new System.Drawing.Point(8, 364);
+            this.groupBox2.Location = new System.Drawing.Point(8, 240);
             this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(470, 195);
-            // 
+            this.groupBox2.Size = new System.Drawing.Size(463, 195);
             // label4
-            // 
             this.label4.Location = new System.Drawing.Point(214, 168);
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(200, 17);
             this.label4.AutoSize = true;
-            // 
             // txtNights
-            // 
             this.txtNights.Location = new System.Drawing.Point(133, 114);
             this.txtNights.Name = "txtNights";
             this.txtNights.Size = new System.Drawing.Size(170, 21);
-            // 
             // bookingRefNoTextBox
-            // 
             this.bookingRefNoTextBox.Location = new System.Drawing.Point(133, 33);
             this.bookingRefNoTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblBookingsBindingSource, "RefNo", true));
             this.bookingRefNoTextBox.Name = "bookingRefNoTextBox";
             this.bookingRefNoTextBox.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtRent
-            // 
             this.txtRent.Location = new System.Drawing.Point(133, 141);
             this.txtRent.Name = "txtRent";
             this.txtRent.Size = new System.Drawing.Size(170, 21);
-            // 
             // bookingFromDateTimePicker
-            // 
             this.bookingFromDateTimePicker.Location = new System.Drawing.Point(133, 60);
             this.bookingFromDateTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.bookingFromDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblBookingsBindingSource, "BookingFrom", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.bookingFromDateTimePicker.Name = "bookingFromDateTimePicker";
             this.bookingFromDateTimePicker.Size = new System.Drawing.Size(170, 21);
-            // 
             // bookingToDateTimePicker
-            // 
             this.bookingToDateTimePicker.Location = new System.Drawing.Point(133, 87);
             this.bookingToDateTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.bookingToDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblBookingsBindingSource, "BookingTo", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.bookingToDateTimePicker.Name = "bookingToDateTimePicker";
             this.bookingToDateTimePicker.Size = new System.Drawing.Size(170, 21);
-            // 
             // groupBox1
-            // 
             this.groupBox1.Controls.Add(this.tblBookingDetailsDataGridView);
             this.groupBox1.Controls.Add(txtTotalRentLabel);
             this.groupBox1.Controls.Add(this.txtTotalRent);
@@ -1351,51 +1109,35 @@ namespace VELVATO
             this.groupBox1.Controls.Add(this.txtHmakerExtra);
             this.groupBox1.Controls.Add(txtInclusiveExtraLabel);
             this.groupBox1.Controls.Add(this.txtInclusiveExtra);
-            this.groupBox1.Location = new System.Drawing.Point(8, 776);
+            this.groupBox1.Location = new System.Drawing.Point(8, 451);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(940, 297);
-            // 
             // tblEnumEnquirySourcesBindingSource
-            // 
             this.tblEnumEnquirySourcesBindingSource.DataMember = "tblEnumEnquirySources";
             this.tblEnumEnquirySourcesBindingSource.DataSource = this.dB;
-            // 
             // tblEnumEnquirySourcesTableAdapter
-            // 
             this.tblEnumEnquirySourcesTableAdapter.ClearBeforeFill = true;
-            // 
             // txtHmakerExtra
-            // 
             this.txtHmakerExtra.Location = new System.Drawing.Point(133, 266);
             this.txtHmakerExtra.Name = "txtHmakerExtra";
             this.txtHmakerExtra.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtInclusiveExtra
-            // 
             this.txtInclusiveExtra.Location = new System.Drawing.Point(434, 266);
             this.txtInclusiveExtra.Name = "txtInclusiveExtra";
             this.txtInclusiveExtra.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtTotalRent
-            // 
             this.txtTotalRent.Location = new System.Drawing.Point(133, 239);
             this.txtTotalRent.Name = "txtTotalRent";
             this.txtTotalRent.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtHmakerRent
-            // 
             this.txtHmakerRent.Location = new System.Drawing.Point(434, 239);
             this.txtHmakerRent.Name = "txtHmakerRent";
             this.txtHmakerRent.Size = new System.Drawing.Size(170, 21);
-            // 
             // txtTotalExtra
-            // 
             this.txtTotalExtra.Location = new System.Drawing.Point(735, 239);
             this.txtTotalExtra.Name = "txtTotalExtra";
             this.txtTotalExtra.Size = new System.Drawing.Size(170, 21);
-            // 
             // FlatTabNotesSummary
-            // 
             this.FlatTabNotesSummary.Controls.Add(this.tabPage1);
             this.FlatTabNotesSummary.Controls.Add(this.tabPage2);
             this.FlatTabNotesSummary.Controls.Add(this.tabPage3);
@@ -1404,9 +1146,7 @@ namespace VELVATO
             this.FlatTabNotesSummary.Name = "FlatTabNotesSummary";
             this.FlatTabNotesSummary.Size = new System.Drawing.Size(940, 136);
             this.FlatTabNotesSummary.SelectedIndex = 0;
-            // 
             // tabPage1
-            // 
             this.tabPage1.Controls.Add(this.txtBookingNotesSummary);
             this.tabPage1.Location = new System.Drawing.Point(4, 25);
             this.tabPage1.Name = "tabPage1";
@@ -1414,9 +1154,7 @@ namespace VELVATO
             this.tabPage1.AutoScroll = true;
             this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage1.Text = "Agent Note";
-            // 
             // tabPage2
-            // 
             this.tabPage2.Controls.Add(this.txtGuestNotesSummary);
             this.tabPage2.Location = new System.Drawing.Point(4, 25);
             this.tabPage2.Name = "tabPage2";
@@ -1424,16 +1162,12 @@ namespace VELVATO
             this.tabPage2.AutoScroll = true;
             this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage2.Text = "Guest Notes";
-            // 
             // txtGuestNotesSummary
-            // 
             this.txtGuestNotesSummary.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtGuestNotesSummary.Multiline = true;
             this.txtGuestNotesSummary.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtGuestNotesSummary.Name = "txtGuestNotesSummary";
-            // 
             // tabPage3
-            // 
             this.tabPage3.Controls.Add(this.txtOwnerNotesSummary);
             this.tabPage3.Location = new System.Drawing.Point(4, 25);
             this.tabPage3.Name = "tabPage3";
@@ -1441,16 +1175,12 @@ namespace VELVATO
             this.tabPage3.AutoScroll = true;
             this.tabPage3.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage3.Text = "Owner Notes";
-            // 
             // txtOwnerNotesSummary
-            // 
             this.txtOwnerNotesSummary.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtOwnerNotesSummary.Multiline = true;
             this.txtOwnerNotesSummary.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtOwnerNotesSummary.Name = "txtOwnerNotesSummary";
-            // 
             // tabPage4
-            // 
             this.tabPage4.Controls.Add(this.txtMainNotesSummary);
             this.tabPage4.Location = new System.Drawing.Point(4, 25);
             this.tabPage4.Name = "tabPage4";
@@ -1458,27 +1188,21 @@ namespace VELVATO
             this.tabPage4.AutoScroll = true;
             this.tabPage4.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage4.Text = "Maintenance Notes";
-            // 
             // txtMainNotesSummary
-            // 
             this.txtMainNotesSummary.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMainNotesSummary.Multiline = true;
             this.txtMainNotesSummary.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtMainNotesSummary.Name = "txtMainNotesSummary";
-            // 
             // flatTabNotes
-            // 
             this.flatTabNotes.Controls.Add(this.tabPageAgentNote);
             this.flatTabNotes.Controls.Add(this.tabPageGuestNotes);
             this.flatTabNotes.Controls.Add(this.tabPageOwnerNotes);
             this.flatTabNotes.Controls.Add(this.tabPageMaintenanceNotes);
-            this.flatTabNotes.Location = new System.Drawing.Point(8, 1079);
+            this.flatTabNotes.Location = new System.Drawing.Point(8, 754);
             this.flatTabNotes.Name = "flatTabNotes";
             this.flatTabNotes.Size = new System.Drawing.Size(940, 136);
             this.flatTabNotes.SelectedIndex = 0;
-            // 
             // tabPageAgentNote
-            // 
             this.tabPageAgentNote.Controls.Add(this.descriptionTextBox);
             this.tabPageAgentNote.Location = new System.Drawing.Point(4, 25);
             this.tabPageAgentNote.Name = "tabPageAgentNote";
@@ -1486,9 +1210,7 @@ namespace VELVATO
             this.tabPageAgentNote.AutoScroll = true;
             this.tabPageAgentNote.Padding = new System.Windows.Forms.Padding(3);
             this.tabPageAgentNote.Text = "Agent Note";
-            // 
             // tabPageGuestNotes
-            // 
             this.tabPageGuestNotes.Controls.Add(this.txtGuestNotes);
             this.tabPageGuestNotes.Location = new System.Drawing.Point(4, 25);
             this.tabPageGuestNotes.Name = "tabPageGuestNotes";
@@ -1496,17 +1218,13 @@ namespace VELVATO
             this.tabPageGuestNotes.AutoScroll = true;
             this.tabPageGuestNotes.Padding = new System.Windows.Forms.Padding(3);
             this.tabPageGuestNotes.Text = "Guest Notes";
-            // 
             // txtGuestNotes
-            // 
             this.txtGuestNotes.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtGuestNotes.Multiline = true;
             this.txtGuestNotes.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtGuestNotes.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblBookingsBindingSource, "GuestNotes", true));
             this.txtGuestNotes.Name = "txtGuestNotes";
-            // 
             // tabPageOwnerNotes
-            // 
             this.tabPageOwnerNotes.Controls.Add(this.txtOwnerNotes);
             this.tabPageOwnerNotes.Location = new System.Drawing.Point(4, 25);
             this.tabPageOwnerNotes.Name = "tabPageOwnerNotes";
@@ -1514,17 +1232,13 @@ namespace VELVATO
             this.tabPageOwnerNotes.AutoScroll = true;
             this.tabPageOwnerNotes.Padding = new System.Windows.Forms.Padding(3);
             this.tabPageOwnerNotes.Text = "Owner Notes";
-            // 
             // txtOwnerNotes
-            // 
             this.txtOwnerNotes.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtOwnerNotes.Multiline = true;
             this.txtOwnerNotes.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtOwnerNotes.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblBookingsBindingSource, "OwnerNotes", true));
             this.txtOwnerNotes.Name = "txtOwnerNotes";
-            // 
             // tabPageMaintenanceNotes
-            // 
             this.tabPageMaintenanceNotes.Controls.Add(this.txtMainNotes);
             this.tabPageMaintenanceNotes.Location = new System.Drawing.Point(4, 25);
             this.tabPageMaintenanceNotes.Name = "tabPageMaintenanceNotes";
@@ -1532,33 +1246,23 @@ namespace VELVATO
             this.tabPageMaintenanceNotes.AutoScroll = true;
             this.tabPageMaintenanceNotes.Padding = new System.Windows.Forms.Padding(3);
             this.tabPageMaintenanceNotes.Text = "Maintenance Notes";
-            // 
             // txtMainNotes
-            // 
             this.txtMainNotes.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMainNotes.Multiline = true;
             this.txtMainNotes.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtMainNotes.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblBookingsBindingSource, "MaintenanceNotes", true));
             this.txtMainNotes.Name = "txtMainNotes";
-            // 
             // lblShortBreak
-            // 
             this.lblShortBreak.Location = new System.Drawing.Point(8, 168);
             this.lblShortBreak.Name = "lblShortBreak";
             this.lblShortBreak.Size = new System.Drawing.Size(200, 17);
             this.lblShortBreak.AutoSize = true;
-            // 
             // getBookingExtrasBindingSource
-            // 
             this.getBookingExtrasBindingSource.DataMember = "GetBookingExtras";
             this.getBookingExtrasBindingSource.DataSource = this.dbProc;
-            // 
             // getBookingExtrasTableAdapter
-            // 
             this.getBookingExtrasTableAdapter.ClearBeforeFill = true;
-            // 
             // tblBookingDetailsDataGridView
-            // 
             this.tblBookingDetailsDataGridView.AutoGenerateColumns = false;
             this.tblBookingDetailsDataGridView.AllowUserToAddRows = false;
             this.tblBookingDetailsDataGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -1590,9 +1294,7 @@ namespace VELVATO
             this.tblBookingDetailsDataGridView.ReadOnly = true;
             this.tblBookingDetailsDataGridView.Size = new System.Drawing.Size(914, 200);
             this.tblBookingDetailsDataGridView.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.tblBookingDetailsDataGridView_DataBindingComplete);
-            // 
             // panel1
-            // 
             this.panel1.Controls.Add(this.label24);
             this.panel1.Controls.Add(refundLabel);
             this.panel1.Controls.Add(this.refundDateTimePicker);
@@ -1600,50 +1302,38 @@ namespace VELVATO
             this.panel1.Controls.Add(txtRefundNotesLabel);
             this.panel1.Controls.Add(this.txtRefundNotes);
             this.panel1.Controls.Add(this.label52);
-            this.panel1.Location = new System.Drawing.Point(8, 1221);
+            this.panel1.Location = new System.Drawing.Point(8, 896);
             this.panel1.Name = "panel1";
             this.panel1.Size = new System.Drawing.Size(940, 66);
-            // 
             // txtRefundNotes
-            // 
             this.txtRefundNotes.Location = new System.Drawing.Point(133, 35);
             this.txtRefundNotes.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblBookingsBindingSource, "RefundedNotes", true));
             this.txtRefundNotes.Name = "txtRefundNotes";
             this.txtRefundNotes.Size = new System.Drawing.Size(170, 21);
-            // 
             // refundDateTimePicker
-            // 
             this.refundDateTimePicker.Location = new System.Drawing.Point(339, 8);
             this.refundDateTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.refundDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblBookingsBindingSource, "RefundedDate", true));
+            this.refundDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblBookingsBindingSource, "RefundedDate", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.refundDateTimePicker.Name = "refundDateTimePicker";
             this.refundDateTimePicker.Size = new System.Drawing.Size(170, 21);
-            // 
             // label45
-            // 
             this.label45.Location = new System.Drawing.Point(515, 8);
             this.label45.Name = "label45";
             this.label45.Size = new System.Drawing.Size(200, 17);
             this.label45.Text = "Refund Notes";
             this.label45.AutoSize = true;
-            // 
             // label24
-            // 
             this.label24.Location = new System.Drawing.Point(8, 8);
             this.label24.Name = "label24";
             this.label24.Size = new System.Drawing.Size(200, 17);
             this.label24.Text = "Refunded Date";
             this.label24.AutoSize = true;
-            // 
             // label52
-            // 
             this.label52.Location = new System.Drawing.Point(309, 35);
             this.label52.Name = "label52";
             this.label52.Size = new System.Drawing.Size(200, 17);
             this.label52.AutoSize = true;
-            // 
             // btnRefresh
-            // 
             this.btnRefresh.Location = new System.Drawing.Point(8, 466);
             this.btnRefresh.Name = "btnRefresh";
             this.btnRefresh.Size = new System.Drawing.Size(110, 27);
@@ -1651,24 +1341,18 @@ namespace VELVATO
             this.btnRefresh.Image = global::VELVATO.Properties.Resources.Standard_button;
             this.btnRefresh.HotImage = global::VELVATO.Properties.Resources.mouseover_button;
             this.btnRefresh.Click += new System.EventHandler(this.btnRefresh_Click);
-            // 
             // txtPets
-            // 
             this.txtPets.Location = new System.Drawing.Point(133, 141);
             this.txtPets.Name = "txtPets";
             this.txtPets.Size = new System.Drawing.Size(170, 21);
-            // 
             // bookingStatusLabel
-            // 
             this.bookingStatusLabel.Location = new System.Drawing.Point(8, 8);
             this.bookingStatusLabel.Name = "bookingStatusLabel";
             this.bookingStatusLabel.Size = new System.Drawing.Size(200, 17);
             this.bookingStatusLabel.Text = "Status";
             this.bookingStatusLabel.AutoSize = true;
-            // 
             // cmbStatus
-            // 
-            this.cmbStatus.Location = new System.Drawing.Point(339, 8);
+            this.cmbStatus.Location = new System.Drawing.Point(214, 8);
             this.cmbStatus.Items.AddRange(new object[] {
             "Provisional Booking",
             "Deposit Received",
@@ -1678,779 +1362,523 @@ namespace VELVATO
             this.cmbStatus.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblBookingsBindingSource, "BookingStatus", true));
             this.cmbStatus.Name = "cmbStatus";
             this.cmbStatus.Enabled = false;
-            this.cmbStatus.Size = new System.Drawing.Size(170, 21);
-            // 
+            this.cmbStatus.Size = new System.Drawing.Size(295, 21);
             // unavailabilityStatusTextBox
-            // 
-            this.unavailabilityStatusTextBox.Location = new System.Drawing.Point(640, 8);
+            this.unavailabilityStatusTextBox.Location = new System.Drawing.Point(515, 8);
             this.unavailabilityStatusTextBox.Name = "unavailabilityStatusTextBox";
             this.unavailabilityStatusTextBox.Visible = false;
-            this.unavailabilityStatusTextBox.Size = new System.Drawing.Size(170, 21);
-            // 
+            this.unavailabilityStatusTextBox.Size = new System.Drawing.Size(295, 21);
             // availabilityRefNoTextBox
-            // 
-            this.availabilityRefNoTextBox.Location = new System.Drawing.Point(133, 35);
+            this.availabilityRefNoTextBox.Location = new System.Drawing.Point(8, 35);
             this.availabilityRefNoTextBox.Name = "availabilityRefNoTextBox";
             this.availabilityRefNoTextBox.Visible = false;
-            this.availabilityRefNoTextBox.Size = new System.Drawing.Size(170, 21);
-            // 
+            this.availabilityRefNoTextBox.Size = new System.Drawing.Size(295, 21);
             // eventTypeDataGridViewTextBoxColumn
-            // 
             this.eventTypeDataGridViewTextBoxColumn.DataPropertyName = "EventType";
             this.eventTypeDataGridViewTextBoxColumn.HeaderText = "Event Type";
             this.eventTypeDataGridViewTextBoxColumn.Name = "eventTypeDataGridViewTextBoxColumn";
             this.eventTypeDataGridViewTextBoxColumn.Visible = false;
-            // 
             // eventByDataGridViewTextBoxColumn
-            // 
             this.eventByDataGridViewTextBoxColumn.DataPropertyName = "EventBy";
             this.eventByDataGridViewTextBoxColumn.HeaderText = "Event By";
             this.eventByDataGridViewTextBoxColumn.Name = "eventByDataGridViewTextBoxColumn";
             this.eventByDataGridViewTextBoxColumn.Visible = false;
-            // 
             // eventTimeDataGridViewTextBoxColumn
-            // 
             this.eventTimeDataGridViewTextBoxColumn.DataPropertyName = "EventTime";
             this.eventTimeDataGridViewTextBoxColumn.HeaderText = "Event Time";
             this.eventTimeDataGridViewTextBoxColumn.Name = "eventTimeDataGridViewTextBoxColumn";
             this.eventTimeDataGridViewTextBoxColumn.Visible = false;
-            // 
             // RelatedRefNo2
-            // 
             this.RelatedRefNo2.DataPropertyName = "RelatedRefNo2";
             this.RelatedRefNo2.HeaderText = "Related Ref No2";
             this.RelatedRefNo2.Name = "RelatedRefNo2";
-            // 
             // EventType
-            // 
             this.EventType.DataPropertyName = "EventType";
             this.EventType.HeaderText = "Event Type";
             this.EventType.Name = "EventType";
-            // 
             // EventBy
-            // 
             this.EventBy.DataPropertyName = "EventBy";
             this.EventBy.HeaderText = "Event By";
             this.EventBy.Name = "EventBy";
-            // 
             // EventTime
-            // 
             this.EventTime.DataPropertyName = "EventTime";
             this.EventTime.HeaderText = "Event Time";
             this.EventTime.Name = "EventTime";
-            // 
             // descriptionDataGridViewTextBoxColumn
-            // 
             this.descriptionDataGridViewTextBoxColumn.DataPropertyName = "Description";
             this.descriptionDataGridViewTextBoxColumn.HeaderText = "Description";
             this.descriptionDataGridViewTextBoxColumn.Name = "descriptionDataGridViewTextBoxColumn";
-            // 
             // EventLink
-            // 
             this.EventLink.DataPropertyName = "EventLink";
             this.EventLink.HeaderText = "Event Link";
             this.EventLink.Name = "EventLink";
-            // 
             // transactionDateDataGridViewTextBoxColumn
-            // 
-            this.transactionDateDataGridViewTextBoxColumn.HeaderText = "Transaction Date Data Grid View Text Box Column";
+            this.transactionDateDataGridViewTextBoxColumn.HeaderText = "Transaction Date Data Grid View Column";
             this.transactionDateDataGridViewTextBoxColumn.Name = "transactionDateDataGridViewTextBoxColumn";
-            // 
             // InvoiceDate
-            // 
             this.InvoiceDate.HeaderText = "Invoice Date";
             this.InvoiceDate.Name = "InvoiceDate";
-            // 
             // ReceiveDate
-            // 
             this.ReceiveDate.HeaderText = "Receive Date";
             this.ReceiveDate.Name = "ReceiveDate";
-            // 
             // eventByDataGridViewTextBoxColumn1
-            // 
             this.eventByDataGridViewTextBoxColumn1.DataPropertyName = "EventBy";
             this.eventByDataGridViewTextBoxColumn1.HeaderText = "Event By";
             this.eventByDataGridViewTextBoxColumn1.Name = "eventByDataGridViewTextBoxColumn1";
-            // 
             // transactionReferenceDataGridViewTextBoxColumn
-            // 
-            this.transactionReferenceDataGridViewTextBoxColumn.HeaderText = "Transaction Reference Data Grid View Text Box Column";
+            this.transactionReferenceDataGridViewTextBoxColumn.HeaderText = "Transaction Reference Data Grid View Column";
             this.transactionReferenceDataGridViewTextBoxColumn.Name = "transactionReferenceDataGridViewTextBoxColumn";
-            // 
             // creditDataGridViewTextBoxColumn
-            // 
-            this.creditDataGridViewTextBoxColumn.HeaderText = "Credit Data Grid View Text Box Column";
+            this.creditDataGridViewTextBoxColumn.HeaderText = "Credit Data Grid View Column";
             this.creditDataGridViewTextBoxColumn.Name = "creditDataGridViewTextBoxColumn";
-            // 
             // debitDataGridViewTextBoxColumn
-            // 
-            this.debitDataGridViewTextBoxColumn.HeaderText = "Debit Data Grid View Text Box Column";
+            this.debitDataGridViewTextBoxColumn.HeaderText = "Debit Data Grid View Column";
             this.debitDataGridViewTextBoxColumn.Name = "debitDataGridViewTextBoxColumn";
-            // 
             // InvoiceNo
-            // 
             this.InvoiceNo.HeaderText = "Invoice No";
             this.InvoiceNo.Name = "InvoiceNo";
-            // 
             // bookingRefNoDataGridView
-            // 
             this.bookingRefNoDataGridView.DataPropertyName = "BookingRefNo";
             this.bookingRefNoDataGridView.HeaderText = "Booking Ref No";
             this.bookingRefNoDataGridView.Name = "bookingRefNoDataGridView";
-            // 
             // lineItem
-            // 
             this.lineItem.DataPropertyName = "LineItem";
             this.lineItem.HeaderText = "Line Item";
             this.lineItem.Name = "lineItem";
-            // 
             // ItemDescription
-            // 
             this.ItemDescription.DataPropertyName = "ItemDescription";
             this.ItemDescription.HeaderText = "Item Description";
             this.ItemDescription.Name = "ItemDescription";
-            // 
             // SellPrice
-            // 
             this.SellPrice.DataPropertyName = "SellPricePrice";
             this.SellPrice.HeaderText = "Sell Price Price";
             this.SellPrice.Name = "SellPrice";
-            // 
             // Quantity
-            // 
             this.Quantity.DataPropertyName = "Quantity";
             this.Quantity.HeaderText = "Quantity";
             this.Quantity.Name = "Quantity";
-            // 
             // AdditionalDiscountSummary
-            // 
             this.AdditionalDiscountSummary.DataPropertyName = "AdditionalDiscount";
             this.AdditionalDiscountSummary.HeaderText = "Additional Discount";
             this.AdditionalDiscountSummary.Name = "AdditionalDiscountSummary";
-            // 
             // VATSummary
-            // 
             this.VATSummary.DataPropertyName = "Vat";
             this.VATSummary.HeaderText = "Vat";
             this.VATSummary.Name = "VATSummary";
-            // 
             // Select
-            // 
             this.Select.HeaderText = "Select";
             this.Select.Name = "Select";
-            // 
             // statusDataGridView
-            // 
             this.statusDataGridView.DataPropertyName = "Status";
             this.statusDataGridView.HeaderText = "Status";
             this.statusDataGridView.Name = "statusDataGridView";
-            // 
             // IsSurchargeSummary
-            // 
             this.IsSurchargeSummary.DataPropertyName = "IsSurcharge";
             this.IsSurchargeSummary.HeaderText = "Is Surcharge";
             this.IsSurchargeSummary.Name = "IsSurchargeSummary";
-            // 
             // HiddenExtra
-            // 
             this.HiddenExtra.DataPropertyName = "HiddenExtra";
             this.HiddenExtra.HeaderText = "Hidden Extra";
             this.HiddenExtra.Name = "HiddenExtra";
-            // 
             // ID
-            // 
             this.ID.DataPropertyName = "ID";
             this.ID.HeaderText = "ID";
             this.ID.Name = "ID";
-            // 
             // ExtraName
-            // 
             this.ExtraName.DataPropertyName = "ExtraName";
             this.ExtraName.HeaderText = "Extra Name";
             this.ExtraName.Name = "ExtraName";
-            // 
             // ExtraDesc
-            // 
             this.ExtraDesc.DataPropertyName = "ExtraDesc";
             this.ExtraDesc.HeaderText = "Extra Desc";
             this.ExtraDesc.Name = "ExtraDesc";
-            // 
             // PricePerItem
-            // 
             this.PricePerItem.HeaderText = "Price Per Item";
             this.PricePerItem.Name = "PricePerItem";
-            // 
             // Price
-            // 
             this.Price.HeaderText = "Price";
             this.Price.Name = "Price";
-            // 
             // Include
-            // 
             this.Include.DataPropertyName = "Include";
             this.Include.HeaderText = "Include";
             this.Include.Name = "Include";
-            // 
             // IsHolidayCost
-            // 
             this.IsHolidayCost.DataPropertyName = "IsHolidayCost";
             this.IsHolidayCost.HeaderText = "Is Holiday Cost";
             this.IsHolidayCost.Name = "IsHolidayCost";
-            // 
             // TotalQuantity
-            // 
             this.TotalQuantity.HeaderText = "Total Quantity";
             this.TotalQuantity.Name = "TotalQuantity";
-            // 
             // NumReq
-            // 
             this.NumReq.HeaderText = "Num Req";
             this.NumReq.Name = "NumReq";
-            // 
             // Total
-            // 
             this.Total.HeaderText = "Total";
             this.Total.Name = "Total";
-            // 
             // AdditionalDiscount
-            // 
             this.AdditionalDiscount.DataPropertyName = "AdditionalDiscount";
             this.AdditionalDiscount.HeaderText = "Additional Discount";
             this.AdditionalDiscount.Name = "AdditionalDiscount";
-            // 
             // extraOptionDataGridViewTextBoxColumn
-            // 
-            this.extraOptionDataGridViewTextBoxColumn.HeaderText = "Extra Option Data Grid View Text Box Column";
+            this.extraOptionDataGridViewTextBoxColumn.HeaderText = "Extra Option Data Grid View Column";
             this.extraOptionDataGridViewTextBoxColumn.Name = "extraOptionDataGridViewTextBoxColumn";
-            // 
             // IsDefault
-            // 
             this.IsDefault.HeaderText = "Is Default";
             this.IsDefault.Name = "IsDefault";
-            // 
             // IsVAT
-            // 
             this.IsVAT.HeaderText = "Is VAT";
             this.IsVAT.Name = "IsVAT";
-            // 
             // SetAmountFee
-            // 
             this.SetAmountFee.DataPropertyName = "SetAmountFee";
             this.SetAmountFee.HeaderText = "Set Amount Fee";
             this.SetAmountFee.Name = "SetAmountFee";
-            // 
             // PerNightFee
-            // 
             this.PerNightFee.HeaderText = "Per Night Fee";
             this.PerNightFee.Name = "PerNightFee";
-            // 
             // PerWeekFee
-            // 
             this.PerWeekFee.HeaderText = "Per Week Fee";
             this.PerWeekFee.Name = "PerWeekFee";
-            // 
             // PercentOfHolidayFee
-            // 
             this.PercentOfHolidayFee.HeaderText = "Percent Of Holiday Fee";
             this.PercentOfHolidayFee.Name = "PercentOfHolidayFee";
-            // 
             // VatAmount
-            // 
             this.VatAmount.HeaderText = "Vat Amount";
             this.VatAmount.Name = "VatAmount";
-            // 
             // IsMoneyToHMakerDep
-            // 
             this.IsMoneyToHMakerDep.HeaderText = "Is Money To H Maker Dep";
             this.IsMoneyToHMakerDep.Name = "IsMoneyToHMakerDep";
-            // 
             // IsSurcharge
-            // 
             this.IsSurcharge.DataPropertyName = "IsSurcharge";
             this.IsSurcharge.HeaderText = "Is Surcharge";
             this.IsSurcharge.Name = "IsSurcharge";
-            // 
-            // cmbStatusLabel
-            // 
-            cmbStatusLabel.AutoSize = true;
-            cmbStatusLabel.Location = new System.Drawing.Point(214, 11);
-            cmbStatusLabel.Name = "cmbStatusLabel";
-            cmbStatusLabel.Text = "Status";
-            // 
-            // unavailabilityStatusLabel
-            // 
-            unavailabilityStatusLabel.AutoSize = true;
-            unavailabilityStatusLabel.Location = new System.Drawing.Point(515, 11);
-            unavailabilityStatusLabel.Name = "unavailabilityStatusLabel";
-            unavailabilityStatusLabel.Text = "Unavailability Status";
-            // 
-            // availabilityRefNoLabel
-            // 
-            availabilityRefNoLabel.AutoSize = true;
-            availabilityRefNoLabel.Location = new System.Drawing.Point(8, 38);
-            availabilityRefNoLabel.Name = "availabilityRefNoLabel";
-            availabilityRefNoLabel.Text = "Availability Ref No";
-            // 
             // propertyRefNoLabel
-            // 
             propertyRefNoLabel.AutoSize = true;
             propertyRefNoLabel.Location = new System.Drawing.Point(8, 36);
             propertyRefNoLabel.Name = "propertyRefNoLabel";
             propertyRefNoLabel.Text = "Property Ref No";
-            // 
             // txtPropNameLabel
-            // 
             txtPropNameLabel.AutoSize = true;
             txtPropNameLabel.Location = new System.Drawing.Point(8, 63);
             txtPropNameLabel.Name = "txtPropNameLabel";
             txtPropNameLabel.Text = "Prop Name";
-            // 
             // txtPropertyNotesLabel
-            // 
             txtPropertyNotesLabel.AutoSize = true;
             txtPropertyNotesLabel.Location = new System.Drawing.Point(8, 90);
             txtPropertyNotesLabel.Name = "txtPropertyNotesLabel";
             txtPropertyNotesLabel.Text = "Property Notes";
-            // 
             // holidayMakerRefNoLabel
-            // 
             holidayMakerRefNoLabel.AutoSize = true;
             holidayMakerRefNoLabel.Location = new System.Drawing.Point(8, 36);
             holidayMakerRefNoLabel.Name = "holidayMakerRefNoLabel";
             holidayMakerRefNoLabel.Text = "Holiday Maker Ref No";
-            // 
             // txtHolidaymakerNameLabel
-            // 
             txtHolidaymakerNameLabel.AutoSize = true;
             txtHolidaymakerNameLabel.Location = new System.Drawing.Point(8, 63);
             txtHolidaymakerNameLabel.Name = "txtHolidaymakerNameLabel";
             txtHolidaymakerNameLabel.Text = "Holidaymaker Name";
-            // 
             // txtHAddressLabel
-            // 
             txtHAddressLabel.AutoSize = true;
             txtHAddressLabel.Location = new System.Drawing.Point(8, 90);
             txtHAddressLabel.Name = "txtHAddressLabel";
             txtHAddressLabel.Text = "H Address";
-            // 
             // txtHTelephoneLabel
-            // 
             txtHTelephoneLabel.AutoSize = true;
             txtHTelephoneLabel.Location = new System.Drawing.Point(8, 117);
             txtHTelephoneLabel.Name = "txtHTelephoneLabel";
             txtHTelephoneLabel.Text = "H Telephone";
-            // 
             // txtHEmailLabel
-            // 
             txtHEmailLabel.AutoSize = true;
             txtHEmailLabel.Location = new System.Drawing.Point(8, 144);
             txtHEmailLabel.Name = "txtHEmailLabel";
             txtHEmailLabel.Text = "H Email";
-            // 
             // txtHCarRegLabel
-            // 
             txtHCarRegLabel.AutoSize = true;
             txtHCarRegLabel.Location = new System.Drawing.Point(8, 171);
             txtHCarRegLabel.Name = "txtHCarRegLabel";
             txtHCarRegLabel.Text = "H Car Reg";
-            // 
             // cmbSourceLabel
-            // 
             cmbSourceLabel.AutoSize = true;
             cmbSourceLabel.Location = new System.Drawing.Point(8, 198);
             cmbSourceLabel.Name = "cmbSourceLabel";
             cmbSourceLabel.Text = "Source";
-            // 
             // bookingRefNoLabel
-            // 
             bookingRefNoLabel.AutoSize = true;
             bookingRefNoLabel.Location = new System.Drawing.Point(8, 36);
             bookingRefNoLabel.Name = "bookingRefNoLabel";
             bookingRefNoLabel.Text = "Booking Ref No";
-            // 
             // bookingFromLabel
-            // 
             bookingFromLabel.AutoSize = true;
             bookingFromLabel.Location = new System.Drawing.Point(8, 63);
             bookingFromLabel.Name = "bookingFromLabel";
             bookingFromLabel.Text = "Booking From";
-            // 
             // bookingToLabel
-            // 
             bookingToLabel.AutoSize = true;
             bookingToLabel.Location = new System.Drawing.Point(8, 90);
             bookingToLabel.Name = "bookingToLabel";
             bookingToLabel.Text = "Booking To";
-            // 
             // txtNightsLabel
-            // 
             txtNightsLabel.AutoSize = true;
             txtNightsLabel.Location = new System.Drawing.Point(8, 117);
             txtNightsLabel.Name = "txtNightsLabel";
             txtNightsLabel.Text = "Nights";
-            // 
             // txtRentLabel
-            // 
             txtRentLabel.AutoSize = true;
             txtRentLabel.Location = new System.Drawing.Point(8, 144);
             txtRentLabel.Name = "txtRentLabel";
             txtRentLabel.Text = "Rent";
-            // 
             // txtTotalPartyLabel
-            // 
             txtTotalPartyLabel.AutoSize = true;
             txtTotalPartyLabel.Location = new System.Drawing.Point(8, 36);
             txtTotalPartyLabel.Name = "txtTotalPartyLabel";
             txtTotalPartyLabel.Text = "Total Party";
-            // 
             // txtAdultsLabel
-            // 
             txtAdultsLabel.AutoSize = true;
             txtAdultsLabel.Location = new System.Drawing.Point(8, 63);
             txtAdultsLabel.Name = "txtAdultsLabel";
             txtAdultsLabel.Text = "Adults";
-            // 
             // txtChildrenLabel
-            // 
             txtChildrenLabel.AutoSize = true;
             txtChildrenLabel.Location = new System.Drawing.Point(8, 90);
             txtChildrenLabel.Name = "txtChildrenLabel";
             txtChildrenLabel.Text = "Children";
-            // 
             // txtInfantsLabel
-            // 
             txtInfantsLabel.AutoSize = true;
             txtInfantsLabel.Location = new System.Drawing.Point(8, 117);
             txtInfantsLabel.Name = "txtInfantsLabel";
             txtInfantsLabel.Text = "Infants";
-            // 
             // txtPetsLabel
-            // 
             txtPetsLabel.AutoSize = true;
             txtPetsLabel.Location = new System.Drawing.Point(8, 144);
             txtPetsLabel.Name = "txtPetsLabel";
             txtPetsLabel.Text = "Pets";
-            // 
             // txtPartyMemberID1Label
-            // 
             txtPartyMemberID1Label.AutoSize = true;
             txtPartyMemberID1Label.Location = new System.Drawing.Point(8, 171);
             txtPartyMemberID1Label.Name = "txtPartyMemberID1Label";
             txtPartyMemberID1Label.Text = "Party Member ID1";
-            // 
             // txtTotalRentLabel
-            // 
             txtTotalRentLabel.AutoSize = true;
             txtTotalRentLabel.Location = new System.Drawing.Point(8, 242);
             txtTotalRentLabel.Name = "txtTotalRentLabel";
             txtTotalRentLabel.Text = "Total Rent";
-            // 
             // txtHmakerRentLabel
-            // 
             txtHmakerRentLabel.AutoSize = true;
             txtHmakerRentLabel.Location = new System.Drawing.Point(309, 242);
             txtHmakerRentLabel.Name = "txtHmakerRentLabel";
             txtHmakerRentLabel.Text = "Hmaker Rent";
-            // 
             // txtTotalExtraLabel
-            // 
             txtTotalExtraLabel.AutoSize = true;
             txtTotalExtraLabel.Location = new System.Drawing.Point(610, 242);
             txtTotalExtraLabel.Name = "txtTotalExtraLabel";
             txtTotalExtraLabel.Text = "Total Extra";
-            // 
             // txtHmakerExtraLabel
-            // 
             txtHmakerExtraLabel.AutoSize = true;
             txtHmakerExtraLabel.Location = new System.Drawing.Point(8, 269);
             txtHmakerExtraLabel.Name = "txtHmakerExtraLabel";
             txtHmakerExtraLabel.Text = "Hmaker Extra";
-            // 
             // txtInclusiveExtraLabel
-            // 
             txtInclusiveExtraLabel.AutoSize = true;
             txtInclusiveExtraLabel.Location = new System.Drawing.Point(309, 269);
             txtInclusiveExtraLabel.Name = "txtInclusiveExtraLabel";
             txtInclusiveExtraLabel.Text = "Inclusive Extra";
-            // 
             // refundLabel
-            // 
             refundLabel.AutoSize = true;
             refundLabel.Location = new System.Drawing.Point(214, 11);
             refundLabel.Name = "refundLabel";
             refundLabel.Text = "Refund";
-            // 
             // txtRefundNotesLabel
-            // 
             txtRefundNotesLabel.AutoSize = true;
             txtRefundNotesLabel.Location = new System.Drawing.Point(8, 38);
             txtRefundNotesLabel.Name = "txtRefundNotesLabel";
             txtRefundNotesLabel.Text = "Refund Notes";
-            // 
             // txtBookingRefNoSummaryLabel
-            // 
             txtBookingRefNoSummaryLabel.AutoSize = true;
             txtBookingRefNoSummaryLabel.Location = new System.Drawing.Point(8, 11);
             txtBookingRefNoSummaryLabel.Name = "txtBookingRefNoSummaryLabel";
             txtBookingRefNoSummaryLabel.Text = "Booking Ref No Summary";
-            // 
             // txtHolidayMakerSummaryLabel
-            // 
             txtHolidayMakerSummaryLabel.AutoSize = true;
             txtHolidayMakerSummaryLabel.Location = new System.Drawing.Point(309, 11);
             txtHolidayMakerSummaryLabel.Name = "txtHolidayMakerSummaryLabel";
             txtHolidayMakerSummaryLabel.Text = "Holiday Maker Summary";
-            // 
             // txtFromLabel
-            // 
             txtFromLabel.AutoSize = true;
             txtFromLabel.Location = new System.Drawing.Point(610, 11);
             txtFromLabel.Name = "txtFromLabel";
             txtFromLabel.Text = "From";
-            // 
             // txtToLabel
-            // 
             txtToLabel.AutoSize = true;
             txtToLabel.Location = new System.Drawing.Point(8, 38);
             txtToLabel.Name = "txtToLabel";
             txtToLabel.Text = "To";
-            // 
             // txtRentSummaryLabel
-            // 
             txtRentSummaryLabel.AutoSize = true;
             txtRentSummaryLabel.Location = new System.Drawing.Point(309, 38);
             txtRentSummaryLabel.Name = "txtRentSummaryLabel";
             txtRentSummaryLabel.Text = "Rent Summary";
-            // 
             // txtDiscountCodeLabel
-            // 
             txtDiscountCodeLabel.AutoSize = true;
             txtDiscountCodeLabel.Location = new System.Drawing.Point(8, 65);
             txtDiscountCodeLabel.Name = "txtDiscountCodeLabel";
             txtDiscountCodeLabel.Text = "Discount Code";
-            // 
             // txtDiscountLabel
-            // 
             txtDiscountLabel.AutoSize = true;
             txtDiscountLabel.Location = new System.Drawing.Point(309, 65);
             txtDiscountLabel.Name = "txtDiscountLabel";
             txtDiscountLabel.Text = "Discount";
-            // 
             // txtCardNameLabel
-            // 
             txtCardNameLabel.AutoSize = true;
             txtCardNameLabel.Location = new System.Drawing.Point(8, 115);
             txtCardNameLabel.Name = "txtCardNameLabel";
             txtCardNameLabel.Text = "Card Name";
-            // 
             // txtCardSurChargeLabel
-            // 
             txtCardSurChargeLabel.AutoSize = true;
             txtCardSurChargeLabel.Location = new System.Drawing.Point(309, 115);
             txtCardSurChargeLabel.Name = "txtCardSurChargeLabel";
             txtCardSurChargeLabel.Text = "Card Sur Charge";
-            // 
             // txtVATLabel
-            // 
             txtVATLabel.AutoSize = true;
             txtVATLabel.Location = new System.Drawing.Point(610, 115);
             txtVATLabel.Name = "txtVATLabel";
             txtVATLabel.Text = "VAT";
-            // 
             // textBox3Label
-            // 
             textBox3Label.AutoSize = true;
             textBox3Label.Location = new System.Drawing.Point(8, 142);
             textBox3Label.Name = "textBox3Label";
             textBox3Label.Text = "Text Box3";
-            // 
             // txtNetTotalLabel
-            // 
             txtNetTotalLabel.AutoSize = true;
             txtNetTotalLabel.Location = new System.Drawing.Point(309, 142);
             txtNetTotalLabel.Name = "txtNetTotalLabel";
             txtNetTotalLabel.Text = "Net Total";
-            // 
             // txtDInvNoLabel
-            // 
             txtDInvNoLabel.AutoSize = true;
             txtDInvNoLabel.Location = new System.Drawing.Point(8, 11);
             txtDInvNoLabel.Name = "txtDInvNoLabel";
             txtDInvNoLabel.Text = "D Inv No";
-            // 
             // txtBInvNoLabel
-            // 
             txtBInvNoLabel.AutoSize = true;
             txtBInvNoLabel.Location = new System.Drawing.Point(309, 11);
             txtBInvNoLabel.Name = "txtBInvNoLabel";
             txtBInvNoLabel.Text = "B Inv No";
-            // 
             // txtDepositInvRefNoLabel
-            // 
             txtDepositInvRefNoLabel.AutoSize = true;
             txtDepositInvRefNoLabel.Location = new System.Drawing.Point(610, 11);
             txtDepositInvRefNoLabel.Name = "txtDepositInvRefNoLabel";
             txtDepositInvRefNoLabel.Text = "Deposit Inv Ref No";
-            // 
             // txtBalanceInvRefNoLabel
-            // 
             txtBalanceInvRefNoLabel.AutoSize = true;
             txtBalanceInvRefNoLabel.Location = new System.Drawing.Point(8, 38);
             txtBalanceInvRefNoLabel.Name = "txtBalanceInvRefNoLabel";
             txtBalanceInvRefNoLabel.Text = "Balance Inv Ref No";
-            // 
             // depositofLabel
-            // 
             depositofLabel.AutoSize = true;
             depositofLabel.Location = new System.Drawing.Point(515, 38);
             depositofLabel.Name = "depositofLabel";
             depositofLabel.Text = "Depositof";
-            // 
             // depositofDueDateLabel
-            // 
             depositofDueDateLabel.AutoSize = true;
             depositofDueDateLabel.Location = new System.Drawing.Point(8, 65);
             depositofDueDateLabel.Name = "depositofDueDateLabel";
             depositofDueDateLabel.Text = "Depositof Due Date";
-            // 
             // txtPerHolidayCostLabel
-            // 
             txtPerHolidayCostLabel.AutoSize = true;
             txtPerHolidayCostLabel.Location = new System.Drawing.Point(515, 65);
             txtPerHolidayCostLabel.Name = "txtPerHolidayCostLabel";
             txtPerHolidayCostLabel.Text = "Per Holiday Cost";
-            // 
             // txtExtraDepositLabel
-            // 
             txtExtraDepositLabel.AutoSize = true;
             txtExtraDepositLabel.Location = new System.Drawing.Point(8, 92);
             txtExtraDepositLabel.Name = "txtExtraDepositLabel";
             txtExtraDepositLabel.Text = "Extra Deposit";
-            // 
             // txtVATDepositLabel
-            // 
             txtVATDepositLabel.AutoSize = true;
             txtVATDepositLabel.Location = new System.Drawing.Point(309, 92);
             txtVATDepositLabel.Name = "txtVATDepositLabel";
             txtVATDepositLabel.Text = "VAT Deposit";
-            // 
             // txtCardSurChargeDepositLabel
-            // 
             txtCardSurChargeDepositLabel.AutoSize = true;
             txtCardSurChargeDepositLabel.Location = new System.Drawing.Point(610, 92);
             txtCardSurChargeDepositLabel.Name = "txtCardSurChargeDepositLabel";
             txtCardSurChargeDepositLabel.Text = "Card Sur Charge Deposit";
-            // 
             // balanceofLabel
-            // 
             balanceofLabel.AutoSize = true;
             balanceofLabel.Location = new System.Drawing.Point(214, 119);
             balanceofLabel.Name = "balanceofLabel";
             balanceofLabel.Text = "Balanceof";
-            // 
             // balanceofDueDateLabel
-            // 
             balanceofDueDateLabel.AutoSize = true;
             balanceofDueDateLabel.Location = new System.Drawing.Point(515, 119);
             balanceofDueDateLabel.Name = "balanceofDueDateLabel";
             balanceofDueDateLabel.Text = "Balanceof Due Date";
-            // 
             // txtBalancHolidayCostLabel
-            // 
             txtBalancHolidayCostLabel.AutoSize = true;
             txtBalancHolidayCostLabel.Location = new System.Drawing.Point(8, 146);
             txtBalancHolidayCostLabel.Name = "txtBalancHolidayCostLabel";
             txtBalancHolidayCostLabel.Text = "Balanc Holiday Cost";
-            // 
             // txtExtraBalanceLabel
-            // 
             txtExtraBalanceLabel.AutoSize = true;
             txtExtraBalanceLabel.Location = new System.Drawing.Point(309, 146);
             txtExtraBalanceLabel.Name = "txtExtraBalanceLabel";
             txtExtraBalanceLabel.Text = "Extra Balance";
-            // 
             // txtVATBalanceLabel
-            // 
             txtVATBalanceLabel.AutoSize = true;
             txtVATBalanceLabel.Location = new System.Drawing.Point(610, 146);
             txtVATBalanceLabel.Name = "txtVATBalanceLabel";
             txtVATBalanceLabel.Text = "VAT Balance";
-            // 
             // txtCardSurchargeBalanceLabel
-            // 
             txtCardSurchargeBalanceLabel.AutoSize = true;
             txtCardSurchargeBalanceLabel.Location = new System.Drawing.Point(8, 173);
             txtCardSurchargeBalanceLabel.Name = "txtCardSurchargeBalanceLabel";
             txtCardSurchargeBalanceLabel.Text = "Card Surcharge Balance";
-            // 
             // textBox5Label
-            // 
             textBox5Label.AutoSize = true;
             textBox5Label.Location = new System.Drawing.Point(309, 173);
             textBox5Label.Name = "textBox5Label";
             textBox5Label.Text = "Text Box5";
-            // 
             // txtOtherExtraLabel
-            // 
             txtOtherExtraLabel.AutoSize = true;
             txtOtherExtraLabel.Location = new System.Drawing.Point(8, 11);
             txtOtherExtraLabel.Name = "txtOtherExtraLabel";
             txtOtherExtraLabel.Text = "Other Extra";
-            // 
             // txtHmakerDepositLabel
-            // 
             txtHmakerDepositLabel.AutoSize = true;
             txtHmakerDepositLabel.Location = new System.Drawing.Point(309, 11);
             txtHmakerDepositLabel.Name = "txtHmakerDepositLabel";
             txtHmakerDepositLabel.Text = "Hmaker Deposit";
-            // 
             // txtAgencyIncomeSubHmakerLabel
-            // 
             txtAgencyIncomeSubHmakerLabel.AutoSize = true;
             txtAgencyIncomeSubHmakerLabel.Location = new System.Drawing.Point(610, 11);
             txtAgencyIncomeSubHmakerLabel.Name = "txtAgencyIncomeSubHmakerLabel";
             txtAgencyIncomeSubHmakerLabel.Text = "Agency Income Sub Hmaker";
-            // 
             // txtAgencyIncomeSubOwnerLabel
-            // 
             txtAgencyIncomeSubOwnerLabel.AutoSize = true;
             txtAgencyIncomeSubOwnerLabel.Location = new System.Drawing.Point(8, 38);
             txtAgencyIncomeSubOwnerLabel.Name = "txtAgencyIncomeSubOwnerLabel";
             txtAgencyIncomeSubOwnerLabel.Text = "Agency Income Sub Owner";
-            // 
             // textBox15Label
-            // 
             textBox15Label.AutoSize = true;
             textBox15Label.Location = new System.Drawing.Point(309, 38);
             textBox15Label.Name = "textBox15Label";
             textBox15Label.Text = "Text Box15";
-            // 
             // txtTotalHolidayCostLabel
-            // 
             txtTotalHolidayCostLabel.AutoSize = true;
             txtTotalHolidayCostLabel.Location = new System.Drawing.Point(610, 38);
             txtTotalHolidayCostLabel.Name = "txtTotalHolidayCostLabel";
             txtTotalHolidayCostLabel.Text = "Total Holiday Cost";
-            // 
             // txtOwnerIncomeLabel
-            // 
             txtOwnerIncomeLabel.AutoSize = true;
             txtOwnerIncomeLabel.Location = new System.Drawing.Point(8, 65);
             txtOwnerIncomeLabel.Name = "txtOwnerIncomeLabel";
             txtOwnerIncomeLabel.Text = "Owner Income";
-            // 
             // FormBookingView
-            // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(980, 695);
             this.Controls.Add(this.bookingStatusLabel);
-            this.Controls.Add(cmbStatusLabel);
             this.Controls.Add(this.cmbStatus);
-            this.Controls.Add(unavailabilityStatusLabel);
             this.Controls.Add(this.unavailabilityStatusTextBox);
-            this.Controls.Add(availabilityRefNoLabel);
             this.Controls.Add(this.availabilityRefNoTextBox);
             this.Controls.Add(this.flatTabBooking);
             this.Controls.Add(this.btnBack);

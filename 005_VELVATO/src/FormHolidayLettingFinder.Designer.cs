@@ -46,6 +46,7 @@ namespace VELVATO
             this.tblPropertiesBindingSource.DataMember = "tblProperties";
             this.tblPropertiesBindingSource.DataSource = this.dB;
             this.lblPrompt = FormLayout.Label(this, "", 15, 10);
+            this.lblPrompt.Name = "lblPrompt";
             this.dgvProperties = FormLayout.Grid(this, "dgvProperties", 15, 35, 740, 330);
             this.dgvProperties.AutoGenerateColumns = false;
             DataGridViewCheckBoxColumn listed = new DataGridViewCheckBoxColumn();

@@ -25,14 +25,6 @@ namespace VELVATO
             try
             {
                 tblPropertiesTableAdapter.Fill(dB.tblProperties);
-                foreach (DataRow row in dB.tblProperties.Rows)
-                {
-                    if (row["IsUploadFinder"] == DBNull.Value)
-                    {
-                        row["IsUploadFinder"] = "False";
-                        row.AcceptChanges();
-                    }
-                }
                 tblPropertiesBindingSource.Filter = "Status='Active'";
                 tblPropertiesBindingSource.Sort = "RefNo";
                 ShowCount();

@@ -77,6 +77,7 @@ namespace VELVATO
             this.txtAddress.ReadOnly = true;
             this.txtAddress.Size = new Size(250, 55);
             this.lblStatus = FormLayout.Label(this, "", 600, 15);
+            this.lblStatus.Name = "lblStatus";
             this.lblStatus.ForeColor = Color.Red;
             this.tblInvoiceDetailsDataGridView = FormLayout.Grid(this, "tblInvoiceDetailsDataGridView", 15, 145, 640, 200);
             this.tblInvoiceDetailsDataGridView.AutoGenerateColumns = false;

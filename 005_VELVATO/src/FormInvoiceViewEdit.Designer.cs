@@ -60,8 +60,8 @@ namespace VELVATO
             column.DataPropertyName = property;
             column.HeaderText = header;
             column.Name = property;
-            column.ReadOnly = property == "Total" || property == "NetAmount";
             this.tblInvoiceDetailsDataGridView.Columns.Add(column);
+            column.ReadOnly = property == "Total" || property == "NetAmount";
         }
 
         private void InitializeComponent()
@@ -89,10 +89,10 @@ namespace VELVATO
             this.txtAddress.ReadOnly = true;
             this.txtAddress.Size = new Size(250, 55);
             this.lblStatus = FormLayout.Label(this, "", 600, 15);
+            this.lblStatus.Name = "lblStatus";
             this.lblStatus.ForeColor = Color.Red;
             this.tblInvoiceDetailsDataGridView = FormLayout.Grid(this, "tblInvoiceDetailsDataGridView", 15, 145, 640, 200);
             this.tblInvoiceDetailsDataGridView.AutoGenerateColumns = false;
-            this.tblInvoiceDetailsDataGridView.AllowUserToAddRows = true;
             this.tblInvoiceDetailsDataGridView.AllowUserToDeleteRows = true;
             this.tblInvoiceDetailsDataGridView.CellEndEdit += new DataGridViewCellEventHandler(this.tblInvoiceDetailsDataGridView_CellEndEdit);
             this.tblInvoiceDetailsBindingSource.AddingNew += new System.ComponentModel.AddingNewEventHandler(this.tblInvoiceDetailsBindingSource_AddingNew);
@@ -104,6 +104,7 @@ namespace VELVATO
             Column("Vat", "VAT");
             Column("NetAmount", "Net Amount");
             this.tblInvoiceDetailsDataGridView.DataSource = this.tblInvoiceDetailsBindingSource;
+            this.tblInvoiceDetailsDataGridView.AllowUserToAddRows = true;
             this.txtNetAmount = Field("Net Amount", "txtNetAmount", 390, 355);
             this.btnIssue = FormLayout.Button(this, "btnIssue", "&Issue", 15, 450, this.btnIssue_Click);
             this.btnSave = FormLayout.Button(this, "btnSave", "&Save", 495, 450, this.btnSave_Click);

@@ -92,7 +92,7 @@ namespace VELVATO
             DataGridView grid = new DataGridView();
             grid.AllowUserToAddRows = false;
             grid.AllowUserToDeleteRows = false;
-            grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells;
+            grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             grid.BackgroundColor = Color.White;
             grid.Location = new Point(x, y);
             grid.Name = name;

@@ -92,6 +92,7 @@ namespace VELVATO
             this.cmbStatus.DropDownStyle = ComboBoxStyle.DropDownList;
             FormLayout.Label(this, "Date Added", 620, 15);
             this.lblDateTime = FormLayout.Label(this, "", 700, 15);
+            this.lblDateTime.Name = "lblDateTime";
             FormLayout.Label(this, "Title", 15, 50);
             this.cmbTitle = Combo("cmbTitle", 125, 50);
             Field("First Name", "FName", 15, 80, 190);

@@ -89,6 +89,7 @@ namespace VELVATO
             this.txtReference = Field("Reference", "txtReference", 340, 75, false);
             this.txtNotes = Field("Notes", "txtNotes", 340, 105, false);
             this.lblStatus = FormLayout.Label(this, "", 650, 15);
+            this.lblStatus.Name = "lblStatus";
             this.lblStatus.ForeColor = Color.Red;
             this.tblStatementDetailsDataGridView = FormLayout.Grid(this, "tblStatementDetailsDataGridView", 15, 140, 690, 200);
             this.tblStatementDetailsDataGridView.AutoGenerateColumns = false;

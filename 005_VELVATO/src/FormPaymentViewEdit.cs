@@ -33,6 +33,12 @@ namespace VELVATO
             return value == null || value == DBNull.Value || !decimal.TryParse(value.ToString(), out amount) ? 0 : amount;
         }
 
+        /// <summary>The statement's value of the column, or "" where the statement has no such column.</summary>
+        private string Value(string column)
+        {
+            return Statement.Table.Columns.Contains(column) ? Statement[column].ToString() : "";
+        }
+
         private void FormPaymentViewEdit_Load(object sender, EventArgs e)
         {
             try
@@ -48,8 +54,8 @@ namespace VELVATO
                 Statement = found[0];
                 txtStatementNo.Text = StatementNo;
                 txtPaymentTo.Text = Statement["PaymentTo"].ToString();
-                txtRecipient.Text = Statement["RecipientID"].ToString() + " " + Statement["Recipient"].ToString();
-                txtProperty.Text = Statement["PropertyRefNo"].ToString() + " " + Statement["PropertyName"].ToString();
+                txtRecipient.Text = Statement["RefNo"].ToString();
+                txtProperty.Text = (Value("PropertyRefNo") + " " + Value("PropertyName")).Trim();
                 if (Statement["StatementDate"] != DBNull.Value) dtpStatementDate.Value = Convert.ToDateTime(Statement["StatementDate"]);
                 cmbPaymentMethod.Text = Statement["PaymentType"].ToString();
                 txtReference.Text = Statement["PaymentRefNo"].ToString();

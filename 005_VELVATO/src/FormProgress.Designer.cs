@@ -21,6 +21,7 @@ namespace VELVATO
         {
             this.SuspendLayout();
             this.lblMessage = FormLayout.Label(this, "", 15, 12);
+            this.lblMessage.Name = "lblMessage";
             this.progressBar = new ProgressBar();
             this.progressBar.Location = new System.Drawing.Point(15, 45);
             this.progressBar.Size = new System.Drawing.Size(330, 18);

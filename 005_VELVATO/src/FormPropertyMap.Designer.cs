@@ -34,6 +34,7 @@ namespace VELVATO
             this.SuspendLayout();
             this.dB.DataSetName = "DB";
             this.lblProperty = FormLayout.Label(this, "", 15, 10);
+            this.lblProperty.Name = "lblProperty";
             this.lblProperty.Font = new Font("Tahoma", 9F, FontStyle.Bold);
             FormLayout.Label(this, "Address", 15, 40);
             this.txtAddress = FormLayout.TextBox(this, "txtAddress", 110, 40, 300);

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.Linq;
 
 using System.Drawing.Imaging;
-using Microsoft.Reporting;
 using Microsoft.Reporting.WinForms;
 
 

@@ -460,10 +460,10 @@ namespace VELVATO
             this.chkMrkFeat7 = new System.Windows.Forms.CheckBox();
             this.chkMrkFeat8 = new System.Windows.Forms.CheckBox();
             this.chkMrkFeat9 = new System.Windows.Forms.CheckBox();
-            this.tabPageHistory = new System.Windows.Forms.TabPage();
-            this.tabPageAccount = new System.Windows.Forms.TabPage();
-            this.tabPageAvailability = new System.Windows.Forms.TabPage();
             this.tabPageBookings = new System.Windows.Forms.TabPage();
+            this.tabPageAvailability = new System.Windows.Forms.TabPage();
+            this.tabPageAccount = new System.Windows.Forms.TabPage();
+            this.tabPageHistory = new System.Windows.Forms.TabPage();
             this.imgID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.imgPropertyRefNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.imgName = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -646,10 +646,10 @@ namespace VELVATO
             this.tabPageWeb8.SuspendLayout();
             this.tabPageWeb9.SuspendLayout();
             this.tabPageWeb10.SuspendLayout();
-            this.tabPageHistory.SuspendLayout();
-            this.tabPageAccount.SuspendLayout();
-            this.tabPageAvailability.SuspendLayout();
             this.tabPageBookings.SuspendLayout();
+            this.tabPageAvailability.SuspendLayout();
+            this.tabPageAccount.SuspendLayout();
+            this.tabPageHistory.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.tblBookingsDataGridView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblAvailabilitiesDataGridView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.showBookingTransactionDataGridView)).BeginInit();
@@ -1038,7 +1038,7 @@ namespace VELVATO
             // 
             // MiniFeeNumericUpDown
             // 
-            this.MiniFeeNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "MinimumFee", true));
+            this.MiniFeeNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "MinimumFee", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, 0m));
             this.MiniFeeNumericUpDown.DecimalPlaces = 2;
             this.MiniFeeNumericUpDown.Location = new System.Drawing.Point(839, 78);
             this.MiniFeeNumericUpDown.Maximum = new decimal(new int[] {
@@ -1098,7 +1098,7 @@ namespace VELVATO
             // 
             // bookingChargeNumericUpDown
             // 
-            this.bookingChargeNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "BookingCharge", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
+            this.bookingChargeNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "BookingCharge", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, 0m, "N2"));
             this.bookingChargeNumericUpDown.DecimalPlaces = 2;
             this.bookingChargeNumericUpDown.Location = new System.Drawing.Point(839, 53);
             this.bookingChargeNumericUpDown.Maximum = new decimal(new int[] {
@@ -1204,7 +1204,7 @@ namespace VELVATO
             // 
             // commisionRateNumericUpDown
             // 
-            this.commisionRateNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "CommisionRate", true));
+            this.commisionRateNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "CommisionRate", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, 0m));
             this.commisionRateNumericUpDown.DecimalPlaces = 2;
             this.commisionRateNumericUpDown.Location = new System.Drawing.Point(839, 28);
             this.commisionRateNumericUpDown.Name = "commisionRateNumericUpDown";
@@ -1457,7 +1457,7 @@ namespace VELVATO
             // 
             // bathsNumericUpDown
             // 
-            this.bathsNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "Sleeps", true));
+            this.bathsNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "Sleeps", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, 0m));
             this.bathsNumericUpDown.Location = new System.Drawing.Point(215, 117);
             this.bathsNumericUpDown.Name = "bathsNumericUpDown";
             this.bathsNumericUpDown.Size = new System.Drawing.Size(60, 22);
@@ -1501,7 +1501,7 @@ namespace VELVATO
             // checkBox1
             // 
             this.checkBox1.AutoSize = true;
-            this.checkBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption1", true));
+            this.checkBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption1", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.checkBox1.Location = new System.Drawing.Point(211, 209);
             this.checkBox1.Name = "checkBox1";
             this.checkBox1.Size = new System.Drawing.Size(15, 14);
@@ -1510,7 +1510,7 @@ namespace VELVATO
             // checkBox8
             // 
             this.checkBox8.AutoSize = true;
-            this.checkBox8.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption8", true));
+            this.checkBox8.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption8", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.checkBox8.Location = new System.Drawing.Point(446, 289);
             this.checkBox8.Name = "checkBox8";
             this.checkBox8.Size = new System.Drawing.Size(15, 14);
@@ -1520,7 +1520,7 @@ namespace VELVATO
             // checkBox4
             // 
             this.checkBox4.AutoSize = true;
-            this.checkBox4.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption4", true));
+            this.checkBox4.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption4", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.checkBox4.Location = new System.Drawing.Point(211, 289);
             this.checkBox4.Name = "checkBox4";
             this.checkBox4.Size = new System.Drawing.Size(15, 14);
@@ -1530,7 +1530,7 @@ namespace VELVATO
             // checkBox7
             // 
             this.checkBox7.AutoSize = true;
-            this.checkBox7.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption7", true));
+            this.checkBox7.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption7", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.checkBox7.Location = new System.Drawing.Point(446, 263);
             this.checkBox7.Name = "checkBox7";
             this.checkBox7.Size = new System.Drawing.Size(15, 14);
@@ -1540,7 +1540,7 @@ namespace VELVATO
             // checkBox3
             // 
             this.checkBox3.AutoSize = true;
-            this.checkBox3.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption3", true));
+            this.checkBox3.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption3", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.checkBox3.Location = new System.Drawing.Point(211, 263);
             this.checkBox3.Name = "checkBox3";
             this.checkBox3.Size = new System.Drawing.Size(15, 14);
@@ -1550,7 +1550,7 @@ namespace VELVATO
             // checkBox6
             // 
             this.checkBox6.AutoSize = true;
-            this.checkBox6.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption6", true));
+            this.checkBox6.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption6", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.checkBox6.Location = new System.Drawing.Point(446, 235);
             this.checkBox6.Name = "checkBox6";
             this.checkBox6.Size = new System.Drawing.Size(15, 14);
@@ -1560,7 +1560,7 @@ namespace VELVATO
             // checkBox2
             // 
             this.checkBox2.AutoSize = true;
-            this.checkBox2.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption2", true));
+            this.checkBox2.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption2", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.checkBox2.Location = new System.Drawing.Point(211, 235);
             this.checkBox2.Name = "checkBox2";
             this.checkBox2.Size = new System.Drawing.Size(15, 14);
@@ -1570,7 +1570,7 @@ namespace VELVATO
             // checkBox5
             // 
             this.checkBox5.AutoSize = true;
-            this.checkBox5.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption5", true));
+            this.checkBox5.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption5", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.checkBox5.Location = new System.Drawing.Point(446, 209);
             this.checkBox5.Name = "checkBox5";
             this.checkBox5.Size = new System.Drawing.Size(15, 14);
@@ -1589,7 +1589,7 @@ namespace VELVATO
             // rdbShortBreakYes
             // 
             this.rdbShortBreakYes.AutoSize = true;
-            this.rdbShortBreakYes.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "ShortBreaks", true));
+            this.rdbShortBreakYes.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "ShortBreaks", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.rdbShortBreakYes.Location = new System.Drawing.Point(3, 3);
             this.rdbShortBreakYes.Name = "rdbShortBreakYes";
             this.rdbShortBreakYes.Size = new System.Drawing.Size(45, 18);
@@ -1704,7 +1704,7 @@ namespace VELVATO
             // checkBox12
             // 
             this.checkBox12.AutoSize = true;
-            this.checkBox12.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption12", true));
+            this.checkBox12.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption12", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.checkBox12.Location = new System.Drawing.Point(702, 289);
             this.checkBox12.Name = "checkBox12";
             this.checkBox12.Size = new System.Drawing.Size(15, 14);
@@ -1714,7 +1714,7 @@ namespace VELVATO
             // checkBox11
             // 
             this.checkBox11.AutoSize = true;
-            this.checkBox11.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption11", true));
+            this.checkBox11.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption11", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.checkBox11.Location = new System.Drawing.Point(702, 263);
             this.checkBox11.Name = "checkBox11";
             this.checkBox11.Size = new System.Drawing.Size(15, 14);
@@ -1724,7 +1724,7 @@ namespace VELVATO
             // checkBox10
             // 
             this.checkBox10.AutoSize = true;
-            this.checkBox10.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption10", true));
+            this.checkBox10.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption10", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.checkBox10.Location = new System.Drawing.Point(702, 235);
             this.checkBox10.Name = "checkBox10";
             this.checkBox10.Size = new System.Drawing.Size(15, 14);
@@ -1734,7 +1734,7 @@ namespace VELVATO
             // checkBox9
             // 
             this.checkBox9.AutoSize = true;
-            this.checkBox9.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption9", true));
+            this.checkBox9.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption9", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.checkBox9.Location = new System.Drawing.Point(702, 209);
             this.checkBox9.Name = "checkBox9";
             this.checkBox9.Size = new System.Drawing.Size(15, 14);
@@ -1820,7 +1820,7 @@ namespace VELVATO
             // 
             // ratingNumericUpDown
             // 
-            this.ratingNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "Rating", true));
+            this.ratingNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "Rating", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, 0m));
             this.ratingNumericUpDown.Location = new System.Drawing.Point(724, 92);
             this.ratingNumericUpDown.Name = "ratingNumericUpDown";
             this.ratingNumericUpDown.Size = new System.Drawing.Size(60, 22);
@@ -1830,7 +1830,7 @@ namespace VELVATO
             // 
             // sleepsNumericUpDown
             // 
-            this.sleepsNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "Sleeps", true));
+            this.sleepsNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "Sleeps", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, 0m));
             this.sleepsNumericUpDown.Location = new System.Drawing.Point(215, 67);
             this.sleepsNumericUpDown.Name = "sleepsNumericUpDown";
             this.sleepsNumericUpDown.Size = new System.Drawing.Size(60, 22);
@@ -1840,7 +1840,7 @@ namespace VELVATO
             // 
             // bedsNumericUpDown
             // 
-            this.bedsNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "Beds", true));
+            this.bedsNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "Beds", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, 0m));
             this.bedsNumericUpDown.Location = new System.Drawing.Point(215, 92);
             this.bedsNumericUpDown.Name = "bedsNumericUpDown";
             this.bedsNumericUpDown.Size = new System.Drawing.Size(60, 22);
@@ -1922,7 +1922,6 @@ namespace VELVATO
             this.tblImagesDataGridView.DataSource = this.tblImagesBindingSource;
             this.tblImagesDataGridView.Location = new System.Drawing.Point(187, 306);
             this.tblImagesDataGridView.Name = "tblImagesDataGridView";
-            this.tblImagesDataGridView.ReadOnly = true;
             this.tblImagesDataGridView.RowHeadersVisible = false;
             this.tblImagesDataGridView.Size = new System.Drawing.Size(559, 142);
             this.tblImagesDataGridView.TabIndex = 10;
@@ -2622,7 +2621,7 @@ namespace VELVATO
             // 
             this.dateTimePicker12.Checked = false;
             this.dateTimePicker12.CustomFormat = "dd/MM/yyyy";
-            this.dateTimePicker12.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate12", true));
+            this.dateTimePicker12.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate12", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dateTimePicker12.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker12.Location = new System.Drawing.Point(748, 105);
             this.dateTimePicker12.Name = "dateTimePicker12";
@@ -2635,7 +2634,7 @@ namespace VELVATO
             // 
             this.dateTimePicker8.Checked = false;
             this.dateTimePicker8.CustomFormat = "dd/MM/yyyy";
-            this.dateTimePicker8.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate8", true));
+            this.dateTimePicker8.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate8", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dateTimePicker8.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker8.Location = new System.Drawing.Point(471, 105);
             this.dateTimePicker8.Name = "dateTimePicker8";
@@ -2666,7 +2665,7 @@ namespace VELVATO
             // 
             this.dateTimePicker11.Checked = false;
             this.dateTimePicker11.CustomFormat = "dd/MM/yyyy";
-            this.dateTimePicker11.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate11", true));
+            this.dateTimePicker11.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate11", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dateTimePicker11.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker11.Location = new System.Drawing.Point(748, 77);
             this.dateTimePicker11.Name = "dateTimePicker11";
@@ -2679,7 +2678,7 @@ namespace VELVATO
             // 
             this.dateTimePicker7.Checked = false;
             this.dateTimePicker7.CustomFormat = "dd/MM/yyyy";
-            this.dateTimePicker7.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate7", true));
+            this.dateTimePicker7.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate7", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dateTimePicker7.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker7.Location = new System.Drawing.Point(471, 77);
             this.dateTimePicker7.Name = "dateTimePicker7";
@@ -2710,7 +2709,7 @@ namespace VELVATO
             // 
             this.dateTimePicker10.Checked = false;
             this.dateTimePicker10.CustomFormat = "dd/MM/yyyy";
-            this.dateTimePicker10.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate10", true));
+            this.dateTimePicker10.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate10", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dateTimePicker10.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker10.Location = new System.Drawing.Point(748, 49);
             this.dateTimePicker10.Name = "dateTimePicker10";
@@ -2723,7 +2722,7 @@ namespace VELVATO
             // 
             this.dateTimePicker6.Checked = false;
             this.dateTimePicker6.CustomFormat = "dd/MM/yyyy";
-            this.dateTimePicker6.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate6", true));
+            this.dateTimePicker6.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate6", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dateTimePicker6.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker6.Location = new System.Drawing.Point(471, 49);
             this.dateTimePicker6.Name = "dateTimePicker6";
@@ -2754,7 +2753,7 @@ namespace VELVATO
             // 
             this.dateTimePicker9.Checked = false;
             this.dateTimePicker9.CustomFormat = "dd/MM/yyyy";
-            this.dateTimePicker9.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate9", true));
+            this.dateTimePicker9.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate9", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dateTimePicker9.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker9.Location = new System.Drawing.Point(748, 21);
             this.dateTimePicker9.Name = "dateTimePicker9";
@@ -2776,7 +2775,7 @@ namespace VELVATO
             // 
             this.dateTimePicker5.Checked = false;
             this.dateTimePicker5.CustomFormat = "dd/MM/yyyy";
-            this.dateTimePicker5.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate5", true));
+            this.dateTimePicker5.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate5", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dateTimePicker5.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker5.Location = new System.Drawing.Point(471, 21);
             this.dateTimePicker5.Name = "dateTimePicker5";
@@ -2798,7 +2797,7 @@ namespace VELVATO
             // 
             this.dateTimePicker4.Checked = false;
             this.dateTimePicker4.CustomFormat = "dd/MM/yyyy";
-            this.dateTimePicker4.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate4", true));
+            this.dateTimePicker4.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate4", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dateTimePicker4.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker4.Location = new System.Drawing.Point(182, 105);
             this.dateTimePicker4.Name = "dateTimePicker4";
@@ -2820,7 +2819,7 @@ namespace VELVATO
             // 
             this.dateTimePicker3.Checked = false;
             this.dateTimePicker3.CustomFormat = "dd/MM/yyyy";
-            this.dateTimePicker3.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate3", true));
+            this.dateTimePicker3.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate3", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dateTimePicker3.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker3.Location = new System.Drawing.Point(182, 77);
             this.dateTimePicker3.Name = "dateTimePicker3";
@@ -2842,7 +2841,7 @@ namespace VELVATO
             // 
             this.dateTimePicker2.Checked = false;
             this.dateTimePicker2.CustomFormat = "dd/MM/yyyy";
-            this.dateTimePicker2.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate2", true));
+            this.dateTimePicker2.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate2", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dateTimePicker2.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker2.Location = new System.Drawing.Point(182, 49);
             this.dateTimePicker2.Name = "dateTimePicker2";
@@ -2864,7 +2863,7 @@ namespace VELVATO
             // 
             this.dateTimePicker1.Checked = false;
             this.dateTimePicker1.CustomFormat = "dd/MM/yyyy";
-            this.dateTimePicker1.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate1", true));
+            this.dateTimePicker1.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate1", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker1.Location = new System.Drawing.Point(182, 21);
             this.dateTimePicker1.Name = "dateTimePicker1";
@@ -4526,10 +4525,10 @@ namespace VELVATO
             this.chkMrkFeat9.TabIndex = 16;
             this.chkMrkFeat9.Text = "Marketing Feature 9";
             this.chkMrkFeat9.CheckedChanged += new System.EventHandler(this.ValueChanged);
-            this.flatTabPropertyViewEdit.Controls.Add(this.tabPageHistory);
-            this.flatTabPropertyViewEdit.Controls.Add(this.tabPageAccount);
-            this.flatTabPropertyViewEdit.Controls.Add(this.tabPageAvailability);
             this.flatTabPropertyViewEdit.Controls.Add(this.tabPageBookings);
+            this.flatTabPropertyViewEdit.Controls.Add(this.tabPageAvailability);
+            this.flatTabPropertyViewEdit.Controls.Add(this.tabPageAccount);
+            this.flatTabPropertyViewEdit.Controls.Add(this.tabPageHistory);
             // 
             // tblImagesDataGridView
             // 
@@ -4551,6 +4550,7 @@ namespace VELVATO
             this.imgID.HeaderText = "ID";
             this.imgID.Name = "ID";
             this.imgID.Visible = false;
+            this.imgID.ReadOnly = true;
             // 
             // imgPropertyRefNo
             // 
@@ -4558,6 +4558,7 @@ namespace VELVATO
             this.imgPropertyRefNo.HeaderText = "PropertyRefNo";
             this.imgPropertyRefNo.Name = "PropertyRefNo";
             this.imgPropertyRefNo.Visible = false;
+            this.imgPropertyRefNo.ReadOnly = true;
             // 
             // imgName
             // 
@@ -4565,6 +4566,7 @@ namespace VELVATO
             this.imgName.HeaderText = "Image Name";
             this.imgName.Name = "ImageName";
             this.imgName.Width = 200;
+            this.imgName.ReadOnly = true;
             // 
             // imgLink
             // 
@@ -4572,6 +4574,7 @@ namespace VELVATO
             this.imgLink.HeaderText = "Location";
             this.imgLink.Name = "ImageLink";
             this.imgLink.Width = 250;
+            this.imgLink.ReadOnly = true;
             // 
             // IsMarketing
             // 
@@ -4579,6 +4582,7 @@ namespace VELVATO
             this.IsMarketing.HeaderText = "Marketing";
             this.IsMarketing.Name = "IsMarketing";
             this.IsMarketing.Width = 70;
+            this.IsMarketing.ReadOnly = true;
             // 
             // DefaultMarketing
             // 
@@ -4593,6 +4597,7 @@ namespace VELVATO
             this.imgCreatedBy.HeaderText = "CreatedBy";
             this.imgCreatedBy.Name = "CreatedBy";
             this.imgCreatedBy.Visible = false;
+            this.imgCreatedBy.ReadOnly = true;
             // 
             // imgCreatedDate
             // 
@@ -4600,6 +4605,7 @@ namespace VELVATO
             this.imgCreatedDate.HeaderText = "CreatedDate";
             this.imgCreatedDate.Name = "CreatedDate";
             this.imgCreatedDate.Visible = false;
+            this.imgCreatedDate.ReadOnly = true;
             // 
             // Delete
             // 
@@ -4608,6 +4614,7 @@ namespace VELVATO
             this.Delete.Text = "Delete";
             this.Delete.UseColumnTextForLinkValue = true;
             this.Delete.Width = 60;
+            this.Delete.ReadOnly = true;
             // 
             // PropertyImage
             // 
@@ -4615,6 +4622,7 @@ namespace VELVATO
             this.PropertyImage.HeaderText = "Image Order";
             this.PropertyImage.Name = "PropertyImage";
             this.PropertyImage.Width = 80;
+            this.PropertyImage.ReadOnly = true;
             // 
             // tblUploadsDataGridView
             // 
@@ -5503,14 +5511,14 @@ namespace VELVATO
             ((System.ComponentModel.ISupportInitialize)(this.showBookingTransactionDataGridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblAvailabilitiesDataGridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblBookingsDataGridView)).EndInit();
-            this.tabPageBookings.ResumeLayout(false);
-            this.tabPageBookings.PerformLayout();
-            this.tabPageAvailability.ResumeLayout(false);
-            this.tabPageAvailability.PerformLayout();
-            this.tabPageAccount.ResumeLayout(false);
-            this.tabPageAccount.PerformLayout();
             this.tabPageHistory.ResumeLayout(false);
             this.tabPageHistory.PerformLayout();
+            this.tabPageAccount.ResumeLayout(false);
+            this.tabPageAccount.PerformLayout();
+            this.tabPageAvailability.ResumeLayout(false);
+            this.tabPageAvailability.PerformLayout();
+            this.tabPageBookings.ResumeLayout(false);
+            this.tabPageBookings.PerformLayout();
             this.tabPageWeb10.ResumeLayout(false);
             this.tabPageWeb10.PerformLayout();
             this.tabPageWeb9.ResumeLayout(false);
@@ -5905,10 +5913,10 @@ namespace VELVATO
         private System.Windows.Forms.CheckBox chkMrkFeat7;
         private System.Windows.Forms.CheckBox chkMrkFeat8;
         private System.Windows.Forms.CheckBox chkMrkFeat9;
-        private System.Windows.Forms.TabPage tabPageHistory;
-        private System.Windows.Forms.TabPage tabPageAccount;
-        private System.Windows.Forms.TabPage tabPageAvailability;
         private System.Windows.Forms.TabPage tabPageBookings;
+        private System.Windows.Forms.TabPage tabPageAvailability;
+        private System.Windows.Forms.TabPage tabPageAccount;
+        private System.Windows.Forms.TabPage tabPageHistory;
         private System.Windows.Forms.DataGridViewTextBoxColumn imgID;
         private System.Windows.Forms.DataGridViewTextBoxColumn imgPropertyRefNo;
         private System.Windows.Forms.DataGridViewTextBoxColumn imgName;
@@ -6025,6 +6033,7 @@ namespace VELVATO
         private System.Windows.Forms.Label lblCharge;
         private System.Windows.Forms.OpenFileDialog openFileDialogPropertyDocument;
 
+        // state kept by the screen's code
         bool IsDirty;
         bool AddNewCancel;
         int TabChanged;

@@ -52,6 +52,7 @@ namespace VELVATO
             this.tblBookingsBindingSource.DataMember = "tblBookings";
             this.tblBookingsBindingSource.DataSource = this.dB;
             this.lblPrompt = FormLayout.Label(this, "", 15, 10);
+            this.lblPrompt.Name = "lblPrompt";
             this.dgvBookings = FormLayout.Grid(this, "dgvBookings", 15, 35, 740, 330);
             this.dgvBookings.AutoGenerateColumns = false;
             DataGridViewCheckBoxColumn select = new DataGridViewCheckBoxColumn();

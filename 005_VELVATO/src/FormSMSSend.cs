@@ -54,7 +54,7 @@ namespace VELVATO
         /// the reference is looked up as owner, then holiday maker, then maintenance company. The
         /// kind found is returned ("O", "H", "M"), or "" when none has the reference.
         /// </summary>
-        internal static string GetRecipient(string refNo, string message, out string name, out string mobile, out string filled)
+        public static string GetRecipient(string refNo, string message, out string name, out string mobile, out string filled)
         {
             name = MergeCodes.ReplaceAllValuesOwner(refNo, "#o_firstname #o_surname", "");
             if (name != "#o_firstname #o_surname")

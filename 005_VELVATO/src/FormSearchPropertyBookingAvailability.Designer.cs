@@ -69,6 +69,7 @@ namespace VELVATO
             this.searchBindingSource.DataMember = "SearchPropertyBookingAvailabilityR2";
             this.searchBindingSource.DataSource = this.dBProc;
             this.lblFor = FormLayout.Label(this, "", 15, 10);
+            this.lblFor.Name = "lblFor";
             this.lblFor.Font = new Font("Tahoma", 9F, FontStyle.Bold);
             FormLayout.Label(this, "Ref No", 15, 40);
             this.txtRefNo = FormLayout.TextBox(this, "txtRefNo", 110, 40, 120);
@@ -95,6 +96,7 @@ namespace VELVATO
             this.numBeds = NewNumber("numBeds", 820, 72, 0);
             this.btnSearch = FormLayout.Button(this, "btnSearch", "&Search", 832, 104, this.btnSearch_Click);
             this.lblPrompt = FormLayout.Label(this, "", 15, 108);
+            this.lblPrompt.Name = "lblPrompt";
             this.dgvResults = FormLayout.Grid(this, "dgvResults", 15, 140, 895, 330);
             this.dgvResults.AutoGenerateColumns = false;
             DataGridViewCheckBoxColumn select = new DataGridViewCheckBoxColumn();

@@ -26,20 +26,18 @@ namespace Microsoft.Reporting.WinForms
 {
     public sealed class ReportParameter
     {
-        public ReportParameter() { Values = new StringCollection(); Visible = true; }
-        public ReportParameter(string name) : this() { Name = name; }
-        public ReportParameter(string name, string value) : this(name) { Values.Add(value); }
-        public ReportParameter(string name, string[] values) : this(name) { Values.AddRange(values); }
-        public ReportParameter(string name, string value, bool visible) : this(name, value) { Visible = visible; }
+        public ReportParameter(string name, string value)
+        {
+            Name = name;
+            Values = new StringCollection { value };
+        }
         public string Name { get; set; }
         public StringCollection Values { get; private set; }
-        public bool Visible { get; set; }
     }
 
     public sealed class ReportDataSource
     {
         public ReportDataSource() { }
-        public ReportDataSource(string name) { Name = name; }
         public ReportDataSource(string name, object dataSourceValue) { Name = name; Value = dataSourceValue; }
         public string Name { get; set; }
         /// <summary>A DataTable, DataView, BindingSource, DataRow[] or any list of objects.</summary>
@@ -54,17 +52,12 @@ namespace Microsoft.Reporting.WinForms
         }
     }
 
-    public enum Severity { Warning, Error }
-
     public delegate Stream CreateStreamCallback(string name, string extension, Encoding encoding, string mimeType, bool willSeek);
 
+    /// <summary>A rendering warning; the stand-in reports none.</summary>
     public sealed class Warning
     {
-        public string Code { get; internal set; }
         public string Message { get; internal set; }
-        public string ObjectName { get; internal set; }
-        public string ObjectType { get; internal set; }
-        public Severity Severity { get; internal set; }
     }
 
     /// <summary>What a report shows: its text lines and one table per data region.</summary>
@@ -98,14 +91,13 @@ namespace Microsoft.Reporting.WinForms
 
         private string reportPath, embedded;
         private XElement definition;
-        private readonly Dictionary<string, string[]> values = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase);
+        private readonly Dictionary<string, string[]> values = new Dictionary<string, string[]>(StringComparer.Ordinal);
 
         public LocalReport() { DataSources = new ReportDataSourceCollection(); }
 
         public string ReportPath { get { return reportPath; } set { reportPath = value; definition = null; values.Clear(); } }
         public string ReportEmbeddedResource { get { return embedded; } set { embedded = value; definition = null; values.Clear(); } }
         public bool EnableExternalImages { get; set; }
-        public string DisplayName { get; set; }
         public ReportDataSourceCollection DataSources { get; private set; }
         /// <summary>The parameter values set so far, by name.</summary>
         public IDictionary<string, string[]> ParameterValues { get { return values; } }
@@ -118,7 +110,7 @@ namespace Microsoft.Reporting.WinForms
                 .Select(e => (string)e.Attribute("Name")).ToList();
             foreach (ReportParameter p in parameters)
             {
-                if (!declared.Contains(p.Name, StringComparer.OrdinalIgnoreCase))
+                if (!declared.Contains(p.Name))
                     throw new ArgumentException("The report parameter '" + p.Name + "' is not declared in " + Name + ".");
                 values[p.Name] = p.Values.Cast<string>().ToArray();
             }
@@ -126,7 +118,7 @@ namespace Microsoft.Reporting.WinForms
 
         private string Name
         {
-            get { return DisplayName ?? Path.GetFileNameWithoutExtension((reportPath ?? embedded ?? "Report").Replace('\\', '/')); }
+            get { return Path.GetFileNameWithoutExtension((reportPath ?? embedded ?? "Report").Replace('\\', '/')); }
         }
 
         private XElement Definition()

@@ -56,14 +56,6 @@ namespace Microsoft.Reporting.WinForms
             }
         }
 
-        public void Reset()
-        {
-            LocalReport = new LocalReport();
-            Shown = null;
-            grids.Controls.Clear();
-            text.Text = "";
-        }
-
         private void Print()
         {
             if (Shown == null) return;

@@ -201,7 +201,7 @@ class Handler(BaseHTTPRequestHandler):
             self.reply(200, '<?xml version="1.0" encoding="utf-8"?><soap:Envelope xmlns:soap="%s"><soap:Body><%sResponse xmlns="%s">%s</%sResponse></soap:Body></soap:Envelope>'
                        % (SOAP, op, NS, xml, op))
         except Exception as e:
-            self.reply(500, '<?xml version="1.0" encoding="utf-8"?><soap:Envelope xmlns:soap="%s"><soap:Body><soap:Fault><faultcode>soap:%s</faultcode><faultstring>%s</faultstring></soap:Fault></soap:Body></soap:Envelope>'
+            self.reply(500, '<?xml version="1.0" encoding="utf-8"?><soap:Envelope xmlns:soap="%s"><soap:Body><soap:Fault><faultcode>soap:%s</faultcode><faultstring>%s</faultstring><detail /></soap:Fault></soap:Body></soap:Envelope>'
                        % (SOAP, "Client" if isinstance(e, Fault) else "Server", escape(str(e))))
 
     def log_message(self, fmt, *args):

@@ -449,14 +449,14 @@ ORDER BY e.ExtraName
 GO /* Run upto this */
 CREATE PROCEDURE SearchHolidayMakerForEmail @RefNo varchar(50), @FName varchar(50), @Surname varchar(50), @Town varchar(50), @Postcode varchar(20)
 AS
-SELECT h.RefNo, h.FName, h.Surname, REPLACE(REPLACE('{1} {2}', '{1}', COALESCE(h.FName, '')), '{2}', COALESCE(h.Surname, '')) AS HolidayMakerName, h.DefaultEmail, h.MobTel, h.Town, h.Postcode
+SELECT h.RefNo, h.FName, h.Surname, REPLACE(REPLACE('{1} {2}', '{1}', COALESCE(h.FName, '')), '{2}', COALESCE(h.Surname, '')) AS HolidayMakerName, CASE h.DefaultEmail WHEN '1' THEN h.Email1 WHEN '2' THEN h.Email2 WHEN '3' THEN h.Email3 ELSE h.DefaultEmail END AS DefaultEmail, h.MobTel, h.Town, h.Postcode
 FROM tblHolidayMakers h
 WHERE (@RefNo IS NULL OR @RefNo = '' OR h.RefNo = @RefNo) AND (@FName IS NULL OR @FName = '' OR h.FName LIKE REPLACE('%{1}%', '{1}', COALESCE(@FName, ''))) AND (@Surname IS NULL OR @Surname = '' OR h.Surname LIKE REPLACE('%{1}%', '{1}', COALESCE(@Surname, ''))) AND (@Town IS NULL OR @Town = '' OR h.Town LIKE REPLACE('%{1}%', '{1}', COALESCE(@Town, ''))) AND (@Postcode IS NULL OR @Postcode = '' OR h.Postcode LIKE REPLACE('%{1}%', '{1}', COALESCE(@Postcode, '')))
 ORDER BY h.RefNo
 GO /* Run upto this */
 CREATE PROCEDURE SearchOwnerForEmail @RefNo varchar(50), @FName varchar(50), @Surname varchar(50), @Town varchar(50), @Postcode varchar(20)
 AS
-SELECT o.RefNo, o.FName, o.Surname, REPLACE(REPLACE('{1} {2}', '{1}', COALESCE(o.FName, '')), '{2}', COALESCE(o.Surname, '')) AS OwnerName, o.DefaultEmail, o.MobTel, o.Town, o.Postcode
+SELECT o.RefNo, o.FName, o.Surname, REPLACE(REPLACE('{1} {2}', '{1}', COALESCE(o.FName, '')), '{2}', COALESCE(o.Surname, '')) AS OwnerName, CASE o.DefaultEmail WHEN '1' THEN o.Email1 WHEN '2' THEN o.Email2 WHEN '3' THEN o.Email3 ELSE o.DefaultEmail END AS DefaultEmail, o.MobTel, o.Town, o.Postcode
 FROM tblOwners o
 WHERE (@RefNo IS NULL OR @RefNo = '' OR o.RefNo = @RefNo) AND (@FName IS NULL OR @FName = '' OR o.FName LIKE REPLACE('%{1}%', '{1}', COALESCE(@FName, ''))) AND (@Surname IS NULL OR @Surname = '' OR o.Surname LIKE REPLACE('%{1}%', '{1}', COALESCE(@Surname, ''))) AND (@Town IS NULL OR @Town = '' OR o.Town LIKE REPLACE('%{1}%', '{1}', COALESCE(@Town, ''))) AND (@Postcode IS NULL OR @Postcode = '' OR o.Postcode LIKE REPLACE('%{1}%', '{1}', COALESCE(@Postcode, '')))
 ORDER BY o.RefNo
@@ -464,7 +464,7 @@ GO /* Run upto this */
 CREATE PROCEDURE SearchMaintenanceProviderForEmail @RefNo varchar(50), @CompanyName varchar(100), @ContactName varchar(100), @Town varchar(50),
     @Postcode varchar(20)
 AS
-SELECT m.RefNo, m.CompanyName, m.ContactName, m.DefaultEmail, m.MobileNumber1 AS MobTel, m.Town, m.PostCode AS Postcode
+SELECT m.RefNo, m.CompanyName, m.ContactName, CASE m.DefaultEmail WHEN '1' THEN m.Email1 WHEN '2' THEN m.Email2 WHEN '3' THEN m.Email3 ELSE m.DefaultEmail END AS DefaultEmail, m.MobileNumber1 AS MobTel, m.Town, m.PostCode AS Postcode
 FROM tblMaintenanceProviders m
 WHERE (@RefNo IS NULL OR @RefNo = '' OR m.RefNo = @RefNo) AND (@CompanyName IS NULL OR @CompanyName = '' OR m.CompanyName LIKE REPLACE('%{1}%', '{1}', COALESCE(@CompanyName, ''))) AND (@ContactName IS NULL OR @ContactName = '' OR m.ContactName LIKE REPLACE('%{1}%', '{1}', COALESCE(@ContactName, ''))) AND (@Town IS NULL OR @Town = '' OR m.Town LIKE REPLACE('%{1}%', '{1}', COALESCE(@Town, '')))
     AND (@Postcode IS NULL OR @Postcode = '' OR m.PostCode LIKE REPLACE('%{1}%', '{1}', COALESCE(@Postcode, '')))

@@ -179,6 +179,7 @@ CREATE TABLE [tblBookingDetails] (
     [LineUOM] NVARCHAR(MAX) NULL,
     [ModifiedBy] NVARCHAR(MAX) NULL,
     [ModifiedDate] DATETIME NULL,
+    [EventBy] NVARCHAR(MAX) NULL,
     [ID] INT IDENTITY(1,1) NOT NULL PRIMARY KEY
 )
 GO /* Run upto this */
@@ -297,8 +298,8 @@ CREATE TABLE [tblCards] (
 )
 GO /* Run upto this */
 CREATE TABLE [tblCoverageArea] (
-    [CoverageArea] NVARCHAR(MAX) NULL,
     [ID] NVARCHAR(50) NOT NULL PRIMARY KEY,
+    [CoverageArea] NVARCHAR(MAX) NULL,
     [CreatedBy] NVARCHAR(MAX) NULL,
     [CreatedDate] DATETIME NULL
 )
@@ -374,7 +375,7 @@ CREATE TABLE [tblDocumentations] (
     [ImageName] NVARCHAR(MAX) NULL,
     [ImageLink] NVARCHAR(MAX) NULL,
     [HeaderLink] NVARCHAR(MAX) NULL,
-    [footerLink] NVARCHAR(MAX) NULL,
+    [FooterLink] NVARCHAR(MAX) NULL,
     [AccountsType] NVARCHAR(MAX) NULL,
     [Layout] NVARCHAR(MAX) NULL,
     [HeaderLogo] NVARCHAR(MAX) NULL,
@@ -388,11 +389,11 @@ CREATE TABLE [tblEnumBanks] (
     [SortCode] NVARCHAR(50) NOT NULL PRIMARY KEY,
     [BankName] NVARCHAR(MAX) NULL,
     [BankBranch] NVARCHAR(MAX) NULL,
+    [BankTown] NVARCHAR(MAX) NULL,
+    [BankPostcode] NVARCHAR(MAX) NULL,
     [BankAddressL1] NVARCHAR(MAX) NULL,
     [BankAddressL2] NVARCHAR(MAX) NULL,
-    [BankTown] NVARCHAR(MAX) NULL,
     [BankCounty] NVARCHAR(MAX) NULL,
-    [BankPostcode] NVARCHAR(MAX) NULL,
     [BankCountry] NVARCHAR(MAX) NULL
 )
 GO /* Run upto this */
@@ -510,6 +511,8 @@ GO /* Run upto this */
 CREATE TABLE [tblExtraSystemSettings] (
     [IsMoneyToOwnerComm] NVARCHAR(MAX) NULL,
     [ID] NVARCHAR(50) NOT NULL PRIMARY KEY,
+    [CreatedBy] NVARCHAR(MAX) NULL,
+    [CreatedDate] DATETIME NULL,
     [ExtraName] NVARCHAR(MAX) NULL,
     [ExtraDesc] NVARCHAR(MAX) NULL,
     [IsHolidayCost] NVARCHAR(MAX) NULL,
@@ -527,8 +530,6 @@ CREATE TABLE [tblExtraSystemSettings] (
     [IsMoneyToAgent] NVARCHAR(MAX) NULL,
     [MainProviderRefNo] NVARCHAR(MAX) NULL,
     [MoneyNotes] NVARCHAR(MAX) NULL,
-    [CreatedBy] NVARCHAR(MAX) NULL,
-    [CreatedDate] DATETIME NULL,
     [ModifiedBy] NVARCHAR(MAX) NULL,
     [ModifiedDate] DATETIME NULL
 )
@@ -557,7 +558,11 @@ CREATE TABLE [tblExtras] (
     [CreatedBy] NVARCHAR(MAX) NULL,
     [CreatedDate] DATETIME NULL,
     [ModifiedBy] NVARCHAR(MAX) NULL,
-    [ModifiedDate] DATETIME NULL
+    [ModifiedDate] DATETIME NULL,
+    [ExtraOption] NVARCHAR(MAX) NULL,
+    [IsVAT] NVARCHAR(MAX) NULL,
+    [PricePerItem] DECIMAL(18, 2) NULL,
+    [Quantity] DECIMAL(18, 2) NULL
 )
 GO /* Run upto this */
 CREATE TABLE [tblFeeTariffs] (
@@ -632,9 +637,9 @@ CREATE TABLE [tblHolidayMakers] (
 )
 GO /* Run upto this */
 CREATE TABLE [tblImageBody] (
-    [ID] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [ImageName] NVARCHAR(MAX) NULL,
     [ImageLink] NVARCHAR(MAX) NULL,
+    [ID] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [Layout] NVARCHAR(MAX) NULL,
     [Pages] NVARCHAR(MAX) NULL,
     [CreatedBy] NVARCHAR(MAX) NULL,
@@ -642,9 +647,9 @@ CREATE TABLE [tblImageBody] (
 )
 GO /* Run upto this */
 CREATE TABLE [tblImageFooter] (
-    [ID] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [ImageName] NVARCHAR(MAX) NULL,
     [ImageLink] NVARCHAR(MAX) NULL,
+    [ID] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [FooterLogo] NVARCHAR(MAX) NULL,
     [FooterLink] NVARCHAR(MAX) NULL,
     [Layout] NVARCHAR(MAX) NULL,
@@ -654,9 +659,9 @@ CREATE TABLE [tblImageFooter] (
 )
 GO /* Run upto this */
 CREATE TABLE [tblImageHeader] (
-    [ID] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [ImageName] NVARCHAR(MAX) NULL,
     [ImageLink] NVARCHAR(MAX) NULL,
+    [ID] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [HeaderLogo] NVARCHAR(MAX) NULL,
     [HeaderLink] NVARCHAR(MAX) NULL,
     [Layout] NVARCHAR(MAX) NULL,
@@ -737,6 +742,12 @@ CREATE TABLE [tblInvoiceDetails] (
 )
 GO /* Run upto this */
 CREATE TABLE [tblInvoices] (
+    [NetAmount] DECIMAL(18, 2) NULL,
+    [Received] DECIMAL(18, 2) NULL,
+    [LineItem] NVARCHAR(MAX) NULL,
+    [PropertyRefNo] NVARCHAR(MAX) NULL,
+    [PaymentMethod] NVARCHAR(MAX) NULL,
+    [PaymentType] NVARCHAR(MAX) NULL,
     [InvoiceNo] NVARCHAR(50) NOT NULL PRIMARY KEY,
     [InvFor] NVARCHAR(MAX) NULL,
     [RefNo] NVARCHAR(MAX) NULL,
@@ -744,14 +755,8 @@ CREATE TABLE [tblInvoices] (
     [InvDate] DATETIME NULL,
     [DueDate] DATETIME NULL,
     [IsUpdate] NVARCHAR(MAX) NULL,
-    [NetAmount] DECIMAL(18, 2) NULL,
-    [Received] DECIMAL(18, 2) NULL,
     [CreatedBy] NVARCHAR(MAX) NULL,
     [CreatedDate] DATETIME NULL,
-    [LineItem] NVARCHAR(MAX) NULL,
-    [PropertyRefNo] NVARCHAR(MAX) NULL,
-    [PaymentMethod] NVARCHAR(MAX) NULL,
-    [PaymentType] NVARCHAR(MAX) NULL,
     [ModifiedBy] NVARCHAR(MAX) NULL,
     [ModifiedDate] DATETIME NULL,
     [ReceiptNo] NVARCHAR(MAX) NULL,
@@ -784,7 +789,12 @@ CREATE TABLE [tblKeys] (
     [ID] NVARCHAR(50) NOT NULL PRIMARY KEY,
     [KeyName] NVARCHAR(MAX) NULL,
     [KeyHolder] NVARCHAR(MAX) NULL,
-    [KeyNotes] NVARCHAR(MAX) NULL
+    [KeyNotes] NVARCHAR(MAX) NULL,
+    [KeyNumber] NVARCHAR(MAX) NULL,
+    [Description] NVARCHAR(MAX) NULL,
+    [Location] NVARCHAR(MAX) NULL,
+    [Notes] NVARCHAR(MAX) NULL,
+    [Status] NVARCHAR(MAX) NULL
 )
 GO /* Run upto this */
 CREATE TABLE [tblLetterSettings] (
@@ -1219,7 +1229,6 @@ CREATE TABLE [tblPropertyOwnerships] (
     [PercentOwn] DECIMAL(18, 2) NULL,
     [CreatedBy] NVARCHAR(MAX) NULL,
     [CreatedDate] DATETIME NULL,
-    [PropName] NVARCHAR(MAX) NULL,
     [ID] INT IDENTITY(1,1) NOT NULL PRIMARY KEY
 )
 GO /* Run upto this */
@@ -1244,6 +1253,10 @@ CREATE TABLE [tblReceiveDetails] (
     [Apportion] DECIMAL(18, 2) NULL,
     [AllAmount] DECIMAL(18, 2) NULL,
     [Deposit] DECIMAL(18, 2) NULL,
+    [HiddenExtra] NVARCHAR(MAX) NULL,
+    [LineType] NVARCHAR(MAX) NULL,
+    [DepositAmount] DECIMAL(18, 2) NULL,
+    [IsSurcharge] NVARCHAR(MAX) NULL,
     [SellPricePrice] DECIMAL(18, 2) NULL,
     [NetAmount] DECIMAL(18, 2) NULL,
     [PaymentMethod] NVARCHAR(MAX) NULL,
@@ -1349,8 +1362,8 @@ CREATE TABLE [tblReportModule] (
 )
 GO /* Run upto this */
 CREATE TABLE [tblSecondaryTrades] (
-    [SecondaryTradeName] NVARCHAR(MAX) NULL,
     [ID] NVARCHAR(50) NOT NULL PRIMARY KEY,
+    [SecondaryTradeName] NVARCHAR(MAX) NULL,
     [CreatedBy] NVARCHAR(MAX) NULL,
     [CreatedDate] DATETIME NULL
 )
@@ -1358,12 +1371,12 @@ GO /* Run upto this */
 CREATE TABLE [tblSmsProvider] (
     [ProviderName] NVARCHAR(50) NOT NULL PRIMARY KEY,
     [IsDefaultProvider] BIT NULL,
+    [CreatedBy] NVARCHAR(MAX) NULL,
+    [CreatedDate] DATETIME NULL,
     [UserName] NVARCHAR(MAX) NULL,
     [Password] NVARCHAR(MAX) NULL,
     [SenderName] NVARCHAR(MAX) NULL,
     [ServiceUrl] NVARCHAR(MAX) NULL,
-    [CreatedBy] NVARCHAR(MAX) NULL,
-    [CreatedDate] DATETIME NULL,
     [MobilePhone] NVARCHAR(MAX) NULL,
     [FromAddress] NVARCHAR(MAX) NULL,
     [EmailDomain] NVARCHAR(MAX) NULL
@@ -1466,6 +1479,7 @@ CREATE TABLE [tblTempBookingDetails] (
     [LineUOM] NVARCHAR(MAX) NULL,
     [ModifiedBy] NVARCHAR(MAX) NULL,
     [ModifiedDate] DATETIME NULL,
+    [EventBy] NVARCHAR(MAX) NULL,
     [ID] INT IDENTITY(1,1) NOT NULL PRIMARY KEY
 )
 GO /* Run upto this */
@@ -1555,6 +1569,12 @@ CREATE TABLE [tblTempInvoiceDetails] (
 )
 GO /* Run upto this */
 CREATE TABLE [tblTempInvoices] (
+    [NetAmount] DECIMAL(18, 2) NULL,
+    [Received] DECIMAL(18, 2) NULL,
+    [LineItem] NVARCHAR(MAX) NULL,
+    [PropertyRefNo] NVARCHAR(MAX) NULL,
+    [PaymentMethod] NVARCHAR(MAX) NULL,
+    [PaymentType] NVARCHAR(MAX) NULL,
     [InvoiceNo] NVARCHAR(50) NOT NULL PRIMARY KEY,
     [InvFor] NVARCHAR(MAX) NULL,
     [RefNo] NVARCHAR(MAX) NULL,
@@ -1562,14 +1582,8 @@ CREATE TABLE [tblTempInvoices] (
     [InvDate] DATETIME NULL,
     [DueDate] DATETIME NULL,
     [IsUpdate] NVARCHAR(MAX) NULL,
-    [NetAmount] DECIMAL(18, 2) NULL,
-    [Received] DECIMAL(18, 2) NULL,
     [CreatedBy] NVARCHAR(MAX) NULL,
     [CreatedDate] DATETIME NULL,
-    [LineItem] NVARCHAR(MAX) NULL,
-    [PropertyRefNo] NVARCHAR(MAX) NULL,
-    [PaymentMethod] NVARCHAR(MAX) NULL,
-    [PaymentType] NVARCHAR(MAX) NULL,
     [ModifiedBy] NVARCHAR(MAX) NULL,
     [ModifiedDate] DATETIME NULL,
     [ReceiptNo] NVARCHAR(MAX) NULL,
@@ -1621,6 +1635,10 @@ CREATE TABLE [tblTempReceiveDetails] (
     [Apportion] DECIMAL(18, 2) NULL,
     [AllAmount] DECIMAL(18, 2) NULL,
     [Deposit] DECIMAL(18, 2) NULL,
+    [HiddenExtra] NVARCHAR(MAX) NULL,
+    [LineType] NVARCHAR(MAX) NULL,
+    [DepositAmount] DECIMAL(18, 2) NULL,
+    [IsSurcharge] NVARCHAR(MAX) NULL,
     [SellPricePrice] DECIMAL(18, 2) NULL,
     [NetAmount] DECIMAL(18, 2) NULL,
     [PaymentMethod] NVARCHAR(MAX) NULL,
@@ -1629,10 +1647,7 @@ CREATE TABLE [tblTempReceiveDetails] (
     [TotalReceivable] DECIMAL(18, 2) NULL,
     [Depositof] DECIMAL(18, 2) NULL,
     [Balanceof] DECIMAL(18, 2) NULL,
-    [ID] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [DepositAmount] DECIMAL(18, 2) NULL,
-    [HiddenExtra] NVARCHAR(MAX) NULL,
-    [LineType] NVARCHAR(MAX) NULL
+    [ID] INT IDENTITY(1,1) NOT NULL PRIMARY KEY
 )
 GO /* Run upto this */
 CREATE TABLE [tblTempReceivePayment] (
@@ -1690,8 +1705,8 @@ CREATE TABLE [tblTempStatementDetails] (
 )
 GO /* Run upto this */
 CREATE TABLE [tblTrades] (
-    [TradeName] NVARCHAR(MAX) NULL,
     [ID] NVARCHAR(50) NOT NULL PRIMARY KEY,
+    [TradeName] NVARCHAR(MAX) NULL,
     [CreatedBy] NVARCHAR(MAX) NULL,
     [CreatedDate] DATETIME NULL
 )
