@@ -1332,7 +1332,7 @@ namespace VELVATO
 
                         foreach (string item in message.Split(messageTextString, StringSplitOptions.RemoveEmptyEntries))
                         {
-                            int pos = item.LastIndexOf(',');
+                            int pos = item.IndexOf(',');
 
                             string destination = item.Substring(0, pos);
 

@@ -13,8 +13,9 @@ Own code, written from the program's calls; Python 3 standard library only.
     python3 web_site.py --cert site.crt --key site.key [--port 8443] [--data web_data] \\
         [--login NAME --password PW --company DB] [--webdb path/to/webbooking.db]
 
-SERVER_NAME is then localhost:8443. Besides POST /GetServiceV3.aspx?operation=... it offers, for
-checking by hand or by tests:
+SERVER_NAME is then localhost:8443. --webdb is the web booking database where the SQL Server stand-in
+keeps it: <VELVATO_SQLDATA>/<WEBBOOKING_DB_SERVER_NAME>_<WEBBOOKING_DB_SERVER_PORT>/<WEBBOOKING_DB_NAME>.db.
+Besides POST /GetServiceV3.aspx?operation=... it offers, for checking by hand or by tests:
     GET  /saved                every table and row kept, as JSON
     POST /book                 form fields PropertyRefNo, From, To (yyyy-mm-dd), optional RefNo and
                                Reason ("Web Booking" or "Web Unavailable"): a booking made on the web

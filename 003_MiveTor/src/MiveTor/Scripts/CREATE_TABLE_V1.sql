@@ -23,9 +23,9 @@ CREATE TABLE [tblAccountsEmail] (
 )
 GO /* Run upto this */
 CREATE TABLE [tblActivations] (
-    [WorkstationName] NVARCHAR(MAX) NULL,
     [SerialNumber] NVARCHAR(50) NOT NULL PRIMARY KEY,
     [ActivationCode] NVARCHAR(MAX) NULL,
+    [WorkstationName] NVARCHAR(MAX) NULL,
     [ActivationDate] DATETIME NULL,
     [LicenseData1] NVARCHAR(MAX) NULL,
     [LicenseData2] NVARCHAR(MAX) NULL,
@@ -539,7 +539,9 @@ CREATE TABLE [tblExtras] (
     [ID] NVARCHAR(50) NOT NULL PRIMARY KEY,
     [ExtraName] NVARCHAR(MAX) NULL,
     [ExtraDesc] NVARCHAR(MAX) NULL,
+    [PricePerItem] DECIMAL(18, 2) NULL,
     [IsHolidayCost] NVARCHAR(MAX) NULL,
+    [ExtraOption] NVARCHAR(MAX) NULL,
     [IsDefault] NVARCHAR(MAX) NULL,
     [VAT] NVARCHAR(MAX) NULL,
     [SetAmountFee] DECIMAL(18, 2) NULL,
@@ -559,9 +561,7 @@ CREATE TABLE [tblExtras] (
     [CreatedDate] DATETIME NULL,
     [ModifiedBy] NVARCHAR(MAX) NULL,
     [ModifiedDate] DATETIME NULL,
-    [ExtraOption] NVARCHAR(MAX) NULL,
     [IsVAT] NVARCHAR(MAX) NULL,
-    [PricePerItem] DECIMAL(18, 2) NULL,
     [Quantity] DECIMAL(18, 2) NULL
 )
 GO /* Run upto this */

@@ -1,0 +1,79 @@
+extern alias velvato;
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Net;
+using System.Windows.Forms;
+using velvato::VELVATO;
+using Xunit;
+
+/// <summary>SMS through the program's messaging web service client to the stand-in service (stubs/SmsService).</summary>
+public class SmsTests : IDisposable
+{
+    readonly Process service;
+    readonly string url;
+
+    public SmsTests()
+    {
+        TestDb.Fresh();
+        Screens.Messages.Clear();
+        TestKit.Setting("FILE_SERVER", TestKit.Folder("velvato-sms") + "/");
+        int port = TestKit.FreePort();
+        service = TestKit.Start(TestKit.Python, "\"" + TestKit.Stubs + "/SmsService/sms_service.py\" --port " + port, port);
+        url = "http://localhost:" + port + "/MessagingServicesWS.asmx";
+        ((System.Configuration.ApplicationSettingsBase)typeof(MergeCodes).Assembly.GetType("VELVATO.Properties.Settings").GetProperty("Default").GetValue(null))["VELVATO_Dynmark_MessagingServicesWS"] = url;
+        TestKit.Exec("INSERT INTO tblSmsProvider (ProviderName, IsDefaultProvider, UserName, Password, MobilePhone) VALUES ('DYNMARK', 1, @p0, 'secret', '07700 900001')", "agency");
+        TestKit.Exec("INSERT INTO tblHolidayMakers (RefNo, Title, FName, Surname, MobTel) VALUES ('H9001', 'Mr', 'Tom', 'Hardy', @p0)", "07700 900555");
+    }
+
+    public void Dispose() { TestKit.Stop(service); }
+
+    string Kept() { return new WebClient().DownloadString(url + "/messages"); }
+
+    [Fact]
+    public void TemplateSentFromTheScreenReachesTheServiceFilledForTheHolidayMakerAndIsInHistory()
+    {
+        TestKit.Exec("INSERT INTO tblCreateSms (Recipient, Message, MsgSize, TemplateName) VALUES ('H', @p0, '40', 'Welcome')", "Hello #h_firstname #h_surname, see you soon");
+        var form = Screens.Open(new FormSMSSend(TestDb.Scalar("SELECT CreateSmsID FROM tblCreateSms").ToString(), "H9001"));
+
+        Screens.Click(form, "btnSend");
+
+        Assert.Equal(new[] { "SMS sent successfully." }, Screens.Messages);
+        Assert.Contains("\"Text\": \"Hello Tom Hardy, see you soon\"", Kept());
+        Assert.Contains("\"447700900555\"", Kept());
+        Assert.Contains("\"Originator\": \"447700900001\"", Kept());
+        Assert.Equal("Tom Hardy(07700 900555)", TestDb.Scalar("SELECT Description FROM tblHistories WHERE HolidayMakerRefNo = 'H9001' AND EventLink = 'SMS'"));
+    }
+
+    [Fact]
+    public void EachEntryIsSentToItsNumberWithItsWholeText()
+    {
+        Assert.Equal(1, MergeCodes.SendSms("DYNMARK", "07700 900123,Your stay, from Friday, is booked<br/>07700900124,Thanks"));
+
+        Assert.Contains("\"Text\": \"Your stay, from Friday, is booked\"", Kept());
+        Assert.Contains("\"Text\": \"Thanks\"", Kept());
+        Assert.Contains("\"447700900124\"", Kept());
+    }
+
+    [Fact]
+    public void ProviderWithoutAccountSendsNothing()
+    {
+        TestKit.Exec("UPDATE tblSmsProvider SET UserName = @p0", "");
+
+        Assert.Equal(0, MergeCodes.SendSms("DYNMARK", "07700 900123,Hello"));
+        Assert.Contains("\"messages\": []", Kept());
+    }
+
+    [Fact]
+    public void RecipientWithoutMobileGetsTheMessageAndNothingIsSent()
+    {
+        TestKit.Exec("UPDATE tblHolidayMakers SET MobTel = @p0", "");
+        var form = Screens.Open(new FormSMSSend("H9001"));
+        Screens.Find<TextBox>(form, "txtMessage").Text = "Hello";
+
+        Screens.Click(form, "btnSend");
+
+        Assert.Equal(new[] { "Holiday maker has no mobile number." }, Screens.Messages);
+        Assert.Contains("\"messages\": []", Kept());
+    }
+}
