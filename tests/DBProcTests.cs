@@ -140,6 +140,12 @@ public class DBProcTests
         new RptReceiptHolidayMakerTableAdapter().Fill(receipt, "R00001", "Owner");
         Assert.Empty(receipt);
         Assert.Equal(2, Convert.ToInt32(new QueriesTableAdapter().GetNextReceiptNo("R")));
+
+        Insert("tblInvoices", "InvoiceNo", "I00001", "PropertyRefNo", "P1", "RefNo", "H1", "InvDate", June1, "NetAmount", 300m);
+        var account = new DBProc().ShowBookingTransaction; // the property's account tab filters it by PropertyRefNo
+        new ShowBookingTransactionTableAdapter().Fill(account);
+        Assert.Equal(new[] { 300m, 0m }, account.Select("PropertyRefNo='P1'").Select(r => (decimal)r["Debit"]));
+        Assert.Equal(200m, account.Select("PropertyRefNo='P1'").Sum(r => (decimal)r["Credit"]));
     }
 
     [Fact]

@@ -99,6 +99,7 @@ public class DBTests
         Assert.Equal("admin", Rows(new tblUsersTableAdapter().GetData()).Single()["Password"]);
         Assert.Contains("Mr", Rows(new tblEnumTitlesTableAdapter().GetData()).Select(r => r["Description"]));
         Assert.NotEmpty(new tblEnumPropertyTypesTableAdapter().GetData());
+        Assert.Equal("BOOKING_AMENDMENT_BOOKING", Rows(new tblEventTypesTableAdapter().GetData()).Single(r => (string)r["EventName"] == "Booking Amendment")["EventTag"]);
     }
 
     [Fact]
@@ -140,6 +141,7 @@ public class DBTests
         RoundTrip(new tblPriceBandsTableAdapter(), db.tblPriceBands, "BandID", "A", "BandName", "Band A");
         DataRow price = RoundTrip(new tblBandPricesTableAdapter(), db.tblBandPrices, "BandID", "A", "DateFrom", Day, "Price", 450m);
         Assert.True((int)price["ID"] > 0);
+        Assert.Equal(0m, price["FirstNightCharge"]); // numbers a new row leaves out are 0, not empty: screens bind them
         Assert.Equal(price["ID"], Rows(db.tblBandPrices).Single()["ID"]);
     }
 
@@ -185,7 +187,8 @@ public class DBTests
     public void PaymentStatementsAndTheirTemporaryCopies()
     {
         var db = new DB();
-        RoundTrip(new tblPaymentStatementsTableAdapter(), db.tblPaymentStatements, "StatementNo", "S1", "PaymentTo", "Owner", "StatementDate", Day, "StatementTotal", 900m);
+        RoundTrip(new tblPaymentStatementsTableAdapter(), db.tblPaymentStatements, "StatementNo", "S1", "PaymentTo", "Owner", "StatementDate", Day, "StatementTotal", 900m,
+            "PropertyRefNo", "P1", "Include", "Yes", "Recipient", "Owner", "RecipientID", "O1", "CreatedBy", "admin", "CreatedDate", Day);
         RoundTrip(new tblStatementDetailsTableAdapter(), db.tblStatementDetails, "StatementNo", "S1", "StDate", Day, "Credit", 900m, "Debit", 0m);
         RoundTrip(new tblTempPaymentStatementsTableAdapter(), db.tblTempPaymentStatements, "StatementNo", "S1", "WithheldMonies", 50m);
         RoundTrip(new tblTempStatementDetailsTableAdapter(), db.tblTempStatementDetails, "StatementNo", "S1", "Credit", 900m);
@@ -215,7 +218,7 @@ public class DBTests
     public void LettersEmailsAndTheHistoryOfOneHolidayMaker()
     {
         var db = new DB();
-        RoundTrip(new tblCreateLetterTableAdapter(), db.tblCreateLetter, "LetterName", "Welcome", "Pages", "1");
+        RoundTrip(new tblCreateLetterTableAdapter(), db.tblCreateLetter, "CreateLetterID", "CL0001", "LetterName", "Welcome", "Pages", "1");
         RoundTrip(new tblPendingLettersTableAdapter(), db.tblPendingLetters, "PendingLetterID", "PE 2026/0001", "LetterName", "Welcome", "HolidayMakerID", "H1", "DateAdd", Day);
         RoundTrip(new tblPropertiesEmailTableAdapter(), db.tblPropertiesEmail, "EmailID", "PM1", "RecipientRefNo", "H1", "CreatedDate", Day);
         var histories = new tblHistoriesTableAdapter();

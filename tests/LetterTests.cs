@@ -2,6 +2,8 @@ extern alias velvato;
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using velvato::Lorrizo.Utility;
 using velvato::VELVATO;
 using Xunit;
@@ -76,6 +78,48 @@ public class LetterTests
             "Holiday Maker", editor, file, false, None, None, None, None, None, None, false);
 
         Assert.Contains("Dear Tom Hardy, Sea View in Whitby (P0001) is ready.", Text(file));
+    }
+
+    [Fact]
+    public void BookingLetterFromTheBookingScreenHasEveryBookingCodeFilled()
+    {
+        TestDb.Fresh();
+        string files = TestKit.Folder("velvato-letters");
+        TestKit.Setting("FILE_SERVER", files + "/");
+        TestKit.Setting("DATE_FORMAT", "dd/MM/yyyy");
+        TestKit.Exec("INSERT INTO tblHolidayMakers (RefNo, Title, FName, Surname, Email1, DefaultEmail) VALUES ('H9001', 'Mr', 'Tom', 'Hardy', @p0, '1')", "tom@example.com");
+        TestKit.Exec("INSERT INTO tblProperties (RefNo, PropName) VALUES ('P0001', @p0)", "Sea View");
+        TestKit.Exec("INSERT INTO tblPropertyOwnerships (PropertyRefNo, OwnerRefNo, PercentOwn) VALUES ('P0001', 'O9001', @p0)", 100m);
+        TestKit.Exec("INSERT INTO tblBookings (RefNo, PropertyRefNo, HolidayMakerRefNo, BookingFrom, BookingTo, BookingStatus, TotalNights, TotalInParty, Adults, Childrens, Infants, " +
+            "PaymentMethod, DiscountCode, TotalAmount, AmountPaid, Depositof, Balanceof, DepositofDueDate, BalanceofDueDate, BookingNote, BookingSource, GuestNotes, OwnerNotes, " +
+            "MaintenanceNotes, RefundedNotes, RefundedDate, Pets, PropCleanNotes, PropMainNotes, PropCaretakerNotes) VALUES ('B0001', 'P0001', 'H9001', @p0, @p1, 'Confirmed', 7, " +
+            "'4', '2', '1', '1', 'Card', 'SPRING', 760, 200, 200, 560, @p2, @p3, 'Late arrival', 'Website', 'Cot wanted', 'Keys in safe', 'Boiler check', 'Deposit back', @p4, '1', " +
+            "'Deep clean', 'Mow lawn', 'Meet at six')",
+            new DateTime(2027, 2, 1), new DateTime(2027, 2, 8), new DateTime(2026, 12, 20), new DateTime(2027, 1, 4), new DateTime(2027, 2, 10));
+        TestKit.Exec("INSERT INTO tblBookingDetails (BookingRefNo, LineItem, ItemDescription, SellPricePrice, Quantity, LineType, HiddenExtra, IsSurcharge, Vat, AdditionalDiscount) VALUES ('B0001', '1', " +
+            "'Rent', 700, 1, 'Rent', 'N', 'N', 0, 0), ('B0001', '2', @p0, 45, 1, 'Extra', 'N', 'N', 0, 0), ('B0001', '3', 'Card Surcharge', 15, 1, 'Extra', 'N', 'Y', 0, 0)", "Cleaning");
+        TestKit.Exec("INSERT INTO tblCreateLetter (CreateLetterID, Subject, RecipientAdd, Pages, LetterBody) VALUES ('CL0001', 'Confirmation', 'Holidaymaker', 'Page 1', @p0)",
+            "<p>#b_id #b_status #b_nights #b_fromdate #b_todate #b_paymentmethod #b_discountcode #b_holidaycost #b_eamount #b_totaldue #b_balance</p>" +
+            "<p>#b_depositof #b_depositduedate #b_balanceof #b_balanceduedate #b_partytotal #b_adults #b_children #b_infants #b_pets #b_surchargeamount</p>" +
+            "<p>#b_bookingnote|#b_guestnote|#b_ownernote|#b_maintenancenote|#b_depredate|#b_deprenotes|#b_propcleannotes|#b_propmainnotes|#b_propcaretakernotes|#b_bookingenquirysource</p>" +
+            "<p>Dear #h_firstname, #p_title</p><p>#b_allbookingitems</p>");
+        var booking = Screens.Open(new FormBookingViewEdit("B0001"));
+
+        Screens.Click(booking, "btnSendLetter");
+        Form search = Application.OpenForms.OfType<FormSearchLetter>().Single();
+        Screens.Click(search, "btnSelect");
+        Form letter = Application.OpenForms.OfType<FormLetter>().Single();
+        Assert.Equal("H9001  Tom  <tom@example.com>", Screens.Find<ListBox>(letter, "lstRecipients").Items[0]);
+        Screens.Click(letter, "btnPreview");
+
+        string text = Text(Directory.GetFiles(Path.Combine(files, "Letters"), "Confirmation.doc", SearchOption.AllDirectories).Single());
+        Assert.Contains("B0001 Confirmed 7 01/02/2027 08/02/2027 Card SPRING 700.00 60.00 760.00 560.00", text);
+        Assert.Contains("200.00 20/12/2026 560.00 04/01/2027 4 2 1 1 1 15.00", text);
+        Assert.Contains("Late arrival|Cot wanted|Keys in safe|Boiler check|10/02/2027|Deposit back|Deep clean|Mow lawn|Meet at six|Website", text);
+        Assert.Contains("Dear Tom, Sea View", text);
+        Assert.Contains("<td>Cleaning</td><td>45.00</td>", text);
+        Assert.DoesNotContain("#", text);
+        foreach (Form f in Application.OpenForms.OfType<Form>().Where(f => f is FormDocumentPreview || f is FormLetter || f is FormBookingViewEdit).ToList()) f.Dispose();
     }
 
     [Fact]

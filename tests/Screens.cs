@@ -14,12 +14,12 @@ public static class Screens
     public static readonly List<string> Messages = new List<string>();
     public static DialogResult Answer = DialogResult.Yes;
     public static Action<Form> Dialog;
+    static readonly HashSet<Form> seen = new HashSet<Form>(); // each window goes to Dialog once, nested runs too
 
     /// <summary>Runs a job on this (UI) thread with the answering timer going.</summary>
     public static T Run<T>(Func<T> job)
     {
         var timer = new Timer { Interval = 50 };
-        var seen = new HashSet<Form>();
         timer.Tick += delegate
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
@@ -32,6 +32,12 @@ public static class Screens
                     form.DialogResult = buttons == MessageBoxButtons.OK ? DialogResult.OK
                         : buttons == MessageBoxButtons.OKCancel ? (Answer == DialogResult.Yes ? DialogResult.OK : DialogResult.Cancel)
                         : Answer;
+                }
+                else if (form.GetType() == typeof(Form) && !All(form).OfType<TextBox>().Any())
+                {
+                    // the program's own message box (Common.MBox): a plain form with a label and OK
+                    Messages.Add(All(form).OfType<Label>().First().Text);
+                    form.DialogResult = DialogResult.OK;
                 }
                 else if (Dialog != null && seen.Add(form)) Dialog(form);
             }
@@ -61,6 +67,11 @@ public static class Screens
     public static void Click(Control parent, string name)
     {
         Run(() => { Find<Button>(parent, name).PerformClick(); Application.DoEvents(); });
+    }
+
+    static IEnumerable<Control> All(Control parent)
+    {
+        return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
     }
 
     static object Field(object o, string name)

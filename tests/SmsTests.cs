@@ -3,6 +3,7 @@ using System;
 using System.Diagnostics;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Windows.Forms;
 using velvato::VELVATO;
 using Xunit;
@@ -33,7 +34,7 @@ public class SmsTests : IDisposable
     [Fact]
     public void TemplateSentFromTheScreenReachesTheServiceFilledForTheHolidayMakerAndIsInHistory()
     {
-        TestKit.Exec("INSERT INTO tblCreateSms (Recipient, Message, MsgSize, TemplateName) VALUES ('H', @p0, '40', 'Welcome')", "Hello #h_firstname #h_surname, see you soon");
+        TestKit.Exec("INSERT INTO tblCreateSms (CreateSmsID, Recipient, Message, MsgSize, TemplateName) VALUES ('CS0001', 'H', @p0, '40', 'Welcome')", "Hello #h_firstname #h_surname, see you soon");
         var form = Screens.Open(new FormSMSSend(TestDb.Scalar("SELECT CreateSmsID FROM tblCreateSms").ToString(), "H9001"));
 
         Screens.Click(form, "btnSend");
@@ -43,6 +44,33 @@ public class SmsTests : IDisposable
         Assert.Contains("\"447700900555\"", Kept());
         Assert.Contains("\"Originator\": \"447700900001\"", Kept());
         Assert.Equal("Tom Hardy(07700 900555)", TestDb.Scalar("SELECT Description FROM tblHistories WHERE HolidayMakerRefNo = 'H9001' AND EventLink = 'SMS'"));
+    }
+
+    [Fact]
+    public void OwnerChosenFromTheLauncherGetsTheChosenTemplateFilledForThem()
+    {
+        TestKit.Exec("INSERT INTO tblOwners (RefNo, Title, FName, Surname, Salutation, MobTel, Status, CreatedDate) VALUES ('O9001', 'Mrs', 'Ann', 'Smith', 'Ann', @p0, 'Active', @p1)",
+            "07700 900777", DateTime.Now);
+        TestKit.Exec("INSERT INTO tblCreateSms (CreateSmsID, Recipient, Message, MsgSize, TemplateName) VALUES ('CS0001', 'O', @p0, '40', 'Statement')", "Dear #o_firstname, your statement is ready");
+        var launcher = Screens.Open(new FormSelectLetter());
+        Screens.Dialog = search =>
+        {
+            Screens.Click(search, "btnSearch");
+            search.GetType().GetMethod("dgvSearchOwner_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(search, new object[] { Screens.Find<DataGridView>(search, "dgvSearchOwner"), new DataGridViewCellEventArgs(0, 0) });
+        };
+        try { Screens.Run(() => launcher.Controls.OfType<Button>().Single(b => b.Text == "SMS to Owner").PerformClick()); }
+        finally { Screens.Dialog = null; }
+        var form = Application.OpenForms.OfType<FormSMSSend>().Last();
+        Screens.Find<ComboBox>(form, "cboTemplate").SelectedItem = "Statement";
+
+        Screens.Click(form, "btnSend");
+
+        Assert.Equal(new[] { "SMS sent successfully." }, Screens.Messages);
+        Assert.Contains("\"Text\": \"Dear Ann, your statement is ready\"", Kept());
+        Assert.Contains("\"447700900777\"", Kept());
+        Assert.Equal("Ann Smith(07700 900777)", TestDb.Scalar("SELECT Description FROM tblHistories WHERE OwnerRefNo = 'O9001' AND EventLink = 'SMS'"));
+        launcher.Dispose();
     }
 
     [Fact]

@@ -113,7 +113,7 @@ namespace VELVATO
                 dayName.Dock = DockStyle.Fill;
                 dayName.Font = new System.Drawing.Font("Tahoma", 7F);
                 dayName.Text = ((DayOfWeek)flag).ToString().Substring(0, 2);
-                this.pnlCalendar.Controls.Add(dayName);
+                this.pnlCalendar.Controls.Add(dayName, day, 0);
             }
 
             //filling each day of the week for the month
@@ -248,7 +248,7 @@ namespace VELVATO
                 pnlDay.Controls.Add(lblDay);
                 lblDay.BringToFront();
 
-                this.pnlCalendar.Controls.Add(pnlDay);
+                this.pnlCalendar.Controls.Add(pnlDay, day % 7, day / 7 + 1);
             }
 
             try

@@ -133,6 +133,7 @@ namespace VELVATO
 
             //----------------Save booking-----------
 
+            foreach (Binding b in BindingContext[tblBookingsBindingSource].Bindings) b.WriteValue(); // as .NET's EndEdit does (Mono's takes no values from the controls)
             tblBookingsBindingSource.EndEdit();
             tblBookingDetailsBindingSource.EndEdit();
 
@@ -146,6 +147,7 @@ namespace VELVATO
             string resultt = len + nxt.PadLeft(4, '0');
 
             dB.tblBookings.Rows[0]["RefNo"] = resultt;
+            bookingRefNoTextBox.DataBindings["Text"].ReadValue(); // shows the new number, as .NET's binding does on the row's change
             //Pass Global Reno No here
             BookingNo = resultt;
 

@@ -586,7 +586,7 @@ namespace VELVATO{
             
 
             bookingDetail.Fill(dataTable);
-            tblBookingDetailsDataGridViewSummary.DataSource = dataTable.Select("BookingRefNo='" + guid + "'");
+            tblBookingDetailsDataGridViewSummary.DataSource = new DataView(dataTable, "BookingRefNo='" + guid + "'", null, DataViewRowState.CurrentRows);
         }
         
         private void txtPerHolidayCost_KeyDown(object sender, KeyEventArgs e){

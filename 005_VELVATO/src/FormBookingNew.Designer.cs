@@ -1107,7 +1107,6 @@ namespace VELVATO
             // balanceofDueDateDateTimePicker
             this.balanceofDueDateDateTimePicker.Location = new System.Drawing.Point(434, 35);
             this.balanceofDueDateDateTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.balanceofDueDateDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblBookingsBindingSource, "BalanceofDueDate", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.balanceofDueDateDateTimePicker.Name = "balanceofDueDateDateTimePicker";
             this.balanceofDueDateDateTimePicker.Size = new System.Drawing.Size(170, 21);
             // txtBalancHolidayCost
@@ -1140,7 +1139,6 @@ namespace VELVATO
             // depositofDueDateDateTimePicker
             this.depositofDueDateDateTimePicker.Location = new System.Drawing.Point(735, 89);
             this.depositofDueDateDateTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.depositofDueDateDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblBookingsBindingSource, "DepositofDueDate", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.depositofDueDateDateTimePicker.Name = "depositofDueDateDateTimePicker";
             this.depositofDueDateDateTimePicker.Size = new System.Drawing.Size(170, 21);
             // lblPerDeposit
@@ -1164,6 +1162,7 @@ namespace VELVATO
             this.txtPerHolidayCost.Location = new System.Drawing.Point(434, 143);
             this.txtPerHolidayCost.Name = "txtPerHolidayCost";
             this.txtPerHolidayCost.Size = new System.Drawing.Size(170, 21);
+            this.txtPerHolidayCost.ReadOnly = true;
             this.txtPerHolidayCost.TextChanged += new System.EventHandler(this.txtPerHolidayCost_TextChanged);
             this.txtPerHolidayCost.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtPerHolidayCost_KeyDown);
             // FlatTabNotesSummary
@@ -1346,6 +1345,7 @@ namespace VELVATO
             // TotalQuantity
             this.TotalQuantity.HeaderText = "Total Quantity";
             this.TotalQuantity.Name = "TotalQuantity";
+            this.TotalQuantity.DataPropertyName = "Quantity";
             // NumReq
             this.NumReq.HeaderText = "Num Req";
             this.NumReq.Name = "NumReq";
@@ -1437,6 +1437,7 @@ namespace VELVATO
             // Discount
             this.Discount.HeaderText = "Discount";
             this.Discount.Name = "Discount";
+            this.Discount.DataPropertyName = "AdditionalDiscount";
             // VAT
             this.VAT.DataPropertyName = "Vat";
             this.VAT.HeaderText = "Vat";

@@ -301,6 +301,7 @@ namespace VELVATO
             this.tblDocumentationsTableAdapter.Fill(this.dB.tblDocumentations);
 
             tblExtrasBindingSource.Filter = "PropertyRefNo='" + Property["RefNo"] + "'";
+            tblBookingDetailsDataGridView_DataBindingComplete(tblBookingDetailsDataGridView, null); // Mono's grid raises no DataBindingComplete when its list is reset
 
             this.tblBookingDetailsDataGridView.Columns[0].Visible = false;
 

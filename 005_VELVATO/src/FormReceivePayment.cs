@@ -158,6 +158,7 @@ namespace VELVATO
                 }
                 else
                 {
+                    foreach (Binding b in BindingContext[tblReceivePaymentBindingSource].Bindings) b.WriteValue(); // as .NET's EndEdit does (Mono's takes no values from the controls)
                     tblReceivePaymentBindingSource.EndEdit();
 
                     const string Type = "REC";
@@ -165,6 +166,7 @@ namespace VELVATO
                     string No = new VELVATO.DBProcTableAdapters.QueriesTableAdapter().GetNextReceiptNo(Type).ToString();
                     string RcpNo = Type + No.PadLeft(5, '0');
                     dB.tblReceivePayment.Rows[0]["ReceiptNo"] = RcpNo;
+                    txtReceiptNumber.DataBindings["Text"].ReadValue(); // shows the new number, as .NET's binding does on the row's change
                     dB.tblReceivePayment.Rows[0]["BokingNo"] = BookingRefNo;
                     dB.tblReceivePayment.Rows[0]["InvoiceNo"] = InvoiceNo;
                     dB.tblReceivePayment.Rows[0]["RefNo"] = RefNo;

@@ -417,6 +417,7 @@ namespace OfficeStandIn
             string path = DocumentFiles.ToPath(url);
             if (System.IO.File.Exists(path) && !Equals(Office.Arg(args, "Overwrite"), true))
                 throw new unoidl.com.sun.star.uno.Exception("The file exists: " + path);
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(path)); // the office makes missing folders of the URL
             System.IO.File.WriteAllBytes(path, data);
         }
 

@@ -93,16 +93,16 @@ ORDER BY bp.DateFrom
 GO /* Run upto this */
 CREATE PROCEDURE GetNameNEmail @RefNo varchar(50)
 AS
-SELECT o.RefNo, REPLACE(REPLACE('{1} {2}', '{1}', COALESCE(o.FName, '')), '{2}', COALESCE(o.Surname, '')) AS Name, o.DefaultEmail AS Email, o.DefaultEmail, o.MobTel, o.MobTel AS MobileNo,
+SELECT o.RefNo, REPLACE(REPLACE('{1} {2}', '{1}', COALESCE(o.FName, '')), '{2}', COALESCE(o.Surname, '')) AS Name, CASE o.DefaultEmail WHEN '1' THEN o.Email1 WHEN '2' THEN o.Email2 WHEN '3' THEN o.Email3 ELSE o.DefaultEmail END AS Email, o.DefaultEmail, o.MobTel, o.MobTel AS MobileNo,
     o.Notes1 AS Notes, o.Notes2 AS SpecialNotes, NULL AS Trade, o.RefNo AS OwnerRefNo, REPLACE(REPLACE('{1} {2}', '{1}', COALESCE(o.FName, '')), '{2}', COALESCE(o.Surname, '')) AS OwnerName,
     NULL AS HolidayMakerName, NULL AS MaintenRefNo
 FROM tblOwners o WHERE o.RefNo = @RefNo
 UNION ALL
-SELECT h.RefNo, REPLACE(REPLACE('{1} {2}', '{1}', COALESCE(h.FName, '')), '{2}', COALESCE(h.Surname, '')), h.DefaultEmail, h.DefaultEmail, h.MobTel, h.MobTel, h.Notes, NULL, NULL, NULL, NULL,
+SELECT h.RefNo, REPLACE(REPLACE('{1} {2}', '{1}', COALESCE(h.FName, '')), '{2}', COALESCE(h.Surname, '')), CASE h.DefaultEmail WHEN '1' THEN h.Email1 WHEN '2' THEN h.Email2 WHEN '3' THEN h.Email3 ELSE h.DefaultEmail END, h.DefaultEmail, h.MobTel, h.MobTel, h.Notes, NULL, NULL, NULL, NULL,
     REPLACE(REPLACE('{1} {2}', '{1}', COALESCE(h.FName, '')), '{2}', COALESCE(h.Surname, '')), NULL
 FROM tblHolidayMakers h WHERE h.RefNo = @RefNo
 UNION ALL
-SELECT m.RefNo, m.CompanyName, m.DefaultEmail, m.DefaultEmail, m.MobileNumber1, m.MobileNumber1, m.Notes, NULL, m.TradeSpecialty, NULL, NULL,
+SELECT m.RefNo, m.CompanyName, CASE m.DefaultEmail WHEN '1' THEN m.Email1 WHEN '2' THEN m.Email2 WHEN '3' THEN m.Email3 ELSE m.DefaultEmail END, m.DefaultEmail, m.MobileNumber1, m.MobileNumber1, m.Notes, NULL, m.TradeSpecialty, NULL, NULL,
     NULL, m.RefNo
 FROM tblMaintenanceProviders m WHERE m.RefNo = @RefNo
 UNION ALL
@@ -417,15 +417,17 @@ GO /* Run upto this */
 CREATE PROCEDURE SearchBookingForEmail @RefNo varchar(50), @PropertyRefNo varchar(50), @HolidayMakerRefNo varchar(50), @OwnerRefNo varchar(50),
     @BookingStatus varchar(50), @DateFrom datetime, @DateTo datetime
 AS
-SELECT b.RefNo, b.PropertyRefNo, b.HolidayMakerRefNo, h.FName, h.DefaultEmail AS HEmail, po.OwnerRefNo,
-    REPLACE(REPLACE('{1} {2}', '{1}', COALESCE(o.FName, '')), '{2}', COALESCE(o.Surname, '')) AS OwnerName, o.DefaultEmail AS OEmail, p.PropCareTaker, p.PropClean, p.PropMain,
+SELECT b.RefNo, b.PropertyRefNo, b.HolidayMakerRefNo, h.FName, CASE h.DefaultEmail WHEN '1' THEN h.Email1 WHEN '2' THEN h.Email2 WHEN '3' THEN h.Email3 ELSE h.DefaultEmail END AS HEmail, po.OwnerRefNo,
+    REPLACE(REPLACE('{1} {2}', '{1}', COALESCE(o.FName, '')), '{2}', COALESCE(o.Surname, '')) AS OwnerName, CASE o.DefaultEmail WHEN '1' THEN o.Email1 WHEN '2' THEN o.Email2 WHEN '3' THEN o.Email3 ELSE o.DefaultEmail END AS OEmail, p.PropCareTaker, p.PropClean, p.PropMain,
     b.BookingFrom, b.BookingTo, b.TotalNights AS TotalNight, b.Adults, b.Childrens, b.Infants, b.TotalInParty, b.BookingStatus,
     b.DiscountCode, b.PaymentMethod,
     (SELECT SUM(x.SellPricePrice * x.Quantity) FROM tblBookingDetails x WHERE x.BookingRefNo = b.RefNo AND x.LineType <> 'Extra') AS HolidayCost,
     (SELECT SUM(x.SellPricePrice * x.Quantity) FROM tblBookingDetails x WHERE x.BookingRefNo = b.RefNo AND x.LineType = 'Extra') AS Extra,
     (SELECT SUM(x.SellPricePrice * x.Quantity) FROM tblBookingDetails x WHERE x.BookingRefNo = b.RefNo AND x.LineType = 'Extra') AS ExtraAmount,
     b.TotalAmount AS TotalAmountDue, b.Depositof, b.DepositofDueDate, b.Balanceof, b.BalanceofDueDate,
-    COALESCE(b.TotalAmount, 0) - COALESCE(b.AmountPaid, 0) AS BalanceOutstanding
+    COALESCE(b.TotalAmount, 0) - COALESCE(b.AmountPaid, 0) AS BalanceOutstanding, b.BookingNote, b.BookingSource, b.GuestNotes, b.MaintenanceNotes, b.OwnerNotes, b.Pets,
+    b.PropCaretakerNotes, b.PropCleanNotes, b.PropMainNotes, b.RefundedDate, b.RefundedNotes,
+    (SELECT SUM(x.SellPricePrice * x.Quantity) FROM tblBookingDetails x WHERE x.BookingRefNo = b.RefNo AND x.IsSurcharge = 'Y') AS Surcharge
 FROM tblBookings b
     LEFT JOIN tblProperties p ON p.RefNo = b.PropertyRefNo
     LEFT JOIN tblHolidayMakers h ON h.RefNo = b.HolidayMakerRefNo
@@ -588,11 +590,11 @@ GO /* Run upto this */
 CREATE PROCEDURE ShowBookingTransaction
 AS
 SELECT i.RefNo, i.BookingRefNo, i.InvDate AS TransactionDate, REPLACE('Invoice {1}', '{1}', COALESCE(i.InvoiceNo, '')) AS TransactionReference, i.InvoiceNo,
-    i.NetAmount AS Debit, 0 AS Credit, i.CreatedBy AS EventBy, i.JobsheeteRefNo, i.RefNo AS JobReceipientId
+    i.NetAmount AS Debit, 0 AS Credit, i.CreatedBy AS EventBy, i.JobsheeteRefNo, i.RefNo AS JobReceipientId, i.PropertyRefNo
 FROM tblInvoices i
 WHERE i.IsUpdate IS NULL OR i.IsUpdate <> 'Cancelled'
 UNION ALL
-SELECT r.RefNo, i.BookingRefNo, r.ReceiptDate, REPLACE('Receipt {1}', '{1}', COALESCE(r.ReceiptNo, '')), d.InvNo, 0, d.Received, r.ModifiedBy, i.JobsheeteRefNo, r.RefNo
+SELECT r.RefNo, i.BookingRefNo, r.ReceiptDate, REPLACE('Receipt {1}', '{1}', COALESCE(r.ReceiptNo, '')), d.InvNo, 0, d.Received, r.ModifiedBy, i.JobsheeteRefNo, r.RefNo, COALESCE(i.PropertyRefNo, r.PropertyRefNo)
 FROM tblReceivePayment r
     JOIN tblReceiveDetails d ON d.ReceiptNo = r.ReceiptNo
     LEFT JOIN tblInvoices i ON i.InvoiceNo = d.InvNo
@@ -814,11 +816,20 @@ WHERE RefNo = @BookingRefNo AND @Line = 'Deposit' AND @Received >= @InvoiceAmoun
 GO /* Run upto this */
 CREATE PROCEDURE Cancel_Invoices @RefNo varchar(50)
 AS
-UPDATE tblInvoices SET IsUpdate = 'Cancelled' WHERE BookingRefNo = @RefNo OR InvoiceNo = @RefNo
+UPDATE tblInvoices SET IsUpdate = 'Cancelled' WHERE (BookingRefNo = @RefNo OR InvoiceNo = @RefNo) AND (LineItem IS NULL OR LineItem <> 'Cancel')
 GO /* Run upto this */
 CREATE PROCEDURE Register_CancelledInvoice @InvoiceNo varchar(50)
 AS
-UPDATE tblInvoices SET IsUpdate = 'Cancelled' WHERE InvoiceNo = @InvoiceNo
+INSERT INTO tblRegister (InvoiceNo, BookingRefNo, RefNo, LineItem, ItemDescription, NetAmount, IsPaid, IsAllocate, IsNegativeAmount)
+SELECT i.InvoiceNo, i.BookingRefNo, i.RefNo, i.LineItem, d.InvDescription, d.Total, 'No', 'No', 'No'
+FROM tblInvoices i JOIN tblInvoiceDetails d ON d.InvoiceNo = i.InvoiceNo
+WHERE i.InvoiceNo = @InvoiceNo
+    AND NOT EXISTS (SELECT 1 FROM tblRegister r WHERE r.InvoiceNo = i.InvoiceNo AND r.ItemDescription = d.InvDescription);
+INSERT INTO tblReceiveDetails (ReceiptNo, [Date], InvNo, ItemDescription, PropName, Amount, VAT, Received, Outstanding, HiddenExtra, LineType, IsSurcharge, SellPricePrice, NetAmount)
+SELECT 'Auto', i.InvDate, i.InvoiceNo, d.InvDescription, p.PropName, d.Total, d.Vat, 0, d.NetAmount, d.HiddenExtra, d.LineType, d.IsSurcharge, d.Price, d.NetAmount
+FROM tblInvoices i JOIN tblInvoiceDetails d ON d.InvoiceNo = i.InvoiceNo LEFT JOIN tblProperties p ON p.RefNo = i.PropertyRefNo
+WHERE i.InvoiceNo = @InvoiceNo
+    AND NOT EXISTS (SELECT 1 FROM tblReceiveDetails x WHERE x.ReceiptNo = 'Auto' AND x.InvNo = i.InvoiceNo AND x.ItemDescription = d.InvDescription)
 GO /* Run upto this */
 CREATE PROCEDURE CalculateExtraForManualInvoice @InvoiceNo varchar(50)
 AS
@@ -831,7 +842,12 @@ INSERT INTO tblRegister (InvoiceNo, BookingRefNo, RefNo, LineItem, ItemDescripti
 SELECT i.InvoiceNo, i.BookingRefNo, i.RefNo, i.LineItem, d.InvDescription, d.Total, 'No', 'No', 'No'
 FROM tblInvoices i JOIN tblInvoiceDetails d ON d.InvoiceNo = i.InvoiceNo
 WHERE i.InvoiceNo = @InvoiceNo
-    AND NOT EXISTS (SELECT 1 FROM tblRegister r WHERE r.InvoiceNo = i.InvoiceNo AND r.ItemDescription = d.InvDescription)
+    AND NOT EXISTS (SELECT 1 FROM tblRegister r WHERE r.InvoiceNo = i.InvoiceNo AND r.ItemDescription = d.InvDescription);
+INSERT INTO tblReceiveDetails (ReceiptNo, [Date], InvNo, ItemDescription, PropName, Amount, VAT, Received, Outstanding, HiddenExtra, LineType, IsSurcharge, SellPricePrice, NetAmount)
+SELECT 'Auto', i.InvDate, i.InvoiceNo, d.InvDescription, p.PropName, d.Total, d.Vat, 0, d.NetAmount, d.HiddenExtra, d.LineType, d.IsSurcharge, d.Price, d.NetAmount
+FROM tblInvoices i JOIN tblInvoiceDetails d ON d.InvoiceNo = i.InvoiceNo LEFT JOIN tblProperties p ON p.RefNo = i.PropertyRefNo
+WHERE i.InvoiceNo = @InvoiceNo
+    AND NOT EXISTS (SELECT 1 FROM tblReceiveDetails x WHERE x.ReceiptNo = 'Auto' AND x.InvNo = i.InvoiceNo AND x.ItemDescription = d.InvDescription)
 GO /* Run upto this */
 CREATE PROCEDURE Register_JobInvoice @InvoiceNo varchar(50)
 AS
@@ -847,7 +863,12 @@ INSERT INTO tblRegister (InvoiceNo, BookingRefNo, RefNo, LineItem, ItemDescripti
 SELECT i.InvoiceNo, i.BookingRefNo, i.RefNo, i.LineItem, d.InvDescription, d.Total, 'No', 'No', 'No'
 FROM tblInvoices i JOIN tblInvoiceDetails d ON d.InvoiceNo = i.InvoiceNo
 WHERE i.InvoiceNo = @InvoiceNo AND d.InvDescription = @ItemDescription
-    AND NOT EXISTS (SELECT 1 FROM tblRegister r WHERE r.InvoiceNo = i.InvoiceNo AND r.ItemDescription = d.InvDescription)
+    AND NOT EXISTS (SELECT 1 FROM tblRegister r WHERE r.InvoiceNo = i.InvoiceNo AND r.ItemDescription = d.InvDescription);
+INSERT INTO tblReceiveDetails (ReceiptNo, [Date], InvNo, ItemDescription, PropName, Amount, VAT, Received, Outstanding, HiddenExtra, LineType, IsSurcharge, SellPricePrice, NetAmount)
+SELECT 'Auto', i.InvDate, i.InvoiceNo, d.InvDescription, p.PropName, d.Total, d.Vat, 0, d.NetAmount, d.HiddenExtra, d.LineType, d.IsSurcharge, d.Price, d.NetAmount
+FROM tblInvoices i JOIN tblInvoiceDetails d ON d.InvoiceNo = i.InvoiceNo LEFT JOIN tblProperties p ON p.RefNo = i.PropertyRefNo
+WHERE i.InvoiceNo = @InvoiceNo AND d.InvDescription = @ItemDescription
+    AND NOT EXISTS (SELECT 1 FROM tblReceiveDetails x WHERE x.ReceiptNo = 'Auto' AND x.InvNo = i.InvoiceNo AND x.ItemDescription = d.InvDescription)
 GO /* Run upto this */
 CREATE PROCEDURE Register_Surcharge @InvoiceNo varchar(50), @ItemDescription varchar(255), @Amount money
 AS
@@ -997,7 +1018,13 @@ CREATE PROCEDURE UpdateReceiveDetails @ReceiptNo varchar(50), @InvoiceNo varchar
     @Outstanding money, @Balance money, @ReceiptDate datetime, @UserID varchar(50)
 AS
 UPDATE tblReceiveDetails SET Received = @Received, Outstanding = @Outstanding, Apportion = @Balance, [Date] = @ReceiptDate
-WHERE ReceiptNo = @ReceiptNo AND InvNo = @InvoiceNo AND ItemDescription = @ItemDescription
+WHERE ReceiptNo = @ReceiptNo AND InvNo = @InvoiceNo AND ItemDescription = @ItemDescription;
+INSERT INTO tblReceiveDetails (ReceiptNo, [Date], InvNo, ItemDescription, PropName, Amount, VAT, Received, Outstanding, Apportion, HiddenExtra, LineType, IsSurcharge, SellPricePrice, NetAmount)
+SELECT @ReceiptNo, @ReceiptDate, a.InvNo, a.ItemDescription, a.PropName, a.Amount, a.VAT, @Received, @Outstanding, @Balance, a.HiddenExtra, a.LineType, a.IsSurcharge, a.SellPricePrice, a.NetAmount
+FROM tblReceiveDetails a WHERE a.ReceiptNo = 'Auto' AND a.InvNo = @InvoiceNo AND a.ItemDescription = @ItemDescription
+    AND NOT EXISTS (SELECT 1 FROM tblReceiveDetails x WHERE x.ReceiptNo = @ReceiptNo AND x.InvNo = @InvoiceNo AND x.ItemDescription = @ItemDescription);
+UPDATE tblReceiveDetails SET Received = @Received, Outstanding = @Outstanding
+WHERE ReceiptNo = 'Auto' AND InvNo = @InvoiceNo AND ItemDescription = @ItemDescription
 GO /* Run upto this */
 CREATE PROCEDURE UpdateReceivePayment @ReceiptNo varchar(50), @TotalReceived money, @Outstanding money, @NetAmount money,
     @ClearanceDays varchar(10), @ClearanceDate datetime, @UpdateDate datetime, @UpdateBy varchar(50), @IsUpdate varchar(10)

@@ -165,6 +165,28 @@ INSERT INTO [tblEnumMaintenanceProviderStatus] ([Description], [CreatedBy], [Cre
 GO /* Run upto this */
 INSERT INTO [tblUsers] ([LoginName], [Password], [FName], [Surname], [UserType], [Status], [CreatedBy], [CreatedDate]) VALUES ('admin', 'admin', 'Administrator', 'User', 'Administrator', 'Active', 'admin', GETDATE());
 GO /* Run upto this */
+INSERT INTO [tblEventTypes] ([EventName], [EventCategory], [EventTag], [CreatedBy], [CreatedDate]) VALUES ('New Owner', 'Booking', 'NEW_OWNER', 'admin', GETDATE());
+INSERT INTO [tblEventTypes] ([EventName], [EventCategory], [EventTag], [CreatedBy], [CreatedDate]) VALUES ('New Property', 'Booking', 'NEW_PROPERTY', 'admin', GETDATE());
+INSERT INTO [tblEventTypes] ([EventName], [EventCategory], [EventTag], [CreatedBy], [CreatedDate]) VALUES ('New Holidaymaker', 'Booking', 'NEW_HOLIDAYMAKER', 'admin', GETDATE());
+INSERT INTO [tblEventTypes] ([EventName], [EventCategory], [EventTag], [CreatedBy], [CreatedDate]) VALUES ('New Maintenance Company', 'Booking', 'NEW_MAINTENANCE_COMPANY', 'admin', GETDATE());
+INSERT INTO [tblEventTypes] ([EventName], [EventCategory], [EventTag], [CreatedBy], [CreatedDate]) VALUES ('New Appointment', 'Booking', 'NEW_APPOINTMENT', 'admin', GETDATE());
+INSERT INTO [tblEventTypes] ([EventName], [EventCategory], [EventTag], [CreatedBy], [CreatedDate]) VALUES ('Property Maintenance Task', 'Booking', 'PROPERTY_MAINTENANCE_TASK', 'admin', GETDATE());
+INSERT INTO [tblEventTypes] ([EventName], [EventCategory], [EventTag], [CreatedBy], [CreatedDate]) VALUES ('Property - Management Dates', 'Booking', 'PROPERTY_MANAGEMENT_DATES', 'admin', GETDATE());
+INSERT INTO [tblEventTypes] ([EventName], [EventCategory], [EventTag], [CreatedBy], [CreatedDate]) VALUES ('Change of Record Status', 'Booking', 'CHANGE_OF_RECORD_STATUS', 'admin', GETDATE());
+INSERT INTO [tblEventTypes] ([EventName], [EventCategory], [EventTag], [CreatedBy], [CreatedDate]) VALUES ('Change of Key Status', 'Booking', 'CHANGE_OF_KEY_STATUS', 'admin', GETDATE());
+INSERT INTO [tblEventTypes] ([EventName], [EventCategory], [EventTag], [CreatedBy], [CreatedDate]) VALUES ('Payment to Owner', 'Booking', 'PAYMENT_TO_OWNER', 'admin', GETDATE());
+INSERT INTO [tblEventTypes] ([EventName], [EventCategory], [EventTag], [CreatedBy], [CreatedDate]) VALUES ('Payment to Maintenance Company', 'Booking', 'PAYMENT_TO_MAINTENANCE_COMPANY', 'admin', GETDATE());
+INSERT INTO [tblEventTypes] ([EventName], [EventCategory], [EventTag], [CreatedBy], [CreatedDate]) VALUES ('Refund to Holidaymaker', 'Booking', 'REFUND_TO_HOLIDAYMAKER', 'admin', GETDATE());
+INSERT INTO [tblEventTypes] ([EventName], [EventCategory], [EventTag], [CreatedBy], [CreatedDate]) VALUES ('New Booking - Unavailable', 'Booking', 'NEW_BOOKING_UNAVAILABLE', 'admin', GETDATE());
+INSERT INTO [tblEventTypes] ([EventName], [EventCategory], [EventTag], [CreatedBy], [CreatedDate]) VALUES ('Cancellation - Booking', 'Booking', 'BOOKING_CANCELLATION_BOOKING', 'admin', GETDATE());
+INSERT INTO [tblEventTypes] ([EventName], [EventCategory], [EventTag], [CreatedBy], [CreatedDate]) VALUES ('Cancellation - Unavailability', 'Booking', 'OTHER_EVENT', 'admin', GETDATE());
+INSERT INTO [tblEventTypes] ([EventName], [EventCategory], [EventTag], [CreatedBy], [CreatedDate]) VALUES ('New Booking - Provisional', 'Booking', 'NEW_BOOKING_PROVISIONAL_BOOKING', 'admin', GETDATE());
+INSERT INTO [tblEventTypes] ([EventName], [EventCategory], [EventTag], [CreatedBy], [CreatedDate]) VALUES ('New Booking - Deposit Received', 'Booking', 'NEW_BOOKING_DEPOSIT_RECEIVED_BOOKING', 'admin', GETDATE());
+INSERT INTO [tblEventTypes] ([EventName], [EventCategory], [EventTag], [CreatedBy], [CreatedDate]) VALUES ('New Booking - Full Paid', 'Booking', 'NEW_BOOKING_FULL_PAID_BOOKING', 'admin', GETDATE());
+INSERT INTO [tblEventTypes] ([EventName], [EventCategory], [EventTag], [CreatedBy], [CreatedDate]) VALUES ('New Booking Status - Deposit Paid', 'Booking', 'NEW_BOOKING_STATUS__DEPOSIT_PAID_BOOKING', 'admin', GETDATE());
+INSERT INTO [tblEventTypes] ([EventName], [EventCategory], [EventTag], [CreatedBy], [CreatedDate]) VALUES ('New Booking Status - Full Paid', 'Booking', 'NEW_BOOKING_STATUS_FULL_PAID_BOOKING', 'admin', GETDATE());
+INSERT INTO [tblEventTypes] ([EventName], [EventCategory], [EventTag], [CreatedBy], [CreatedDate]) VALUES ('Booking Amendment', 'Booking', 'BOOKING_AMENDMENT_BOOKING', 'admin', GETDATE());
+GO /* Run upto this */
 INSERT INTO [tblReportModule] ([ReportName], [ReportDes], [ReportType], [CreatedBy], [CreatedDate]) VALUES ('Owner Report', 'A report of owners with their contact details and date they were added.', 'General', 'admin', GETDATE());
 INSERT INTO [tblReportModule] ([ReportName], [ReportDes], [ReportType], [CreatedBy], [CreatedDate]) VALUES ('Holidaymaker Report', 'A report showing holidaymaker information and their holiday history. Can be used for producing marketing and brochure lists.', 'General', 'admin', GETDATE());
 INSERT INTO [tblReportModule] ([ReportName], [ReportDes], [ReportType], [CreatedBy], [CreatedDate]) VALUES ('Property Report', 'A property report with the date they were added and relevant property information.', 'General', 'admin', GETDATE());
