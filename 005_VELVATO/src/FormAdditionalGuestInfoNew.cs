@@ -128,7 +128,7 @@ namespace VELVATO
 
                 this.tblAdditionalPartyMemberBindingSource.EndEdit();
                 this.tblAdditionalPartyMemberTableAdapter.Update(this.dB.tblAdditionalPartyMember);
-
+                this.tblAdditionalPartyMemberBindingSource.ResetBindings(false);
                 txtName.Text = "";
                 dtpDOB.Value = DateTime.Today;
                 dtpDOB.Checked = false;

@@ -970,7 +970,7 @@ namespace VELVATO
             // 
             this.dtpHMaker.Checked = false;
             this.dtpHMaker.CustomFormat = "dd/MM/yyyy";
-            this.dtpHMaker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblHolidayMakersBindingSource, "DOB", true));
+            this.dtpHMaker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblHolidayMakersBindingSource, "DOB", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dtpHMaker.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpHMaker.Location = new System.Drawing.Point(159, 320);
             this.dtpHMaker.Name = "dtpHMaker";
@@ -1063,7 +1063,7 @@ namespace VELVATO
             // 
             this.sendBrochureCheckBox.AutoSize = true;
             this.sendBrochureCheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.sendBrochureCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblHolidayMakersBindingSource, "SendBrochure", true));
+            this.sendBrochureCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblHolidayMakersBindingSource, "SendBrochure", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.sendBrochureCheckBox.Location = new System.Drawing.Point(744, 345);
             this.sendBrochureCheckBox.Name = "sendBrochureCheckBox";
             this.sendBrochureCheckBox.Size = new System.Drawing.Size(105, 18);
@@ -1145,7 +1145,7 @@ namespace VELVATO
             // 
             this.emailListCheckBox.AutoSize = true;
             this.emailListCheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.emailListCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblHolidayMakersBindingSource, "EmailList", true));
+            this.emailListCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblHolidayMakersBindingSource, "EmailList", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.emailListCheckBox.Location = new System.Drawing.Point(776, 368);
             this.emailListCheckBox.Name = "emailListCheckBox";
             this.emailListCheckBox.Size = new System.Drawing.Size(77, 18);
@@ -1157,7 +1157,7 @@ namespace VELVATO
             // 
             this.consentMarketingCheckBox.AutoSize = true;
             this.consentMarketingCheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.consentMarketingCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblHolidayMakersBindingSource, "ConsentMarketing", true));
+            this.consentMarketingCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblHolidayMakersBindingSource, "ConsentMarketing", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.consentMarketingCheckBox.Location = new System.Drawing.Point(723, 322);
             this.consentMarketingCheckBox.Name = "consentMarketingCheckBox";
             this.consentMarketingCheckBox.Size = new System.Drawing.Size(125, 18);
@@ -1186,7 +1186,7 @@ namespace VELVATO
             // 
             // ratingNumericUpDown
             // 
-            this.ratingNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblHolidayMakersBindingSource, "Rating", true));
+            this.ratingNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblHolidayMakersBindingSource, "Rating", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, 0m));
             this.ratingNumericUpDown.Location = new System.Drawing.Point(835, 297);
             this.ratingNumericUpDown.Maximum = new decimal(new int[] {
             10,
@@ -1200,7 +1200,7 @@ namespace VELVATO
             // 
             // childrenNumericUpDown1
             // 
-            this.childrenNumericUpDown1.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblHolidayMakersBindingSource, "Children", true));
+            this.childrenNumericUpDown1.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblHolidayMakersBindingSource, "Children", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, 0m));
             this.childrenNumericUpDown1.Location = new System.Drawing.Point(835, 273);
             this.childrenNumericUpDown1.Maximum = new decimal(new int[] {
             10,
@@ -1214,7 +1214,7 @@ namespace VELVATO
             // 
             // petsNumericUpDown1
             // 
-            this.petsNumericUpDown1.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblHolidayMakersBindingSource, "Pets", true));
+            this.petsNumericUpDown1.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblHolidayMakersBindingSource, "Pets", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, 0m));
             this.petsNumericUpDown1.Location = new System.Drawing.Point(835, 249);
             this.petsNumericUpDown1.Maximum = new decimal(new int[] {
             10,
@@ -1228,7 +1228,7 @@ namespace VELVATO
             // 
             // noInPartyNumericUpDown1
             // 
-            this.noInPartyNumericUpDown1.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblHolidayMakersBindingSource, "NoInParty", true));
+            this.noInPartyNumericUpDown1.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblHolidayMakersBindingSource, "NoInParty", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, 0m));
             this.noInPartyNumericUpDown1.Location = new System.Drawing.Point(835, 225);
             this.noInPartyNumericUpDown1.Maximum = new decimal(new int[] {
             10,

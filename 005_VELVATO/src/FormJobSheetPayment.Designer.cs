@@ -455,7 +455,7 @@ namespace VELVATO
             // 
             // cardValidToDateTimePicker
             // 
-            this.cardValidToDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblTransactionsBindingSource, "CardValidTo", true));
+            this.cardValidToDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblTransactionsBindingSource, "CardValidTo", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.cardValidToDateTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.cardValidToDateTimePicker.Location = new System.Drawing.Point(113, 134);
             this.cardValidToDateTimePicker.Name = "cardValidToDateTimePicker";
@@ -466,7 +466,7 @@ namespace VELVATO
             // 
             // cardValidFromDateTimePicker
             // 
-            this.cardValidFromDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblTransactionsBindingSource, "CardValidFrom", true));
+            this.cardValidFromDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblTransactionsBindingSource, "CardValidFrom", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.cardValidFromDateTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.cardValidFromDateTimePicker.Location = new System.Drawing.Point(113, 110);
             this.cardValidFromDateTimePicker.Name = "cardValidFromDateTimePicker";

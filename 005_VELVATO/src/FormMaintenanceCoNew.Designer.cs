@@ -858,7 +858,7 @@ namespace VELVATO
             // 
             // refNoTextBox
             // 
-            this.refNoTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblMaintenanceProvidersBindingSource, "RefNo", true));
+            this.refNoTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblMaintenanceProvidersBindingSource, "RefNo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.refNoTextBox.Location = new System.Drawing.Point(216, 35);
             this.refNoTextBox.Name = "refNoTextBox";
             this.refNoTextBox.ReadOnly = true;

@@ -1138,7 +1138,7 @@ namespace VELVATO
             // 
             // overseasTaxNumericUpDown
             // 
-            this.overseasTaxNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblOwnersBindingSource, "OverseasTax", true));
+            this.overseasTaxNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblOwnersBindingSource, "OverseasTax", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, 0m));
             this.overseasTaxNumericUpDown.DecimalPlaces = 2;
             this.overseasTaxNumericUpDown.Location = new System.Drawing.Point(173, 32);
             this.overseasTaxNumericUpDown.Name = "overseasTaxNumericUpDown";
@@ -1149,7 +1149,7 @@ namespace VELVATO
             // 
             // overseasTaxPercentageNumericUpDown
             // 
-            this.overseasTaxPercentageNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblOwnersBindingSource, "OverseasTaxPercentage", true));
+            this.overseasTaxPercentageNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblOwnersBindingSource, "OverseasTaxPercentage", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, 0m));
             this.overseasTaxPercentageNumericUpDown.DecimalPlaces = 2;
             this.overseasTaxPercentageNumericUpDown.Location = new System.Drawing.Point(173, 57);
             this.overseasTaxPercentageNumericUpDown.Name = "overseasTaxPercentageNumericUpDown";
@@ -1695,7 +1695,7 @@ namespace VELVATO
             // isOverseasCheckBox
             // 
             this.isOverseasCheckBox.AutoSize = true;
-            this.isOverseasCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblOwnersBindingSource, "IsOverseas", true));
+            this.isOverseasCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblOwnersBindingSource, "IsOverseas", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.isOverseasCheckBox.Location = new System.Drawing.Point(725, 273);
             this.isOverseasCheckBox.Name = "isOverseasCheckBox";
             this.isOverseasCheckBox.Size = new System.Drawing.Size(15, 14);

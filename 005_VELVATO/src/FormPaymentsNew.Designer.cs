@@ -543,7 +543,7 @@ namespace VELVATO
             // 
             this.statementDateDateTimePicker.Checked = false;
             this.statementDateDateTimePicker.CustomFormat = "dd/MM/yyyy";
-            this.statementDateDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPaymentStatementsBindingSource, "StatementDate", true));
+            this.statementDateDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPaymentStatementsBindingSource, "StatementDate", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.statementDateDateTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.statementDateDateTimePicker.Location = new System.Drawing.Point(392, 59);
             this.statementDateDateTimePicker.Name = "statementDateDateTimePicker";

@@ -554,7 +554,7 @@ namespace VELVATO
             this.dateTimePickerTaskCompleteDate.Size = new Size(0x6b, 0x16);
             this.dateTimePickerTaskCompleteDate.TabIndex = 10;
             this.dateTimePickerTaskStartDate.CustomFormat = "dd/MM/yyyy";
-            this.dateTimePickerTaskStartDate.DataBindings.Add(new Binding("Value", this.tblMaintenanceTasksBindingSource, "StartDate", true));
+            this.dateTimePickerTaskStartDate.DataBindings.Add(new Binding("Value", this.tblMaintenanceTasksBindingSource, "StartDate", true, DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dateTimePickerTaskStartDate.Format = DateTimePickerFormat.Custom;
             this.dateTimePickerTaskStartDate.Location = new Point(0x171, 6);
             this.dateTimePickerTaskStartDate.Name = "dateTimePickerTaskStartDate";

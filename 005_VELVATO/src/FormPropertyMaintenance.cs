@@ -266,6 +266,7 @@ namespace VELVATO
                         new VELVATO.DBProcTableAdapters.QueriesTableAdapter().EmailHistoryR2(this.RecipentID, null, null, null, this.txtTaskID.Text, null, "Invoice Raised", this.txtInvocieDescription.Text, null, Program.UserID, DateTime.Now, null);
                     }
                 }
+                foreach (Binding b in BindingContext[tblMaintenanceTasksBindingSource].Bindings) try { b.WriteValue(); } catch (ArgumentException) { } // as .NET's EndEdit does (Mono's takes no values from the controls); one that does not parse stays, as with .NET's formatting
                 this.tblMaintenanceTasksBindingSource.EndEdit();
                 ((DataRow)this.dB.tblMaintenanceTasks[0])["MainRefNo"] = this.refNoCompTextBox.Text;
                 ((DataRow)this.dB.tblMaintenanceTasks[0])["CompanyName"] = this.txtCompanyName.Text;

@@ -398,6 +398,7 @@ namespace VELVATO
                 txtQuantity.Text = "0.00";
                 txtProviderRefno.Text = "";
                 tblExtrasBindingSource.EndEdit();
+                tblExtrasBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
             }
             catch (Exception exception)
             {

@@ -478,7 +478,7 @@ namespace VELVATO
             // 
             // MiniFeeNumericUpDown
             // 
-            this.MiniFeeNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "MinimumFee", true));
+            this.MiniFeeNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "MinimumFee", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, 0m));
             this.MiniFeeNumericUpDown.DecimalPlaces = 2;
             this.MiniFeeNumericUpDown.Location = new System.Drawing.Point(839, 78);
             this.MiniFeeNumericUpDown.Maximum = new decimal(new int[] {
@@ -540,7 +540,7 @@ namespace VELVATO
             // 
             // bookingChargeNumericUpDown
             // 
-            this.bookingChargeNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "BookingCharge", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
+            this.bookingChargeNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "BookingCharge", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, 0m, "N2"));
             this.bookingChargeNumericUpDown.DecimalPlaces = 2;
             this.bookingChargeNumericUpDown.Location = new System.Drawing.Point(839, 53);
             this.bookingChargeNumericUpDown.Maximum = new decimal(new int[] {
@@ -657,7 +657,7 @@ namespace VELVATO
             // 
             // commisionRateNumericUpDown
             // 
-            this.commisionRateNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "CommisionRate", true));
+            this.commisionRateNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "CommisionRate", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, 0m));
             this.commisionRateNumericUpDown.DecimalPlaces = 2;
             this.commisionRateNumericUpDown.Location = new System.Drawing.Point(839, 28);
             this.commisionRateNumericUpDown.Name = "commisionRateNumericUpDown";
@@ -914,7 +914,7 @@ namespace VELVATO
             // 
             // bathsNumericUpDown
             // 
-            this.bathsNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "Sleeps", true));
+            this.bathsNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "Sleeps", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, 0m));
             this.bathsNumericUpDown.Location = new System.Drawing.Point(215, 117);
             this.bathsNumericUpDown.Name = "bathsNumericUpDown";
             this.bathsNumericUpDown.Size = new System.Drawing.Size(60, 22);
@@ -966,7 +966,7 @@ namespace VELVATO
             // checkBox1
             // 
             this.checkBox1.AutoSize = true;
-            this.checkBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption1", true));
+            this.checkBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption1", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.checkBox1.Location = new System.Drawing.Point(211, 209);
             this.checkBox1.Name = "checkBox1";
             this.checkBox1.Size = new System.Drawing.Size(15, 14);
@@ -976,7 +976,7 @@ namespace VELVATO
             // checkBox8
             // 
             this.checkBox8.AutoSize = true;
-            this.checkBox8.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption8", true));
+            this.checkBox8.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption8", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.checkBox8.Location = new System.Drawing.Point(446, 289);
             this.checkBox8.Name = "checkBox8";
             this.checkBox8.Size = new System.Drawing.Size(15, 14);
@@ -987,7 +987,7 @@ namespace VELVATO
             // checkBox4
             // 
             this.checkBox4.AutoSize = true;
-            this.checkBox4.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption4", true));
+            this.checkBox4.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption4", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.checkBox4.Location = new System.Drawing.Point(211, 289);
             this.checkBox4.Name = "checkBox4";
             this.checkBox4.Size = new System.Drawing.Size(15, 14);
@@ -998,7 +998,7 @@ namespace VELVATO
             // checkBox7
             // 
             this.checkBox7.AutoSize = true;
-            this.checkBox7.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption7", true));
+            this.checkBox7.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption7", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.checkBox7.Location = new System.Drawing.Point(446, 263);
             this.checkBox7.Name = "checkBox7";
             this.checkBox7.Size = new System.Drawing.Size(15, 14);
@@ -1009,7 +1009,7 @@ namespace VELVATO
             // checkBox3
             // 
             this.checkBox3.AutoSize = true;
-            this.checkBox3.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption3", true));
+            this.checkBox3.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption3", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.checkBox3.Location = new System.Drawing.Point(211, 263);
             this.checkBox3.Name = "checkBox3";
             this.checkBox3.Size = new System.Drawing.Size(15, 14);
@@ -1020,7 +1020,7 @@ namespace VELVATO
             // checkBox6
             // 
             this.checkBox6.AutoSize = true;
-            this.checkBox6.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption6", true));
+            this.checkBox6.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption6", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.checkBox6.Location = new System.Drawing.Point(446, 235);
             this.checkBox6.Name = "checkBox6";
             this.checkBox6.Size = new System.Drawing.Size(15, 14);
@@ -1031,7 +1031,7 @@ namespace VELVATO
             // checkBox2
             // 
             this.checkBox2.AutoSize = true;
-            this.checkBox2.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption2", true));
+            this.checkBox2.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption2", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.checkBox2.Location = new System.Drawing.Point(211, 235);
             this.checkBox2.Name = "checkBox2";
             this.checkBox2.Size = new System.Drawing.Size(15, 14);
@@ -1042,7 +1042,7 @@ namespace VELVATO
             // checkBox5
             // 
             this.checkBox5.AutoSize = true;
-            this.checkBox5.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption5", true));
+            this.checkBox5.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption5", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.checkBox5.Location = new System.Drawing.Point(446, 209);
             this.checkBox5.Name = "checkBox5";
             this.checkBox5.Size = new System.Drawing.Size(15, 14);
@@ -1062,7 +1062,7 @@ namespace VELVATO
             // rdbShortBreakYes
             // 
             this.rdbShortBreakYes.AutoSize = true;
-            this.rdbShortBreakYes.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "ShortBreaks", true));
+            this.rdbShortBreakYes.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "ShortBreaks", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.rdbShortBreakYes.Location = new System.Drawing.Point(3, 3);
             this.rdbShortBreakYes.Name = "rdbShortBreakYes";
             this.rdbShortBreakYes.Size = new System.Drawing.Size(45, 18);
@@ -1183,7 +1183,7 @@ namespace VELVATO
             // checkBox12
             // 
             this.checkBox12.AutoSize = true;
-            this.checkBox12.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption12", true));
+            this.checkBox12.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption12", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.checkBox12.Location = new System.Drawing.Point(702, 289);
             this.checkBox12.Name = "checkBox12";
             this.checkBox12.Size = new System.Drawing.Size(15, 14);
@@ -1194,7 +1194,7 @@ namespace VELVATO
             // checkBox11
             // 
             this.checkBox11.AutoSize = true;
-            this.checkBox11.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption11", true));
+            this.checkBox11.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption11", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.checkBox11.Location = new System.Drawing.Point(702, 263);
             this.checkBox11.Name = "checkBox11";
             this.checkBox11.Size = new System.Drawing.Size(15, 14);
@@ -1205,7 +1205,7 @@ namespace VELVATO
             // checkBox10
             // 
             this.checkBox10.AutoSize = true;
-            this.checkBox10.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption10", true));
+            this.checkBox10.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption10", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.checkBox10.Location = new System.Drawing.Point(702, 235);
             this.checkBox10.Name = "checkBox10";
             this.checkBox10.Size = new System.Drawing.Size(15, 14);
@@ -1216,7 +1216,7 @@ namespace VELVATO
             // checkBox9
             // 
             this.checkBox9.AutoSize = true;
-            this.checkBox9.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption9", true));
+            this.checkBox9.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblPropertiesBindingSource, "MarketingOption9", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.checkBox9.Location = new System.Drawing.Point(702, 209);
             this.checkBox9.Name = "checkBox9";
             this.checkBox9.Size = new System.Drawing.Size(15, 14);
@@ -1306,7 +1306,7 @@ namespace VELVATO
             // 
             // ratingNumericUpDown
             // 
-            this.ratingNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "Rating", true));
+            this.ratingNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "Rating", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, 0m));
             this.ratingNumericUpDown.Location = new System.Drawing.Point(724, 92);
             this.ratingNumericUpDown.Name = "ratingNumericUpDown";
             this.ratingNumericUpDown.Size = new System.Drawing.Size(60, 22);
@@ -1316,7 +1316,7 @@ namespace VELVATO
             // 
             // sleepsNumericUpDown
             // 
-            this.sleepsNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "Sleeps", true));
+            this.sleepsNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "Sleeps", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, 0m));
             this.sleepsNumericUpDown.Location = new System.Drawing.Point(215, 67);
             this.sleepsNumericUpDown.Name = "sleepsNumericUpDown";
             this.sleepsNumericUpDown.Size = new System.Drawing.Size(60, 22);
@@ -1326,7 +1326,7 @@ namespace VELVATO
             // 
             // bedsNumericUpDown
             // 
-            this.bedsNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "Beds", true));
+            this.bedsNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "Beds", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, 0m));
             this.bedsNumericUpDown.Location = new System.Drawing.Point(215, 92);
             this.bedsNumericUpDown.Name = "bedsNumericUpDown";
             this.bedsNumericUpDown.Size = new System.Drawing.Size(60, 22);
@@ -2362,7 +2362,7 @@ namespace VELVATO
             // 
             this.dateTimePicker12.Checked = false;
             this.dateTimePicker12.CustomFormat = "dd/MM/yyyy";
-            this.dateTimePicker12.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate12", true));
+            this.dateTimePicker12.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate12", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dateTimePicker12.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker12.Location = new System.Drawing.Point(748, 105);
             this.dateTimePicker12.Name = "dateTimePicker12";
@@ -2375,7 +2375,7 @@ namespace VELVATO
             // 
             this.dateTimePicker8.Checked = false;
             this.dateTimePicker8.CustomFormat = "dd/MM/yyyy";
-            this.dateTimePicker8.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate8", true));
+            this.dateTimePicker8.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate8", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dateTimePicker8.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker8.Location = new System.Drawing.Point(471, 105);
             this.dateTimePicker8.Name = "dateTimePicker8";
@@ -2406,7 +2406,7 @@ namespace VELVATO
             // 
             this.dateTimePicker11.Checked = false;
             this.dateTimePicker11.CustomFormat = "dd/MM/yyyy";
-            this.dateTimePicker11.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate11", true));
+            this.dateTimePicker11.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate11", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dateTimePicker11.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker11.Location = new System.Drawing.Point(748, 77);
             this.dateTimePicker11.Name = "dateTimePicker11";
@@ -2419,7 +2419,7 @@ namespace VELVATO
             // 
             this.dateTimePicker7.Checked = false;
             this.dateTimePicker7.CustomFormat = "dd/MM/yyyy";
-            this.dateTimePicker7.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate7", true));
+            this.dateTimePicker7.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate7", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dateTimePicker7.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker7.Location = new System.Drawing.Point(471, 77);
             this.dateTimePicker7.Name = "dateTimePicker7";
@@ -2450,7 +2450,7 @@ namespace VELVATO
             // 
             this.dateTimePicker10.Checked = false;
             this.dateTimePicker10.CustomFormat = "dd/MM/yyyy";
-            this.dateTimePicker10.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate10", true));
+            this.dateTimePicker10.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate10", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dateTimePicker10.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker10.Location = new System.Drawing.Point(748, 49);
             this.dateTimePicker10.Name = "dateTimePicker10";
@@ -2463,7 +2463,7 @@ namespace VELVATO
             // 
             this.dateTimePicker6.Checked = false;
             this.dateTimePicker6.CustomFormat = "dd/MM/yyyy";
-            this.dateTimePicker6.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate6", true));
+            this.dateTimePicker6.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate6", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dateTimePicker6.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker6.Location = new System.Drawing.Point(471, 49);
             this.dateTimePicker6.Name = "dateTimePicker6";
@@ -2494,7 +2494,7 @@ namespace VELVATO
             // 
             this.dateTimePicker9.Checked = false;
             this.dateTimePicker9.CustomFormat = "dd/MM/yyyy";
-            this.dateTimePicker9.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate9", true));
+            this.dateTimePicker9.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate9", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dateTimePicker9.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker9.Location = new System.Drawing.Point(748, 21);
             this.dateTimePicker9.Name = "dateTimePicker9";
@@ -2516,7 +2516,7 @@ namespace VELVATO
             // 
             this.dateTimePicker5.Checked = false;
             this.dateTimePicker5.CustomFormat = "dd/MM/yyyy";
-            this.dateTimePicker5.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate5", true));
+            this.dateTimePicker5.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate5", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dateTimePicker5.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker5.Location = new System.Drawing.Point(471, 21);
             this.dateTimePicker5.Name = "dateTimePicker5";
@@ -2538,7 +2538,7 @@ namespace VELVATO
             // 
             this.dateTimePicker4.Checked = false;
             this.dateTimePicker4.CustomFormat = "dd/MM/yyyy";
-            this.dateTimePicker4.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate4", true));
+            this.dateTimePicker4.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate4", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dateTimePicker4.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker4.Location = new System.Drawing.Point(182, 105);
             this.dateTimePicker4.Name = "dateTimePicker4";
@@ -2560,7 +2560,7 @@ namespace VELVATO
             // 
             this.dateTimePicker3.Checked = false;
             this.dateTimePicker3.CustomFormat = "dd/MM/yyyy";
-            this.dateTimePicker3.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate3", true));
+            this.dateTimePicker3.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate3", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dateTimePicker3.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker3.Location = new System.Drawing.Point(182, 77);
             this.dateTimePicker3.Name = "dateTimePicker3";
@@ -2582,7 +2582,7 @@ namespace VELVATO
             // 
             this.dateTimePicker2.Checked = false;
             this.dateTimePicker2.CustomFormat = "dd/MM/yyyy";
-            this.dateTimePicker2.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate2", true));
+            this.dateTimePicker2.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate2", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dateTimePicker2.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker2.Location = new System.Drawing.Point(182, 49);
             this.dateTimePicker2.Name = "dateTimePicker2";
@@ -2604,7 +2604,7 @@ namespace VELVATO
             // 
             this.dateTimePicker1.Checked = false;
             this.dateTimePicker1.CustomFormat = "dd/MM/yyyy";
-            this.dateTimePicker1.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate1", true));
+            this.dateTimePicker1.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblPropertiesBindingSource, "ManagementDate1", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker1.Location = new System.Drawing.Point(182, 21);
             this.dateTimePicker1.Name = "dateTimePicker1";

@@ -72,6 +72,7 @@ namespace VELVATO
 
                 //binding form data to the database tables
                 Validate();
+                foreach (Binding b in BindingContext[tblPropertiesBindingSource].Bindings) b.WriteValue(); // as .NET's EndEdit does (Mono's takes no values from the controls)
                 tblPropertiesBindingSource.EndEdit();
                 tblPropertyOwnershipsBindingSource.EndEdit();
                 tblImagesBindingSource.EndEdit();
@@ -732,6 +733,7 @@ namespace VELVATO
                 try
                 {
                     tblPropertyOwnershipsBindingSource.EndEdit();
+                    tblPropertyOwnershipsBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
                     if (tblPropertyOwnershipsDataGridView.Rows.Count == 1)
                     {
                         SelectedOwner = result;

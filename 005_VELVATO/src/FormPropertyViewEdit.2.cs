@@ -89,6 +89,7 @@ namespace VELVATO
                 CheckMaintenance();
 
                 Validate();
+                foreach (Binding b in BindingContext[tblPropertiesBindingSource].Bindings) b.WriteValue(); // as .NET's EndEdit does (Mono's takes no values from the controls)
                 tblPropertiesBindingSource.EndEdit();
                 lblName.Text = PropName;
                 propNameTextBox.Text = PropName;
@@ -96,6 +97,7 @@ namespace VELVATO
                 tblUploadsBindingSource.EndEdit();
                 tblKeysBindingSource.EndEdit();
                 tblExtrasBindingSource.EndEdit();
+                tblExtrasBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
                 tblPropertyMaintenanceBindingSource.EndEdit();
 
                 DataRow[] dr1 = dB.tblProperties.Select("RefNo='" + RefNo + "'");

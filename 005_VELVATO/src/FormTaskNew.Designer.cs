@@ -202,7 +202,7 @@ namespace VELVATO
             // 
             // taskIDTextBox
             // 
-            this.taskIDTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblTasksBindingSource, "TaskID", true));
+            this.taskIDTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblTasksBindingSource, "TaskID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.taskIDTextBox.Location = new System.Drawing.Point(236, 63);
             this.taskIDTextBox.Name = "taskIDTextBox";
             this.taskIDTextBox.ReadOnly = true;
@@ -244,7 +244,7 @@ namespace VELVATO
             // 
             this.dueDateDateTimePicker.Checked = false;
             this.dueDateDateTimePicker.CustomFormat = "dd/MM/yyyy";
-            this.dueDateDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblTasksBindingSource, "DueDate", true));
+            this.dueDateDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblTasksBindingSource, "DueDate", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dueDateDateTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dueDateDateTimePicker.Location = new System.Drawing.Point(236, 188);
             this.dueDateDateTimePicker.Name = "dueDateDateTimePicker";
@@ -300,7 +300,7 @@ namespace VELVATO
             // 
             // completedNumericUpDown
             // 
-            this.completedNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblTasksBindingSource, "Completed", true));
+            this.completedNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblTasksBindingSource, "Completed", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, 0m));
             this.completedNumericUpDown.Location = new System.Drawing.Point(236, 213);
             this.completedNumericUpDown.Name = "completedNumericUpDown";
             this.completedNumericUpDown.Size = new System.Drawing.Size(62, 22);

@@ -182,7 +182,7 @@ namespace VELVATO
             // unAvailableToDateTimePicker
             // 
             resources.ApplyResources(this.unAvailableToDateTimePicker, "unAvailableToDateTimePicker");
-            this.unAvailableToDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblAvailabilitiesBindingSource, "UnAvailableTo", true));
+            this.unAvailableToDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblAvailabilitiesBindingSource, "UnAvailableTo", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.unAvailableToDateTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.unAvailableToDateTimePicker.Name = "unAvailableToDateTimePicker";
             this.unAvailableToDateTimePicker.ValueChanged += new System.EventHandler(this.unAvailableFromDateTimePicker_ValueChanged);
@@ -190,7 +190,7 @@ namespace VELVATO
             // unAvailableFromDateTimePicker
             // 
             resources.ApplyResources(this.unAvailableFromDateTimePicker, "unAvailableFromDateTimePicker");
-            this.unAvailableFromDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblAvailabilitiesBindingSource, "UnAvailableFrom", true));
+            this.unAvailableFromDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblAvailabilitiesBindingSource, "UnAvailableFrom", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.unAvailableFromDateTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.unAvailableFromDateTimePicker.Name = "unAvailableFromDateTimePicker";
             this.unAvailableFromDateTimePicker.ValueChanged += new System.EventHandler(this.unAvailableFromDateTimePicker_ValueChanged);

@@ -50,6 +50,7 @@ namespace VELVATO
 
         private void FormUnavailabilityNew_Load(object sender, EventArgs e)
         {            
+            foreach (Binding b in BindingContext[tblAvailabilitiesBindingSource].Bindings) b.Control.Handle.ToString(); // Mono binds a hidden control only once it has a handle (.NET binds them all)
             unAvailableFromDateTimePicker.Value = ScheduleDate;
             unAvailableToDateTimePicker.Value = ScheduleDate;
             availabilityRefNoTextBox.Text = "Auto";
@@ -176,6 +177,7 @@ namespace VELVATO
 
             propertyRefNoTextBox.Text = PropRefNo;
 
+            foreach (Binding b in BindingContext[tblAvailabilitiesBindingSource].Bindings) b.WriteValue(); // as .NET's EndEdit does (Mono's takes no values from the controls)
             this.tblAvailabilitiesBindingSource.EndEdit();
 
             string aCodePrefix = "U";

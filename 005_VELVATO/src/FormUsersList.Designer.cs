@@ -35,7 +35,7 @@ namespace VELVATO
             this.dB.DataSetName = "DB";
             this.tblUsersBindingSource.DataMember = "tblUsers";
             this.tblUsersBindingSource.DataSource = this.dB;
-            this.tblUsersBindingSource.AddingNew += new System.ComponentModel.AddingNewEventHandler(this.tblUsersBindingSource_AddingNew);
+            this.dB.tblUsers.TableNewRow += new System.Data.DataTableNewRowEventHandler(this.tblUsers_TableNewRow);
             this.tblUsersDataGridView = FormLayout.Grid(this, "tblUsersDataGridView", 15, 15, 640, 330);
             this.tblUsersDataGridView.DataSource = this.tblUsersBindingSource;
             this.tblUsersDataGridView.CellDoubleClick += new DataGridViewCellEventHandler(this.tblUsersDataGridView_CellDoubleClick);

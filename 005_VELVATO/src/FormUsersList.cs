@@ -52,12 +52,10 @@ namespace VELVATO
             if (!IsEdit && tblUsersDataGridView.Columns.Contains("Password")) tblUsersDataGridView.Columns["Password"].Visible = false;
         }
 
-        private void tblUsersBindingSource_AddingNew(object sender, System.ComponentModel.AddingNewEventArgs e)
+        private void tblUsers_TableNewRow(object sender, DataTableNewRowEventArgs e)
         {
-            DataRowView user = ((DataView)tblUsersBindingSource.List).AddNew();
-            if (dB.tblUsers.Columns.Contains("CreatedBy")) user["CreatedBy"] = Program.UserID;
-            if (dB.tblUsers.Columns.Contains("CreatedDate")) user["CreatedDate"] = DateTime.Now;
-            e.NewObject = user;
+            e.Row["CreatedBy"] = Program.UserID;
+            e.Row["CreatedDate"] = DateTime.Now;
         }
 
         private void btnSave_Click(object sender, EventArgs e)

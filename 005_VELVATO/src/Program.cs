@@ -99,6 +99,7 @@ namespace VELVATO
                 Application.DoEvents();
             }
             f.Close();
+            f.Dispose(); // Mono ignores Close while a modal window (activation, login) is active
         }
 
         public static string UserID

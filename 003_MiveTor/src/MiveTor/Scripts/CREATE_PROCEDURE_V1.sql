@@ -31,11 +31,11 @@ FROM tblBookings b
 WHERE b.PropertyRefNo = @PropertyRefNo AND b.BookingFrom < @DateTo AND b.BookingTo > @DateFrom
 UNION ALL
 SELECT a.RefNo, a.PropertyRefNo, a.UnAvailableFrom, a.UnAvailableTo, a.TotalNights,
-    CASE WHEN a.UnavailabilityStatus = 'Cancelled' THEN 'Cancelled' ELSE 'Unavailable' END,
+    CASE WHEN UPPER(a.UnavailabilityStatus) = 'CANCELLED' THEN 'Cancelled' ELSE 'Unavailable' END,
     CASE WHEN a.UnAvailableFor = 'Owner' THEN NULL ELSE m.CompanyName END, NULL,
     a.UnAvailableFor, a.UnavailabilityStatus, NULL, NULL, NULL, NULL, NULL,
     p.PriceBand, pb.IsDailyCharge, REPLACE(REPLACE('{1} {2}', '{1}', COALESCE(o.FName, '')), '{2}', COALESCE(o.Surname, '')), a.CreatedBy, a.CreatedDate,
-    CASE WHEN a.UnavailabilityStatus = 'Cancelled' THEN 1 ELSE 0 END
+    CASE WHEN UPPER(a.UnavailabilityStatus) = 'CANCELLED' THEN 1 ELSE 0 END
 FROM tblAvailabilities a
     LEFT JOIN tblOwners o ON o.RefNo = a.OwnerRefNo
     LEFT JOIN tblMaintenanceProviders m ON m.RefNo = a.MaintenRefNo
@@ -1041,11 +1041,12 @@ WHERE BookingRefNo IN (SELECT b.RefNo FROM tblBookings b WHERE b.PropertyRefNo =
 GO /* Run upto this */
 CREATE PROCEDURE UpdateStatementNo @OldStatementNo varchar(50), @StatementNo varchar(50)
 AS
+UPDATE tblPaymentStatements SET StatementNo = @StatementNo WHERE StatementNo = @OldStatementNo;
 UPDATE tblStatementDetails SET StatementNo = @StatementNo WHERE StatementNo = @OldStatementNo
 GO /* Run upto this */
 CREATE PROCEDURE Calculate_WitheldMoney @StatementNo varchar(50)
 AS
-UPDATE tblPaymentStatements SET StatementTotal = COALESCE(TotalPayment, 0) - COALESCE(WithheldMonies, 0) WHERE StatementNo = @StatementNo
+UPDATE tblPaymentStatements SET TotalPayment = COALESCE(StatementTotal, 0) - COALESCE(WithheldMonies, 0) WHERE StatementNo = @StatementNo
 GO /* Run upto this */
 CREATE PROCEDURE GetNextHolidayMakerID @Prefix varchar(50)
 AS

@@ -889,7 +889,9 @@ CREATE TABLE [tblMaintenanceTasks] (
     [ModifiedDate] DATETIME NULL,
     [ModifiedBy] NVARCHAR(MAX) NULL,
     [IsInvoice] NVARCHAR(MAX) NULL,
-    [Status] NVARCHAR(MAX) NULL
+    [Status] NVARCHAR(MAX) NULL,
+    [CreatedDate] DATETIME NULL,
+    [CreatedBy] NVARCHAR(MAX) NULL
 )
 GO /* Run upto this */
 CREATE TABLE [tblOwnerInvoiceDetails] (

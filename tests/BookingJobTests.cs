@@ -1,0 +1,308 @@
+extern alias velvato;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using velvato::VELVATO;
+using Xunit;
+
+/// <summary>
+/// Bookings, their invoices and receipts, run through the program's own screens: the availability
+/// search and its calendars, the new-booking screen, the booking's view, edit, notes and cancel,
+/// the invoice it raises and the payment received against it.
+/// </summary>
+public class BookingJobTests : IDisposable
+{
+    static readonly DateTime Week1 = new DateTime(2027, 7, 5);
+
+    /// <summary>An owner, a property in band B1 (700 the week from Week1, 800 the next), a holiday maker and a discount code.</summary>
+    static void Seed()
+    {
+        TestDb.Fresh();
+        Common.UserID = "admin";
+        TestKit.Exec("INSERT INTO tblOwners (RefNo, Title, FName, Surname, Salutation, CreatedDate) VALUES ('O9001', 'Mrs', 'Olive', 'Owner', 'Dear Olive', GETDATE())");
+        TestKit.Exec("INSERT INTO tblPriceBands (BandID, BandName, CurrentChangeoverDay, IsDailyCharge) VALUES ('B1', 'Band One', 'Monday', 'No')");
+        TestKit.Exec("INSERT INTO tblBandPrices (BandID, IsActive, DateFrom, DateTo, Price) VALUES ('B1', 'Yes', @p0, @p1, 700), ('B1', 'Yes', @p1, @p2, 800)", Week1, Week1.AddDays(7), Week1.AddDays(14));
+        TestKit.Exec("INSERT INTO tblProperties (RefNo, PropName, Locality, Town, Sleeps, Beds, PriceBand, ChangeOverDay, ShortBreaks, Status) VALUES ('P9001', 'Sea View', 'Bay', 'Kingsbridge', 4, 2, 'B1', 'Monday', 'False', 'Active')");
+        TestKit.Exec("INSERT INTO tblPropertyOwnerships (PropertyRefNo, OwnerRefNo, PercentOwn) VALUES ('P9001', 'O9001', 100)");
+        TestKit.Exec("INSERT INTO tblHolidayMakers (RefNo, FName, Surname, AddressL1, Town, Postcode) VALUES ('H9001', 'Harry', 'Maker', '1 High St', 'Leeds', 'LS1 1AA')");
+        TestKit.Exec("INSERT INTO tblDiscountCodes (DiscountCode, DiscountRate, FixedAmount, Description) VALUES ('NONE', 0, 0, 'No discount')");
+        Screens.Messages.Clear();
+        OnDialog(f => f.Close());
+    }
+
+    static readonly List<Form> Dialogs = new List<Form>();
+
+    /// <summary>Handles the modal windows the job opens; they are disposed after the test.</summary>
+    static void OnDialog(Action<Form> handle) { Screens.Dialog = f => { Dialogs.Add(f); handle(f); }; }
+
+    public void Dispose()
+    {
+        CloseAll();
+        foreach (Form f in Dialogs) f.Dispose();
+        Dialogs.Clear();
+        Screens.Dialog = null;
+        Screens.Messages.Clear();
+    }
+
+    static Dictionary<string, string> HolidayMaker()
+    {
+        return new Dictionary<string, string> { { "RefNo", "H9001" }, { "HolidayMakerName", "Harry Maker" }, { "Address1", "1 High St" }, { "Town", "Leeds" },
+            { "Postcode", "LS1 1AA" }, { "County", "" }, { "Country", "" }, { "Address2", "" }, { "MobTel", "" }, { "DefaultEmail", "" }, { "CarReg", "" }, { "EnquirySource", "" } };
+    }
+
+    static T Opened<T>() where T : Form { return Application.OpenForms.OfType<T>().Last(); }
+
+    /// <summary>Clicks a cell of a grid whose form handles CellContentClick, as the user's click does.</summary>
+    static void ClickCell(Form form, string grid, string handler, int column, int row)
+    {
+        var g = Screens.Find<DataGridView>(form, grid);
+        Screens.Run(() => form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { g, new DataGridViewCellEventArgs(column, row) }));
+    }
+
+    static void CloseAll()
+    {
+        foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+    }
+
+    /// <summary>Clicks the day of the property's calendar as the user does.</summary>
+    static void ClickDay(FormBookingAvailability calendars, DateTime day)
+    {
+        Label label = calendars.Controls.Find("lblDay", true).OfType<Label>().First(l => ((velvato::VELVATO.Calendar.CalendarData)l.Tag).Date == day);
+        Control calendar = label;
+        while (!(calendar is velvato::VELVATO.Calendar)) calendar = calendar.Parent;
+        Screens.Run(() => typeof(velvato::VELVATO.Calendar).GetMethod("lblDay_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(calendar, new object[] { label, EventArgs.Empty }));
+    }
+
+    /// <summary>From the availability search to a saved booking of the given nights from Week1.</summary>
+    static string Book(int nights, Action<FormBookingNew> fill = null, bool forHolidayMaker = true, int startOffset = 0)
+    {
+        DateTime start = Week1.AddDays(startOffset);
+        var search = Screens.Open(new FormSearchPropertyBookingAvailability(forHolidayMaker ? HolidayMaker() : null));
+        var grid = Screens.Find<DataGridView>(search, "dgvResults");
+        grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["colRefNo"].Value.ToString() == "P9001").Cells["colSelect"].Value = true;
+        var from = Screens.Find<DateTimePicker>(search, "dtpDateFrom");
+        from.Checked = true;
+        from.Value = start;
+        Screens.Click(search, "btnShowAvailability");
+        var calendars = Opened<FormBookingAvailability>();
+        Screens.Run(() => Application.DoEvents());
+        ClickDay(calendars, start);
+        var choose = Opened<FormBooking>();
+        Screens.Click(choose, "btnNextSelect");
+        var booking = Opened<FormBookingNew>();
+        Screens.Run(() => Application.DoEvents());
+        Screens.Find<DateTimePicker>(booking, "bookingToDateTimePicker").Value = start.AddDays(nights);
+        fill?.Invoke(booking);
+        Screens.Click(booking, "btnNext");
+        Screens.Click(booking, "btnBook");
+        search.Dispose();
+        return TestDb.Scalar("SELECT MAX(RefNo) FROM tblBookings")?.ToString();
+    }
+
+    static object Value(string sql) { return TestDb.Scalar(sql); }
+
+    [Fact]
+    public void NewBookingFromTheCalendarIsSavedWithItsInvoices()
+    {
+        Seed();
+        string refNo = Book(7);
+        Assert.Empty(Screens.Messages);
+        Assert.Equal("B" + DateTime.Now.Year + "/0001", refNo);
+        Assert.Equal("P9001|H9001|Provisional Booking|700.00", Value("SELECT PropertyRefNo || '|' || HolidayMakerRefNo || '|' || BookingStatus || '|' || printf('%.2f', TotalAmount) FROM tblBookings"));
+        // a deposit invoice (25% of the holiday cost) and a balance invoice, each with its lines ready to be received
+        Assert.Equal("175.00|525.00", Value("SELECT printf('%.2f', d.NetAmount) || '|' || printf('%.2f', x.NetAmount) FROM tblBookings b JOIN tblInvoices d ON d.InvoiceNo = b.DepositInvRefNo JOIN tblInvoices x ON x.InvoiceNo = b.BalanceInvRefNo"));
+        Assert.Equal(700m, Convert.ToDecimal(Value("SELECT SUM(Outstanding) FROM tblReceiveDetails WHERE ReceiptNo = 'Auto'")));
+        // the calendar now shows the week as booked, and opens the booking from it
+        var calendars = Screens.Open(new FormBookingAvailability(new List<string> { "P9001" }, null) { StartMonth = new DateTime(2027, 7, 1) });
+        string shown = null;
+        OnDialog(f => { shown = f.GetType().Name; f.DialogResult = DialogResult.Cancel; });
+        ClickDay(calendars, Week1.AddDays(1));
+        Assert.Equal("FormBookingViewEdit", shown);
+    }
+
+    [Fact]
+    public void PaymentReceivedAgainstTheDepositInvoice()
+    {
+        Seed();
+        Book(7);
+        string invoiceNo = Value("SELECT DepositInvRefNo FROM tblBookings").ToString();
+        var invoice = Screens.Open(new FormInvoiceView(invoiceNo));
+        Assert.Equal("175.00", Screens.Find<TextBox>(invoice, "txtOutstanding").Text);
+        Screens.Click(invoice, "btnReceivePayment");
+        var receive = Opened<FormReceivePayment>();
+        Screens.Run(() => Application.DoEvents());
+        Screens.Find<ComboBox>(receive, "cmbPaymentType").Text = "Cash";
+        var grid = Screens.Find<DataGridView>(receive, "tblReceiveDetailsDataGridView");
+        Assert.Equal(1, grid.Rows.Count);
+        grid.Rows[0].Cells["allAmountCheckBoxColumn"].Value = true;
+        ClickCell(receive, "tblReceiveDetailsDataGridView", "tblReceiveDetailsDataGridView_CellContentClick", 10, 0);
+        Screens.Click(receive, "btnUpdate");
+        Assert.Equal(new[] { "Updated successfully." }, Screens.Messages);
+        Assert.Equal(175m, Convert.ToDecimal(Value("SELECT Received FROM tblInvoices WHERE InvoiceNo = '" + invoiceNo + "'")));
+        string receiptNo = Value("SELECT ReceiptNo FROM tblReceivePayment").ToString();
+        Assert.Equal(175m, Convert.ToDecimal(Value("SELECT SUM(Received) FROM tblReceiveDetails WHERE ReceiptNo = '" + receiptNo + "'")));
+        var view = Screens.Open(new FormInvoiceView(invoiceNo));
+        Assert.Equal("0.00", Screens.Find<TextBox>(view, "txtOutstanding").Text);
+        Assert.Equal("Deposit Received|175", Value("SELECT BookingStatus || '|' || CAST(AmountPaid AS INT) FROM tblBookings"));
+        var receipt = Screens.Open(new FormReceiveView(receiptNo));
+        Assert.Equal(1, Screens.Find<DataGridView>(receipt, "tblReceiveDetailsDataGridView").Rows.Count);
+    }
+
+    [Fact]
+    public void BookingEditedWithAGuestNote()
+    {
+        Seed();
+        string refNo = Book(7);
+        var edit = Screens.Open(new FormBookingViewEdit(refNo));
+        OnDialog(f =>
+        {
+            if (!(f is FormBookingAddNotes)) return;
+            Screens.Find<ComboBox>(f, "cmbReference").Text = "Guest Note";
+            Screens.Find<TextBox>(f, "txtADDNotes").Text = "Arriving late";
+            Screens.Find<Button>(f, "btnAdd").PerformClick();
+        });
+        Screens.Click(edit, "btnNotes");
+        Assert.Equal("Arriving late", Value("SELECT GuestNotes FROM tblBookings"));
+        Assert.Equal(1L, Value("SELECT COUNT(*) FROM tblHistories WHERE BodyText = 'Arriving late' OR Description = 'Arriving late'"));
+        Screens.Find<TextBox>(edit, "txtAdults").Text = "2";
+        Screens.Click(edit, "btnBook");
+        Assert.Equal("2", Value("SELECT Adults FROM tblBookings"));
+        Assert.DoesNotContain("Error occurred.", Screens.Messages);
+    }
+
+    [Fact]
+    public void BookingViewedCancelledWithAFeeAndRemoved()
+    {
+        Seed();
+        string refNo = Book(7);
+        var view = Screens.Open(new FormBookingView(refNo, new Dictionary<string, string> { { "RefNo", "P9001" }, { "PropName", "Sea View" } }));
+        Assert.Equal("H9001", Screens.Find<Control>(view, "holidayMakerRefNoTextBox").Text);
+        var edit = Screens.Open(new FormBookingViewEdit(refNo));
+        OnDialog(f => { var box = f.Controls.OfType<TextBox>().FirstOrDefault(); if (box != null) { box.Text = "50"; f.DialogResult = DialogResult.OK; } });
+        Screens.Click(edit, "btnCancelBooking");
+        Assert.Equal("Cancelled", Value("SELECT BookingStatus FROM tblBookings"));
+        Assert.Equal(50m, Convert.ToDecimal(Value("SELECT SellPricePrice FROM tblBookingDetails WHERE LineType = 'CANCELLATION'")));
+        Assert.Equal(2L, Value("SELECT COUNT(*) FROM tblInvoices WHERE IsUpdate = 'Cancelled'"));
+        Assert.Equal("Yes|50", Value("SELECT IsUpdate || '|' || CAST(NetAmount AS INT) FROM tblInvoices WHERE LineItem = 'Cancel'"));
+        // the cancelled dates are free again
+        var free = new DBProc().GetAvailability;
+        new velvato::VELVATO.DBProcTableAdapters.GetAvailabilityTableAdapter().Fill(free, "P9001", Week1, Week1.AddDays(7));
+        Assert.Equal(0, free.Select("IsBooking <> 'Cancelled'").Length);
+
+        var remove = Screens.Open(new FormRemoveCancelledBooking());
+        Screens.Find<DataGridView>(remove, "dgvBookings").Rows[0].Cells["colSelect"].Value = true;
+        Screens.Click(remove, "btnRemove");
+        Assert.Contains("Cancelled bookings removed successfully", Screens.Messages);
+        Assert.Equal(0L, Value("SELECT COUNT(*) FROM tblBookings"));
+        Assert.Equal(0L, Value("SELECT COUNT(*) FROM tblBookingDetails"));
+    }
+
+    [Fact]
+    public void InvoicesSearchedAndOpened()
+    {
+        Seed();
+        string refNo = Book(7);
+        string balance = Value("SELECT BalanceInvRefNo FROM tblBookings").ToString();
+        var search = Screens.Open(new FormSearchInvoice(false));
+        Screens.Find<TextBox>(search, "txtInvoiceNo").Text = balance;
+        Screens.Click(search, "btnSearch");
+        Assert.Equal(1, Screens.Find<DataGridView>(search, "searchInvoiceDataGridView").Rows.Count);
+        ClickCell(search, "searchInvoiceDataGridView", "searchInvoiceDataGridView_CellContentClick", 0, 0);
+        var invoice = Opened<FormInvoiceViewEdit>();
+        Screens.Run(() => Application.DoEvents());
+        Assert.Equal(refNo, Screens.Find<TextBox>(invoice, "txtBookingRefNo").Text);
+        Assert.Equal("525.00", Screens.Find<TextBox>(invoice, "txtNetAmount").Text);
+
+        // the payment launcher lists the outstanding invoices and receives against the one picked
+        OnDialog(f => { if (f is FormSearchInvoiceForReceivePayment) ClickCell(f, "searchInvoiceDataGridView", "searchInvoiceDataGridView_CellContentClick", 0, 0); });
+        Screens.Click(Screens.Open(new FormSelectNew()), "btnReceivePayment");
+        var receive = Opened<FormReceivePayment>();
+        Screens.Run(() => Application.DoEvents());
+        Assert.Equal(Value("SELECT DepositInvRefNo FROM tblBookings"), Screens.Find<DataGridView>(receive, "tblReceiveDetailsDataGridView").Rows[0].Cells["invNoTextBoxColumn"].Value);
+    }
+
+    static decimal Total() { return Convert.ToDecimal(Value("SELECT TotalAmount FROM tblBookings")); }
+
+    [Fact]
+    public void PriceIsTheSumOfTheBandPricesOfTheNights()
+    {
+        Seed();
+        Book(14);
+        Assert.Equal(1500m, Total());
+        Assert.Equal(1500m, Convert.ToDecimal(Value("SELECT SUM(NetAmount) FROM tblInvoices")));
+    }
+
+    [Fact]
+    public void DiscountCodeTakesItsRateOffTheHolidayCost()
+    {
+        Seed();
+        TestKit.Exec("INSERT INTO tblDiscountCodes (DiscountCode, DiscountRate, FixedAmount, Description) VALUES ('TEN', 10, 0, 'Ten percent')");
+        Book(7, b => Screens.Find<ComboBox>(b, "discountCodeComboBox").SelectedIndex = 1);
+        Assert.Equal(-70m, Convert.ToDecimal(Value("SELECT SellPricePrice FROM tblBookingDetails WHERE LineType = 'DISCOUNT'")));
+        Assert.Equal(630m, Total());
+        Assert.Equal(630m, Convert.ToDecimal(Value("SELECT SUM(NetAmount) FROM tblInvoices")));
+    }
+
+    [Fact]
+    public void DefaultExtraIsAddedToTheBookingAndItsInvoice()
+    {
+        Seed();
+        TestKit.Exec("INSERT INTO tblExtras (PropertyRefNo, ID, ExtraName, ExtraDesc, PricePerItem, IsHolidayCost, IsDefault, VAT, IsVAT, SetAmountFee, PerNightFee, PerWeekFee, PercentOfHolidayFee, IsMoneyToHMakerDep, IsSurcharge, IsMoneyToOwnerComm, IsMoneyToOwnerNoComm, IsMoneyToAgent, IsMoneyToMainProv, MainProviderRefNo, DefaultQuantity, Quantity) " +
+            "VALUES ('P9001', 'E1', 'Cleaning', 'End clean', 30, 'N', 'Y', 'N', 'N', 30, 0, 0, 0, 'N', 'N', 'N', 'N', 'Y', 'N', '', 1, 1)");
+        Book(7);
+        Assert.Empty(Screens.Messages);
+        Assert.Equal(30m, Convert.ToDecimal(Value("SELECT SellPricePrice * Quantity FROM tblBookingDetails WHERE LineType = 'Extra'")));
+        Assert.Equal(730m, Total());
+        Assert.Equal(730m, Convert.ToDecimal(Value("SELECT SUM(NetAmount) FROM tblInvoices")));
+    }
+
+    [Fact]
+    public void BookedAndUnavailableDatesAreNotAvailable()
+    {
+        Seed();
+        Book(7);
+        Book(7, null, true, -3);
+        Assert.Equal(new[] { "This property is not available in the desired timespan." }, Screens.Messages);
+        Assert.Equal(1L, Value("SELECT COUNT(*) FROM tblBookings"));
+        CloseAll();
+        // an owner's unavailability is listed by its search and blocks a booking over it
+        TestKit.Exec("INSERT INTO tblAvailabilities (RefNo, PropertyRefNo, OwnerRefNo, UnAvailableFor, UnAvailableFrom, UnAvailableTo, TotalNights, UnavailabilityStatus) VALUES ('U9001', 'P9001', 'O9001', 'Owner', @p0, @p1, 7, 'Active')", Week1.AddDays(14), Week1.AddDays(21));
+        var unavailable = Screens.Open(new FormSearchAvailibilities("Owner"));
+        Assert.Equal(1, Screens.Find<DataGridView>(unavailable, "searchAvailabilitiesDataGridView").Rows.Count);
+        Screens.Messages.Clear();
+        Book(7, null, true, 10);
+        Assert.Equal(new[] { "This property is not available in the desired timespan." }, Screens.Messages);
+        Assert.Equal(1L, Value("SELECT COUNT(*) FROM tblBookings"));
+    }
+
+    [Fact]
+    public void BookingNeedsAHolidayMakerAndANight()
+    {
+        Seed();
+        Book(7, null, false);
+        Assert.Equal(new[] { "Please Select Holiday Maker." }, Screens.Messages);
+        CloseAll();
+        Screens.Messages.Clear();
+        Book(0);
+        Assert.Equal(new[] { "Select at least one nights." }, Screens.Messages);
+        Assert.Equal(0L, Value("SELECT COUNT(*) FROM tblBookings"));
+    }
+
+    [Fact]
+    public void PartPaymentLeavesTheRestOutstanding()
+    {
+        Seed();
+        Book(7);
+        string invoiceNo = Value("SELECT DepositInvRefNo FROM tblBookings").ToString();
+        var receive = Screens.Open(new FormReceivePayment(invoiceNo, Value("SELECT RefNo FROM tblBookings").ToString(), "H9001", "Harry Maker", "", "Holiday Maker", true, ""));
+        Screens.Find<ComboBox>(receive, "cmbPaymentType").Text = "Cash";
+        Screens.Find<DataGridView>(receive, "tblReceiveDetailsDataGridView").Rows[0].Cells["apportiondataTextBoxColumn"].Value = 100m;
+        Screens.Click(receive, "btnUpdate");
+        Assert.Equal(100m, Convert.ToDecimal(Value("SELECT Received FROM tblInvoices WHERE InvoiceNo = '" + invoiceNo + "'")));
+        Assert.Equal(75m, Convert.ToDecimal(Value("SELECT Outstanding FROM tblReceiveDetails WHERE ReceiptNo = 'Auto' AND InvNo = '" + invoiceNo + "'")));
+        Assert.Equal("75.00", Screens.Find<TextBox>(Screens.Open(new FormInvoiceView(invoiceNo)), "txtOutstanding").Text);
+        Assert.Equal("Provisional Booking", Value("SELECT BookingStatus FROM tblBookings"));
+    }
+}

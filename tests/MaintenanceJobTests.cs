@@ -1,0 +1,151 @@
+extern alias velvato;
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using velvato::VELVATO;
+using Xunit;
+
+/// <summary>Maintenance companies and their tasks, appointments, job-sheet payments and history.</summary>
+public class MaintenanceJobTests
+{
+    const string Company = "M2020/0001";
+
+    static void Start(bool withCompany = true)
+    {
+        PaymentJobTests.Errors.Clear();
+        TestDb.Fresh();
+        Common.UserID = "admin";
+        Screens.Messages.Clear();
+        Screens.Dialog = null;
+        TestKit.Exec("INSERT INTO tblTrades (ID, TradeName) VALUES ('1', 'Plumber')");
+        if (withCompany)
+            TestKit.Exec("INSERT INTO tblMaintenanceProviders (RefNo, CompanyName, ContactName, TradeSpecialty, MobileNumber1, Town, Status) VALUES (@p0, 'Drip Ltd', 'Dan', 'Plumber', '07700900000', 'Truro', 'Active')", Company);
+    }
+
+    /// <summary>Types into a field and leaves it: its bindings write the value (Mono lacks the form's Validate).</summary>
+    static void Type(Form form, string name, object value)
+    {
+        Control c = Screens.Find<Control>(form, name);
+        if (c is ComboBox) ((ComboBox)c).SelectedIndex = (int)value; else if (c is DateTimePicker) { ((DateTimePicker)c).Checked = true; ((DateTimePicker)c).Value = (DateTime)value; } else c.Text = (string)value;
+        foreach (Binding b in c.DataBindings) b.WriteValue();
+    }
+
+    static T Opened<T>() where T : Form { return Application.OpenForms.OfType<T>().Last(); }
+
+    /// <summary>Chooses the company in the maintenance-company search the launchers open.</summary>
+    static void PickCompany(Form f)
+    {
+        if (f is FormSearchMaintenanceProvider) Screens.Find<Button>(f, "btnSelect").PerformClick();
+    }
+
+    [Fact]
+    public void NewCompanyIsSavedAndShownForEditing()
+    {
+        Start(false);
+        Screens.Click(PaymentJobTests.Launcher("SelectNewForm"), "btnMaintenanceCompany");
+        Form form = Opened<FormMaintenanceCoNew>();
+        Type(form, "companyNameTextBox", "Drip Ltd");
+        Type(form, "contactNameTextBox", "Dan");
+        Type(form, "cmbTrade", 0);
+        Type(form, "mobileNumber1TextBox", "07700900000");
+        string shown = null;
+        Screens.Dialog = f => { if (f is FormMaintenanceCoViewEdit) { shown = Screens.Find<TextBox>(f, "companyNameTextBox").Text; f.Close(); } };
+        Screens.Click(form, "btnSave");
+
+        string refNo = "M" + DateTime.Now.Year + "/0001";
+        Assert.Equal(new[] { "Maintenance Provider information saved successfully" }, Screens.Messages);
+        Assert.Equal("Drip Ltd Dan Plumber Active admin", TestDb.Scalar("SELECT CompanyName || ' ' || ContactName || ' ' || TradeSpecialty || ' ' || Status || ' ' || CreatedBy FROM tblMaintenanceProviders WHERE RefNo = '" + refNo + "'"));
+        Assert.Equal("Drip Ltd", shown);
+    }
+
+    [Fact]
+    public void CompanyNeedsNameContactTradeAndMobile()
+    {
+        Start(false);
+        Screens.Click(PaymentJobTests.Launcher("SelectNewForm"), "btnMaintenanceCompany");
+        Form form = Opened<FormMaintenanceCoNew>();
+        Screens.Click(form, "btnSave");
+        Type(form, "companyNameTextBox", "Drip Ltd");
+        Screens.Click(form, "btnSave");
+        Type(form, "contactNameTextBox", "Dan");
+        Screens.Click(form, "btnSave");
+        Type(form, "cmbTrade", 0);
+        Screens.Click(form, "btnSave");
+        Assert.Equal(new[] { "Please enter company name", "Please enter contact name", "Please select trade", "Please enter mobile number" }, Screens.Messages.Take(4));
+        Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM tblMaintenanceProviders"));
+        PaymentJobTests.Close(form);
+    }
+
+    [Fact]
+    public void NewTaskIsSavedOnlyForATodayOrLaterDueDate()
+    {
+        Start();
+        Screens.Click(PaymentJobTests.Launcher("SelectNewForm"), "btnTask");
+        Form form = Opened<FormTaskNew>();
+        Type(form, "titleTextBox", "Fix tap");
+        Type(form, "dueDateDateTimePicker", DateTime.Today.AddDays(-1));
+        Screens.Click(form, "btnSave");
+        Type(form, "dueDateDateTimePicker", DateTime.Today.AddDays(3));
+        Screens.Click(form, "btnSave");
+        string taskId = "T" + DateTime.Now.Year + "/0001";
+        Assert.Equal(new[] { "Task in the past is not allowed.", "Saved Successfully." }, Screens.Messages);
+        Assert.Equal("Fix tap admin", TestDb.Scalar("SELECT Title || ' ' || CreatedBy FROM tblTasks WHERE TaskID = '" + taskId + "'"));
+        PaymentJobTests.Close(form);
+    }
+
+    [Fact]
+    public void HistoryOpensTheCompanysAppointmentForEditing()
+    {
+        Start();
+        TestKit.Exec("INSERT INTO tblAppointment (RefNo, PropertyRefNo, AppointmentDate, Subject) VALUES ('A0001', 'P0001', @p0, 'Boiler service')", DateTime.Today.AddDays(2));
+        TestKit.Exec("INSERT INTO tblHistories (RelatedRefNo2, EventType, EventBy, EventTime, Description, MaintenanceRefNo) VALUES ('A0001', 'Appointment', 'admin', @p0, 'Boiler service', @p1)", DateTime.Now, Company);
+        TestKit.Exec("INSERT INTO tblHistories (RelatedRefNo2, EventType, EventBy, EventTime, Description, MaintenanceRefNo) VALUES ('A0002', 'Appointment', 'admin', @p0, 'Other company', 'M2020/0002')", DateTime.Now);
+        Screens.Dialog = PickCompany;
+        Screens.Click(PaymentJobTests.Launcher("SelectViewEditForm"), "btnMaintenanceHistory");
+        Form history = Opened<FormMaintenanceHistory>();
+        DataGridView grid = Screens.Find<DataGridView>(history, "tblHistoriesDataGridView");
+        Assert.Equal(new object[] { "A0001" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+        Screens.Run(() => PaymentJobTests.Call(history, "tblHistoriesDataGridView_CellContentClick", grid, new DataGridViewCellEventArgs(0, 0)));
+
+        Form form = Opened<FormAppointmentViewEdit>();
+        TextBox subject = Screens.Find<TextBox>(form, "Subject");
+        Assert.Equal("Boiler service", subject.Text);
+        subject.Text = "Boiler and gas check";
+        Screens.Click(form, "btnSave");
+        Assert.Equal(new[] { "Appointment saved successfully" }, Screens.Messages);
+        Assert.Equal("Boiler and gas check", TestDb.Scalar("SELECT Subject FROM tblAppointment WHERE RefNo = 'A0001'"));
+        form.Close();
+        history.Close();
+    }
+
+    /// <summary>The job-sheet payment screen with a job whose total is 200.00, of which 50.00 is paid.</summary>
+    static Form JobSheetPayment()
+    {
+        Screens.Click(PaymentJobTests.Launcher("SelectNewForm"), "btnJobSheetPayment");
+        Form form = Opened<FormJobSheetPayment>();
+        Type(form, "jobRefNoTextBox", "J2020/0001");
+        Screens.Find<TextBox>(form, "mainProviderRefNoTextBox").Text = Company;
+        Type(form, "txtTotalRecievable", "200.00");
+        Type(form, "txtPaidAmount", "50.00");
+        return form;
+    }
+
+    [Fact]
+    public void JobSheetPaymentMustBeAboveZeroAndWithinWhatIsDue()
+    {
+        Start();
+        Form form = JobSheetPayment();
+        TextBox amount = Screens.Find<TextBox>(form, "amountTextBox");
+        foreach (string value in new[] { "0", "-5", "150.01" })
+        {
+            amount.Text = value;
+            Screens.Click(form, "btnSave");
+        }
+        Screens.Find<ComboBox>(form, "cmbPaymentMethod").SelectedIndex = 2;
+        amount.Text = "20";
+        Screens.Click(form, "btnSave");
+        Assert.Equal(new[] { "You have entered zero amount.Please put valid amount.", "You have entered negative amount.Please put valid amount.", "You are trying to put more than due.Please put valid amount.", "Please enter cheque no." }, Screens.Messages);
+        Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM tblTransactions"));
+        PaymentJobTests.Close(form);
+    }
+}

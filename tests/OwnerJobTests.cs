@@ -1,0 +1,307 @@
+extern alias velvato;
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using velvato::System.Data.SqlClient;
+using velvato::VELVATO;
+using Xunit;
+
+/// <summary>The owner and holiday-maker jobs, run from the launchers through the program's own screens,
+/// with the results checked in the database and on the screens that show them.</summary>
+public class OwnerJobTests
+{
+    internal static T Opened<T>() where T : Form { return Application.OpenForms.OfType<T>().Last(); }
+
+    internal static void Fresh()
+    {
+        TestDb.Fresh();
+        Common.UserID = "admin";
+        Screens.Messages.Clear();
+        Screens.Answer = DialogResult.Yes;
+        Screens.Dialog = null;
+    }
+
+    /// <summary>Types into a box and leaves it (its bindings take the value, as on validation).</summary>
+    internal static void Type(Control form, string name, string text)
+    {
+        var box = Screens.Find<Control>(form, name);
+        box.Text = text;
+        foreach (Binding b in box.DataBindings) b.WriteValue();
+    }
+
+    /// <summary>Clicks the content of a grid cell as the user does.</summary>
+    internal static void CellClick(Control form, string grid, int column, int row)
+    {
+        var g = Screens.Find<DataGridView>(form, grid);
+        typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new DataGridViewCellEventArgs(column, row) });
+    }
+
+    /// <summary>Makes the first shown row of a grid the current one, as a click on it does.</summary>
+    internal static void PickRow(Control form, string grid)
+    {
+        var g = Screens.Find<DataGridView>(form, grid);
+        g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => r.Visible).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+    }
+
+    /// <summary>Shows a tab of the form's tab control, as a click on its tab does.</summary>
+    internal static void Tab(Control form, string tabs, string page)
+    {
+        Screens.Find<TabControl>(form, tabs).SelectedTab = Screens.Find<TabPage>(form, page);
+        Application.DoEvents();
+    }
+
+    internal static void Sql(string sql, params object[] values)
+    {
+        using (var con = new SqlConnection(TestDb.ConnectionString))
+        {
+            con.Open();
+            var cmd = new SqlCommand(sql, con);
+            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
+            cmd.ExecuteNonQuery();
+        }
+    }
+
+    internal static void Owner(string refNo, string surname, string status)
+    {
+        Sql("INSERT INTO tblOwners (RefNo, Title, FName, Surname, Salutation, Town, MobTel, ContactNumber, Status, CreatedDate) VALUES (@p0, 'Ms', 'Olga', @p1, '<FIRST NAME>', 'Truro', '07700', '3', @p2, @p3)", refNo, surname, status, DateTime.Now);
+    }
+
+    static void HolidayMaker(string refNo)
+    {
+        Sql("INSERT INTO tblHolidayMakers (RefNo, Title, FName, Surname, Town, MobTel, Status, CreatedDate) VALUES (@p0, 'Mr', 'Hugo', 'Hill', 'Fowey', '07711', 'Active', @p1)", refNo, DateTime.Now);
+    }
+
+    /// <summary>Opens the owner from the view-and-edit launcher, picking it in the owner search.</summary>
+    static FormOwnerViewEdit OpenOwner(string surname, string launcherButton = "btnOwner")
+    {
+        var launcher = Screens.Open(new FormSelectViewEdit());
+        Screens.Dialog = f => { if (f is FormSearchOwner) { Type(f, "txtSurname", surname); Screens.Find<Button>(f, "btnSearch").PerformClick(); CellClick(f, "dgvSearchOwner", 0, 0); } };
+        Screens.Click(launcher, launcherButton);
+        Screens.Dialog = null;
+        launcher.Dispose();
+        return launcherButton == "btnOwner" ? Opened<FormOwnerViewEdit>() : null;
+    }
+
+    static FormHolidayMakerViewEdit OpenHolidayMaker(string launcherButton = "btnHolidayMaker")
+    {
+        var launcher = Screens.Open(new FormSelectViewEdit());
+        Screens.Dialog = f => { if (f is FormSearchHolidayMaker) { Type(f, "txtSearch", "Hill"); PickRow(f, "grdHolidayMakers"); Screens.Find<Button>(f, "btnSelect").PerformClick(); } };
+        Screens.Click(launcher, launcherButton);
+        Screens.Dialog = null;
+        launcher.Dispose();
+        return launcherButton == "btnHolidayMaker" ? Opened<FormHolidayMakerViewEdit>() : null;
+    }
+
+    [Fact]
+    public void OwnerAdd()
+    {
+        Fresh();
+        var launcher = Screens.Open(new FormSelectNew());
+        Screens.Click(launcher, "btnOwner");
+        var form = Opened<FormOwnerNew>();
+        Type(form, "fNameTextBox", "Olga");
+        Type(form, "surnameTextBox", "Owen");
+        Type(form, "mobTelTextBox", "07700 900123");
+        Type(form, "email1TextBox", "olga@example.com");
+        Screens.Click(form, "btnSave");
+        Assert.Equal(new[] { "Owner information saved successfully" }, Screens.Messages);
+        string refNo = DateTime.Now.ToString("'O'yyyy'/0001'");
+        Assert.Equal("Owen", TestDb.Scalar("SELECT Surname FROM tblOwners WHERE RefNo='" + refNo + "'"));
+        var view = Opened<FormOwnerViewEdit>();
+        Assert.Equal("Olga", Screens.Find<TextBox>(view, "fNameTextBox").Text);
+        Assert.Equal(refNo, Screens.Find<TextBox>(view, "refNoTextBox").Text);
+        view.Dispose(); launcher.Dispose();
+    }
+
+    [Fact]
+    public void OwnerSearchViewEdit()
+    {
+        Fresh();
+        Owner("O1", "Owen", "Active");
+        var view = OpenOwner("Owen");
+        Assert.Equal("Owen", Screens.Find<TextBox>(view, "surnameTextBox").Text);
+        Type(view, "townTextBox", "Penzance");
+        Screens.Click(view, "btnSave");
+        Assert.Equal(new[] { "Owner information saved successfully" }, Screens.Messages);
+        Assert.Equal("Penzance", TestDb.Scalar("SELECT Town FROM tblOwners WHERE RefNo='O1'"));
+        Assert.Equal("admin", TestDb.Scalar("SELECT ModifiedBy FROM tblOwners WHERE RefNo='O1'"));
+        view.Dispose();
+    }
+
+    [Fact]
+    public void OwnerHistory()
+    {
+        Fresh();
+        Owner("O1", "Owen", "Active");
+        var view = OpenOwner("Owen");
+        Tab(view, "flatTabOwnerEdit", "tabHistory");
+        Screens.Click(view, "btnAddNotes");
+        var notes = Opened<FormAddNotes>();
+        Type(notes, "txtADDNotes", "Keys left with neighbour");
+        Screens.Click(notes, "btnAdd");
+        view.Dispose();
+        OpenOwner("Owen", "btnOwnerHistory");
+        var history = Opened<FormOwnerHistory>();
+        var grid = Screens.Find<DataGridView>(history, "tblHistoriesDataGridView");
+        Assert.Equal("Keys left with neighbour", grid.Rows[0].Cells["description"].Value);
+        history.Dispose();
+    }
+
+    [Fact]
+    public void OwnerPropertyOwnership()
+    {
+        Fresh();
+        Owner("O1", "Owen", "Active");
+        Sql("INSERT INTO tblProperties (RefNo, PropName, Status) VALUES ('P1', 'Gull Cottage', 'Active')");
+        Sql("INSERT INTO tblPropertyOwnerships (PropertyRefNo, OwnerRefNo, PercentOwn) VALUES ('P1', 'O1', 100)");
+        var view = OpenOwner("Owen");
+        Tab(view, "flatTabOwnerEdit", "tabPageProperties");
+        var grid = Screens.Find<DataGridView>(view, "tblPropertyOwnershipsDataGridView");
+        Assert.Equal(1, grid.Rows.Count);
+        Assert.Equal("P1", grid.Rows[0].Cells[0].Value);
+        view.Dispose();
+    }
+
+    [Fact]
+    public void OwnerRequiredFieldsAndSearchStatus()
+    {
+        Fresh();
+        var form = Screens.Open(new FormOwnerNew());
+        Type(form, "surnameTextBox", "Owen");
+        Screens.Click(form, "btnSave");
+        Type(form, "fNameTextBox", "Olga");
+        Type(form, "homePhoneTextBox", "01872");
+        Screens.Click(form, "btnSave");
+        Assert.Equal(new[] { "Please enter first name", "Please select the radio button according to your contact number." }, Screens.Messages);
+        Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM tblOwners")));
+        form.Dispose();
+        // the search runs as the user types; an archived owner is found only once "archived" is clicked, shown as Archive
+        Owner("O2", "Owen", "Inactive");
+        var search = Screens.Open(new FormSearchOwner());
+        Type(search, "txtSurname", "Owen");
+        var grid = Screens.Find<DataGridView>(search, "dgvSearchOwner");
+        Assert.Equal(0, grid.Rows.Count);
+        Screens.Run(() => typeof(CheckBox).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Screens.Find<CheckBox>(search, "chkArchived"), new object[] { EventArgs.Empty }));
+        Assert.Equal("Archive", grid.Rows[0].Cells["Status"].Value);
+        search.Dispose();
+    }
+
+    [Fact]
+    public void HolidayMakerAdd()
+    {
+        Fresh();
+        var launcher = Screens.Open(new FormSelectNew());
+        Screens.Click(launcher, "btnHolidayMaker");
+        var form = Opened<FormHolidayMakerNew>();
+        Type(form, "fNameTextBox", "Hugo");
+        Type(form, "surnameTextBox", "Hill");
+        Type(form, "mobTelTextBox", "07711 900456");
+        Screens.Click(form, "btnSave");
+        Assert.Equal(new[] { "Holiday maker information saved successfully" }, Screens.Messages);
+        string refNo = (string)TestDb.Scalar("SELECT RefNo FROM tblHolidayMakers WHERE Surname='Hill'");
+        Assert.StartsWith("H", refNo);
+        var view = Opened<FormHolidayMakerViewEdit>();
+        Assert.Equal("Hugo", Screens.Find<TextBox>(view, "fNameTextBox").Text);
+        Assert.Equal(refNo, Screens.Find<TextBox>(view, "refNoTextBox").Text);
+        view.Dispose(); launcher.Dispose();
+    }
+
+    [Fact]
+    public void HolidayMakerViewEditWithGuestAndCard()
+    {
+        Fresh();
+        HolidayMaker("H1");
+        var view = OpenHolidayMaker();
+        Type(view, "townTextBox", "Looe");
+        Tab(view, "flatTabHolydayMakerViewEdit", "tabPageAdditionalPartyMembers");
+        Type(view, "nameTextBox", "Ada Hill");
+        Screens.Click(view, "btnAdd");
+        Tab(view, "flatTabHolydayMakerViewEdit", "tabPagePayment");
+        Screens.Click(view, "btnNewCard");
+        Type(view, "cardNoTextBox", "4111111111111111");
+        Screens.Find<ComboBox>(view, "cardTypeComboBox").SelectedIndex = 0;
+        Type(view, "nameOnCardTextBox", "H HILL");
+        Screens.Find<DateTimePicker>(view, "cardValidToDateTimePicker").Value = DateTime.Today.AddYears(2);
+        Type(view, "securityCodeTextBox", "123");
+        Screens.Click(view, "btnNewCard");
+        Screens.Click(view, "btnSave");
+        Assert.Equal(new[] { "Holiday maker information saved successfully." }, Screens.Messages);
+        Assert.Equal("Looe", TestDb.Scalar("SELECT Town FROM tblHolidayMakers WHERE RefNo='H1'"));
+        Assert.Equal("Ada Hill", TestDb.Scalar("SELECT Name FROM tblAdditionalPartyMember WHERE RefNo='H1'"));
+        string stored = (string)TestDb.Scalar("SELECT CardNo FROM tblCards WHERE HolidayMakersRefNo='H1'");
+        Assert.NotEqual("4111111111111111", stored);
+        view.Dispose();
+        view = OpenHolidayMaker();
+        Assert.Equal(1, Screens.Find<DataGridView>(view, "tblAdditionalPartyMemberDataGridView").Rows.Count);
+        view.Dispose();
+    }
+
+    [Fact]
+    public void AdditionalGuestsOfABooking()
+    {
+        Fresh();
+        HolidayMaker("H1");
+        var guests = Screens.Open(new FormAdditionalGuestInfoNew("H1", "B1"));
+        Screens.Click(guests, "btnAdd");
+        Type(guests, "txtName", "Ada Hill");
+        Screens.Click(guests, "btnAdd");
+        var grid = Screens.Find<DataGridView>(guests, "tblAdditionalPartyMemberDataGridView");
+        grid.Rows[0].Cells["Include"].Value = true;
+        Screens.Click(guests, "btnClose");
+        Assert.Equal(new[] { "Please enter name" }, Screens.Messages);
+        string id = TestDb.Scalar("SELECT ID FROM tblAdditionalPartyMember WHERE RefNo='H1' AND Name='Ada Hill'").ToString();
+        Assert.Equal(id, TestDb.Scalar("SELECT GuestID FROM tblBookingGuestInfo WHERE BookingID='B1'").ToString());
+        var view = Screens.Open(new FormAdditionalGuestInfoView("H1", "B1"));
+        var row = Screens.Find<DataGridView>(view, "tblAdditionalPartyMemberDataGridView").Rows[0];
+        Assert.Equal("Ada Hill", row.Cells["ColumnName"].Value);
+        Assert.True(Convert.ToBoolean(row.Cells["Include"].Value));
+        view.Dispose();
+    }
+
+    [Fact]
+    public void HolidayMakerHistory()
+    {
+        Fresh();
+        HolidayMaker("H1");
+        var view = OpenHolidayMaker();
+        Tab(view, "flatTabHolydayMakerViewEdit", "tabPageHistory");
+        Screens.Click(view, "btnAddNotes");
+        var notes = Opened<FormAddNotes>();
+        Type(notes, "txtADDNotes", "Asked for a cot");
+        Screens.Click(notes, "btnAdd");
+        view.Dispose();
+        OpenHolidayMaker("btnHolidayMakerHistory");
+        var history = Opened<FormHolidayMakerHistory>();
+        Assert.Equal("Asked for a cot", Screens.Find<DataGridView>(history, "tblHistoriesDataGridView").Rows[0].Cells["description"].Value);
+        history.Dispose();
+    }
+
+    [Fact]
+    public void HolidayMakerRequiredFieldsAndCardChecks()
+    {
+        Fresh();
+        var form = Screens.Open(new FormHolidayMakerNew());
+        Type(form, "fNameTextBox", "Hugo");
+        Screens.Click(form, "btnSave");
+        Assert.Equal(new[] { "Please enter surname" }, Screens.Messages);
+        Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM tblHolidayMakers")));
+        form.Dispose();
+        HolidayMaker("H1");
+        var view = OpenHolidayMaker();
+        Screens.Messages.Clear();
+        Tab(view, "flatTabHolydayMakerViewEdit", "tabPagePayment");
+        Screens.Click(view, "btnNewCard");
+        Type(view, "cardNoTextBox", "4111");
+        Screens.Find<ComboBox>(view, "cardTypeComboBox").SelectedIndex = 0;
+        Type(view, "nameOnCardTextBox", "H HILL");
+        Screens.Find<DateTimePicker>(view, "cardValidFromDateTimePicker").Value = DateTime.Today.AddYears(3);
+        Screens.Find<DateTimePicker>(view, "cardValidToDateTimePicker").Value = DateTime.Today.AddYears(2);
+        Screens.Click(view, "btnNewCard");
+        Screens.Find<DateTimePicker>(view, "cardValidFromDateTimePicker").Value = DateTime.Today;
+        Screens.Click(view, "btnNewCard");
+        Assert.Equal(new[] { "ValidFrom must be previous date from ValidTo", "Please enter security code" }, Screens.Messages);
+        view.Dispose();
+    }
+}

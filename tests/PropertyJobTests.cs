@@ -1,0 +1,278 @@
+extern alias velvato;
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using velvato::System.Data.SqlClient;
+using velvato::VELVATO;
+using Xunit;
+
+/// <summary>The property jobs through the program's screens, opened as its launchers open them, and the
+/// rules they rest on (band prices, unavailability against bookings).</summary>
+public class PropertyJobTests : IDisposable
+{
+    public void Dispose()
+    {
+        Screens.Dialog = null;
+        Screens.Answer = DialogResult.Yes;
+        foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) { f.Dispose(); }
+    }
+
+    /// <summary>A fresh database with owner O1 and price band A (B1).</summary>
+    static void Fresh()
+    {
+        TestDb.Fresh();
+        Screens.Messages.Clear();
+        TestKit.Exec("INSERT INTO tblOwners (RefNo, Title, Salutation, FName, Surname, AddressL1, Town, Status, CreatedDate) VALUES ('O1', 'Ms', 'Olga', 'Olga', 'Owen', '2 Hill', 'Truro', 'Active', GETDATE())");
+        TestKit.Exec("INSERT INTO tblPriceBands (BandID, BandName) VALUES ('B1', 'A')");
+    }
+
+    /// <summary>The first row the query gives, its values joined by '|'.</summary>
+    static string Row(string sql, params object[] values)
+    {
+        using (var con = new SqlConnection(TestDb.ConnectionString))
+        {
+            con.Open();
+            var cmd = new SqlCommand(sql, con);
+            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+            using (var r = cmd.ExecuteReader())
+                return r.Read() ? string.Join("|", Enumerable.Range(0, r.FieldCount).Select(i => r[i].ToString())) : null;
+        }
+    }
+
+    static T Opened<T>() where T : Form { return Application.OpenForms.OfType<T>().Last(); }
+
+    static T Find<T>(Control c, string name) where T : Control { return Screens.Find<T>(c, name); }
+
+    /// <summary>Clicks the content of a grid cell as the user does (the grid's CellContentClick handlers run).</summary>
+    static void Pick(Control form, string grid, int row, int column = 0)
+    {
+        var g = Find<DataGridView>(form, grid);
+        typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new DataGridViewCellEventArgs(column, row) });
+    }
+
+    /// <summary>Fills and closes the windows a job opens: the program's own message box (Program.MBox, its
+    /// text kept in Screens.Messages, answered OK), then the screens the test handles.</summary>
+    static void Dialogs(Action<Form> screens)
+    {
+        Screens.Dialog = f =>
+        {
+            Panel box = f.GetType() == typeof(Form) ? f.Controls.OfType<Panel>().FirstOrDefault() : null;
+            if (box == null) { screens(f); return; }
+            Screens.Messages.Add(box.Controls.OfType<Label>().First().Text);
+            f.DialogResult = DialogResult.OK;
+        };
+    }
+
+    [Fact]
+    public void AddProperty()
+    {
+        Fresh();
+        var launcher = Screens.Open(new FormSelectNew());
+        Screens.Click(launcher, "btnProperty");
+        var form = Opened<FormPropertyNew>();
+        Screens.Click(form, "btnSave");
+        Assert.Equal("Please enter Property name", Screens.Messages.Last());
+        Find<TextBox>(form, "propNameTextBox").Text = "Sea View";
+        Find<TextBox>(form, "localityTextBox").Text = "Looe";
+        Find<TabControl>(form, "flatTabProperty").SelectedIndex = 1; // the marketing tab
+        Find<ComboBox>(form, "ddlPropertyType").Text = "Cottage";
+        Find<ComboBox>(form, "ddlPriceBand").SelectedValue = "B1";
+        Find<NumericUpDown>(form, "sleepsNumericUpDown").Value = 4;
+        Find<TabControl>(form, "flatTabProperty").SelectedIndex = 0;
+        string shown = null;
+        Dialogs(f =>
+        {
+            if (f is FormSearchOwner) Pick(f, "dgvSearchOwner", 0);
+            if (f is FormPropertyViewEdit) { shown = Find<TextBox>(f, "propNameTextBox").Text + "/" + Find<TextBox>(f, "refNoTextBox").Text; f.Close(); }
+        });
+        Screens.Click(form, "bulletButton1");
+        Screens.Click(form, "btnSave");
+        string refNo = "P" + DateTime.Now.Year + "/0001";
+        Assert.Equal("Property information saved successfully.", Screens.Messages.Last());
+        Assert.Equal("Sea View/" + refNo, shown);
+        Assert.Equal("Looe|Cottage|B1|4|Active", Row("SELECT Locality, PropertyType, PriceBand, CAST(Sleeps AS INT), Status FROM tblProperties WHERE RefNo = @p0", refNo));
+        Assert.Equal(100L, TestDb.Scalar("SELECT CAST(PercentOwn AS INT) FROM tblPropertyOwnerships WHERE PropertyRefNo = '" + refNo + "' AND OwnerRefNo = 'O1'"));
+        }
+
+    /// <summary>Property P1 (band B1, owner O1 at 100%).</summary>
+    static void Property()
+    {
+        TestKit.Exec("INSERT INTO tblProperties (RefNo, PropName, Locality, PropertyType, PriceBand, Status, ChangeOverDay) VALUES ('P1', 'House P1', 'Looe', 'Cottage', 'B1', 'Active', 'Saturday')");
+        TestKit.Exec("INSERT INTO tblPropertyOwnerships (PropertyRefNo, OwnerRefNo, PercentOwn) VALUES ('P1', 'O1', 100)");
+    }
+
+    [Fact]
+    public void SearchViewAndEditProperty()
+    {
+        Fresh();
+        Property();
+        var launcher = Screens.Open(new FormSelectViewEdit());
+        Dialogs(f => { if (f is FormSearchProperty) Pick(f, "dgvsearchproperty", 0); });
+        Screens.Click(launcher, "btnProperty");
+        var form = Opened<FormPropertyViewEdit>();
+        Assert.Equal("House P1", Find<TextBox>(form, "propNameTextBox").Text);
+        Find<TextBox>(form, "localityTextBox").Text = "";
+        Screens.Click(form, "btnSave");
+        Assert.Equal("Please enter locality.", Screens.Messages.Last());
+        Find<TextBox>(form, "localityTextBox").Text = "Polperro";
+        Screens.Click(form, "btnSave");
+        Assert.Equal("Polperro", TestDb.Scalar("SELECT Locality FROM tblProperties WHERE RefNo = 'P1'"));
+        Assert.Equal("Property information saved successfully.", Screens.Messages.Last());
+    }
+
+    /// <summary>Band A's weekly prices for next year (the screen FormSystemSettings opens on a band), raised by
+    /// 10% only once applied; the property screen of a property in band A shows them.</summary>
+    [Fact]
+    public void BandPricesSavedWithAppliedIncrease()
+    {
+        Fresh();
+        var form = Screens.Open(new FormBandPrices("B1"));
+        int year = DateTime.Today.Year + 1;
+        Find<ComboBox>(form, "cmbYear").SelectedItem = year.ToString();
+        var grid = Find<DataGridView>(form, "dgvBandPrice");
+        grid.Rows[0].Cells["PriceView"].Value = 500m;
+        grid.Rows[1].Cells["PriceView"].Value = 600m;
+        Find<TextBox>(form, "txtIncreasePrice").Text = "10.00";
+        Screens.Click(form, "btnBandPriceSave");
+        Assert.Equal("Please apply price increase.", Screens.Messages.Last());
+        Dialogs(f => { });
+        Screens.Click(form, "btnApplyPrice");
+        Screens.Click(form, "btnBandPriceSave");
+        Assert.Equal("Band Price Saved Successfully.", Screens.Messages.Last());
+        Assert.Equal("550,660,0", TestDb.Scalar("SELECT GROUP_CONCAT(Price) FROM (SELECT Price FROM tblBandPrices WHERE BandID = 'B1' AND IsActive = 'Active' AND Year = " + year + " ORDER BY CAST(SerialNumber AS INT) LIMIT 3)"));
+        Property();
+        var property = Screens.Open(new FormPropertyViewEdit("P1"));
+        Screens.Run(() => { Find<TabControl>(property, "flatTabPropertyViewEdit").SelectedIndex = 1; Application.DoEvents(); });
+        Screens.Click(property, "btnBandShow");
+        var view = Opened<FormBandPricesView>();
+        Assert.Equal(year.ToString(), Find<TextBox>(view, "txtYear").Text);
+        Assert.Equal(550m, Convert.ToDecimal(Find<DataGridView>(view, "tblBandPricesDataGridView").Rows[0].Cells["dataGridViewTextBoxColumn5"].Value));
+    }
+
+    static FormUnavailabilityNew Unavailability(DateTime from, int nights)
+    {
+        var form = Screens.Open(new FormUnavailabilityNew("P1", from));
+        Screens.Run(() => Find<ComboBox>(form, "cmbUnavailableFor").SelectedIndex = 2); // Owner: the property's only owner
+        Find<DateTimePicker>(form, "unAvailableToDateTimePicker").Value = from.AddDays(nights);
+        Screens.Click(form, "btnUnavailable");
+        return form;
+    }
+
+    /// <summary>The owner's unavailable period as the booking screen opens it; none over a booked week, none without a night.</summary>
+    [Fact]
+    public void UnavailabilityForOwnerOnlyWhereNotBooked()
+    {
+        Fresh();
+        Property();
+        Dialogs(f => { });
+        DateTime june6 = new DateTime(DateTime.Today.Year + 1, 6, 6);
+        Unavailability(june6, 0);
+        Assert.Equal("Select at least one night.", Screens.Messages.Last());
+        TestKit.Exec("INSERT INTO tblBookings (RefNo, PropertyRefNo, HolidayMakerRefNo, BookingFrom, BookingTo, BookingStatus) VALUES ('B1', 'P1', 'H1', @p0, @p1, 'Deposit Received')", june6.AddDays(7), june6.AddDays(14));
+        Unavailability(june6.AddDays(10), 7);
+        Assert.Equal("The property cannot be set unavailable in the given timespan", Screens.Messages.Last());
+        Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM tblAvailabilities"));
+        Unavailability(june6, 7);
+        Assert.Equal("Availability information saved successfully.", Screens.Messages.Last());
+        Assert.Equal("P1|O1|Owner|Active", Row("SELECT PropertyRefNo, OwnerRefNo, UnAvailableFor, UnavailabilityStatus FROM tblAvailabilities WHERE UnAvailableFrom = @p0", june6));
+    }
+
+    /// <summary>The schedule (from the view launcher) paints P1's unavailable nights; the annual view lists P1.</summary>
+    [Fact]
+    public void ScheduleAndAnnualViewShowProperty()
+    {
+        Fresh();
+        Property();
+        DateTime from = DateTime.Today.AddDays(2);
+        TestKit.Exec("INSERT INTO tblAvailabilities (RefNo, PropertyRefNo, UnAvailableFrom, UnAvailableTo, TotalNights, UnavailabilityStatus) VALUES ('U1', 'P1', @p0, @p1, 3, 'Active')", from, from.AddDays(3));
+        var launcher = Screens.Open(new FormSelectViewEdit());
+        Screens.Click(launcher, "btnPropertySchedule");
+        var schedule = Opened<FormPropertyScheduleView>();
+        var row = Find<DataGridView>(schedule, "tblPropertisGridView").Rows[0];
+        Color unavailable = Color.FromName(Common.SystemSetups.FindBySystemKeyName("UNAVAILABLE_COLOR")["SystemKeyValue"].ToString());
+        Assert.Equal("P1", row.Cells["PropertyRefNo"].Value);
+        Assert.Equal(new[] { 4, 5, 6, 7 }, row.Cells.Cast<DataGridViewCell>().Where(c => c.Style.BackColor == unavailable).Select(c => c.ColumnIndex));
+        object listed = null;
+        Dialogs(f => { listed = Find<DataGridView>(f, "dgvAnnualView").Rows[0].Cells[0].Value; f.Close(); });
+        Screens.Click(schedule, "btnAnnualView");
+        Assert.Equal("House P1", listed);
+        Assert.Empty(Screens.Messages);
+    }
+
+    /// <summary>A maintenance task for P1's plumber, as the property screen's maintenance tab opens it, and
+    /// its view as the property's history opens it.</summary>
+    [Fact]
+    public void MaintenanceTaskForProperty()
+    {
+        Fresh();
+        Property();
+        TestKit.Exec("INSERT INTO tblMaintenanceProviders (RefNo, CompanyName) VALUES ('M1', 'Pipes Ltd')");
+        TestKit.Exec("INSERT INTO tblTrades (ID, TradeName) VALUES ('1', 'Plumbing')");
+        TestKit.Exec("INSERT INTO tblPropertyMaintenance (ID, MainProvRefNo, PropertyRefNo, CompanyName, Trade) VALUES ('1', 'M1', 'P1', 'Pipes Ltd', 'Plumbing')");
+        var data = new System.Collections.Generic.Dictionary<string, string> { { "RefNo", "M1" }, { "CompanyName", "Pipes Ltd" }, { "Trade", "Plumbing" }, { "Notes", "" } };
+        var form = Screens.Open(new FormPropertyMaintenance("P1", data));
+        Find<ComboBox>(form, "cmbStatus").Text = "Instruct Work";
+        Find<TextBox>(form, "txtTaskAssignTo").Text = "admin";
+        Find<ComboBox>(form, "cmbTaskPriority").Text = "High";
+        Screens.Click(form, "btnSave");
+        Assert.Equal("Please enter Task Title.", Screens.Messages.Last());
+        Find<TextBox>(form, "txtTaskTitle").Text = "Fix the tap";
+        Screens.Click(form, "btnSave");
+        Assert.Equal("Saved successfully.", Screens.Messages.Last());
+        Assert.Equal("J" + DateTime.Now.Year + "/0001|P1|M1|Plumbing|High", Row("SELECT JobTaskID, PropertyRefNo, MainRefNo, Trade, Priority FROM tblMaintenanceTasks WHERE TaskTitle = 'Fix the tap'"));
+        var view = Screens.Open(new FormPropertyMaintenanceView("J" + DateTime.Now.Year + "/0001"));
+        Screens.Run(() => Application.DoEvents());
+        Assert.Equal("Fix the tap", Find<TextBox>(view, "txtTaskTitle").Text);
+    }
+
+    /// <summary>P1's history (from the view launcher) lists its unavailable period; opened from there and
+    /// cancelled, the period no longer keeps the week from a new one.</summary>
+    [Fact]
+    public void HistoryShowsUnavailabilityWhichCancelledFreesTheWeek()
+    {
+        Fresh();
+        Property();
+        Dialogs(f => { if (f is FormSearchProperty) Pick(f, "dgvsearchproperty", 0); });
+        DateTime june6 = new DateTime(DateTime.Today.Year + 1, 6, 6);
+        Unavailability(june6, 7);
+        var launcher = Screens.Open(new FormSelectViewEdit());
+        Screens.Click(launcher, "btnPropertyHistory");
+        var history = Opened<FormPropertyHistory>();
+        Assert.Contains(Find<DataGridView>(history, "tblHistoriesDataGridView").Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()), c => "New Unavailable period".Equals(c.Value));
+        Assert.Equal(1, Find<DataGridView>(history, "tblAvailabilitiesDataGridView").Rows.Count);
+        Pick(history, "tblAvailabilitiesDataGridView", 0);
+        var view = Opened<FormUnavailableViewEdit>();
+        Screens.Run(() => Application.DoEvents());
+        Assert.Equal(june6, Find<DateTimePicker>(view, "unAvailableFromDateTimePicker").Value.Date);
+        Screens.Click(view, "btlUnavailabilityCancel");
+        Assert.Contains("Your Unavailability Cancelled.", Screens.Messages);
+        Assert.Equal("cancelled", TestDb.Scalar("SELECT UnavailabilityStatus FROM tblAvailabilities"));
+        Unavailability(june6, 7);
+        Assert.Equal("Availability information saved successfully.", Screens.Messages.Last());
+    }
+
+    /// <summary>An extra chosen from those of other properties, added on P1's extras tab: one kind of amount only.</summary>
+    [Fact]
+    public void ExtraChosenAndAddedToProperty()
+    {
+        Fresh();
+        Property();
+        TestKit.Exec("INSERT INTO tblExtras (ID, PropertyRefNo, ExtraName, ExtraDesc, SetAmountFee, PerNightFee, PerWeekFee, PercentOfHolidayFee, VAT, IsDefault, IsSurcharge, IsHolidayCost, IsMoneyToOwnerComm, IsMoneyToOwnerNoComm, IsMoneyToAgent, IsMoneyToMainProv, IsMoneyToHMakerDep) VALUES ('X0', 'P0', 'Linen', 'Bed linen', 25, 0, 0, 0, 'N', 'N', 'N', 'N', 'N', 'N', 'Y', 'N', 'N')");
+        var form = Screens.Open(new FormPropertyViewEdit("P1"));
+        Screens.Run(() => { Find<TabControl>(form, "flatTabPropertyViewEdit").SelectedIndex = 7; Application.DoEvents(); });
+        Dialogs(f => { if (f is FormSearchExtra) Pick(f, "dgvSearchExtra", 0, 1); });
+        Screens.Click(form, "btnSearchExtra");
+        Assert.Equal("25.00", Find<TextBox>(form, "txtSetAmount").Text);
+        Find<TextBox>(form, "txtQuantity").Text = "1.00";
+        Find<TextBox>(form, "txtPerNight").Text = "5.00";
+        Screens.Click(form, "btnAddExtra");
+        Assert.Equal("Please enter amount in a single type of amount.", Screens.Messages.Last());
+        Find<TextBox>(form, "txtPerNight").Text = "0.00";
+        Screens.Click(form, "btnAddExtra");
+        Screens.Click(form, "btnSave");
+        Assert.Equal("Property information saved successfully.", Screens.Messages.Last());
+        Assert.Equal("Bed linen|25|Y", Row("SELECT ExtraDesc, SetAmountFee, IsMoneyToAgent FROM tblExtras WHERE PropertyRefNo = 'P1' AND ExtraName = 'Linen'"));
+    }
+}

@@ -1,0 +1,108 @@
+extern alias velvato;
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using velvato::VELVATO;
+using Xunit;
+
+/// <summary>Users and system settings, opened from the main window's system settings as the program does.</summary>
+public class SettingsJobTests
+{
+    /// <summary>A fresh database, with the program's cached settings read from it again.</summary>
+    static void Fresh()
+    {
+        OwnerJobTests.Fresh();
+        typeof(Common).GetField("mSystemSetups", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+    }
+
+    static FormSystemSettings OpenSettings()
+    {
+        var main = Screens.Open(new FormMain());
+        Screens.Click(main, "btnSystemSettings");
+        main.Dispose();
+        return OwnerJobTests.Opened<FormSystemSettings>();
+    }
+
+    static FormUsersList OpenUsers()
+    {
+        var settings = OpenSettings();
+        Screens.Click(settings, "btnUserCreateSearchUser");
+        settings.Dispose();
+        return OwnerJobTests.Opened<FormUsersList>();
+    }
+
+    static void SaveUsers(FormUsersList users)
+    {
+        Screens.Click(users, "btnSave");
+        users.Dispose();
+    }
+
+    static BindingSource Users(FormUsersList users) { return (BindingSource)Screens.Find<DataGridView>(users, "tblUsersDataGridView").DataSource; }
+
+    [Fact]
+    public void UsersListAddEdit()
+    {
+        Fresh();
+        var users = OpenUsers();
+        var user = (System.Data.DataRowView)Users(users).AddNew();
+        user["LoginName"] = "sam"; user["Password"] = "pw"; user["Email"] = "sam@example.com"; user.EndEdit();
+        SaveUsers(users);
+        Assert.Equal(new[] { "Users saved successfully" }, Screens.Messages);
+        Assert.Equal("admin", TestDb.Scalar("SELECT CreatedBy FROM tblUsers WHERE LoginName='sam'"));
+        users = OpenUsers();
+        var grid = Screens.Find<DataGridView>(users, "tblUsersDataGridView");
+        var sam = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["LoginName"].Value == "sam");
+        Assert.Equal("sam@example.com", sam.Cells["Email"].Value);
+        ((System.Data.DataRowView)sam.DataBoundItem)["Email"] = "sam@example.org";
+        SaveUsers(users);
+        Assert.Equal("sam@example.org", TestDb.Scalar("SELECT Email FROM tblUsers WHERE LoginName='sam'"));
+        Assert.Equal("admin", TestDb.Scalar("SELECT ModifiedBy FROM tblUsers WHERE LoginName='sam'"));
+    }
+
+    [Fact]
+    public void UsersNeedDistinctLoginNames()
+    {
+        Fresh();
+        var users = OpenUsers();
+        var user = (System.Data.DataRowView)Users(users).AddNew();
+        user["LoginName"] = " "; user.EndEdit();
+        Screens.Click(users, "btnSave");
+        user.BeginEdit(); user["LoginName"] = "ADMIN"; user.EndEdit();
+        SaveUsers(users);
+        Assert.Equal(new[] { "Please enter login name", "You have entered same Login Name, Please enter different Login Name" }, Screens.Messages);
+        Assert.Equal(1L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM tblUsers")));
+    }
+
+    [Fact]
+    public void SystemSettingsSavedAndReadBack()
+    {
+        Fresh();
+        var settings = OpenSettings();
+        OwnerJobTests.Type(settings, "txtOwnerNotes1", "Keyholder");
+        Screens.Click(settings, "btnSave");
+        settings.Dispose();
+        Assert.Equal(new[] { "Saved." }, Screens.Messages);
+        Assert.Equal("Keyholder", TestDb.Scalar("SELECT SystemKeyValue FROM tblSystemSetups WHERE SystemKeyName='OWNER_NOTES_1'"));
+        typeof(Common).GetField("mSystemSetups", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+        settings = OpenSettings();
+        Assert.Equal("Keyholder", Screens.Find<TextBox>(settings, "txtOwnerNotes1").Text);
+        settings.Dispose();
+        OwnerJobTests.Owner("O1", "Owen", "Active");
+        var owner = Screens.Open(new FormOwnerViewEdit("O1"));
+        Assert.Equal("Keyholder", Screens.Find<Label>(owner, "lblNotes1Edit").Text);
+        owner.Dispose();
+    }
+
+    [Fact]
+    public void DepositIsPercentOrFixedNotBoth()
+    {
+        Fresh();
+        var settings = OpenSettings();
+        Screens.Find<NumericUpDown>(settings, "numericUpDownBookingPerDeposit").Value = 25;
+        Screens.Find<NumericUpDown>(settings, "numericUpPerFixAmount").Value = 100;
+        Screens.Click(settings, "btnSave");
+        settings.Dispose();
+        Assert.Equal(new[] { "Please enter % Deposit Or Fixed Amount." }, Screens.Messages);
+    }
+}
