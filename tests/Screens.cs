@@ -14,14 +14,16 @@ public static class Screens
     public static readonly List<string> Messages = new List<string>();
     public static DialogResult Answer = DialogResult.Yes;
     public static Action<Form> Dialog;
-    static readonly HashSet<Form> seen = new HashSet<Form>(); // each window goes to Dialog once, nested runs too
+    static readonly HashSet<Form> seen = new HashSet<Form>(); // each showing of a window goes to Dialog once, nested runs too
 
     /// <summary>Runs a job on this (UI) thread with the answering timer going.</summary>
     public static T Run<T>(Func<T> job)
     {
+        seen.RemoveWhere(f => !f.Visible);
         var timer = new Timer { Interval = 50 };
         timer.Tick += delegate
         {
+            seen.RemoveWhere(f => !f.Visible);
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (!form.Visible || !form.Modal) continue;
