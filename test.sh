@@ -13,8 +13,7 @@ status=0
 if [ $# -gt 0 ]; then
   xvfb-run -a mono "$runner" $tests -noshadow -parallel none -xml TestResults/results.xml "$@" || status=$?
 else
-  timeout 1500 xvfb-run -a mono "$runner" $tests -noshadow -parallel none -xml TestResults/results.xml -noclass StartTests -noclass PaymentJobTests || status=$?
-  timeout 600 xvfb-run -a mono "$runner" $tests -noshadow -parallel none -xml TestResults/payments.xml -class PaymentJobTests || status=$?
+  timeout 1500 xvfb-run -a mono "$runner" $tests -noshadow -parallel none -xml TestResults/results.xml -noclass StartTests || status=$?
   for m in $(grep -o 'public void [A-Za-z]*' tests/StartTests.cs | cut -d' ' -f3); do
     timeout 300 xvfb-run -a mono "$runner" $tests -noshadow -parallel none -xml TestResults/$m.xml -method StartTests.$m || status=$?
   done

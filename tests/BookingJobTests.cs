@@ -146,8 +146,14 @@ public class BookingJobTests : IDisposable
         var view = Screens.Open(new FormInvoiceView(invoiceNo));
         Assert.Equal("0.00", Screens.Find<TextBox>(view, "txtOutstanding").Text);
         Assert.Equal("Deposit Received|175", Value("SELECT BookingStatus || '|' || CAST(AmountPaid AS INT) FROM tblBookings"));
-        var receipt = Screens.Open(new FormReceiveView(receiptNo));
-        Assert.Equal(1, Screens.Find<DataGridView>(receipt, "tblReceiveDetailsDataGridView").Rows.Count);
+        // the receipt is viewed from the main window's View-Edit launcher: the activity history's row of the money received links it
+        Screens.Click(Screens.Open(new FormSelectViewEdit()), "btnActivityHistory");
+        var history = Opened<FormActivityHistory>();
+        int row = Screens.Find<DataGridView>(history, "tblHistoriesDataGridView").Rows.Cast<DataGridViewRow>().Single(r => receiptNo.Equals(r.Cells[2].Value)).Index;
+        string shown = null;
+        OnDialog(f => { shown = f.GetType().Name + " " + Screens.Find<DataGridView>(f, "tblReceiveDetailsDataGridView").Rows.Count; f.DialogResult = DialogResult.Cancel; });
+        ClickCell(history, "tblHistoriesDataGridView", "tblHistoriesDataGridView_CellContentClick", 2, row);
+        Assert.Equal("FormReceiveView 1", shown);
     }
 
     [Fact]

@@ -11,7 +11,8 @@ using Xunit;
 
 /// <summary>
 /// Letters of system events: saving a new holiday maker queues the event's letter, which the e-mail
-/// history lists and sends to the local SMTP server (Debian's aiosmtpd).
+/// history lists and sends to the local SMTP server (Debian's aiosmtpd); and the activity history, whose rows
+/// open the booking or task they are about.
 /// </summary>
 public class EmailHistoryTests : IDisposable
 {
@@ -113,5 +114,35 @@ public class EmailHistoryTests : IDisposable
         Assert.Contains("Invalid email address in To field", Screens.Messages);
         Assert.Contains("0 out of 1 email(s) are sent.", Screens.Messages);
         Assert.Equal("Yes", TestDb.Scalar("SELECT IsPending FROM tblPendingLetters"));
+    }
+
+    [Fact]
+    public void HistoryRowsOfABookingAndATaskOpenThemFromTheActivityHistory()
+    {
+        TestKit.Exec("INSERT INTO tblProperties (RefNo, PropName) VALUES ('P0001', 'Sea View')");
+        TestKit.Exec("INSERT INTO tblBookings (RefNo, PropertyRefNo, HolidayMakerRefNo, BookingFrom, BookingTo, BookingStatus) VALUES ('B2026/0007', 'P0001', 'H0001', @p0, @p1, 'Confirmed')", DateTime.Today, DateTime.Today.AddDays(7));
+        TestKit.Exec("INSERT INTO tblMaintenanceTasks (JobTaskID, TaskTitle, PropertyRefNo, StartDate) VALUES ('J2026/0003', 'Leaking tap', 'P0001', @p0)", DateTime.Today);
+        var launcher = Screens.Open(new FormSelectViewEdit());
+        Screens.Click(launcher, "btnActivityHistory");
+        var history = Application.OpenForms.OfType<FormActivityHistory>().Last();
+        foreach (string refNo in new[] { "B2026/0007", "J2026/0003" })
+        {
+            Screens.Click(history, "btnNewHistory");
+            var add = Application.OpenForms.OfType<FormAddHistory>().Last();
+            Screens.Find<TextBox>(add, "txtRefNo").Text = refNo;
+            Screens.Find<TextBox>(add, "txtDescription").Text = "Phoned about " + refNo;
+            Screens.Click(add, "btnAdd");
+        }
+        Screens.Click(history, "btnPrevious");
+        Screens.Click(history, "btnNext");
+        var grid = Screens.Find<DataGridView>(history, "tblHistoriesDataGridView");
+        var opened = new List<Form>();
+        Screens.Dialog = f => { opened.Add(f); f.DialogResult = DialogResult.Cancel; };
+        foreach (DataGridViewRow row in grid.Rows)
+            foreach (int column in new[] { 10, 11 })
+                Screens.Run(() => PaymentJobTests.Call(history, "tblHistoriesDataGridView_CellContentClick", grid, new DataGridViewCellEventArgs(column, row.Index)));
+
+        Assert.Equal(new[] { "FormPropertyMaintenanceView J2026/0003", "FormBookingViewEdit B2026/0007" },
+            opened.Select(f => f.GetType().Name + " " + f.GetType().GetField(f is FormBookingViewEdit ? "BookingRefNo" : "JobRefNo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)));
     }
 }

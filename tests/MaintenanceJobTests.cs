@@ -32,7 +32,8 @@ public class MaintenanceJobTests
 
     static T Opened<T>() where T : Form { return Application.OpenForms.OfType<T>().Last(); }
 
-    /// <summary>Chooses the company in the maintenance-company search the launchers open.</summary>
+    /// <summary>Chooses the company in the maintenance-company search the launchers open (it lists live
+    /// companies only: one without a status is not listed, and the search stays open).</summary>
     static void PickCompany(Form f)
     {
         if (f is FormSearchMaintenanceProvider) Screens.Find<Button>(f, "btnSelect").PerformClick();
@@ -59,6 +60,21 @@ public class MaintenanceJobTests
     }
 
     [Fact]
+    public void CompanyIsChosenEditedAndSaved()
+    {
+        Start();
+        Screens.Dialog = PickCompany;
+        Screens.Click(PaymentJobTests.Launcher("SelectViewEditForm"), "btnMaintenanceCompany");
+        Form form = Opened<FormMaintenanceCoViewEdit>();
+        Assert.Equal("Drip Ltd", Screens.Find<TextBox>(form, "companyNameTextBox").Text);
+        Type(form, "contactNameTextBox", "Dora");
+        Screens.Click(form, "btnSave");
+        Assert.Equal(new[] { "Maintenance Provider saved successfully" }, Screens.Messages);
+        Assert.Equal("Dora admin", TestDb.Scalar("SELECT ContactName || ' ' || ModifiedBy FROM tblMaintenanceProviders"));
+        PaymentJobTests.Close(form);
+    }
+
+    [Fact]
     public void CompanyNeedsNameContactTradeAndMobile()
     {
         Start(false);
@@ -77,7 +93,7 @@ public class MaintenanceJobTests
     }
 
     [Fact]
-    public void NewTaskIsSavedOnlyForATodayOrLaterDueDate()
+    public void NewTaskIsSavedOnlyForATodayOrLaterDueDateAndOpensByItsIdForEditing()
     {
         Start();
         Screens.Click(PaymentJobTests.Launcher("SelectNewForm"), "btnTask");
@@ -89,7 +105,18 @@ public class MaintenanceJobTests
         Screens.Click(form, "btnSave");
         string taskId = "T" + DateTime.Now.Year + "/0001";
         Assert.Equal(new[] { "Task in the past is not allowed.", "Saved Successfully." }, Screens.Messages);
-        Assert.Equal("Fix tap admin", TestDb.Scalar("SELECT Title || ' ' || CreatedBy FROM tblTasks WHERE TaskID = '" + taskId + "'"));
+        Assert.Equal("Fix tap admin admin", TestDb.Scalar("SELECT Title || ' ' || AssignedTo || ' ' || CreatedBy FROM tblTasks WHERE TaskID = '" + taskId + "'"));
+        PaymentJobTests.Close(form);
+
+        Screens.Dialog = f => { f.Controls.OfType<TextBox>().First().Text = taskId; f.DialogResult = DialogResult.OK; };
+        Screens.Click(PaymentJobTests.Launcher("SelectViewEditForm"), "btnTask");
+        form = Opened<FormTasksViewEdit>();
+        Assert.Equal("Fix tap admin", Screens.Find<TextBox>(form, "titleTextBox").Text + " " + Screens.Find<TextBox>(form, "assignedToTextBox").Text);
+        Type(form, "titleTextBox", "Fix hot tap");
+        Type(form, "dueDateDateTimePicker", DateTime.Today.AddDays(4));
+        Screens.Click(form, "btnSave");
+        Assert.Equal("Saved Successfully.", Screens.Messages.Last());
+        Assert.Equal("Fix hot tap admin", TestDb.Scalar("SELECT Title || ' ' || ModifiedBy FROM tblTasks WHERE TaskID = '" + taskId + "'"));
         PaymentJobTests.Close(form);
     }
 
@@ -118,20 +145,55 @@ public class MaintenanceJobTests
         history.Close();
     }
 
+    /// <summary>A property's job for the company, invoiced to the owner: the invoice's line waits for payment.</summary>
+    [Fact]
+    public void JobInvoiceRaisedForTheOwnerIsOpenForPayment()
+    {
+        Start();
+        TestKit.Exec("INSERT INTO tblOwners (RefNo, Title, Salutation, FName, Surname, AddressL1, Town, Status, CreatedDate) VALUES ('O1', 'Ms', 'Olga', 'Olga', 'Owen', '2 Hill', 'Truro', 'Active', GETDATE())");
+        TestKit.Exec("INSERT INTO tblProperties (RefNo, PropName, Locality, PropertyType, PriceBand, Status, ChangeOverDay) VALUES ('P1', 'House P1', 'Looe', 'Cottage', 'B1', 'Active', 'Saturday')");
+        TestKit.Exec("INSERT INTO tblPropertyOwnerships (PropertyRefNo, OwnerRefNo, PercentOwn) VALUES ('P1', 'O1', 100)");
+        TestKit.Exec("INSERT INTO tblPropertyMaintenance (ID, MainProvRefNo, PropertyRefNo, CompanyName, Trade) VALUES ('1', @p0, 'P1', 'Drip Ltd', 'Plumber')", Company);
+        var company = new System.Collections.Generic.Dictionary<string, string> { { "RefNo", Company }, { "CompanyName", "Drip Ltd" }, { "Trade", "Plumber" }, { "Notes", "" } };
+        Form form = Screens.Open(new FormPropertyMaintenance("P1", company));
+        Screens.Find<ComboBox>(form, "cmbStatus").Text = "Invoice Raised";
+        Screens.Find<TextBox>(form, "txtTaskTitle").Text = "Fix the tap";
+        Screens.Find<TextBox>(form, "txtTaskAssignTo").Text = "admin";
+        Screens.Find<ComboBox>(form, "cmbTaskPriority").Text = "High";
+        Screens.Click(form, "btnInvoice");
+        Screens.Find<ComboBox>(form, "cmbInvoiceFor").SelectedIndex = 2;
+        Screens.Find<DateTimePicker>(form, "dateTimePickerInvoiceDate").Checked = true;
+        Screens.Find<TextBox>(form, "txtInvoiceAmount").Text = "80.00";
+        Screens.Find<TextBox>(form, "txtInvoiceReference").Text = "Tap";
+        Screens.Find<TextBox>(form, "txtInvocieDescription").Text = "Tap repair";
+        Screens.Click(form, "btnSave");
+        Assert.Equal(new[] { "Saved successfully." }, Screens.Messages);
+        string invoiceNo = (string)TestDb.Scalar("SELECT InvoiceNo FROM tblInvoices WHERE LineItem = 'Job' AND RefNo = 'O1'");
+
+        Form invoice = Screens.Open(new FormInvoiceView(invoiceNo));
+        Screens.Click(invoice, "btnReceivePayment");
+        Form receive = Opened<FormReceivePayment>();
+        Screens.Run(() => Application.DoEvents());
+        DataGridView lines = Screens.Find<DataGridView>(receive, "tblReceiveDetailsDataGridView");
+        Assert.Equal(new[] { "Tap repair" }, lines.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["itemDescriptionTextBoxColumn"].Value));
+        PaymentJobTests.Close(receive);
+        PaymentJobTests.Close(form);
+    }
+
     /// <summary>The job-sheet payment screen with a job whose total is 200.00, of which 50.00 is paid.</summary>
     static Form JobSheetPayment()
     {
         Screens.Click(PaymentJobTests.Launcher("SelectNewForm"), "btnJobSheetPayment");
         Form form = Opened<FormJobSheetPayment>();
         Type(form, "jobRefNoTextBox", "J2020/0001");
-        Screens.Find<TextBox>(form, "mainProviderRefNoTextBox").Text = Company;
+        Type(form, "mainProviderRefNoTextBox", Company);
         Type(form, "txtTotalRecievable", "200.00");
         Type(form, "txtPaidAmount", "50.00");
         return form;
     }
 
     [Fact]
-    public void JobSheetPaymentMustBeAboveZeroAndWithinWhatIsDue()
+    public void JobSheetPaymentIsSavedWhenAboveZeroWithinWhatIsDueAndComplete()
     {
         Start();
         Form form = JobSheetPayment();
@@ -141,11 +203,16 @@ public class MaintenanceJobTests
             amount.Text = value;
             Screens.Click(form, "btnSave");
         }
-        Screens.Find<ComboBox>(form, "cmbPaymentMethod").SelectedIndex = 2;
-        amount.Text = "20";
+        Type(form, "cmbPaymentMethod", 2);
+        Type(form, "amountTextBox", "20");
         Screens.Click(form, "btnSave");
-        Assert.Equal(new[] { "You have entered zero amount.Please put valid amount.", "You have entered negative amount.Please put valid amount.", "You are trying to put more than due.Please put valid amount.", "Please enter cheque no." }, Screens.Messages);
         Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM tblTransactions"));
+        Type(form, "chequeNumberTextBox", "100200");
+        Type(form, "chequeAccountCodeTextBox", "40-10-20");
+        Type(form, "chequeBankTextBox", "Kernow Bank");
+        Screens.Click(form, "btnSave");
+        Assert.Equal(new[] { "You have entered zero amount.Please put valid amount.", "You have entered negative amount.Please put valid amount.", "You are trying to put more than due.Please put valid amount.", "Please enter cheque no.", "Saved Successfully." }, Screens.Messages);
+        Assert.Equal("P" + DateTime.Now.Year + "/0001 20 J2020/0001 " + Company + " Cheque 100200 JOBSHEET_PAYMENT admin", TestDb.Scalar("SELECT RefNo || ' ' || Amount || ' ' || JobRefNo || ' ' || MainProviderRefNo || ' ' || PaymentMethod || ' ' || ChequeNumber || ' ' || PaymentType || ' ' || CreatedBy FROM tblTransactions"));
         PaymentJobTests.Close(form);
     }
 }

@@ -161,6 +161,20 @@ public class OwnerJobTests
         var grid = Screens.Find<DataGridView>(view, "tblPropertyOwnershipsDataGridView");
         Assert.Equal(1, grid.Rows.Count);
         Assert.Equal("P1", grid.Rows[0].Cells[0].Value);
+        Sql("INSERT INTO tblPriceBands (BandID, BandName) VALUES ('B1', 'A')");
+        Screens.Click(view, "btnAddNewProperty"); // a new property owned by the owner shown
+        var form = Opened<FormPropertyNew>();
+        Type(form, "propNameTextBox", "Sea View");
+        Type(form, "localityTextBox", "Looe");
+        Tab(form, "flatTabProperty", "tabPageMarketingInformation");
+        Screens.Find<ComboBox>(form, "ddlPropertyType").Text = "Cottage";
+        Screens.Find<ComboBox>(form, "ddlPriceBand").Text = "A";
+        object owner = null;
+        Screens.Dialog = f => { if (f is FormPropertyViewEdit) { owner = Screens.Find<DataGridView>(f, "tblPropertyOwnershipsDataGridView").Rows[0].Cells[1].Value; f.Close(); } };
+        Screens.Click(form, "btnSave");
+        Assert.Equal("Property information saved successfully.", Screens.Messages.Last());
+        Assert.Equal("O1", owner);
+        Assert.Equal("O1|100", (string)TestDb.Scalar("SELECT OwnerRefNo || '|' || CAST(PercentOwn AS INT) FROM tblPropertyOwnerships WHERE PropertyRefNo <> 'P1'"));
         view.Dispose();
     }
 
@@ -225,7 +239,9 @@ public class OwnerJobTests
         Type(view, "nameOnCardTextBox", "H HILL");
         Screens.Find<DateTimePicker>(view, "cardValidToDateTimePicker").Value = DateTime.Today.AddYears(2);
         Type(view, "securityCodeTextBox", "123");
+        Screens.Find<TextBox>(view, "holidayMakersRefNoTextBox").DataBindings[0].WriteValue(); // the reference "New" put in the box (EndEdit takes it on .NET)
         Screens.Click(view, "btnNewCard");
+        ((BindingSource)Screens.Find<DataGridView>(view, "tblCardsDataGridView").DataSource).ResetBindings(false); // the grid shows the added card once (as on .NET)
         Screens.Click(view, "btnSave");
         Assert.Equal(new[] { "Holiday maker information saved successfully." }, Screens.Messages);
         Assert.Equal("Looe", TestDb.Scalar("SELECT Town FROM tblHolidayMakers WHERE RefNo='H1'"));
@@ -235,6 +251,13 @@ public class OwnerJobTests
         view.Dispose();
         view = OpenHolidayMaker();
         Assert.Equal(1, Screens.Find<DataGridView>(view, "tblAdditionalPartyMemberDataGridView").Rows.Count);
+        Tab(view, "flatTabHolydayMakerViewEdit", "tabPagePayment");
+        var card = Screens.Find<DataGridView>(view, "tblCardsDataGridView").Rows[0];
+        Assert.Equal(new object[] { "4111111111111111", "H HILL" }, new[] { card.Cells[0].Value, card.Cells["nameOnCardDataGridViewTextBoxColumn"].Value });
+        Screens.Messages.Clear();
+        Screens.Click(view, "btnSave");
+        Assert.Equal(new[] { "Holiday maker information saved successfully." }, Screens.Messages);
+        Assert.Equal(stored, TestDb.Scalar("SELECT CardNo FROM tblCards WHERE HolidayMakersRefNo='H1'"));
         view.Dispose();
     }
 

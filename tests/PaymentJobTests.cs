@@ -19,8 +19,9 @@ public class PaymentJobTests
         Application.ThreadException += (s, e) => { Errors.Add(e.Exception.GetType().Name + " in " + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.Name))); Console.WriteLine(e.Exception); };
     }
 
-    /// <summary>A fresh database with an owner whose account holds a 500.00 income and a 100.00 cost.</summary>
-    static void OwnerWithAccount(decimal income = 500m, decimal cost = 100m)
+    /// <summary>A fresh database with an owner whose property (20% commission) has a booking whose 500.00 holiday cost was
+    /// invoiced as the booking screen invoices it and paid through the receive-payment screen: 500.00 income, 100.00 fee.</summary>
+    static void OwnerWithAccount()
     {
         TestDb.Fresh();
         Errors.Clear();
@@ -28,9 +29,22 @@ public class PaymentJobTests
         Screens.Messages.Clear();
         Screens.Dialog = null;
         TestKit.Exec("INSERT INTO tblOwners (RefNo, Title, FName, Surname, Salutation, Town, Postcode, Status, CreatedDate) VALUES (@p0, 'Mrs', 'Ann', 'Smith', 'Ann', 'Truro', 'TR1 1AA', 'Active', @p1)", Owner, DateTime.Now);
-        string line = "INSERT INTO tblIncomeOrExpenditure (RefNo, BookingRefNo, PropertyRefNo, PropertyName, ItemDescription, CrAccount, DrAccount, VAT, ReceiveDate, Recipient, RecipientID, InvoiceNo, ReceiveNo, IsIncludeExtra) VALUES (@p0, 'B0001', 'P0001', 'Sea View', @p1, @p2, @p3, 0, @p4, 'Owner', @p0, 'INV00001', '', 'N')";
-        TestKit.Exec(line, Owner, "Rent", income, 0m, DateTime.Today);
-        TestKit.Exec(line, Owner, "Cleaning", 0m, cost, DateTime.Today);
+        TestKit.Exec("INSERT INTO tblProperties (RefNo, PropName, CommisionRate, Status) VALUES ('P0001', 'Sea View', 20, 'Active')");
+        TestKit.Exec("INSERT INTO tblPropertyOwnerships (PropertyRefNo, OwnerRefNo, PercentOwn) VALUES ('P0001', @p0, 100)", Owner);
+        TestKit.Exec("INSERT INTO tblHolidayMakers (RefNo, FName, Surname) VALUES ('H0001', 'Harry', 'Maker')");
+        TestKit.Exec("INSERT INTO tblBookings (RefNo, PropertyRefNo, HolidayMakerRefNo, BookingFrom, BookingTo, BookingStatus, TotalAmount, AmountPaid, BalanceInvRefNo, CreatedDate) VALUES ('B0001', 'P0001', 'H0001', @p0, @p1, 'Provisional Booking', 500, 0, 'INV00001', @p0)", DateTime.Today.AddDays(-14), DateTime.Today.AddDays(-7));
+        TestKit.Exec("INSERT INTO tblInvoices (InvoiceNo, InvFor, RefNo, BookingRefNo, PropertyRefNo, InvDate, DueDate, NetAmount, Received, LineItem, IsUpdate) VALUES ('INV00001', 'Holiday Maker', 'H0001', 'B0001', 'P0001', @p0, @p0, 500, 0, 'Balance', 'Yes')", DateTime.Today.AddDays(-14));
+        TestKit.Exec("INSERT INTO tblInvoiceDetails (InvoiceNo, InvDescription, Qty, Price, Discount, Total, Vat, NetAmount, HiddenExtra, LineType) VALUES ('INV00001', 'Holiday Cost', 1, 500, 0, 500, 0, 500, '', 'Rent')");
+        new velvato::VELVATO.DBProcTableAdapters.QueriesTableAdapter().Register_Invoice("INV00001");
+        Form receive = Screens.Open(new FormReceivePayment("INV00001", "B0001", "H0001", "Harry Maker", "", "Holiday Maker", true, ""));
+        Screens.Find<ComboBox>(receive, "cmbPaymentType").Text = "Cash";
+        DataGridView lines = Screens.Find<DataGridView>(receive, "tblReceiveDetailsDataGridView");
+        lines.Rows[0].Cells["allAmountCheckBoxColumn"].Value = true;
+        Screens.Run(() => Call(receive, "tblReceiveDetailsDataGridView_CellContentClick", lines, new DataGridViewCellEventArgs(10, 0)));
+        Screens.Click(receive, "btnUpdate");
+        receive.Dispose();
+        Assert.Equal(new[] { "Updated successfully." }, Screens.Messages);
+        Screens.Messages.Clear();
     }
 
     /// <summary>Opens the new-payment screen from the main program's "new" launcher and picks the owner.</summary>
@@ -38,6 +52,7 @@ public class PaymentJobTests
     {
         Screens.Click(Launcher("SelectNewForm"), "btnOwnerPayment");
         Form form = Application.OpenForms.OfType<FormPaymentsNew>().Last();
+        foreach (string grid in new[] { "IncomeDataGridView", "ExpenditureDataGridView" }) BindingCompleteOnReset(Screens.Find<DataGridView>(form, grid));
         Screens.Dialog = f => { if (f is FormSearchOwner) Call(f, "dgvSearchOwner_CellContentClick", Screens.Find<DataGridView>(f, "dgvSearchOwner"), new DataGridViewCellEventArgs(0, 0)); };
         Screens.Run(() => Screens.Find<ComboBox>(form, "cmbPaymentTo").SelectedIndex = 5);
         Assert.Equal(new[] { Owner, "1 1" }, new[] { Text(form, "refNoTextBox"), Screens.Find<DataGridView>(form, "IncomeDataGridView").RowCount + " " + Screens.Find<DataGridView>(form, "ExpenditureDataGridView").RowCount });
@@ -47,7 +62,22 @@ public class PaymentJobTests
     /// <summary>One of the launchers the main window opens (Program's SelectNewForm, SelectViewEditForm), shown as the main window shows it.</summary>
     internal static Form Launcher(string name)
     {
-        return Screens.Open((Form)typeof(Common).Assembly.GetType("VELVATO.Program").GetProperty(name, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null));
+        Type program = typeof(Common).Assembly.GetType("VELVATO.Program");
+        FieldInfo kept = program.GetField("m" + name, BindingFlags.Static | BindingFlags.NonPublic);
+        if (((Form)kept.GetValue(null))?.IsDisposed == true) kept.SetValue(null, null); // disposed by an earlier test's clean-up: Program makes a new one
+        return Screens.Open((Form)program.GetProperty(name, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null));
+    }
+
+    /// <summary>Raises the grid's DataBindingComplete when its list is reset, as the grid does on .NET (Mono's grid does not).</summary>
+    static void BindingCompleteOnReset(DataGridView grid)
+    {
+        ((BindingSource)grid.DataSource).ListChanged += (s, e) => { if (e.ListChangedType == System.ComponentModel.ListChangedType.Reset) typeof(DataGridView).GetMethod("OnDataBindingComplete", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewBindingCompleteEventArgs(e.ListChangedType) }); };
+    }
+
+    /// <summary>Writes the controls' values to the form's binding source, as its EndEdit does on .NET (Mono's does not).</summary>
+    static void WriteBound(Form form, string bindingSource)
+    {
+        foreach (Binding b in ((BindingSource)form.GetType().GetField(bindingSource, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).CurrencyManager.Bindings) b.WriteValue();
     }
 
     internal static object Call(object o, string method, params object[] args)
@@ -63,6 +93,32 @@ public class PaymentJobTests
     }
 
     static string Text(Control form, string name) { return Screens.Find<Control>(form, name).Text; }
+
+    [Fact]
+    public void NewOwnerPaymentWritesItsStatementAndIsFoundBySearch()
+    {
+        OwnerWithAccount();
+        Form form = NewOwnerPayment();
+        string[] totals = { "toalIncomeTextBox", "totalExpenditureTextBox", "statementTotalTextBox", "toalPaymentTextBox", "statementNoTextBox" };
+        Assert.Equal(new[] { "500.00", "100.00", "400.00", "400.00", "Auto" }, totals.Select(n => Text(form, n)));
+        Screens.Find<DateTimePicker>(form, "statementDateDateTimePicker").Checked = true;
+        Screens.Find<ComboBox>(form, "cmbPaymentMethod").SelectedIndex = 0;
+        WriteBound(form, "tblPaymentStatementsBindingSource");
+        Screens.Click(form, "btnUpdate");
+
+        Assert.Equal(new[] { "Updated successfully." }, Screens.Messages);
+        Assert.Equal(new[] { "", "001" }, new[] { string.Join(",", Errors), Text(form, "statementNoTextBox") });
+        Assert.Equal("S:O0001-001 O0001 BACs 400.00 0.00 400.00 Yes 100.00", TestDb.Scalar("SELECT s.StatementNo || ' ' || s.RefNo || ' ' || s.PaymentType || ' ' || printf('%.2f %.2f %.2f', s.StatementTotal, s.WithheldMonies, s.TotalPayment) || ' ' || s.IsUpdate || ' ' || printf('%.2f', i.NetAmount) FROM tblPaymentStatements s JOIN tblInvoices i ON i.InvoiceNo = s.InvoiceNo AND i.InvFor = 'Owner'"));
+        Assert.Equal("Holiday Cost 500.00 0.00,Management fee from Holiday Cost 0.00 100.00", TestDb.Scalar("SELECT group_concat(StDescription || printf(' %.2f %.2f', Credit, Debit)) FROM (SELECT * FROM tblStatementDetails WHERE StatementNo = 'S:O0001-001' ORDER BY ID)"));
+        Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM tblIncomeOrExpenditure WHERE RefNo = 'O0001'")); // the paid rent is allocated to the statement
+        Assert.Equal("Yes", TestDb.Scalar("SELECT IsUpdate FROM tblInvoices WHERE InvoiceNo = 'INV00001'")); // the booking's invoice stays
+        Close(form);
+
+        Screens.Click(Launcher("SelectViewEditForm"), "btnOwnerPayments");
+        Form search = Application.OpenForms.OfType<FormSearchPayments>().Last();
+        Assert.Equal("S:O0001-001", Screens.Find<DataGridView>(search, "searchPaymentsGridView").Rows[0].Cells[9].Value);
+        Close(search);
+    }
 
     [Fact]
     public void SearchFindsTheDraftStatementAndOpensItForEditing()

@@ -1,5 +1,6 @@
 extern alias velvato;
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -122,6 +123,35 @@ public class PropertyJobTests : IDisposable
         Assert.Equal("Property information saved successfully.", Screens.Messages.Last());
     }
 
+    /// <summary>Price bands on the system settings' owner and property tab (from the main window): one added by
+    /// name, one duplicated from band A with its prices, one deleted unless a property uses it.</summary>
+    [Fact]
+    public void PriceBandsAddedDuplicatedAndDeletedInSettings()
+    {
+        Fresh();
+        TestKit.Exec("INSERT INTO tblBandPrices (BandID, Year, SerialNumber, Price, IsActive) VALUES ('B1', 2030, '1', 450, 'Active')");
+        var main = Screens.Open(new FormMain());
+        Screens.Click(main, "btnSystemSettings");
+        main.Dispose();
+        var settings = Opened<FormSystemSettings>();
+        Screens.Run(() => { Find<TabControl>(settings, "tblSystemSettings").SelectedTab = Find<TabPage>(settings, "tabPageProperty"); Application.DoEvents(); });
+        string name = "Peak";
+        Dialogs(f => { f.Controls.OfType<TextBox>().First().Text = name; f.DialogResult = DialogResult.OK; });
+        Screens.Click(settings, "btnAdd");
+        Assert.Equal("Price band Added.", Screens.Messages.Last());
+        name = "A2";
+        Screens.Run(() => Pick(settings, "tblPriceBandsDataGridView", 0, 2)); // A, sorted first
+        Assert.Equal("Duplicate Price band Added.", Screens.Messages.Last());
+        Assert.Equal(450L, TestDb.Scalar("SELECT CAST(p.Price AS INT) FROM tblBandPrices p JOIN tblPriceBands b ON b.BandID = p.BandID WHERE b.BandName = 'A2' AND p.Year = 2030"));
+        var grid = Find<DataGridView>(settings, "tblPriceBandsDataGridView");
+        Assert.Equal(new[] { "A", "A2", "Peak" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value.ToString()));
+        Property();
+        Screens.Run(() => Pick(settings, "tblPriceBandsDataGridView", 0, 3));
+        Assert.Equal("The tariff is currently in use with the following properties: House P1", Screens.Messages.Last());
+        Screens.Run(() => Pick(settings, "tblPriceBandsDataGridView", 2, 3));
+        Assert.Equal("A,A2", TestDb.Scalar("SELECT GROUP_CONCAT(BandName) FROM (SELECT BandName FROM tblPriceBands ORDER BY BandName)"));
+    }
+
     /// <summary>Band A's weekly prices for next year (the screen FormSystemSettings opens on a band), raised by
     /// 10% only once applied; the property screen of a property in band A shows them.</summary>
     [Fact]
@@ -151,10 +181,22 @@ public class PropertyJobTests : IDisposable
         Assert.Equal(550m, Convert.ToDecimal(Find<DataGridView>(view, "tblBandPricesDataGridView").Rows[0].Cells["dataGridViewTextBoxColumn5"].Value));
     }
 
-    static FormUnavailabilityNew Unavailability(DateTime from, int nights)
+    /// <summary>The owner's unavailable period from the given night; from the booking screen the owner comes preset.</summary>
+    static FormUnavailabilityNew Unavailability(DateTime from, int nights, bool fromBooking = false)
     {
-        var form = Screens.Open(new FormUnavailabilityNew("P1", from));
-        Screens.Run(() => Find<ComboBox>(form, "cmbUnavailableFor").SelectedIndex = 2); // Owner: the property's only owner
+        FormUnavailabilityNew form;
+        if (fromBooking)
+        {
+            var booking = Screens.Open(new FormBooking(new Dictionary<string, string> { { "RefNo", "P1" } }, from, new Dictionary<string, string[]> { { "O", new[] { "O1", "Ms Olga Owen" } } }));
+            Find<RadioButton>(booking, "rdbUnavailable").Checked = true;
+            Screens.Click(booking, "btnNextSelect");
+            form = Opened<FormUnavailabilityNew>();
+        }
+        else
+        {
+            form = Screens.Open(new FormUnavailabilityNew("P1", from));
+            Screens.Run(() => Find<ComboBox>(form, "cmbUnavailableFor").SelectedIndex = 2); // Owner: the property's only owner
+        }
         Find<DateTimePicker>(form, "unAvailableToDateTimePicker").Value = from.AddDays(nights);
         Screens.Click(form, "btnUnavailable");
         return form;
@@ -174,7 +216,7 @@ public class PropertyJobTests : IDisposable
         Unavailability(june6.AddDays(10), 7);
         Assert.Equal("The property cannot be set unavailable in the given timespan", Screens.Messages.Last());
         Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM tblAvailabilities"));
-        Unavailability(june6, 7);
+        Unavailability(june6, 7, true);
         Assert.Equal("Availability information saved successfully.", Screens.Messages.Last());
         Assert.Equal("P1|O1|Owner|Active", Row("SELECT PropertyRefNo, OwnerRefNo, UnAvailableFor, UnavailabilityStatus FROM tblAvailabilities WHERE UnAvailableFrom = @p0", june6));
     }
@@ -211,7 +253,7 @@ public class PropertyJobTests : IDisposable
         TestKit.Exec("INSERT INTO tblMaintenanceProviders (RefNo, CompanyName) VALUES ('M1', 'Pipes Ltd')");
         TestKit.Exec("INSERT INTO tblTrades (ID, TradeName) VALUES ('1', 'Plumbing')");
         TestKit.Exec("INSERT INTO tblPropertyMaintenance (ID, MainProvRefNo, PropertyRefNo, CompanyName, Trade) VALUES ('1', 'M1', 'P1', 'Pipes Ltd', 'Plumbing')");
-        var data = new System.Collections.Generic.Dictionary<string, string> { { "RefNo", "M1" }, { "CompanyName", "Pipes Ltd" }, { "Trade", "Plumbing" }, { "Notes", "" } };
+        var data = new Dictionary<string, string> { { "RefNo", "M1" }, { "CompanyName", "Pipes Ltd" }, { "Trade", "Plumbing" }, { "Notes", "" } };
         var form = Screens.Open(new FormPropertyMaintenance("P1", data));
         Find<ComboBox>(form, "cmbStatus").Text = "Instruct Work";
         Find<TextBox>(form, "txtTaskAssignTo").Text = "admin";

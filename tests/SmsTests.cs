@@ -43,7 +43,7 @@ public class SmsTests : IDisposable
         Assert.Contains("\"Text\": \"Hello Tom Hardy, see you soon\"", Kept());
         Assert.Contains("\"447700900555\"", Kept());
         Assert.Contains("\"Originator\": \"447700900001\"", Kept());
-        Assert.Equal("Tom Hardy(07700 900555)", TestDb.Scalar("SELECT Description FROM tblHistories WHERE HolidayMakerRefNo = 'H9001' AND EventLink = 'SMS'"));
+        Assert.Equal("Tom Hardy(07700 900555)", TestDb.Scalar("SELECT Description FROM tblHistories WHERE HolidayMakerRefNo = 'H9001' AND RelatedRefNo2 = 'SMS'"));
     }
 
     [Fact]
@@ -69,7 +69,7 @@ public class SmsTests : IDisposable
         Assert.Equal(new[] { "SMS sent successfully." }, Screens.Messages);
         Assert.Contains("\"Text\": \"Dear Ann, your statement is ready\"", Kept());
         Assert.Contains("\"447700900777\"", Kept());
-        Assert.Equal("Ann Smith(07700 900777)", TestDb.Scalar("SELECT Description FROM tblHistories WHERE OwnerRefNo = 'O9001' AND EventLink = 'SMS'"));
+        Assert.Equal("Ann Smith(07700 900777)", TestDb.Scalar("SELECT Description FROM tblHistories WHERE OwnerRefNo = 'O9001' AND RelatedRefNo2 = 'SMS'"));
         launcher.Dispose();
     }
 

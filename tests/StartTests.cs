@@ -40,7 +40,7 @@ public class StartTests
             Screens.Find<Button>(f, "btnCancel").PerformClick();
         });
         try { Assert.Equal(DialogResult.Cancel, Screens.Run(() => form.ShowDialog())); }
-        finally { Screens.Dialog = null; }
+        finally { Screens.Dialog = null; form.Dispose(); }
         Assert.Equal(new[] { "Activation failed. The activation code is not valid for this serial number." }, Screens.Messages);
         Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM tblActivations")));
     }

@@ -763,8 +763,8 @@ namespace VELVATO.DBProcTableAdapters {
             return (int)Execute(false, "Duplicate_BandPrice", "@BandID", BandID, "@NewBandID", NewBandID);
         }
 
-        public virtual int EmailHistoryR2(string HolidayMakerRefNo, string OwnerRefNo, string MaintenanceRefNo, string PropertyRefNo, string RelatedRefNo1, string RelatedRefNo2, string EventType, string Description, string EventLink, string EventBy, DateTime? EventTime, string LetterFileLink) {
-            return (int)Execute(false, "EmailHistoryR2", "@HolidayMakerRefNo", HolidayMakerRefNo, "@OwnerRefNo", OwnerRefNo, "@MaintenanceRefNo", MaintenanceRefNo, "@PropertyRefNo", PropertyRefNo, "@RelatedRefNo1", RelatedRefNo1, "@RelatedRefNo2", RelatedRefNo2, "@EventType", EventType, "@Description", Description, "@EventLink", EventLink, "@EventBy", EventBy, "@EventTime", EventTime, "@LetterFileLink", LetterFileLink);
+        public virtual int EmailHistoryR2(string HolidayMakerRefNo, string OwnerRefNo, string MaintenanceRefNo, string PropertyRefNo, string BookingRefNo, string RelatedRefNo1, string EventType, string Description, string RelatedRefNo2, string EventBy, DateTime? EventTime, string EventLink) {
+            return (int)Execute(false, "EmailHistoryR2", "@HolidayMakerRefNo", HolidayMakerRefNo, "@OwnerRefNo", OwnerRefNo, "@MaintenanceRefNo", MaintenanceRefNo, "@PropertyRefNo", PropertyRefNo, "@BookingRefNo", BookingRefNo, "@RelatedRefNo1", RelatedRefNo1, "@EventType", EventType, "@Description", Description, "@RelatedRefNo2", RelatedRefNo2, "@EventBy", EventBy, "@EventTime", EventTime, "@EventLink", EventLink);
         }
 
         public virtual object GetBookingFee(string PropertyRefNo, DateTime? DateFrom, DateTime? DateTo) {

@@ -1666,7 +1666,7 @@ namespace VELVATO
             // 
             this.cardValidToDateTimePicker.CustomFormat = "MMM/yyyy";
             this.cardValidToDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblCardsBindingSource, "CardValidTo", true));
-            this.cardValidToDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblCardsBindingSource, "CardValidTo", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "MM/yy", "M"));
+            this.cardValidToDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblCardsBindingSource, "CardValidTo", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today, "M"));
             this.cardValidToDateTimePicker.Enabled = false;
             this.cardValidToDateTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.cardValidToDateTimePicker.Location = new System.Drawing.Point(225, 145);
@@ -1689,7 +1689,7 @@ namespace VELVATO
             // 
             this.defaultCardCheckBox.AutoSize = true;
             this.defaultCardCheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.defaultCardCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.tblCardsBindingSource, "DefaultCard", true));
+            this.defaultCardCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.tblCardsBindingSource, "DefaultCard", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.Windows.Forms.CheckState.Unchecked));
             this.defaultCardCheckBox.Location = new System.Drawing.Point(146, 248);
             this.defaultCardCheckBox.Name = "defaultCardCheckBox";
             this.defaultCardCheckBox.Size = new System.Drawing.Size(92, 18);
@@ -1722,7 +1722,7 @@ namespace VELVATO
             // 
             this.cardValidFromDateTimePicker.Checked = false;
             this.cardValidFromDateTimePicker.CustomFormat = "MMM/yyyy";
-            this.cardValidFromDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblCardsBindingSource, "CardValidFrom", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "MM/yy", "M"));
+            this.cardValidFromDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblCardsBindingSource, "CardValidFrom", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today, "M"));
             this.cardValidFromDateTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.cardValidFromDateTimePicker.Location = new System.Drawing.Point(225, 120);
             this.cardValidFromDateTimePicker.Name = "cardValidFromDateTimePicker";

@@ -38,12 +38,14 @@ namespace VELVATO
                 string ownerName = selectedOwner["OwnerName"];
 
                 tblPropertyOwnershipsBindingSource.AddNew();
+                tblPropertyOwnershipsDataGridView.BindingContext = BindingContext; // the grid makes its rows only once bound
 
                 var row = this.tblPropertyOwnershipsDataGridView.Rows[0];
                 row.Cells[0].Value = "Auto";
                 row.Cells[1].Value = ownerRefNo;
                 row.Cells[2].Value = ownerName;
                 row.Cells[3].Value = 100;
+                tblPropertyOwnershipsBindingSource.EndEdit();
 
                 SelectedOwner = selectedOwner;
 

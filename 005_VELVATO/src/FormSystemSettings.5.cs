@@ -38,6 +38,7 @@ namespace VELVATO
                 drvWaym.Row["BandName"] = bandName;
                 drvWaym.Row["CreatedBy"] = Program.UserID;
                 drvWaym.Row["CreatedDate"] = DateTime.Now;
+                drvWaym.EndEdit(); // the new band into the table, whichever row the list has current
             }
             tblPriceBandsBindingSource.EndEdit();
             int results = tblPriceBandsTableAdapter.Update(dB.tblPriceBands);

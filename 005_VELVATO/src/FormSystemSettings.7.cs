@@ -274,6 +274,7 @@ namespace VELVATO
                     view.Row["IsDailyCharge"] = IsDailyCharge;
                     view.Row["CreatedBy"] = Program.UserID;
                     view.Row["CreatedDate"] = DateTime.Now;
+                    view.EndEdit(); // the new band into the table, whichever row the list has current
                     this.tblPriceBandsBindingSource.EndEdit();
                     int updated = this.tblPriceBandsTableAdapter.Update(this.dB.tblPriceBands);
 
@@ -336,7 +337,7 @@ namespace VELVATO
                     this.tblBandPricesTableAdapter.Update(this.dB.tblBandPrices);
                     this.tblBandPricesTableAdapter.Fill(this.dB.tblBandPrices);
                     this.tblPriceBandsTableAdapter.Fill(this.dB.tblPriceBands);
-                    this.tblPriceBandsDataGridView.Rows.RemoveAt(e.RowIndex);
+                    this.tblPriceBandsBindingSource.RemoveAt(e.RowIndex); // the grid's row out of the bound list, and so out of the table
                     this.tblPriceBandsBindingSource.EndEdit();
                     allPrTblAdp.Fill(db);
                     this.tblPriceBandsTableAdapter.Update(this.dB.tblPriceBands);

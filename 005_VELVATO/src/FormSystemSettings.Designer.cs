@@ -2903,7 +2903,7 @@ namespace VELVATO
             // bandIDDataGridViewTextBoxColumn
             this.bandIDDataGridViewTextBoxColumn.DataPropertyName = "BandID";
             this.bandIDDataGridViewTextBoxColumn.HeaderText = "Band ID";
-            this.bandIDDataGridViewTextBoxColumn.Name = "bandIDDataGridViewTextBoxColumn";
+            this.bandIDDataGridViewTextBoxColumn.Name = "BandID";
             // bandNameDataGridViewLinkColumn
             this.bandNameDataGridViewLinkColumn.DataPropertyName = "BandName";
             this.bandNameDataGridViewLinkColumn.HeaderText = "Band Name";

@@ -232,7 +232,7 @@ namespace VELVATO
             // 
             // assignedToTextBox
             // 
-            this.assignedToTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblTasksBindingSource, "AssignedTo", true));
+            this.assignedToTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblTasksBindingSource, "AssignedTo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.assignedToTextBox.Location = new System.Drawing.Point(236, 113);
             this.assignedToTextBox.Name = "assignedToTextBox";
             this.assignedToTextBox.ReadOnly = true;

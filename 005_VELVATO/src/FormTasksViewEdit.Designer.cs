@@ -340,7 +340,7 @@ namespace VELVATO
 			// 
 			// completedNumericUpDown
 			// 
-			this.completedNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblTasksBindingSource, "Completed", true));
+			this.completedNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblTasksBindingSource, "Completed", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, 0m));
 			this.completedNumericUpDown.Location = new System.Drawing.Point(213, 233);
 			this.completedNumericUpDown.Name = "completedNumericUpDown";
 			this.completedNumericUpDown.Size = new System.Drawing.Size(62, 22);

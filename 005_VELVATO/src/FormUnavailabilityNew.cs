@@ -41,8 +41,8 @@ namespace VELVATO
             propertyRefNoTextBox.Text = PropRefNo;
             foreach (KeyValuePair<string, string[]> kvp in selectedOwner)
             {
-                txtRefNo.Text = kvp.Value[0].ToString();
-                txtName.Text = kvp.Value[1].ToString();
+                txtRefNo.Text = OwnerRefNo = kvp.Value[0].ToString(); // kept for cmbOwners_SelectedIndexChanged, which the owners' fill on Load raises
+                txtName.Text = OwnerName = kvp.Value[1].ToString();
             }
             cmbUnavailableFor.Text = "Owner";
             cmbUnavailableFor.Enabled = false;

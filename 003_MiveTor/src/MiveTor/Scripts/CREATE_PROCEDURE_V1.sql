@@ -4,7 +4,7 @@
 CREATE PROCEDURE ActivityHistory @DateFrom datetime, @DateTo datetime
 AS
 SELECT h.ID, h.HolidayMakerRefNo, h.OwnerRefNo, h.MaintenanceRefNo, h.PropertyRefNo,
-    h.RelatedRefNo1 AS BookingRefNo, h.RelatedRefNo1 AS JobRefNo, h.RelatedRefNo1 AS UnavailableRefNo,
+    h.BookingRefNo, h.BookingRefNo AS JobRefNo, h.BookingRefNo AS UnavailableRefNo,
     h.RelatedRefNo1, h.RelatedRefNo2, h.EventType, h.Description, h.Subject, h.BodyText,
     h.LetterReceipient, h.LetterFileLink, h.EventBy, h.EventTime, h.EventLink
 FROM tblHistories h
@@ -727,13 +727,13 @@ UPDATE tblProperties SET
 WHERE RefNo = @RefNo
 GO /* Run upto this */
 CREATE PROCEDURE EmailHistoryR2 @HolidayMakerRefNo varchar(50), @OwnerRefNo varchar(50), @MaintenanceRefNo varchar(50), @PropertyRefNo varchar(50),
-    @RelatedRefNo1 varchar(50), @RelatedRefNo2 varchar(255), @EventType varchar(255), @Description varchar(max), @EventLink varchar(255),
-    @EventBy varchar(50), @EventTime datetime, @LetterFileLink varchar(255)
+    @BookingRefNo varchar(50), @RelatedRefNo1 varchar(255), @EventType varchar(255), @Description varchar(max), @RelatedRefNo2 varchar(255),
+    @EventBy varchar(50), @EventTime datetime, @EventLink varchar(max)
 AS
-INSERT INTO tblHistories (HolidayMakerRefNo, OwnerRefNo, MaintenanceRefNo, PropertyRefNo, BookingRefNo, RelatedRefNo1, RelatedRefNo2, EventType,
-    Description, EventLink, EventBy, EventTime, LetterFileLink)
-VALUES (@HolidayMakerRefNo, @OwnerRefNo, @MaintenanceRefNo, @PropertyRefNo, CASE WHEN @RelatedRefNo1 LIKE 'B%' THEN @RelatedRefNo1 END,
-    @RelatedRefNo1, @RelatedRefNo2, @EventType, @Description, @EventLink, @EventBy, @EventTime, @LetterFileLink)
+INSERT INTO tblHistories (HolidayMakerRefNo, OwnerRefNo, MaintenanceRefNo, PropertyRefNo, BookingRefNo, RelatedRefNo1, EventType, Description,
+    RelatedRefNo2, EventBy, EventTime, EventLink)
+VALUES (@HolidayMakerRefNo, @OwnerRefNo, @MaintenanceRefNo, @PropertyRefNo, @BookingRefNo, @RelatedRefNo1, @EventType, @Description,
+    @RelatedRefNo2, @EventBy, @EventTime, @EventLink)
 GO /* Run upto this */
 CREATE PROCEDURE AutoTaskNewEvent @TaskID varchar(50), @AssignedTo varchar(50), @TaskTitle varchar(255), @Priority varchar(50),
     @PropertyRefNo varchar(50), @HolidayMaker varchar(100), @HolidayMakerRefNo varchar(50), @Owner varchar(100), @OwnerRefNo varchar(50),
@@ -756,9 +756,9 @@ GO /* Run upto this */
 CREATE PROCEDURE Duplicate_BandPrice @BandID varchar(50), @NewBandID varchar(50)
 AS
 INSERT INTO tblBandPrices (BandID, DateFrom, DateTo, Price, IsShortBreak, MinShortBrCharge, CalendarNotes, PeriodNotes, FirstNightCharge,
-    SecondNightCharge, ThirdNightCharge, FourthNightCharge, FifthNightCharge, SixthNightCharge)
+    SecondNightCharge, ThirdNightCharge, FourthNightCharge, FifthNightCharge, SixthNightCharge, IsActive, Year, SerialNumber)
 SELECT @NewBandID, DateFrom, DateTo, Price, IsShortBreak, MinShortBrCharge, CalendarNotes, PeriodNotes, FirstNightCharge, SecondNightCharge,
-    ThirdNightCharge, FourthNightCharge, FifthNightCharge, SixthNightCharge
+    ThirdNightCharge, FourthNightCharge, FifthNightCharge, SixthNightCharge, IsActive, Year, SerialNumber
 FROM tblBandPrices WHERE BandID = @BandID
 GO /* Run upto this */
 CREATE PROCEDURE InsertSurCharge @BookingRefNo varchar(50), @ReceiptNo varchar(50), @InvoiceNo varchar(50), @Surcharge money,
@@ -855,7 +855,12 @@ INSERT INTO tblRegister (InvoiceNo, BookingRefNo, RefNo, LineItem, ItemDescripti
 SELECT i.InvoiceNo, i.BookingRefNo, i.RefNo, i.LineItem, d.InvDescription, d.Total, 'No', 'No', 'No'
 FROM tblInvoices i JOIN tblInvoiceDetails d ON d.InvoiceNo = i.InvoiceNo
 WHERE i.InvoiceNo = @InvoiceNo
-    AND NOT EXISTS (SELECT 1 FROM tblRegister r WHERE r.InvoiceNo = i.InvoiceNo AND r.ItemDescription = d.InvDescription)
+    AND NOT EXISTS (SELECT 1 FROM tblRegister r WHERE r.InvoiceNo = i.InvoiceNo AND r.ItemDescription = d.InvDescription);
+INSERT INTO tblReceiveDetails (ReceiptNo, [Date], InvNo, ItemDescription, PropName, Amount, VAT, Received, Outstanding, HiddenExtra, LineType, IsSurcharge, SellPricePrice, NetAmount)
+SELECT 'Auto', i.InvDate, i.InvoiceNo, d.InvDescription, p.PropName, d.Total, d.Vat, 0, d.NetAmount, d.HiddenExtra, d.LineType, d.IsSurcharge, d.Price, d.NetAmount
+FROM tblInvoices i JOIN tblInvoiceDetails d ON d.InvoiceNo = i.InvoiceNo LEFT JOIN tblProperties p ON p.RefNo = i.PropertyRefNo
+WHERE i.InvoiceNo = @InvoiceNo
+    AND NOT EXISTS (SELECT 1 FROM tblReceiveDetails x WHERE x.ReceiptNo = 'Auto' AND x.InvNo = i.InvoiceNo AND x.ItemDescription = d.InvDescription)
 GO /* Run upto this */
 CREATE PROCEDURE Register_InvoiceItem @InvoiceNo varchar(50), @ItemDescription varchar(255), @Type varchar(10)
 AS
@@ -908,13 +913,12 @@ UPDATE tblRegister SET NetAmount = @Amount WHERE InvoiceNo = @InvoiceNo AND Item
 GO /* Run upto this */
 CREATE PROCEDURE SaveVAT @BookingRefNo varchar(50), @InvoiceNo varchar(50), @VAT money, @ItemDescription varchar(255)
 AS
-UPDATE tblIncomeOrExpenditure SET VAT = @VAT WHERE BookingRefNo = @BookingRefNo AND InvoiceNo = @InvoiceNo AND ItemDescription = @ItemDescription
+UPDATE tblInvoiceDetails SET Vat = @VAT WHERE InvoiceNo = @InvoiceNo AND InvDescription = @ItemDescription
 GO /* Run upto this */
 CREATE PROCEDURE UpdateSaveVAT @BookingRefNo varchar(50), @ReceiptNo varchar(50), @InvoiceNo varchar(50), @VAT money,
     @ItemDescription varchar(255)
 AS
-UPDATE tblIncomeOrExpenditure SET VAT = @VAT, ReceiveNo = @ReceiptNo
-WHERE BookingRefNo = @BookingRefNo AND InvoiceNo = @InvoiceNo AND ItemDescription = @ItemDescription
+UPDATE tblInvoiceDetails SET Vat = @VAT WHERE InvoiceNo = @InvoiceNo AND InvDescription = @ItemDescription
 GO /* Run upto this */
 CREATE PROCEDURE CalculateExtraR2 @BookingRefNo varchar(50), @ReceiptNo varchar(50), @Item varchar(255)
 AS

@@ -294,6 +294,8 @@ CREATE TABLE [tblCards] (
     [CardNo] NVARCHAR(MAX) NULL,
     [CreatedDate] DATETIME NULL,
     [CreatedBy] NVARCHAR(MAX) NULL,
+    [ModifiedDate] DATETIME NULL,
+    [ModifiedBy] NVARCHAR(MAX) NULL,
     [ID] INT IDENTITY(1,1) NOT NULL PRIMARY KEY
 )
 GO /* Run upto this */
@@ -683,31 +685,6 @@ CREATE TABLE [tblImages] (
     [CreatedDate] DATETIME NULL,
     [CreatedBy] NVARCHAR(MAX) NULL,
     [ImageNotes] NVARCHAR(MAX) NULL
-)
-GO /* Run upto this */
-CREATE TABLE [tblIncomeOrExpenditure] (
-    [ID] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [BookingDate] DATETIME NULL,
-    [InvoiceDate] DATETIME NULL,
-    [ReceiveDate] DATETIME NULL,
-    [ClearanceDate] DATETIME NULL,
-    [BookingFrom] DATETIME NULL,
-    [BookingTo] DATETIME NULL,
-    [BookingRefNo] NVARCHAR(MAX) NULL,
-    [RefNo] NVARCHAR(MAX) NULL,
-    [PropertyName] NVARCHAR(MAX) NULL,
-    [ItemDescription] NVARCHAR(MAX) NULL,
-    [PropertyRefNo] NVARCHAR(MAX) NULL,
-    [CrAccount] DECIMAL(18, 2) NULL DEFAULT 0,
-    [VAT] DECIMAL(18, 2) NULL DEFAULT 0,
-    [IsAllocate] NVARCHAR(MAX) NULL,
-    [IsIncludeExtra] NVARCHAR(MAX) NULL,
-    [Recipient] NVARCHAR(MAX) NULL,
-    [RecipientID] NVARCHAR(MAX) NULL,
-    [InvoiceNo] NVARCHAR(MAX) NULL,
-    [ReceiveNo] NVARCHAR(MAX) NULL,
-    [IsNegativeAmount] NVARCHAR(MAX) NULL,
-    [DrAccount] DECIMAL(18, 2) NULL DEFAULT 0
 )
 GO /* Run upto this */
 CREATE TABLE [tblInventories] (
@@ -1736,7 +1713,10 @@ CREATE TABLE [tblTransactions] (
     [ChequeBank] NVARCHAR(MAX) NULL,
     [ChequeAccountCode] NVARCHAR(MAX) NULL,
     [ChequeNumber] NVARCHAR(MAX) NULL,
-    [PaymentMethod] NVARCHAR(MAX) NULL
+    [PaymentMethod] NVARCHAR(MAX) NULL,
+    [PaymentType] NVARCHAR(50) NULL,
+    [CreatedBy] NVARCHAR(50) NULL,
+    [CreatedDate] DATETIME NULL
 )
 GO /* Run upto this */
 CREATE TABLE [tblUploads] (
