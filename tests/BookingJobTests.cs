@@ -185,10 +185,12 @@ public class BookingJobTests : IDisposable
         string refNo = Book(7);
         var view = Screens.Open(new FormBookingView(refNo, new Dictionary<string, string> { { "RefNo", "P9001" }, { "PropName", "Sea View" } }));
         Assert.Equal("H9001", Screens.Find<Control>(view, "holidayMakerRefNoTextBox").Text);
+        TestKit.Exec("UPDATE tblBookings SET BookingStatus = 'Deposit Received'; UPDATE tblRegister SET IsPaid = 'Yes'");
         var edit = Screens.Open(new FormBookingViewEdit(refNo));
         OnDialog(f => { var box = f.Controls.OfType<TextBox>().FirstOrDefault(); if (box != null) { box.Text = "50"; f.DialogResult = DialogResult.OK; } });
         Screens.Click(edit, "btnCancelBooking");
         Assert.Equal("Cancelled", Value("SELECT BookingStatus FROM tblBookings"));
+        Assert.Equal("0|3", Value("SELECT SUM(IsPaid = 'Yes') || '|' || SUM(AcFor = 'Holiday Maker' AND CrAccount > 0) FROM tblRegister")); // a taken booking's lines are unpaid again
         Assert.Equal(50m, Convert.ToDecimal(Value("SELECT SellPricePrice FROM tblBookingDetails WHERE LineType = 'CANCELLATION'")));
         Assert.Equal(2L, Value("SELECT COUNT(*) FROM tblInvoices WHERE IsUpdate = 'Cancelled'"));
         Assert.Equal("Yes|50", Value("SELECT IsUpdate || '|' || CAST(NetAmount AS INT) FROM tblInvoices WHERE LineItem = 'Cancel'"));

@@ -121,7 +121,7 @@ public class EmailHistoryTests : IDisposable
     {
         TestKit.Exec("INSERT INTO tblProperties (RefNo, PropName) VALUES ('P0001', 'Sea View')");
         TestKit.Exec("INSERT INTO tblBookings (RefNo, PropertyRefNo, HolidayMakerRefNo, BookingFrom, BookingTo, BookingStatus) VALUES ('B2026/0007', 'P0001', 'H0001', @p0, @p1, 'Confirmed')", DateTime.Today, DateTime.Today.AddDays(7));
-        TestKit.Exec("INSERT INTO tblMaintenanceTasks (JobTaskID, TaskTitle, PropertyRefNo, StartDate) VALUES ('J2026/0003', 'Leaking tap', 'P0001', @p0)", DateTime.Today);
+        TestKit.Exec("INSERT INTO tblMaintenanceTasks (JobTaskID, TaskTitle, PropertyRefNo) VALUES ('J2026/0003', 'Leaking tap', 'P0001')"); // no start date yet
         var launcher = Screens.Open(new FormSelectViewEdit());
         Screens.Click(launcher, "btnActivityHistory");
         var history = Application.OpenForms.OfType<FormActivityHistory>().Last();

@@ -21,6 +21,7 @@ public static class Screens
     {
         seen.RemoveWhere(f => !f.Visible);
         var timer = new Timer { Interval = 50 };
+        var answered = new List<Form>(); // disposed here, so that no finalizer lays them out at the process's end
         timer.Tick += delegate
         {
             seen.RemoveWhere(f => !f.Visible);
@@ -30,6 +31,7 @@ public static class Screens
                 if (form.GetType().Name == "MessageBoxForm")
                 {
                     Messages.Add((string)Field(form, "msgbox_text"));
+                    answered.Add(form);
                     var buttons = (MessageBoxButtons)Field(form, "msgbox_buttons");
                     form.DialogResult = buttons == MessageBoxButtons.OK ? DialogResult.OK
                         : buttons == MessageBoxButtons.OKCancel ? (Answer == DialogResult.Yes ? DialogResult.OK : DialogResult.Cancel)
@@ -39,6 +41,7 @@ public static class Screens
                 {
                     // the program's own message box (Common.MBox): a plain form with a label and OK
                     Messages.Add(All(form).OfType<Label>().First().Text);
+                    answered.Add(form);
                     form.DialogResult = DialogResult.OK;
                 }
                 else if (Dialog != null && seen.Add(form)) Dialog(form);
@@ -46,7 +49,7 @@ public static class Screens
         };
         timer.Start();
         try { return job(); }
-        finally { timer.Stop(); timer.Dispose(); }
+        finally { timer.Stop(); timer.Dispose(); answered.ForEach(f => f.Dispose()); }
     }
 
     public static void Run(Action job) { Run(() => { job(); return 0; }); }

@@ -750,7 +750,7 @@ namespace VELVATO
             // dateTimePickerTaskStartDate
             // 
             this.dateTimePickerTaskStartDate.CustomFormat = "dd/MM/yyyy";
-            this.dateTimePickerTaskStartDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblMaintenanceTasksBindingSource, "StartDate", true));
+            this.dateTimePickerTaskStartDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblMaintenanceTasksBindingSource, "StartDate", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today));
             this.dateTimePickerTaskStartDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePickerTaskStartDate.Location = new System.Drawing.Point(369, 6);
             this.dateTimePickerTaskStartDate.Name = "dateTimePickerTaskStartDate";

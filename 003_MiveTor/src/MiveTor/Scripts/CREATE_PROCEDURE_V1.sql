@@ -820,8 +820,9 @@ UPDATE tblInvoices SET IsUpdate = 'Cancelled' WHERE (BookingRefNo = @RefNo OR In
 GO /* Run upto this */
 CREATE PROCEDURE Register_CancelledInvoice @InvoiceNo varchar(50)
 AS
-INSERT INTO tblRegister (InvoiceNo, BookingRefNo, RefNo, LineItem, ItemDescription, NetAmount, IsPaid, IsAllocate, IsNegativeAmount)
-SELECT i.InvoiceNo, i.BookingRefNo, i.RefNo, i.LineItem, d.InvDescription, d.Total, 'No', 'No', 'No'
+INSERT INTO tblRegister (InvoiceNo, BookingRefNo, RefNo, LineItem, ItemDescription, NetAmount, IsPaid, IsAllocate, IsNegativeAmount, AcFor, CrAccount, DrAccount)
+SELECT i.InvoiceNo, i.BookingRefNo, i.RefNo, i.LineItem, d.InvDescription, d.Total, 'No', 'No', 'No', i.InvFor,
+    CASE WHEN i.InvFor = 'Holiday Maker' THEN d.Total ELSE 0 END, CASE WHEN i.InvFor = 'Holiday Maker' THEN 0 ELSE d.Total END
 FROM tblInvoices i JOIN tblInvoiceDetails d ON d.InvoiceNo = i.InvoiceNo
 WHERE i.InvoiceNo = @InvoiceNo
     AND NOT EXISTS (SELECT 1 FROM tblRegister r WHERE r.InvoiceNo = i.InvoiceNo AND r.ItemDescription = d.InvDescription);
@@ -838,8 +839,9 @@ WHERE InvoiceNo = @InvoiceNo
 GO /* Run upto this */
 CREATE PROCEDURE Register_Invoice @InvoiceNo varchar(50)
 AS
-INSERT INTO tblRegister (InvoiceNo, BookingRefNo, RefNo, LineItem, ItemDescription, NetAmount, IsPaid, IsAllocate, IsNegativeAmount)
-SELECT i.InvoiceNo, i.BookingRefNo, i.RefNo, i.LineItem, d.InvDescription, d.Total, 'No', 'No', 'No'
+INSERT INTO tblRegister (InvoiceNo, BookingRefNo, RefNo, LineItem, ItemDescription, NetAmount, IsPaid, IsAllocate, IsNegativeAmount, AcFor, CrAccount, DrAccount)
+SELECT i.InvoiceNo, i.BookingRefNo, i.RefNo, i.LineItem, d.InvDescription, d.Total, 'No', 'No', 'No', i.InvFor,
+    CASE WHEN i.InvFor = 'Holiday Maker' THEN d.Total ELSE 0 END, CASE WHEN i.InvFor = 'Holiday Maker' THEN 0 ELSE d.Total END
 FROM tblInvoices i JOIN tblInvoiceDetails d ON d.InvoiceNo = i.InvoiceNo
 WHERE i.InvoiceNo = @InvoiceNo
     AND NOT EXISTS (SELECT 1 FROM tblRegister r WHERE r.InvoiceNo = i.InvoiceNo AND r.ItemDescription = d.InvDescription);
@@ -851,8 +853,9 @@ WHERE i.InvoiceNo = @InvoiceNo
 GO /* Run upto this */
 CREATE PROCEDURE Register_JobInvoice @InvoiceNo varchar(50)
 AS
-INSERT INTO tblRegister (InvoiceNo, BookingRefNo, RefNo, LineItem, ItemDescription, NetAmount, IsPaid, IsAllocate, IsNegativeAmount)
-SELECT i.InvoiceNo, i.BookingRefNo, i.RefNo, i.LineItem, d.InvDescription, d.Total, 'No', 'No', 'No'
+INSERT INTO tblRegister (InvoiceNo, BookingRefNo, RefNo, LineItem, ItemDescription, NetAmount, IsPaid, IsAllocate, IsNegativeAmount, AcFor, CrAccount, DrAccount)
+SELECT i.InvoiceNo, i.BookingRefNo, i.RefNo, i.LineItem, d.InvDescription, d.Total, 'No', 'No', 'No', i.InvFor,
+    CASE WHEN i.InvFor = 'Holiday Maker' THEN d.Total ELSE 0 END, CASE WHEN i.InvFor = 'Holiday Maker' THEN 0 ELSE d.Total END
 FROM tblInvoices i JOIN tblInvoiceDetails d ON d.InvoiceNo = i.InvoiceNo
 WHERE i.InvoiceNo = @InvoiceNo
     AND NOT EXISTS (SELECT 1 FROM tblRegister r WHERE r.InvoiceNo = i.InvoiceNo AND r.ItemDescription = d.InvDescription);
@@ -864,8 +867,9 @@ WHERE i.InvoiceNo = @InvoiceNo
 GO /* Run upto this */
 CREATE PROCEDURE Register_InvoiceItem @InvoiceNo varchar(50), @ItemDescription varchar(255), @Type varchar(10)
 AS
-INSERT INTO tblRegister (InvoiceNo, BookingRefNo, RefNo, LineItem, ItemDescription, NetAmount, IsPaid, IsAllocate, IsNegativeAmount)
-SELECT i.InvoiceNo, i.BookingRefNo, i.RefNo, i.LineItem, d.InvDescription, d.Total, 'No', 'No', 'No'
+INSERT INTO tblRegister (InvoiceNo, BookingRefNo, RefNo, LineItem, ItemDescription, NetAmount, IsPaid, IsAllocate, IsNegativeAmount, AcFor, CrAccount, DrAccount)
+SELECT i.InvoiceNo, i.BookingRefNo, i.RefNo, i.LineItem, d.InvDescription, d.Total, 'No', 'No', 'No', i.InvFor,
+    CASE WHEN i.InvFor = 'Holiday Maker' THEN d.Total ELSE 0 END, CASE WHEN i.InvFor = 'Holiday Maker' THEN 0 ELSE d.Total END
 FROM tblInvoices i JOIN tblInvoiceDetails d ON d.InvoiceNo = i.InvoiceNo
 WHERE i.InvoiceNo = @InvoiceNo AND d.InvDescription = @ItemDescription
     AND NOT EXISTS (SELECT 1 FROM tblRegister r WHERE r.InvoiceNo = i.InvoiceNo AND r.ItemDescription = d.InvDescription);
@@ -877,8 +881,9 @@ WHERE i.InvoiceNo = @InvoiceNo AND d.InvDescription = @ItemDescription
 GO /* Run upto this */
 CREATE PROCEDURE Register_Surcharge @InvoiceNo varchar(50), @ItemDescription varchar(255), @Amount money
 AS
-INSERT INTO tblRegister (InvoiceNo, BookingRefNo, RefNo, LineItem, ItemDescription, NetAmount, IsPaid, IsAllocate, IsNegativeAmount)
-SELECT i.InvoiceNo, i.BookingRefNo, i.RefNo, i.LineItem, @ItemDescription, @Amount, 'No', 'No', 'No'
+INSERT INTO tblRegister (InvoiceNo, BookingRefNo, RefNo, LineItem, ItemDescription, NetAmount, IsPaid, IsAllocate, IsNegativeAmount, AcFor, CrAccount, DrAccount)
+SELECT i.InvoiceNo, i.BookingRefNo, i.RefNo, i.LineItem, @ItemDescription, @Amount, 'No', 'No', 'No', i.InvFor,
+    CASE WHEN i.InvFor = 'Holiday Maker' THEN @Amount ELSE 0 END, CASE WHEN i.InvFor = 'Holiday Maker' THEN 0 ELSE @Amount END
 FROM tblInvoices i WHERE i.InvoiceNo = @InvoiceNo
 GO /* Run upto this */
 CREATE PROCEDURE Register_FullPaidInvoice @InvoiceNo varchar(50), @ItemDescription varchar(255)
@@ -887,8 +892,8 @@ UPDATE tblRegister SET IsPaid = 'Yes', Received = NetAmount, ReceiveDate = GETDA
 GO /* Run upto this */
 CREATE PROCEDURE Register_Cancel @BookingRefNo varchar(50), @InvoiceNo varchar(50)
 AS
-INSERT INTO tblRegister (InvoiceNo, BookingRefNo, RefNo, LineItem, ItemDescription, NetAmount, IsPaid, IsAllocate, IsNegativeAmount)
-SELECT r.InvoiceNo, r.BookingRefNo, r.RefNo, r.LineItem, r.ItemDescription, -r.NetAmount, r.IsPaid, 'No', 'Yes'
+INSERT INTO tblRegister (InvoiceNo, BookingRefNo, RefNo, LineItem, ItemDescription, NetAmount, IsPaid, IsAllocate, IsNegativeAmount, AcFor, CrAccount, DrAccount)
+SELECT r.InvoiceNo, r.BookingRefNo, r.RefNo, r.LineItem, r.ItemDescription, -r.NetAmount, r.IsPaid, 'No', 'Yes', r.AcFor, -r.CrAccount, -r.DrAccount
 FROM tblRegister r
 WHERE r.BookingRefNo = @BookingRefNo AND r.InvoiceNo = @InvoiceNo AND (r.IsNegativeAmount IS NULL OR r.IsNegativeAmount <> 'Yes')
 GO /* Run upto this */
@@ -904,8 +909,9 @@ GO /* Run upto this */
 CREATE PROCEDURE UpdateInActiveExtraRegister @HolidayMakerRefNo varchar(50), @BookingRefNo varchar(50), @InvoiceNo varchar(50),
     @ItemDescription varchar(255), @Amount money, @VAT money
 AS
-INSERT INTO tblRegister (InvoiceNo, BookingRefNo, RefNo, LineItem, ItemDescription, NetAmount, IsPaid, IsAllocate, IsNegativeAmount)
-VALUES (@InvoiceNo, @BookingRefNo, @HolidayMakerRefNo, 'Extra', @ItemDescription, -(COALESCE(@Amount, 0) + COALESCE(@VAT, 0)), 'No', 'No', 'Yes')
+INSERT INTO tblRegister (InvoiceNo, BookingRefNo, RefNo, LineItem, ItemDescription, NetAmount, IsPaid, IsAllocate, IsNegativeAmount, AcFor, CrAccount, DrAccount)
+VALUES (@InvoiceNo, @BookingRefNo, @HolidayMakerRefNo, 'Extra', @ItemDescription, -(COALESCE(@Amount, 0) + COALESCE(@VAT, 0)), 'No', 'No', 'Yes', 'Holiday Maker',
+    -(COALESCE(@Amount, 0) + COALESCE(@VAT, 0)), 0)
 GO /* Run upto this */
 CREATE PROCEDURE UpdateRegisterFromInvoiceDetails @InvoiceNo varchar(50), @ItemDescription varchar(255), @VAT money, @Amount money
 AS

@@ -1319,7 +1319,11 @@ CREATE TABLE [tblRegister] (
     [ID] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [IsReversedByAnother] NVARCHAR(MAX) NULL,
     [ItemDescription] NVARCHAR(MAX) NULL,
-    [ReceiptNo] NVARCHAR(MAX) NULL
+    [ReceiptNo] NVARCHAR(MAX) NULL,
+    [AcFor] NVARCHAR(MAX) NULL,
+    [CrAccount] DECIMAL(18, 2) NULL DEFAULT 0,
+    [DrAccount] DECIMAL(18, 2) NULL DEFAULT 0,
+    [History] NVARCHAR(MAX) NULL
 )
 GO /* Run upto this */
 CREATE TABLE [tblReminderDates] (

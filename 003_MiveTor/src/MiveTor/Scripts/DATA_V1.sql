@@ -124,6 +124,8 @@ GO /* Run upto this */
 INSERT INTO [tblEnumSalutations] ([Description], [CreatedBy], [CreatedDate]) VALUES ('Dear Sir', 'admin', GETDATE());
 INSERT INTO [tblEnumSalutations] ([Description], [CreatedBy], [CreatedDate]) VALUES ('Dear Madam', 'admin', GETDATE());
 INSERT INTO [tblEnumSalutations] ([Description], [CreatedBy], [CreatedDate]) VALUES ('Dear Sir/Madam', 'admin', GETDATE());
+INSERT INTO [tblEnumSalutations] ([Description], [CreatedBy], [CreatedDate]) VALUES ('<FIRST NAME>', 'admin', GETDATE());
+INSERT INTO [tblEnumSalutations] ([Description], [CreatedBy], [CreatedDate]) VALUES ('<TITLE> <SURNAME>', 'admin', GETDATE());
 GO /* Run upto this */
 INSERT INTO [tblEnumPropertyTypes] ([Description], [CreatedBy], [CreatedDate]) VALUES ('Cottage', 'admin', GETDATE());
 INSERT INTO [tblEnumPropertyTypes] ([Description], [CreatedBy], [CreatedDate]) VALUES ('House', 'admin', GETDATE());
