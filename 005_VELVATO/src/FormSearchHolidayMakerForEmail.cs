@@ -12,13 +12,13 @@ namespace VELVATO
     /// filtered by any part of their details, and gives back each ticked one as { "Holiday", RefNo,
     /// DefaultEmail, FName, Surname, HolidayMakerName }; none when cancelled.
     /// </summary>
-    public partial class FormSearchHolidayMakerForEmail : Form
+    public class FormSearchHolidayMakerForEmail : FormSearchForEmail
     {
         public static ILog Log = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
 
         public FormSearchHolidayMakerForEmail()
+            : base("FormSearchHolidayMakerForEmail", "Select Holiday Makers", "RefNo", "Ref No", "HolidayMakerName", "Name", "DefaultEmail", "E-mail", "Town", "Town", "Postcode", "Post Code")
         {
-            InitializeComponent();
             try
             {
                 DBProc.SearchHolidayMakerForEmailDataTable table = new DBProc.SearchHolidayMakerForEmailDataTable();
@@ -43,11 +43,6 @@ namespace VELVATO
                     selected.Add(Guid.NewGuid().ToString(), new string[] { "Holiday", row["RefNo"].ToString(), row["DefaultEmail"].ToString(), row["FName"].ToString(), row["Surname"].ToString(), row["HolidayMakerName"].ToString() });
             }
             return selected;
-        }
-
-        private void txtSearch_TextChanged(object sender, EventArgs e)
-        {
-            SearchFilter.Filter(grdRecipients, txtSearch.Text, null);
         }
     }
 }

@@ -13,13 +13,13 @@ namespace VELVATO
     /// ticked one as { "Main", RefNo, DefaultEmail, ContactName, ContactName, CompanyName }, as the
     /// task and letter screens name a company; none when cancelled.
     /// </summary>
-    public partial class FormSearchMaintenanceProviderForEmail : Form
+    public class FormSearchMaintenanceProviderForEmail : FormSearchForEmail
     {
         public static ILog Log = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
 
         public FormSearchMaintenanceProviderForEmail()
+            : base("FormSearchMaintenanceProviderForEmail", "Select Maintenance Companies", "RefNo", "Ref No", "CompanyName", "Company", "ContactName", "Contact", "DefaultEmail", "E-mail", "Town", "Town")
         {
-            InitializeComponent();
             try
             {
                 DBProc.SearchMaintenanceProviderForEmailDataTable table = new DBProc.SearchMaintenanceProviderForEmailDataTable();
@@ -44,11 +44,6 @@ namespace VELVATO
                     selected.Add(Guid.NewGuid().ToString(), new string[] { "Main", row["RefNo"].ToString(), row["DefaultEmail"].ToString(), row["ContactName"].ToString(), row["ContactName"].ToString(), row["CompanyName"].ToString() });
             }
             return selected;
-        }
-
-        private void txtSearch_TextChanged(object sender, EventArgs e)
-        {
-            SearchFilter.Filter(grdRecipients, txtSearch.Text, null);
         }
     }
 }

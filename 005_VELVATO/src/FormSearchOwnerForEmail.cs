@@ -12,13 +12,13 @@ namespace VELVATO
     /// any part of their details, and gives back each ticked one as { "Owner", RefNo, DefaultEmail,
     /// FName, Surname, OwnerName }; none when cancelled.
     /// </summary>
-    public partial class FormSearchOwnerForEmail : Form
+    public class FormSearchOwnerForEmail : FormSearchForEmail
     {
         public static ILog Log = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
 
         public FormSearchOwnerForEmail()
+            : base("FormSearchOwnerForEmail", "Select Owners", "RefNo", "Ref No", "OwnerName", "Name", "DefaultEmail", "E-mail", "Town", "Town", "Postcode", "Post Code")
         {
-            InitializeComponent();
             try
             {
                 DBProc.SearchOwnerForEmailDataTable table = new DBProc.SearchOwnerForEmailDataTable();
@@ -43,11 +43,6 @@ namespace VELVATO
                     selected.Add(Guid.NewGuid().ToString(), new string[] { "Owner", row["RefNo"].ToString(), row["DefaultEmail"].ToString(), row["FName"].ToString(), row["Surname"].ToString(), row["OwnerName"].ToString() });
             }
             return selected;
-        }
-
-        private void txtSearch_TextChanged(object sender, EventArgs e)
-        {
-            SearchFilter.Filter(grdRecipients, txtSearch.Text, null);
         }
     }
 }

@@ -2,6 +2,8 @@ namespace VELVATO
 {
     partial class FormSystemSettings
     {
+        static readonly object[] Colours = { "Blue", "Brown", "Cyan", "Gold", "Green", "Grey", "Khaki", "Lime", "Magenta", "Orange", "Pink", "Purple", "Red", "Silver", "White", "Yellow" };
+
         #region Windows Form Designer generated code
 
         private void InitializeComponent()
@@ -919,46 +921,14 @@ namespace VELVATO
             this.cmbBookPages.Size = new System.Drawing.Size(170, 21);
             // cmbCancel
             this.cmbCancel.Location = new System.Drawing.Point(133, 159);
-            this.cmbCancel.Items.AddRange(new object[] {
-            "Blue",
-            "Brown",
-            "Cyan",
-            "Gold",
-            "Green",
-            "Grey",
-            "Khaki",
-            "Lime",
-            "Magenta",
-            "Orange",
-            "Pink",
-            "Purple",
-            "Red",
-            "Silver",
-            "White",
-            "Yellow"});
+            this.cmbCancel.Items.AddRange(Colours);
             this.cmbCancel.Name = "cmbCancel";
             this.cmbCancel.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbCancel.Size = new System.Drawing.Size(170, 21);
             this.cmbCancel.SelectedIndexChanged += new System.EventHandler(this.cmbCancel_SelectedIndexChanged);
             // cmbComplete
             this.cmbComplete.Location = new System.Drawing.Point(500, 159);
-            this.cmbComplete.Items.AddRange(new object[] {
-            "Blue",
-            "Brown",
-            "Cyan",
-            "Gold",
-            "Green",
-            "Grey",
-            "Khaki",
-            "Lime",
-            "Magenta",
-            "Orange",
-            "Pink",
-            "Purple",
-            "Red",
-            "Silver",
-            "White",
-            "Yellow"});
+            this.cmbComplete.Items.AddRange(Colours);
             this.cmbComplete.Name = "cmbComplete";
             this.cmbComplete.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbComplete.Size = new System.Drawing.Size(170, 21);
@@ -975,46 +945,14 @@ namespace VELVATO
             this.cmbDateFormat.SelectedIndexChanged += new System.EventHandler(this.ValueChanged);
             // cmbDeposit
             this.cmbDeposit.Location = new System.Drawing.Point(500, 105);
-            this.cmbDeposit.Items.AddRange(new object[] {
-            "Blue",
-            "Brown",
-            "Cyan",
-            "Gold",
-            "Green",
-            "Grey",
-            "Khaki",
-            "Lime",
-            "Magenta",
-            "Orange",
-            "Pink",
-            "Purple",
-            "Red",
-            "Silver",
-            "White",
-            "Yellow"});
+            this.cmbDeposit.Items.AddRange(Colours);
             this.cmbDeposit.Name = "cmbDeposit";
             this.cmbDeposit.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbDeposit.Size = new System.Drawing.Size(170, 21);
             this.cmbDeposit.SelectedIndexChanged += new System.EventHandler(this.cmbDeposit_SelectedIndexChanged);
             // cmbFullPaid
             this.cmbFullPaid.Location = new System.Drawing.Point(133, 132);
-            this.cmbFullPaid.Items.AddRange(new object[] {
-            "Blue",
-            "Brown",
-            "Cyan",
-            "Gold",
-            "Green",
-            "Grey",
-            "Khaki",
-            "Lime",
-            "Magenta",
-            "Orange",
-            "Pink",
-            "Purple",
-            "Red",
-            "Silver",
-            "White",
-            "Yellow"});
+            this.cmbFullPaid.Items.AddRange(Colours);
             this.cmbFullPaid.Name = "cmbFullPaid";
             this.cmbFullPaid.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbFullPaid.Size = new System.Drawing.Size(170, 21);
@@ -1062,46 +1000,14 @@ namespace VELVATO
             this.cmbInvPages.Size = new System.Drawing.Size(170, 21);
             // cmbOption1
             this.cmbOption1.Location = new System.Drawing.Point(706, 186);
-            this.cmbOption1.Items.AddRange(new object[] {
-            "Blue",
-            "Brown",
-            "Cyan",
-            "Gold",
-            "Green",
-            "Grey",
-            "Khaki",
-            "Lime",
-            "Magenta",
-            "Orange",
-            "Pink",
-            "Purple",
-            "Red",
-            "Silver",
-            "White",
-            "Yellow"});
+            this.cmbOption1.Items.AddRange(Colours);
             this.cmbOption1.Name = "cmbOption1";
             this.cmbOption1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbOption1.Size = new System.Drawing.Size(170, 21);
             this.cmbOption1.SelectedIndexChanged += new System.EventHandler(this.cmbOption1_SelectedIndexChanged);
             // cmbOption2
             this.cmbOption2.Location = new System.Drawing.Point(339, 213);
-            this.cmbOption2.Items.AddRange(new object[] {
-            "Blue",
-            "Brown",
-            "Cyan",
-            "Gold",
-            "Green",
-            "Grey",
-            "Khaki",
-            "Lime",
-            "Magenta",
-            "Orange",
-            "Pink",
-            "Purple",
-            "Red",
-            "Silver",
-            "White",
-            "Yellow"});
+            this.cmbOption2.Items.AddRange(Colours);
             this.cmbOption2.Name = "cmbOption2";
             this.cmbOption2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbOption2.Size = new System.Drawing.Size(170, 21);
@@ -1117,23 +1023,7 @@ namespace VELVATO
             this.cmbPriority.Size = new System.Drawing.Size(170, 21);
             // cmbProvisional
             this.cmbProvisional.Location = new System.Drawing.Point(133, 105);
-            this.cmbProvisional.Items.AddRange(new object[] {
-            "Blue",
-            "Brown",
-            "Cyan",
-            "Gold",
-            "Green",
-            "Grey",
-            "Khaki",
-            "Lime",
-            "Magenta",
-            "Orange",
-            "Pink",
-            "Purple",
-            "Red",
-            "Silver",
-            "White",
-            "Yellow"});
+            this.cmbProvisional.Items.AddRange(Colours);
             this.cmbProvisional.Name = "cmbProvisional";
             this.cmbProvisional.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbProvisional.Size = new System.Drawing.Size(170, 21);
@@ -1228,46 +1118,14 @@ namespace VELVATO
             this.cmbSystemEvent.Size = new System.Drawing.Size(170, 21);
             // cmbUnavailable
             this.cmbUnavailable.Location = new System.Drawing.Point(500, 132);
-            this.cmbUnavailable.Items.AddRange(new object[] {
-            "Blue",
-            "Brown",
-            "Cyan",
-            "Gold",
-            "Green",
-            "Grey",
-            "Khaki",
-            "Lime",
-            "Magenta",
-            "Orange",
-            "Pink",
-            "Purple",
-            "Red",
-            "Silver",
-            "White",
-            "Yellow"});
+            this.cmbUnavailable.Items.AddRange(Colours);
             this.cmbUnavailable.Name = "cmbUnavailable";
             this.cmbUnavailable.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbUnavailable.Size = new System.Drawing.Size(170, 21);
             this.cmbUnavailable.SelectedIndexChanged += new System.EventHandler(this.cmbUnavailable_SelectedIndexChanged);
             // cmbWeb
             this.cmbWeb.Location = new System.Drawing.Point(133, 186);
-            this.cmbWeb.Items.AddRange(new object[] {
-            "Blue",
-            "Brown",
-            "Cyan",
-            "Gold",
-            "Green",
-            "Grey",
-            "Khaki",
-            "Lime",
-            "Magenta",
-            "Orange",
-            "Pink",
-            "Purple",
-            "Red",
-            "Silver",
-            "White",
-            "Yellow"});
+            this.cmbWeb.Items.AddRange(Colours);
             this.cmbWeb.Name = "cmbWeb";
             this.cmbWeb.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbWeb.Size = new System.Drawing.Size(170, 21);
