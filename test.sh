@@ -1,7 +1,6 @@
 #!/usr/bin/env bash
 # Builds both programs and the tests, then runs the tests with xunit's console runner under Mono
-# and Xvfb. Each test that needs a database makes a stand-in data folder of its own. The main
-# window's test runs in a process of its own: the windows it opens stay with the process.
+# and Xvfb. Each test that needs a database makes a stand-in data folder of its own.
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build VELVATO.slnx -nologo -v q
@@ -10,12 +9,26 @@ runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tool
 tests=tests/bin/Debug/net48/VELVATO.Tests.dll
 mkdir -p TestResults && rm -f TestResults/*.xml
 status=0
+# Each test class, and each of the main window's tests, runs in a process of its own. Mono's
+# libgdiplus now and then corrupts its heap and aborts the process; one that ends without
+# results is run once more.
+run() {
+  local name=$1; shift
+  for try in 1 2; do
+    timeout 600 xvfb-run -a mono "$runner" $tests -noshadow -parallel none -xml TestResults/$name.xml "$@" && return 0
+    [ -s TestResults/$name.xml ] && return 1
+    echo "$name ended without results"
+  done
+  return 1
+}
 if [ $# -gt 0 ]; then
-  xvfb-run -a mono "$runner" $tests -noshadow -parallel none -xml TestResults/results.xml "$@" || status=$?
+  run results "$@" || status=$?
 else
-  timeout 1500 xvfb-run -a mono "$runner" $tests -noshadow -parallel none -xml TestResults/results.xml -noclass StartTests || status=$?
+  for c in $(grep -ho '^public class [A-Za-z]*' tests/*.cs | cut -d' ' -f3 | grep -v StartTests); do
+    run $c -class $c || status=$?
+  done
   for m in $(grep -o 'public void [A-Za-z]*' tests/StartTests.cs | cut -d' ' -f3); do
-    timeout 300 xvfb-run -a mono "$runner" $tests -noshadow -parallel none -xml TestResults/$m.xml -method StartTests.$m || status=$?
+    run $m -method StartTests.$m || status=$?
   done
 fi
 python3 - <<'PY'
