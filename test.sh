@@ -15,7 +15,7 @@ status=0
 run() {
   local name=$1; shift
   for try in 1 2; do
-    timeout 600 xvfb-run -a mono "$runner" $tests -noshadow -parallel none -xml TestResults/$name.xml "$@" && return 0
+    timeout 300 xvfb-run -a mono "$runner" $tests -noshadow -parallel none -xml TestResults/$name.xml "$@" && return 0
     [ -s TestResults/$name.xml ] && return 1
     echo "$name ended without results"
   done
