@@ -868,15 +868,15 @@ namespace VELVATO.DBProcTableAdapters {
         }
 
         public virtual int Register_Invoice(string InvoiceNo) {
-            return (int)Execute(false, "Register_Invoice", "@InvoiceNo", InvoiceNo);
+            return (int)Execute(false, "Register_Invoice", "@InvoiceNo", InvoiceNo, "@ItemDescription", null);
         }
 
         public virtual int Register_InvoiceItem(string InvoiceNo, string ItemDescription, string Type) {
-            return (int)Execute(false, "Register_InvoiceItem", "@InvoiceNo", InvoiceNo, "@ItemDescription", ItemDescription, "@Type", Type);
+            return (int)Execute(false, "Register_Invoice", "@InvoiceNo", InvoiceNo, "@ItemDescription", ItemDescription);
         }
 
         public virtual int Register_JobInvoice(string InvoiceNo) {
-            return (int)Execute(false, "Register_JobInvoice", "@InvoiceNo", InvoiceNo);
+            return (int)Execute(false, "Register_Invoice", "@InvoiceNo", InvoiceNo, "@ItemDescription", null);
         }
 
         public virtual int Register_JobReceive(string ReceiptNo) {
@@ -996,7 +996,7 @@ namespace VELVATO.DBProcTableAdapters {
         }
 
         public virtual int Register_CancelledInvoice(string InvoiceNo) {
-            return (int)Execute(false, "Register_CancelledInvoice", "@InvoiceNo", InvoiceNo);
+            return (int)Execute(false, "Register_Invoice", "@InvoiceNo", InvoiceNo, "@ItemDescription", null);
         }
 
         public virtual int SaveBookingCancellation(string BookingRefNo) {

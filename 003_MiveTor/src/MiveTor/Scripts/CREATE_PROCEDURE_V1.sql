@@ -818,65 +818,23 @@ CREATE PROCEDURE Cancel_Invoices @RefNo varchar(50)
 AS
 UPDATE tblInvoices SET IsUpdate = 'Cancelled' WHERE (BookingRefNo = @RefNo OR InvoiceNo = @RefNo) AND (LineItem IS NULL OR LineItem <> 'Cancel')
 GO /* Run upto this */
-CREATE PROCEDURE Register_CancelledInvoice @InvoiceNo varchar(50)
-AS
-INSERT INTO tblRegister (InvoiceNo, BookingRefNo, RefNo, LineItem, ItemDescription, NetAmount, IsPaid, IsAllocate, IsNegativeAmount, AcFor, CrAccount, DrAccount)
-SELECT i.InvoiceNo, i.BookingRefNo, i.RefNo, i.LineItem, d.InvDescription, d.Total, 'No', 'No', 'No', i.InvFor,
-    CASE WHEN i.InvFor = 'Holiday Maker' THEN d.Total ELSE 0 END, CASE WHEN i.InvFor = 'Holiday Maker' THEN 0 ELSE d.Total END
-FROM tblInvoices i JOIN tblInvoiceDetails d ON d.InvoiceNo = i.InvoiceNo
-WHERE i.InvoiceNo = @InvoiceNo
-    AND NOT EXISTS (SELECT 1 FROM tblRegister r WHERE r.InvoiceNo = i.InvoiceNo AND r.ItemDescription = d.InvDescription);
-INSERT INTO tblReceiveDetails (ReceiptNo, [Date], InvNo, ItemDescription, PropName, Amount, VAT, Received, Outstanding, HiddenExtra, LineType, IsSurcharge, SellPricePrice, NetAmount)
-SELECT 'Auto', i.InvDate, i.InvoiceNo, d.InvDescription, p.PropName, d.Total, d.Vat, 0, d.NetAmount, d.HiddenExtra, d.LineType, d.IsSurcharge, d.Price, d.NetAmount
-FROM tblInvoices i JOIN tblInvoiceDetails d ON d.InvoiceNo = i.InvoiceNo LEFT JOIN tblProperties p ON p.RefNo = i.PropertyRefNo
-WHERE i.InvoiceNo = @InvoiceNo
-    AND NOT EXISTS (SELECT 1 FROM tblReceiveDetails x WHERE x.ReceiptNo = 'Auto' AND x.InvNo = i.InvoiceNo AND x.ItemDescription = d.InvDescription)
-GO /* Run upto this */
 CREATE PROCEDURE CalculateExtraForManualInvoice @InvoiceNo varchar(50)
 AS
 UPDATE tblInvoices SET NetAmount = (SELECT COALESCE(SUM(d.Total), 0) FROM tblInvoiceDetails d WHERE d.InvoiceNo = tblInvoices.InvoiceNo)
 WHERE InvoiceNo = @InvoiceNo
 GO /* Run upto this */
-CREATE PROCEDURE Register_Invoice @InvoiceNo varchar(50)
+CREATE PROCEDURE Register_Invoice @InvoiceNo varchar(50), @ItemDescription varchar(255)
 AS
 INSERT INTO tblRegister (InvoiceNo, BookingRefNo, RefNo, LineItem, ItemDescription, NetAmount, IsPaid, IsAllocate, IsNegativeAmount, AcFor, CrAccount, DrAccount)
 SELECT i.InvoiceNo, i.BookingRefNo, i.RefNo, i.LineItem, d.InvDescription, d.Total, 'No', 'No', 'No', i.InvFor,
     CASE WHEN i.InvFor = 'Holiday Maker' THEN d.Total ELSE 0 END, CASE WHEN i.InvFor = 'Holiday Maker' THEN 0 ELSE d.Total END
 FROM tblInvoices i JOIN tblInvoiceDetails d ON d.InvoiceNo = i.InvoiceNo
-WHERE i.InvoiceNo = @InvoiceNo
+WHERE i.InvoiceNo = @InvoiceNo AND (@ItemDescription IS NULL OR d.InvDescription = @ItemDescription)
     AND NOT EXISTS (SELECT 1 FROM tblRegister r WHERE r.InvoiceNo = i.InvoiceNo AND r.ItemDescription = d.InvDescription);
 INSERT INTO tblReceiveDetails (ReceiptNo, [Date], InvNo, ItemDescription, PropName, Amount, VAT, Received, Outstanding, HiddenExtra, LineType, IsSurcharge, SellPricePrice, NetAmount)
 SELECT 'Auto', i.InvDate, i.InvoiceNo, d.InvDescription, p.PropName, d.Total, d.Vat, 0, d.NetAmount, d.HiddenExtra, d.LineType, d.IsSurcharge, d.Price, d.NetAmount
 FROM tblInvoices i JOIN tblInvoiceDetails d ON d.InvoiceNo = i.InvoiceNo LEFT JOIN tblProperties p ON p.RefNo = i.PropertyRefNo
-WHERE i.InvoiceNo = @InvoiceNo
-    AND NOT EXISTS (SELECT 1 FROM tblReceiveDetails x WHERE x.ReceiptNo = 'Auto' AND x.InvNo = i.InvoiceNo AND x.ItemDescription = d.InvDescription)
-GO /* Run upto this */
-CREATE PROCEDURE Register_JobInvoice @InvoiceNo varchar(50)
-AS
-INSERT INTO tblRegister (InvoiceNo, BookingRefNo, RefNo, LineItem, ItemDescription, NetAmount, IsPaid, IsAllocate, IsNegativeAmount, AcFor, CrAccount, DrAccount)
-SELECT i.InvoiceNo, i.BookingRefNo, i.RefNo, i.LineItem, d.InvDescription, d.Total, 'No', 'No', 'No', i.InvFor,
-    CASE WHEN i.InvFor = 'Holiday Maker' THEN d.Total ELSE 0 END, CASE WHEN i.InvFor = 'Holiday Maker' THEN 0 ELSE d.Total END
-FROM tblInvoices i JOIN tblInvoiceDetails d ON d.InvoiceNo = i.InvoiceNo
-WHERE i.InvoiceNo = @InvoiceNo
-    AND NOT EXISTS (SELECT 1 FROM tblRegister r WHERE r.InvoiceNo = i.InvoiceNo AND r.ItemDescription = d.InvDescription);
-INSERT INTO tblReceiveDetails (ReceiptNo, [Date], InvNo, ItemDescription, PropName, Amount, VAT, Received, Outstanding, HiddenExtra, LineType, IsSurcharge, SellPricePrice, NetAmount)
-SELECT 'Auto', i.InvDate, i.InvoiceNo, d.InvDescription, p.PropName, d.Total, d.Vat, 0, d.NetAmount, d.HiddenExtra, d.LineType, d.IsSurcharge, d.Price, d.NetAmount
-FROM tblInvoices i JOIN tblInvoiceDetails d ON d.InvoiceNo = i.InvoiceNo LEFT JOIN tblProperties p ON p.RefNo = i.PropertyRefNo
-WHERE i.InvoiceNo = @InvoiceNo
-    AND NOT EXISTS (SELECT 1 FROM tblReceiveDetails x WHERE x.ReceiptNo = 'Auto' AND x.InvNo = i.InvoiceNo AND x.ItemDescription = d.InvDescription)
-GO /* Run upto this */
-CREATE PROCEDURE Register_InvoiceItem @InvoiceNo varchar(50), @ItemDescription varchar(255), @Type varchar(10)
-AS
-INSERT INTO tblRegister (InvoiceNo, BookingRefNo, RefNo, LineItem, ItemDescription, NetAmount, IsPaid, IsAllocate, IsNegativeAmount, AcFor, CrAccount, DrAccount)
-SELECT i.InvoiceNo, i.BookingRefNo, i.RefNo, i.LineItem, d.InvDescription, d.Total, 'No', 'No', 'No', i.InvFor,
-    CASE WHEN i.InvFor = 'Holiday Maker' THEN d.Total ELSE 0 END, CASE WHEN i.InvFor = 'Holiday Maker' THEN 0 ELSE d.Total END
-FROM tblInvoices i JOIN tblInvoiceDetails d ON d.InvoiceNo = i.InvoiceNo
-WHERE i.InvoiceNo = @InvoiceNo AND d.InvDescription = @ItemDescription
-    AND NOT EXISTS (SELECT 1 FROM tblRegister r WHERE r.InvoiceNo = i.InvoiceNo AND r.ItemDescription = d.InvDescription);
-INSERT INTO tblReceiveDetails (ReceiptNo, [Date], InvNo, ItemDescription, PropName, Amount, VAT, Received, Outstanding, HiddenExtra, LineType, IsSurcharge, SellPricePrice, NetAmount)
-SELECT 'Auto', i.InvDate, i.InvoiceNo, d.InvDescription, p.PropName, d.Total, d.Vat, 0, d.NetAmount, d.HiddenExtra, d.LineType, d.IsSurcharge, d.Price, d.NetAmount
-FROM tblInvoices i JOIN tblInvoiceDetails d ON d.InvoiceNo = i.InvoiceNo LEFT JOIN tblProperties p ON p.RefNo = i.PropertyRefNo
-WHERE i.InvoiceNo = @InvoiceNo AND d.InvDescription = @ItemDescription
+WHERE i.InvoiceNo = @InvoiceNo AND (@ItemDescription IS NULL OR d.InvDescription = @ItemDescription)
     AND NOT EXISTS (SELECT 1 FROM tblReceiveDetails x WHERE x.ReceiptNo = 'Auto' AND x.InvNo = i.InvoiceNo AND x.ItemDescription = d.InvDescription)
 GO /* Run upto this */
 CREATE PROCEDURE Register_Surcharge @InvoiceNo varchar(50), @ItemDescription varchar(255), @Amount money
