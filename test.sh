@@ -4,7 +4,6 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build VELVATO.slnx -nologo -v q
-export MONO_IOMAP=all
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 tests=tests/bin/Debug/net48/VELVATO.Tests.dll
 mkdir -p TestResults && rm -f TestResults/*.xml

@@ -1,6 +1,7 @@
 extern alias velvato;
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using velvato::VELVATO;
@@ -86,7 +87,7 @@ public class DBTests
     {
         typeof(Common).GetField("mSystemSetups", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         Assert.Equal("32.0", Common.SystemSetups.FindBySystemKeyName("DATABASE_VERSION").SystemKeyValue);
-        Assert.EndsWith("\\", Common.SystemSetups.FindBySystemKeyName("FILE_SERVER").SystemKeyValue);
+        Assert.True(File.Exists(Path.Combine("Files", Common.GetBlankImage()))); // the seeded file server is a folder on every platform
 
         Common.SystemSetups.FindBySystemKeyName("VATRATE").SystemKeyValue = "17.5";
         Assert.Equal(1, Common.SaveSystemSetups());

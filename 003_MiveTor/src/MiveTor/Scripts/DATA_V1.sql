@@ -44,7 +44,7 @@ INSERT INTO [tblSystemSetups] ([SystemKeyName], [SystemKeyValue]) VALUES ('EMAIL
 INSERT INTO [tblSystemSetups] ([SystemKeyName], [SystemKeyValue]) VALUES ('EMAIL_SMTP_PORT', '25');
 INSERT INTO [tblSystemSetups] ([SystemKeyName], [SystemKeyValue]) VALUES ('EMAIL_SMTP_SERVER', 'localhost');
 INSERT INTO [tblSystemSetups] ([SystemKeyName], [SystemKeyValue]) VALUES ('EMAIL_USERNAME', '');
-INSERT INTO [tblSystemSetups] ([SystemKeyName], [SystemKeyValue]) VALUES ('FILE_SERVER', 'Files\');
+INSERT INTO [tblSystemSetups] ([SystemKeyName], [SystemKeyValue]) VALUES ('FILE_SERVER', 'Files/');
 INSERT INTO [tblSystemSetups] ([SystemKeyName], [SystemKeyValue]) VALUES ('FULLPAID_COLOR', 'Green');
 INSERT INTO [tblSystemSetups] ([SystemKeyName], [SystemKeyValue]) VALUES ('FULL_PAID_DAYS', '56');
 INSERT INTO [tblSystemSetups] ([SystemKeyName], [SystemKeyValue]) VALUES ('IMAGE_LOCATION', '');
