@@ -94,6 +94,19 @@ public class ReportTests
     }
 
     [Fact]
+    public void ReportsShowTheDefaultEmailAddressNotItsNumber()
+    {
+        People();
+        TestKit.Exec("UPDATE tblOwners SET Email2 = @p0, DefaultEmail = '2'", "olga@example.com");
+        TestKit.Exec("UPDATE tblHolidayMakers SET Email1 = @p0, DefaultEmail = '1'", "hana@example.com");
+        Booking("B1", June1, 900m, 0m, "Rent", 900m, 1m);
+        Assert.Equal("olga@example.com", Column(Show(new FormReportLayout(null, null, "")), "DefaultEmail").Single());
+        Assert.Equal("hana@example.com", Column(Show(new FormReportHolidaymakerLayout(null, null, "")), "DefaultEmail").Single());
+        Assert.Equal("olga@example.com", Column(Show(new FormReportModuleNewCustomer()), "DefaultEmail").Single());
+        Assert.Equal("hana@example.com", Column(Show(new FormReportBookingPrint("B1", "0.00", "")), "DefaultEmail").Single());
+    }
+
+    [Fact]
     public void InvoiceShowsItsLinesForItsRecipientWithTheirTotal()
     {
         People();

@@ -23,7 +23,7 @@ namespace VELVATO
         {
             Only("RefNo", OwnerIDs);
             Within("CreatedDate");
-            return Select(new DBTableAdapters.tblOwnersTableAdapter().GetData());
+            return DefaultEmails(Select(new DBTableAdapters.tblOwnersTableAdapter().GetData()));
         }
     }
 
@@ -41,7 +41,7 @@ namespace VELVATO
         {
             Only("RefNo", CustIDs);
             Within("CreatedDate");
-            return Select(new DBTableAdapters.tblHolidayMakersTableAdapter().GetData());
+            return DefaultEmails(Select(new DBTableAdapters.tblHolidayMakersTableAdapter().GetData()));
         }
     }
 

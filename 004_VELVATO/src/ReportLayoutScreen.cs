@@ -93,6 +93,19 @@ namespace VELVATO
             return view.ToTable();
         }
 
+        /// <summary>The rows with DefaultEmail, the number of the default e-mail box, replaced by that box's address.</summary>
+        protected static DataTable DefaultEmails(DataTable table)
+        {
+            foreach (DataRow row in table.Rows)
+            {
+                if (table.Columns.Contains("Email" + row["DefaultEmail"]))
+                {
+                    row["DefaultEmail"] = row["Email" + row["DefaultEmail"]];
+                }
+            }
+            return table;
+        }
+
         /// <summary>The properties the listed owners own (GetOwnerProperty).</summary>
         protected static IEnumerable<string> PropertiesOf(string ownerIds)
         {

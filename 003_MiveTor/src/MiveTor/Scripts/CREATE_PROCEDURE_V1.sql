@@ -111,7 +111,7 @@ FROM tblUsers u WHERE u.LoginName = @RefNo
 GO /* Run upto this */
 CREATE PROCEDURE GetOwnerProperty @PropertyRefNo varchar(50)
 AS
-SELECT p.RefNo, p.PropName, b.IsOverride, po.OwnerRefNo, REPLACE(REPLACE('{1} {2}', '{1}', COALESCE(o.FName, '')), '{2}', COALESCE(o.Surname, '')) AS OwnerName, o.MobTel, o.DefaultEmail,
+SELECT p.RefNo, p.PropName, b.IsOverride, po.OwnerRefNo, REPLACE(REPLACE('{1} {2}', '{1}', COALESCE(o.FName, '')), '{2}', COALESCE(o.Surname, '')) AS OwnerName, o.MobTel, CASE o.DefaultEmail WHEN '1' THEN o.Email1 WHEN '2' THEN o.Email2 WHEN '3' THEN o.Email3 ELSE o.DefaultEmail END AS DefaultEmail,
     po.PercentOwn, p.PropCareTaker, p.PropClean, p.PropMain, p.PriceBand
 FROM tblProperties p
     LEFT JOIN tblPropertyOwnerships po ON po.PropertyRefNo = p.RefNo
@@ -353,7 +353,7 @@ GO /* Run upto this */
 CREATE PROCEDURE RptBookingPreviewR2 @RefNo varchar(50)
 AS
 SELECT b.RefNo, b.CreatedDate AS BookingDate, b.BookingStatus, b.PropertyRefNo, p.PropName, b.HolidayMakerRefNo,
-    REPLACE(REPLACE('{1} {2}', '{1}', COALESCE(h.FName, '')), '{2}', COALESCE(h.Surname, '')) AS HolidayMakerName, REPLACE(REPLACE(REPLACE('{1} {2}, {3}', '{1}', COALESCE(h.AddressL1, '')), '{2}', COALESCE(h.AddressL2, '')), '{3}', COALESCE(h.Town, '')) AS Address, h.Postcode, h.DefaultEmail,
+    REPLACE(REPLACE('{1} {2}', '{1}', COALESCE(h.FName, '')), '{2}', COALESCE(h.Surname, '')) AS HolidayMakerName, REPLACE(REPLACE(REPLACE('{1} {2}, {3}', '{1}', COALESCE(h.AddressL1, '')), '{2}', COALESCE(h.AddressL2, '')), '{3}', COALESCE(h.Town, '')) AS Address, h.Postcode, CASE h.DefaultEmail WHEN '1' THEN h.Email1 WHEN '2' THEN h.Email2 WHEN '3' THEN h.Email3 ELSE h.DefaultEmail END AS DefaultEmail,
     b.BookingFrom, b.BookingTo, b.TotalNights, b.Adults, b.Childrens, b.Infants, b.TotalInParty,
     (SELECT SUM(x.SellPricePrice * x.Quantity) FROM tblTempBookingDetails x WHERE x.BookingRefNo = b.RefNo AND x.LineType <> 'Extra') AS HolidayCost,
     (SELECT SUM(x.SellPricePrice * x.Quantity) FROM tblTempBookingDetails x WHERE x.BookingRefNo = b.RefNo AND x.LineType = 'Extra') AS ExtraAmount,
@@ -370,7 +370,7 @@ GO /* Run upto this */
 CREATE PROCEDURE RptBookingPrintR2 @RefNo varchar(50)
 AS
 SELECT b.RefNo, b.CreatedDate AS BookingDate, b.BookingStatus, b.PropertyRefNo, p.PropName, b.HolidayMakerRefNo,
-    REPLACE(REPLACE('{1} {2}', '{1}', COALESCE(h.FName, '')), '{2}', COALESCE(h.Surname, '')) AS HolidayMakerName, REPLACE(REPLACE(REPLACE('{1} {2}, {3}', '{1}', COALESCE(h.AddressL1, '')), '{2}', COALESCE(h.AddressL2, '')), '{3}', COALESCE(h.Town, '')) AS Address, h.Postcode, h.DefaultEmail,
+    REPLACE(REPLACE('{1} {2}', '{1}', COALESCE(h.FName, '')), '{2}', COALESCE(h.Surname, '')) AS HolidayMakerName, REPLACE(REPLACE(REPLACE('{1} {2}, {3}', '{1}', COALESCE(h.AddressL1, '')), '{2}', COALESCE(h.AddressL2, '')), '{3}', COALESCE(h.Town, '')) AS Address, h.Postcode, CASE h.DefaultEmail WHEN '1' THEN h.Email1 WHEN '2' THEN h.Email2 WHEN '3' THEN h.Email3 ELSE h.DefaultEmail END AS DefaultEmail,
     b.BookingFrom, b.BookingTo, b.TotalNights, b.Adults, b.Childrens, b.Infants, b.TotalInParty,
     (SELECT SUM(x.SellPricePrice * x.Quantity) FROM tblBookingDetails x WHERE x.BookingRefNo = b.RefNo AND x.LineType <> 'Extra') AS HolidayCost,
     (SELECT SUM(x.SellPricePrice * x.Quantity) FROM tblBookingDetails x WHERE x.BookingRefNo = b.RefNo AND x.LineType = 'Extra') AS ExtraAmount,
