@@ -3,12 +3,14 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using velvato::Lorrizo.Utility;
 using velvato::VELVATO;
 using Xunit;
 
-/// <summary>Letters through the office editor on its stand-in: merge codes filled from rows the test wrote, saved and read back.</summary>
+/// <summary>Letters through the office editor on its stand-in: merge codes filled from rows the test wrote, saved and read back;
+/// the templates a fresh database has, and a letter e-mailed from the letters launcher.</summary>
 public class LetterTests
 {
     static readonly KeyValuePair<string, string> None = new KeyValuePair<string, string>("", "");
@@ -120,6 +122,115 @@ public class LetterTests
         Assert.Contains("<td>Cleaning</td><td>45.00</td>", text);
         Assert.DoesNotContain("#", text);
         foreach (Form f in Application.OpenForms.OfType<Form>().Where(f => f is FormDocumentPreview || f is FormLetter || f is FormBookingViewEdit).ToList()) f.Dispose();
+    }
+
+    /// <summary>Runs one of the letters launcher's buttons, answering the search it opens.</summary>
+    static void Launch(Form launcher, string button, Action<Form> search)
+    {
+        Screens.Dialog = search;
+        try { Screens.Run(() => launcher.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick()); }
+        finally { Screens.Dialog = null; }
+    }
+
+    static void CloseAll()
+    {
+        foreach (Form f in Application.OpenForms.OfType<Form>().Where(f => f.GetType().Assembly == typeof(Common).Assembly).ToList()) f.Dispose();
+    }
+
+    [Fact]
+    public void FreshDatabaseOffersALetterForEachRecipientKindAndTheOwnersIsFilledForTheOwner()
+    {
+        TestDb.Fresh();
+        Common.UserID = "admin";
+        string files = TestKit.Folder("velvato-letters");
+        TestKit.Setting("FILE_SERVER", files + "/");
+        TestKit.Exec("INSERT INTO tblOwners (RefNo, Title, FName, Surname, Salutation, Status, CreatedDate) VALUES ('O9001', 'Mrs', 'Ann', 'Smith', 'Ann', 'Active', @p0)", DateTime.Now);
+        Launch(Screens.Open(new FormSelectLetter()), "Letter to Owner", search =>
+        {
+            Screens.Click(search, "btnSearch");
+            search.GetType().GetMethod("dgvSearchOwner_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(search, new object[] { Screens.Find<DataGridView>(search, "dgvSearchOwner"), new DataGridViewCellEventArgs(0, 0) });
+        });
+        Form letters = Application.OpenForms.OfType<FormSearchLetter>().Single();
+        Assert.Equal(new[] { "Holidaymaker", "Maintenance Provider", "Owner" },
+            Screens.Find<DataGridView>(letters, "grdLetters").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value));
+        Screens.Find<TextBox>(letters, "txtSearch").Text = "Owner";
+        Screens.Click(letters, "btnSelect");
+        Screens.Click(Application.OpenForms.OfType<FormLetter>().Single(), "btnPreview");
+
+        string text = Text(Directory.GetFiles(Path.Combine(files, "Letters"), "Letter to Owner.doc", SearchOption.AllDirectories).Single());
+        Assert.Contains("Dear Ann Smith,", text);
+        Assert.Contains("Holiday Lettings", text);
+        CloseAll();
+    }
+
+    [Fact]
+    public void DocumentEmailFromTheLauncherSendsTheChosenLetterToTheTickedHolidayMaker()
+    {
+        TestDb.Fresh();
+        Common.UserID = "admin";
+        Screens.Messages.Clear();
+        string files = TestKit.Folder("velvato-letters"), mailbox = Path.Combine(files, "mailbox");
+        int port = TestKit.FreePort(short.MaxValue);
+        var server = TestKit.Start(TestKit.Python, "-m aiosmtpd -n -l 127.0.0.1:" + port + " -c aiosmtpd.handlers.Mailbox \"" + mailbox + "\"", port);
+        try
+        {
+            TestKit.Setting("FILE_SERVER", files + "/");
+            TestKit.Setting("EMAIL_SMTP_SERVER", "127.0.0.1");
+            TestKit.Setting("EMAIL_SMTP_PORT", port.ToString());
+            TestKit.Exec("INSERT INTO tblHolidayMakers (RefNo, FName, Surname, Email1, DefaultEmail) VALUES ('H9001', 'Tom', 'Hardy', @p0, '1')", "tom@example.com");
+            Launch(Screens.Open(new FormSelectLetter()), "Document E-mail", search =>
+            {
+                Screens.Find<DataGridView>(search, "grdRecipients").Rows[0].Cells[0].Value = true;
+                Screens.Click(search, "btnSelect");
+            });
+            Form letters = Application.OpenForms.OfType<FormSearchLetter>().Single();
+            Screens.Find<TextBox>(letters, "txtSearch").Text = "Holiday";
+            Screens.Click(letters, "btnSelect");
+            Screens.Click(Application.OpenForms.OfType<FormLetter>().Single(), "btnPreview");
+            Assert.Empty(Screens.Messages);
+            Screens.Click(Application.OpenForms.OfType<FormDocumentPreview>().Single(), "btnSend");
+            Form email = Application.OpenForms.OfType<FormDocumentEmail>().Single();
+            Assert.Equal("Tom Hardy", Screens.Find<TextBox>(email, "txtName").Text);
+            Screens.Find<TextBox>(email, "txtSubject").Text = "Your letter";
+            Screens.Click(email, "btnSend");
+
+            Assert.Equal("1 out of 1 email(s) are sent.", Screens.Messages.Last());
+            string mail = File.ReadAllText(Directory.GetFiles(Path.Combine(mailbox, "new")).Single());
+            Assert.Contains("To: tom@example.com", mail);
+            Assert.Contains("Subject: Your letter", mail);
+            Assert.Contains("Letter to Holiday Maker.pdf", mail);
+        }
+        finally
+        {
+            TestKit.Stop(server);
+            CloseAll();
+        }
+    }
+
+    [Fact]
+    public void FreshDatabasesSmsTemplateIsSentFilledForTheHolidayMaker()
+    {
+        TestDb.Fresh();
+        Common.UserID = "admin";
+        Screens.Messages.Clear();
+        TestKit.Setting("FILE_SERVER", TestKit.Folder("velvato-sms") + "/");
+        int port = TestKit.FreePort();
+        var service = TestKit.Start(TestKit.Python, "\"" + TestKit.Stubs + "/SmsService/sms_service.py\" --port " + port, port);
+        try
+        {
+            string url = "http://localhost:" + port + "/MessagingServicesWS.asmx";
+            ((System.Configuration.ApplicationSettingsBase)typeof(MergeCodes).Assembly.GetType("VELVATO.Properties.Settings").GetProperty("Default").GetValue(null))["VELVATO_Dynmark_MessagingServicesWS"] = url;
+            TestKit.Exec("INSERT INTO tblSmsProvider (ProviderName, IsDefaultProvider, UserName, Password, MobilePhone) VALUES ('DYNMARK', 1, @p0, 'secret', '07700 900001')", "agency");
+            TestKit.Exec("INSERT INTO tblHolidayMakers (RefNo, FName, Surname, MobTel) VALUES ('H9001', 'Tom', 'Hardy', @p0)", "07700 900555");
+            var form = Screens.Open(new FormSMSSend("H9001"));
+            Screens.Find<ComboBox>(form, "cboTemplate").SelectedItem = "Booking Thanks";
+            Screens.Click(form, "btnSend");
+
+            Assert.Equal(new[] { "SMS sent successfully." }, Screens.Messages);
+            Assert.Contains("\"Text\": \"Dear Tom, thank you for booking with Holiday Lettings.\"", new System.Net.WebClient().DownloadString(url + "/messages"));
+        }
+        finally { TestKit.Stop(service); }
     }
 
     [Fact]

@@ -99,10 +99,16 @@ namespace VELVATO
             }
         }
 
+        /// <summary>
+        /// A document e-mail is a letter e-mailed from its preview, which opens the e-mail screen with
+        /// the letter and its recipient: the holiday makers ticked here get the letter chosen next.
+        /// </summary>
         private void btnDocumentEmail_Click(object sender, EventArgs e)
         {
+            Dictionary<string, string[]> selected = FormSearchHolidayMakerForEmail.SelectOne();
+            if (selected.Count == 0) return;
             Hide();
-            new FormDocumentEmail().Show();
+            new FormSearchLetter(selected).Show();
         }
 
         private void btnEmailHistory_Click(object sender, EventArgs e)

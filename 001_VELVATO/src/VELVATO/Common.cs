@@ -177,7 +177,7 @@ namespace VELVATO
             string fileserver = ((DataRow)SystemSetups.FindBySystemKeyName("FILE_SERVER"))["SystemKeyValue"].ToString();
             // Same lookup as GetFileLocation, but under the "Letters" subfolder of the file
             // server.
-            string destFilePath = fileserver + "Letters\\" + fileName;
+            string destFilePath = (fileserver + "Letters\\" + fileName).Replace('\\', Path.DirectorySeparatorChar);
             if (File.Exists(destFilePath))
                 return destFilePath;
             else
@@ -186,7 +186,7 @@ namespace VELVATO
         public static string GetLetterFileLocationNoCheck(string fileName)
         {
             string fileserver = ((DataRow)SystemSetups.FindBySystemKeyName("FILE_SERVER"))["SystemKeyValue"].ToString();
-            string destFilePath = fileserver + "Letters\\" + fileName;
+            string destFilePath = (fileserver + "Letters\\" + fileName).Replace('\\', Path.DirectorySeparatorChar);
             return destFilePath;
         }
 

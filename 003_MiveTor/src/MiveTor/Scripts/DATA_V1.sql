@@ -215,3 +215,9 @@ INSERT INTO [tblReportModule] ([ReportName], [ReportDes], [ReportType], [Created
 INSERT INTO [tblReportModule] ([ReportName], [ReportDes], [ReportType], [CreatedBy], [CreatedDate]) VALUES ('Payments Due Report', 'A report that provides you with details of all invoices that are currently outstanding.', 'Account', 'admin', GETDATE());
 INSERT INTO [tblReportModule] ([ReportName], [ReportDes], [ReportType], [CreatedBy], [CreatedDate]) VALUES ('Overdue Report', 'A report that provides you detailed record of receipts that have been made on the system.', 'Account', 'admin', GETDATE());
 GO /* Run upto this */
+INSERT INTO [tblCreateLetter] ([CreateLetterID], [Subject], [RecipientAdd], [LetterBody]) VALUES ('CL1', 'Letter to Owner', 'Owner', '<p>Dear #o_firstname #o_surname,</p><p>Yours sincerely,</p><p>#c_name</p>');
+INSERT INTO [tblCreateLetter] ([CreateLetterID], [Subject], [RecipientAdd], [LetterBody]) VALUES ('CL2', 'Letter to Holiday Maker', 'Holidaymaker', '<p>Dear #h_firstname #h_surname,</p><p>Yours sincerely,</p><p>#c_name</p>');
+INSERT INTO [tblCreateLetter] ([CreateLetterID], [Subject], [RecipientAdd], [LetterBody]) VALUES ('CL3', 'Letter to Maintenance Company', 'Maintenance Provider', '<p>Dear #m_coname,</p><p>Yours sincerely,</p><p>#c_name</p>');
+GO /* Run upto this */
+INSERT INTO [tblCreateSms] ([CreateSmsID], [Recipient], [Message], [MsgSize], [TemplateName]) VALUES ('CS1', 'H', 'Dear #h_firstname, thank you for booking with #c_name.', '54', 'Booking Thanks');
+GO /* Run upto this */
