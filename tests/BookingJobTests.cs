@@ -110,7 +110,7 @@ public class BookingJobTests : IDisposable
         string refNo = Book(7);
         Assert.Empty(Screens.Messages);
         Assert.Equal("B" + DateTime.Now.Year + "/0001", refNo);
-        Assert.Equal("P9001|H9001|Provisional Booking|700.00", Value("SELECT PropertyRefNo || '|' || HolidayMakerRefNo || '|' || BookingStatus || '|' || printf('%.2f', TotalAmount) FROM tblBookings"));
+        Assert.Equal("P9001|H9001|Provisional Booking|700.00|7", Value("SELECT PropertyRefNo || '|' || HolidayMakerRefNo || '|' || BookingStatus || '|' || printf('%.2f', TotalAmount) || '|' || TotalNights FROM tblBookings"));
         // a deposit invoice (25% of the holiday cost) and a balance invoice, each with its lines ready to be received
         Assert.Equal("175.00|525.00", Value("SELECT printf('%.2f', d.NetAmount) || '|' || printf('%.2f', x.NetAmount) FROM tblBookings b JOIN tblInvoices d ON d.InvoiceNo = b.DepositInvRefNo JOIN tblInvoices x ON x.InvoiceNo = b.BalanceInvRefNo"));
         Assert.Equal(700m, Convert.ToDecimal(Value("SELECT SUM(Outstanding) FROM tblReceiveDetails WHERE ReceiptNo = 'Auto'")));
@@ -178,6 +178,19 @@ public class BookingJobTests : IDisposable
         Assert.DoesNotContain("Error occurred.", Screens.Messages);
     }
 
+    /// <summary>The booking's view shows its holiday maker, rent, status and invoices; its property has no note.</summary>
+    [Fact]
+    public void BookingViewedWithItsExtra()
+    {
+        Seed();
+        Extra();
+        string refNo = Book(7);
+        var view = Screens.Open(new FormBookingViewEdit(refNo));
+        Assert.Empty(Screens.Messages);
+        Assert.Equal("Harry Maker|700.00|Provisional Booking|" + Value("SELECT DepositInvRefNo || '|' || BalanceInvRefNo FROM tblBookings"),
+            string.Join("|", new[] { "txtHolidaymakerName", "txtRent", "cmbStatus", "txtDepositInvRefNo", "txtBalanceInvRefNo" }.Select(n => Screens.Find<Control>(view, n).Text)));
+    }
+
     [Fact]
     public void BookingViewedCancelledWithAFeeAndRemoved()
     {
@@ -222,6 +235,7 @@ public class BookingJobTests : IDisposable
         Screens.Run(() => Application.DoEvents());
         Assert.Equal(refNo, Screens.Find<TextBox>(invoice, "txtBookingRefNo").Text);
         Assert.Equal("525.00", Screens.Find<TextBox>(invoice, "txtNetAmount").Text);
+        Assert.Equal("75% of Holiday Cost", Screens.Find<DataGridView>(invoice, "tblInvoiceDetailsDataGridView").Rows[0].Cells[0].Value);
 
         // the payment launcher lists the outstanding invoices and receives against the one picked
         OnDialog(f => { if (f is FormSearchInvoiceForReceivePayment) ClickCell(f, "searchInvoiceDataGridView", "searchInvoiceDataGridView_CellContentClick", 0, 0); });
@@ -246,19 +260,25 @@ public class BookingJobTests : IDisposable
     public void DiscountCodeTakesItsRateOffTheHolidayCost()
     {
         Seed();
-        TestKit.Exec("INSERT INTO tblDiscountCodes (DiscountCode, DiscountRate, FixedAmount, Description) VALUES ('TEN', 10, 0, 'Ten percent')");
-        Book(7, b => Screens.Find<ComboBox>(b, "discountCodeComboBox").SelectedIndex = 1);
+        TestKit.Exec("INSERT INTO tblDiscountCodes (DiscountCode, DiscountRate, FixedAmount, Description) VALUES ('LOYAL10', 10, 0, 'Loyal guest')");
+        Book(7, b => { var codes = Screens.Find<ComboBox>(b, "discountCodeComboBox"); codes.SelectedIndex = codes.FindStringExact("LOYAL10"); });
         Assert.Equal(-70m, Convert.ToDecimal(Value("SELECT SellPricePrice FROM tblBookingDetails WHERE LineType = 'DISCOUNT'")));
         Assert.Equal(630m, Total());
         Assert.Equal(630m, Convert.ToDecimal(Value("SELECT SUM(NetAmount) FROM tblInvoices")));
+    }
+
+    /// <summary>A default extra of the property, with a GUID for its ID as the property screen gives it.</summary>
+    static void Extra()
+    {
+        TestKit.Exec("INSERT INTO tblExtras (PropertyRefNo, ID, ExtraName, ExtraDesc, PricePerItem, IsHolidayCost, IsDefault, VAT, IsVAT, SetAmountFee, PerNightFee, PerWeekFee, PercentOfHolidayFee, IsMoneyToHMakerDep, IsSurcharge, IsMoneyToOwnerComm, IsMoneyToOwnerNoComm, IsMoneyToAgent, IsMoneyToMainProv, MainProviderRefNo, DefaultQuantity, Quantity) " +
+            "VALUES ('P9001', @p0, 'Cleaning', 'End clean', 30, 'N', 'Y', 'N', 'N', 30, 0, 0, 0, 'N', 'N', 'N', 'N', 'Y', 'N', '', 1, 1)", Guid.NewGuid().ToString());
     }
 
     [Fact]
     public void DefaultExtraIsAddedToTheBookingAndItsInvoice()
     {
         Seed();
-        TestKit.Exec("INSERT INTO tblExtras (PropertyRefNo, ID, ExtraName, ExtraDesc, PricePerItem, IsHolidayCost, IsDefault, VAT, IsVAT, SetAmountFee, PerNightFee, PerWeekFee, PercentOfHolidayFee, IsMoneyToHMakerDep, IsSurcharge, IsMoneyToOwnerComm, IsMoneyToOwnerNoComm, IsMoneyToAgent, IsMoneyToMainProv, MainProviderRefNo, DefaultQuantity, Quantity) " +
-            "VALUES ('P9001', 'E1', 'Cleaning', 'End clean', 30, 'N', 'Y', 'N', 'N', 30, 0, 0, 0, 'N', 'N', 'N', 'N', 'Y', 'N', '', 1, 1)");
+        Extra();
         Book(7);
         Assert.Empty(Screens.Messages);
         Assert.Equal(30m, Convert.ToDecimal(Value("SELECT SellPricePrice * Quantity FROM tblBookingDetails WHERE LineType = 'Extra'")));

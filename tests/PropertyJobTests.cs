@@ -295,13 +295,13 @@ public class PropertyJobTests : IDisposable
         Assert.Equal("Availability information saved successfully.", Screens.Messages.Last());
     }
 
-    /// <summary>An extra chosen from those of other properties, added on P1's extras tab: one kind of amount only.</summary>
+    /// <summary>An extra chosen from those defined in the settings, added on P1's extras tab: one kind of amount only.</summary>
     [Fact]
     public void ExtraChosenAndAddedToProperty()
     {
         Fresh();
         Property();
-        TestKit.Exec("INSERT INTO tblExtras (ID, PropertyRefNo, ExtraName, ExtraDesc, SetAmountFee, PerNightFee, PerWeekFee, PercentOfHolidayFee, VAT, IsDefault, IsSurcharge, IsHolidayCost, IsMoneyToOwnerComm, IsMoneyToOwnerNoComm, IsMoneyToAgent, IsMoneyToMainProv, IsMoneyToHMakerDep) VALUES ('X0', 'P0', 'Linen', 'Bed linen', 25, 0, 0, 0, 'N', 'N', 'N', 'N', 'N', 'N', 'Y', 'N', 'N')");
+        TestKit.Exec("INSERT INTO tblExtraSystemSettings (ID, ExtraName, ExtraDesc, SetAmountFee, PerNightFee, PerWeekFee, PercentOfHolidayFee, VAT, IsDefault, IsSurcharge, IsHolidayCost, IsMoneyToOwnerComm, IsMoneyToOwnerNoComm, IsMoneyToAgent, IsMoneyToMainProv, IsMoneyToHMakerDep) VALUES ('X0', 'Linen', 'Bed linen', 25, 0, 0, 0, 'N', 'N', 'N', 'N', 'N', 'N', 'Y', 'N', 'N')");
         var form = Screens.Open(new FormPropertyViewEdit("P1"));
         Screens.Run(() => { Find<TabControl>(form, "flatTabPropertyViewEdit").SelectedIndex = 7; Application.DoEvents(); });
         Dialogs(f => { if (f is FormSearchExtra) Pick(f, "dgvSearchExtra", 0, 1); });

@@ -299,8 +299,8 @@ namespace VELVATO
             }
             else
             {
-                lblDiscountPer.Text = Convert.ToDecimal(dB.tblDiscountCodes.Rows[discountCodeComboBox.SelectedIndex]["DiscountRate"]).ToString("0.00");
-                lblDiscountFixed.Text = Convert.ToDecimal(dB.tblDiscountCodes.Rows[discountCodeComboBox.SelectedIndex]["FixedAmount"]).ToString("0.00");
+                lblDiscountPer.Text = Convert.ToDecimal(((DataRowView)discountCodeComboBox.SelectedItem)["DiscountRate"]).ToString("0.00");
+                lblDiscountFixed.Text = Convert.ToDecimal(((DataRowView)discountCodeComboBox.SelectedItem)["FixedAmount"]).ToString("0.00");
             }
             CalculateDetails();
         }

@@ -682,6 +682,7 @@ namespace VELVATO
             this.label4.AutoSize = true;
             // txtNights
             this.txtNights.Location = new System.Drawing.Point(133, 56);
+            this.txtNights.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblBookingsBindingSource, "TotalNights", true));
             this.txtNights.Name = "txtNights";
             this.txtNights.Size = new System.Drawing.Size(170, 21);
             // bookingRefNoTextBox

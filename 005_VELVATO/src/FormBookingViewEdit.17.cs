@@ -84,8 +84,8 @@ namespace VELVATO
 
                 if (!string.IsNullOrEmpty(discount))
                 {
-                    lblDiscountPer.Text = Convert.ToDecimal(dB.tblDiscountCodes.Rows[discountCodeComboBox.SelectedIndex]["DiscountRate"]).ToString("0.00");
-                    lblDiscountFixed.Text = Convert.ToDecimal(dB.tblDiscountCodes.Rows[discountCodeComboBox.SelectedIndex]["FixedAmount"]).ToString("0.00");
+                    lblDiscountPer.Text = Convert.ToDecimal(((DataRowView)discountCodeComboBox.SelectedItem)["DiscountRate"]).ToString("0.00");
+                    lblDiscountFixed.Text = Convert.ToDecimal(((DataRowView)discountCodeComboBox.SelectedItem)["FixedAmount"]).ToString("0.00");
                 }
 
                 if (dB.tblBookingInfo.Select("BookingRefNo='" + BookingRefNo + "'").Length < 1)

@@ -37,6 +37,8 @@ namespace VELVATO
             this.tblInvoicesTableAdapter.Fill(this.dB.tblInvoices);
             this.tblBookingInfoTableAdapter.Fill(this.dB.tblBookingInfo);
             this.getOwnerPropertyTableAdapter.Fill(this.dbProc.GetOwnerProperty);
+            new DBProcTableAdapters.GetNameNEmailTableAdapter().Fill(this.dbProc.GetNameNEmail, lnkHolidayMakerRefNo.Text);
+            foreach (DataRow maker in dbProc.GetNameNEmail.Select("HolidayMakerName <> ''")) txtHolidaymakerName.Text = maker["HolidayMakerName"].ToString();
            
             HolidayMname = txtHolidaymakerName.Text;
             txtHolidayMakerSummary.Text = txtHolidaymakerName.Text;
@@ -769,8 +771,8 @@ namespace VELVATO
             }
             else
             {
-                lblDiscountPer.Text = Convert.ToDecimal(this.dB.tblDiscountCodes.Rows[discountCodeComboBox.SelectedIndex]["DiscountRate"]).ToString("0.00");
-                lblDiscountFixed.Text = Convert.ToDecimal(this.dB.tblDiscountCodes.Rows[discountCodeComboBox.SelectedIndex]["FixedAmount"]).ToString("0.00");
+                lblDiscountPer.Text = Convert.ToDecimal(((DataRowView)discountCodeComboBox.SelectedItem)["DiscountRate"]).ToString("0.00");
+                lblDiscountFixed.Text = Convert.ToDecimal(((DataRowView)discountCodeComboBox.SelectedItem)["FixedAmount"]).ToString("0.00");
             }
 
             if(!string.IsNullOrEmpty(txtRentSummary.Text))

@@ -621,10 +621,12 @@ namespace VELVATO
             this.tblInvoicesTableAdapter.ClearBeforeFill = true;
             // txtBalanceInvRefNo
             this.txtBalanceInvRefNo.Location = new System.Drawing.Point(434, 8);
+            this.txtBalanceInvRefNo.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblBookingsBindingSource, "BalanceInvRefNo", true));
             this.txtBalanceInvRefNo.Name = "txtBalanceInvRefNo";
             this.txtBalanceInvRefNo.Size = new System.Drawing.Size(170, 21);
             // txtDepositInvRefNo
             this.txtDepositInvRefNo.Location = new System.Drawing.Point(133, 8);
+            this.txtDepositInvRefNo.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblBookingsBindingSource, "DepositInvRefNo", true));
             this.txtDepositInvRefNo.Name = "txtDepositInvRefNo";
             this.txtDepositInvRefNo.Size = new System.Drawing.Size(170, 21);
             // tabBookingHistory
@@ -1430,7 +1432,6 @@ namespace VELVATO
             this.IsMoneyToAgents,
             this.IsMoneyToMainProvs,
             this.MainProvidersRefNo});
-            this.tblBookingDetailsDataGridView.DataSource = this.tblExtrasBindingSource;
             this.tblBookingDetailsDataGridView.Location = new System.Drawing.Point(8, 33);
             this.tblBookingDetailsDataGridView.Name = "tblBookingDetailsDataGridView";
             this.tblBookingDetailsDataGridView.Size = new System.Drawing.Size(914, 200);
@@ -1685,6 +1686,7 @@ namespace VELVATO
             this.bookingStatusLabel.AutoSize = true;
             // cmbStatus
             this.cmbStatus.Location = new System.Drawing.Point(214, 8);
+            this.cmbStatus.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblBookingsBindingSource, "BookingStatus", true));
             this.cmbStatus.Items.AddRange(new object[] {
             "Provisional Booking",
             "Deposit Received",

@@ -103,7 +103,6 @@ namespace VELVATO
             Column("Total", "Total");
             Column("Vat", "VAT");
             Column("NetAmount", "Net Amount");
-            this.tblInvoiceDetailsDataGridView.DataSource = this.tblInvoiceDetailsBindingSource;
             this.tblInvoiceDetailsDataGridView.AllowUserToAddRows = true;
             this.txtNetAmount = Field("Net Amount", "txtNetAmount", 390, 355);
             this.btnIssue = FormLayout.Button(this, "btnIssue", "&Issue", 15, 450, this.btnIssue_Click);

@@ -55,6 +55,7 @@ namespace VELVATO
 
                 tblInvoiceDetailsBindingSource.Filter = "InvoiceNo='" + InvoiceNo.Replace("'", "''") + "'";
                 tblInvoiceDetailsTableAdapter.Fill(dB.tblInvoiceDetails);
+                tblInvoiceDetailsDataGridView.DataSource = tblInvoiceDetailsBindingSource; // bound once filled: Mono's grid takes the fill's reset for a row the user adds
                 ShowTotal();
             }
             catch (Exception ex)

@@ -78,7 +78,8 @@ SELECT e.ID, @BookingRefNo AS RefNo, e.ExtraName, e.ExtraDesc, e.ExtraName AS It
     COALESCE(d.Quantity, 0) AS Quantity, COALESCE(d.Quantity, 0) AS BookingQty, e.SetAmountFee,
     COALESCE(d.SellPricePrice, e.SetAmountFee) AS SellPricePrice, COALESCE(d.Vat, 0) AS Vat, CASE WHEN d.IsSurcharge = 'Y' THEN d.SellPricePrice ELSE 0 END AS Surcharge,
     e.IsHolidayCost, e.IsSurcharge, COALESCE(d.HiddenExtra, 'N') AS HiddenExtra,
-    CASE WHEN d.ID IS NULL THEN 0 ELSE 1 END AS Include, COALESCE(d.AdditionalDiscount, 0) AS AdditionalDiscount
+    CASE WHEN d.ID IS NULL THEN 0 ELSE 1 END AS Include, COALESCE(d.AdditionalDiscount, 0) AS AdditionalDiscount, e.IsVAT, e.IsDefault, e.PerNightFee, e.PerWeekFee,
+    e.PercentOfHolidayFee, e.IsMoneyToHMakerDep, e.IsMoneyToOwnerComm, e.IsMoneyToOwnerNoComm, e.IsMoneyToMainProv, e.IsMoneyToAgent, e.MainProviderRefNo
 FROM tblExtras e
     LEFT JOIN tblBookingDetails d ON d.BookingRefNo = @BookingRefNo AND d.LineType = 'Extra' AND d.ItemDescription = e.ExtraName
 WHERE e.PropertyRefNo = @PropertyRefNo OR e.PropertyRefNo IS NULL OR e.PropertyRefNo = ''
@@ -443,7 +444,7 @@ AS
 SELECT e.ID, e.ExtraName, e.ExtraDesc, e.SetAmountFee, e.PerNightFee, e.PerWeekFee, e.PercentOfHolidayFee, e.VAT, e.IsDefault, e.IsHolidayCost,
     e.IsSurcharge, e.IsMoneyToAgent, e.IsMoneyToHMakerDep, e.IsMoneyToMainProv, e.IsMoneyToOwnerComm, e.IsMoneyToOwnerNoComm,
     e.MainProviderRefNo, m.CompanyName AS MainProvName, e.MoneyNotes
-FROM tblExtras e LEFT JOIN tblMaintenanceProviders m ON m.RefNo = e.MainProviderRefNo
+FROM tblExtraSystemSettings e LEFT JOIN tblMaintenanceProviders m ON m.RefNo = e.MainProviderRefNo
 WHERE (@ExtraName IS NULL OR @ExtraName = '' OR e.ExtraName LIKE REPLACE('%{1}%', '{1}', COALESCE(@ExtraName, ''))) AND (@ExtraDesc IS NULL OR @ExtraDesc = '' OR e.ExtraDesc LIKE REPLACE('%{1}%', '{1}', COALESCE(@ExtraDesc, '')))
     AND (CASE WHEN @SetAmountFee IS NULL OR @SetAmountFee = '' THEN 1 WHEN e.SetAmountFee = @SetAmountFee THEN 1 ELSE 0 END) = 1
     AND (CASE WHEN @PerNightFee IS NULL OR @PerNightFee = '' THEN 1 WHEN e.PerNightFee = @PerNightFee THEN 1 ELSE 0 END) = 1
@@ -704,7 +705,7 @@ SELECT MIN(p.PropName) FROM tblProperties p WHERE p.RefNo = @PropertyRefNo
 GO /* Run upto this */
 CREATE PROCEDURE GetPropertyNote1 @PropertyRefNo varchar(50)
 AS
-SELECT MIN(p.Note1) FROM tblProperties p WHERE p.RefNo = @PropertyRefNo
+SELECT COALESCE(MIN(p.Note1), '') FROM tblProperties p WHERE p.RefNo = @PropertyRefNo
 GO /* Run upto this */
 CREATE PROCEDURE CheckBookingEvents
 AS
@@ -769,8 +770,8 @@ VALUES (@BookingRefNo, 'SURCHARGE', REPLACE('Card Surcharge ({1})', '{1}', COALE
 GO /* Run upto this */
 CREATE PROCEDURE SaveBookingFee @BookingRefNo varchar(50)
 AS
-INSERT INTO tblBookingDetails (BookingRefNo, LineItem, ItemDescription, SellPricePrice, Quantity, LineType, LineUOM, Vat, HiddenExtra, CreatedDate)
-SELECT b.RefNo, '1', 'Rent', COALESCE((SELECT SUM(bp.Price) FROM tblProperties p JOIN tblBandPrices bp ON bp.BandID = p.PriceBand WHERE p.RefNo = b.PropertyRefNo AND bp.DateFrom >= b.BookingFrom AND bp.DateFrom < b.BookingTo), 0), 1, 'RENT', 'All', 0, '', GETDATE()
+INSERT INTO tblBookingDetails (BookingRefNo, LineItem, ItemDescription, SellPricePrice, Quantity, LineType, LineUOM, Vat, HiddenExtra, Status, CreatedDate)
+SELECT b.RefNo, '1', 'Rent', COALESCE((SELECT SUM(bp.Price) FROM tblProperties p JOIN tblBandPrices bp ON bp.BandID = p.PriceBand WHERE p.RefNo = b.PropertyRefNo AND bp.DateFrom >= b.BookingFrom AND bp.DateFrom < b.BookingTo), 0), 1, 'RENT', 'All', 0, '', 'Active', GETDATE()
 FROM tblBookings b WHERE b.RefNo = @BookingRefNo
 GO /* Run upto this */
 CREATE PROCEDURE SaveTempBookingFee @BookingRefNo varchar(50)
