@@ -295,16 +295,18 @@ public class PropertyJobTests : IDisposable
         Assert.Equal("Availability information saved successfully.", Screens.Messages.Last());
     }
 
-    /// <summary>An extra chosen from those of other properties, added on P1's extras tab: one kind of amount only.</summary>
+    /// <summary>Two extras chosen from those of other properties, added on one visit to P1's extras tab: one kind of amount only.</summary>
     [Fact]
     public void ExtraChosenAndAddedToProperty()
     {
         Fresh();
         Property();
-        TestKit.Exec("INSERT INTO tblExtras (ID, PropertyRefNo, ExtraName, ExtraDesc, SetAmountFee, PerNightFee, PerWeekFee, PercentOfHolidayFee, VAT, IsDefault, IsSurcharge, IsHolidayCost, IsMoneyToOwnerComm, IsMoneyToOwnerNoComm, IsMoneyToAgent, IsMoneyToMainProv, IsMoneyToHMakerDep) VALUES ('X0', 'P0', 'Linen', 'Bed linen', 25, 0, 0, 0, 'N', 'N', 'N', 'N', 'N', 'N', 'Y', 'N', 'N')");
+        foreach (string extra in new[] { "'X0', 'P0', 'Linen', 'Bed linen'", "'X1', 'P0', 'Towels', 'Bath towels'" })
+            TestKit.Exec("INSERT INTO tblExtras (ID, PropertyRefNo, ExtraName, ExtraDesc, SetAmountFee, PerNightFee, PerWeekFee, PercentOfHolidayFee, VAT, IsDefault, IsSurcharge, IsHolidayCost, IsMoneyToOwnerComm, IsMoneyToOwnerNoComm, IsMoneyToAgent, IsMoneyToMainProv, IsMoneyToHMakerDep) VALUES (" + extra + ", 25, 0, 0, 0, 'N', 'N', 'N', 'N', 'N', 'N', 'Y', 'N', 'N')");
         var form = Screens.Open(new FormPropertyViewEdit("P1"));
         Screens.Run(() => { Find<TabControl>(form, "flatTabPropertyViewEdit").SelectedIndex = 7; Application.DoEvents(); });
-        Dialogs(f => { if (f is FormSearchExtra) Pick(f, "dgvSearchExtra", 0, 1); });
+        int chosen = 0;
+        Dialogs(f => { if (f is FormSearchExtra) Pick(f, "dgvSearchExtra", chosen, 1); });
         Screens.Click(form, "btnSearchExtra");
         Assert.Equal("25.00", Find<TextBox>(form, "txtSetAmount").Text);
         Find<TextBox>(form, "txtQuantity").Text = "1.00";
@@ -313,8 +315,33 @@ public class PropertyJobTests : IDisposable
         Assert.Equal("Please enter amount in a single type of amount.", Screens.Messages.Last());
         Find<TextBox>(form, "txtPerNight").Text = "0.00";
         Screens.Click(form, "btnAddExtra");
+        chosen = 1;
+        Screens.Click(form, "btnSearchExtra");
+        Find<TextBox>(form, "txtQuantity").Text = "2.00";
+        Screens.Click(form, "btnAddExtra");
         Screens.Click(form, "btnSave");
-        Assert.Equal("Property information saved successfully.", Screens.Messages.Last());
+        Assert.Equal(new[] { "Please enter amount in a single type of amount.", "Property information saved successfully." }, Screens.Messages);
         Assert.Equal("Bed linen|25|Y", Row("SELECT ExtraDesc, SetAmountFee, IsMoneyToAgent FROM tblExtras WHERE PropertyRefNo = 'P1' AND ExtraName = 'Linen'"));
+        Assert.Equal("Bath towels|2", Row("SELECT ExtraDesc, CAST(Quantity AS INT) FROM tblExtras WHERE PropertyRefNo = 'P1' AND ExtraName = 'Towels'"));
+    }
+
+    /// <summary>Two maintenance companies chosen and added on P1's maintenance tab, then saved.</summary>
+    [Fact]
+    public void MaintenanceCompaniesAddedToProperty()
+    {
+        Fresh();
+        Property();
+        TestKit.Exec("INSERT INTO tblMaintenanceProviders (RefNo, CompanyName, TradeSpecialty, Status) VALUES ('M1', 'Pipes Ltd', 'Plumbing', 'Active'), ('M2', 'Sparks Ltd', 'Electrics', 'Active')");
+        var form = Screens.Open(new FormPropertyViewEdit("P1"));
+        Screens.Run(() => { Find<TabControl>(form, "flatTabPropertyViewEdit").SelectedTab = Find<TabPage>(form, "tabPageMaintenance"); Application.DoEvents(); });
+        foreach (string company in new[] { "Pipes", "Sparks" })
+        {
+            Dialogs(f => { if (f is FormSearchMaintenanceProvider) { Find<TextBox>(f, "txtSearch").Text = company; OwnerJobTests.PickRow(f, "grdProviders"); Find<Button>(f, "btnSelect").PerformClick(); } });
+            Screens.Click(form, "btnSelectMaintenanceProvider1");
+            Screens.Click(form, "btnAddMaintenance");
+        }
+        Screens.Click(form, "btnSave");
+        Assert.Equal(new[] { "Property information saved successfully." }, Screens.Messages);
+        Assert.Equal("M1 Pipes Ltd Plumbing,M2 Sparks Ltd Electrics", TestDb.Scalar("SELECT GROUP_CONCAT(x) FROM (SELECT MainProvRefNo || ' ' || CompanyName || ' ' || Trade AS x FROM tblPropertyMaintenance WHERE PropertyRefNo = 'P1' ORDER BY MainProvRefNo)"));
     }
 }

@@ -105,4 +105,25 @@ public class SettingsJobTests
         settings.Dispose();
         Assert.Equal(new[] { "Please enter % Deposit Or Fixed Amount." }, Screens.Messages);
     }
+
+    /// <summary>Two extras added on one visit to the settings' extras tab, then saved.</summary>
+    [Fact]
+    public void ExtrasAddedAndSaved()
+    {
+        Fresh();
+        var settings = OpenSettings();
+        OwnerJobTests.Tab(settings, "tblSystemSettings", "tabPageExtra");
+        foreach (string name in new[] { "Linen", "Towels" })
+        {
+            Screens.Find<TextBox>(settings, "txtExtraName").Text = name;
+            Screens.Find<TextBox>(settings, "txtDescription").Text = name + " pack";
+            Screens.Find<TextBox>(settings, "txtSetAmount").Text = "25.00";
+            Screens.Find<RadioButton>(settings, "rdbAgent").Checked = true;
+            Screens.Click(settings, "btnAddExtra");
+        }
+        Screens.Click(settings, "btnSave");
+        settings.Dispose();
+        Assert.Equal(new[] { "Saved." }, Screens.Messages);
+        Assert.Equal("Linen pack,Towels pack", TestDb.Scalar("SELECT GROUP_CONCAT(ExtraDesc) FROM (SELECT ExtraDesc FROM tblExtraSystemSettings WHERE IsMoneyToAgent = 'Y' ORDER BY ExtraName)"));
+    }
 }

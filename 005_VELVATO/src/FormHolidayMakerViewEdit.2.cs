@@ -437,9 +437,9 @@ namespace VELVATO
                         return;
                     }
                 }
-		        tblAdditionalPartyMemberBindingSource.AddNew();
+		        DataRowView added = (DataRowView)tblAdditionalPartyMemberBindingSource.AddNew();
 		        DataGridViewRow dr;
-		        dr = tblAdditionalPartyMemberDataGridView.Rows[tblAdditionalPartyMemberDataGridView.Rows.Count - 1];
+		        dr = tblAdditionalPartyMemberDataGridView.Rows[tblAdditionalPartyMemberBindingSource.IndexOf(added)];
 		        dr.Cells[0].Value = Guid.NewGuid();
 		        dr.Cells[1].Value = refNoTextBox.Text;
 		        dr.Cells[2].Value = nameTextBox.Text;
@@ -464,7 +464,8 @@ namespace VELVATO
                 {
                     Log.Error(e1.ToString());
                 }
-		        tblAdditionalPartyMemberBindingSource.EndEdit();
+		        added.EndEdit(); // the new guest into the table, whichever row the list has current
+		        tblAdditionalPartyMemberBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
 		        nameTextBox.Text = "";
 		        addressL1TextBox.Text = "";
 		        addressL2TextBox.Text = "";

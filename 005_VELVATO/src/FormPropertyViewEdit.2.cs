@@ -97,7 +97,6 @@ namespace VELVATO
                 tblUploadsBindingSource.EndEdit();
                 tblKeysBindingSource.EndEdit();
                 tblExtrasBindingSource.EndEdit();
-                tblExtrasBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
                 tblPropertyMaintenanceBindingSource.EndEdit();
 
                 DataRow[] dr1 = dB.tblProperties.Select("RefNo='" + RefNo + "'");

@@ -90,9 +90,9 @@ namespace VELVATO
                     MessageBox.Show("Please enter amount in a single type of amount.", "Holiday Manager");
                     return;
                 }
-                this.tblExtrasBindingSource.AddNew();
+                DataRowView added = (DataRowView)this.tblExtrasBindingSource.AddNew();
 
-                DataGridViewRow aRow = this.tblExtrasDataGridView.Rows[this.tblExtrasDataGridView.Rows.Count - 1];
+                DataGridViewRow aRow = this.tblExtrasDataGridView.Rows[this.tblExtrasBindingSource.IndexOf(added)];
                 aRow.Cells[0].Value = Guid.NewGuid();
                 aRow.Cells["extraName"].Value = this.txtExtraName.Text;
                 aRow.Cells["extraDesc"].Value = this.txtDescription.Text;
@@ -289,7 +289,8 @@ namespace VELVATO
                 this.txtDefaultQty.Text = "1.00";
                 this.txtProviderRefno.Text ="";
                
-                this.tblExtrasBindingSource.EndEdit();
+                added.EndEdit(); // the new extra into the table, whichever row the list has current
+                this.tblExtrasBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
             }
             catch (Exception err)
             {

@@ -167,7 +167,7 @@ namespace VELVATO
 
             try
             {
-                tblPropertyMaintenanceBindingSource.AddNew();
+                DataRowView added = (DataRowView)tblPropertyMaintenanceBindingSource.AddNew();
                 tblPropMainDataGridView["IDdataGridView", tblPropMainDataGridView.RowCount - 1].Value = Guid.NewGuid();
                 tblPropMainDataGridView["MainProvRefNo", tblPropMainDataGridView.RowCount - 1].Value = maintenProv1TextBox.Text;
                 tblPropMainDataGridView["PropertyRef", tblPropMainDataGridView.RowCount - 1].Value = refNoTextBox.Text;
@@ -183,7 +183,8 @@ namespace VELVATO
                 txtTrade.Text = "";
                 maintenProvNotes1TextBox.Text = "";
 
-                tblPropertyMaintenanceBindingSource.EndEdit();
+                added.EndEdit(); // the new company into the table, whichever row the list has current
+                tblPropertyMaintenanceBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
 
                 IsDirty = true;
             }

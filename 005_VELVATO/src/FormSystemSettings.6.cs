@@ -731,8 +731,8 @@ namespace VELVATO
                         MessageBox.Show("Please enter amount in a single type of amount.", "Holiday Manager");
                         return;
                     }
-                    tblExtraSystemSettingsBindingSource.AddNew();
-                    DataGridViewRow r = tblExtraSystemSettingsDataGridView.Rows[tblExtraSystemSettingsDataGridView.Rows.Count - 1];
+                    DataRowView added = (DataRowView)tblExtraSystemSettingsBindingSource.AddNew();
+                    DataGridViewRow r = tblExtraSystemSettingsDataGridView.Rows[tblExtraSystemSettingsBindingSource.IndexOf(added)];
                     r.Cells[0].Value = Guid.NewGuid();
                     r.Cells["ExtraName"].Value = txtExtraName.Text;
                     r.Cells["ExtraDesc"].Value = txtDescription.Text;
@@ -824,7 +824,8 @@ namespace VELVATO
                     rdbMaintenanceProvider.Checked = false;
                     txtNotes.Text = "";
                     txtCompanyName.Text = "";
-                    tblExtraSystemSettingsBindingSource.EndEdit();
+                    added.EndEdit(); // the new extra into the table, whichever row the list has current
+                    tblExtraSystemSettingsBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
                     IsDirty = true;
 
                 }
