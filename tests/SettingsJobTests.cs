@@ -38,23 +38,30 @@ public class SettingsJobTests
         users.Dispose();
     }
 
-    static BindingSource Users(FormUsersList users) { return (BindingSource)Screens.Find<DataGridView>(users, "tblUsersDataGridView").DataSource; }
+    /// <summary>Types into a cell of a grid as the user does: the cell made current, edited and left.</summary>
+    internal static void TypeCell(DataGridView grid, int row, string column, string text)
+    {
+        Screens.Run(() => { grid.CurrentCell = grid.Rows[row].Cells[column]; grid.BeginEdit(true); grid.EditingControl.Text = text; grid.EndEdit(); });
+    }
 
     [Fact]
     public void UsersListAddEdit()
     {
         Fresh();
         var users = OpenUsers();
-        var user = (System.Data.DataRowView)Users(users).AddNew();
-        user["LoginName"] = "sam"; user["Password"] = "pw"; user["Email"] = "sam@example.com"; user.EndEdit();
+        var grid = Screens.Find<DataGridView>(users, "tblUsersDataGridView");
+        TypeCell(grid, grid.NewRowIndex, "LoginName", "sam");
+        TypeCell(grid, 1, "Password", "pw");
+        TypeCell(grid, 1, "Email", "sam@example.com");
         SaveUsers(users);
         Assert.Equal(new[] { "Users saved successfully" }, Screens.Messages);
-        Assert.Equal("admin", TestDb.Scalar("SELECT CreatedBy FROM tblUsers WHERE LoginName='sam'"));
+        Assert.Equal("admin pw sam@example.com", TestDb.Scalar("SELECT CreatedBy || ' ' || Password || ' ' || Email FROM tblUsers WHERE LoginName='sam'"));
+        Assert.Equal(2L, TestDb.Scalar("SELECT COUNT(*) FROM tblUsers"));
         users = OpenUsers();
-        var grid = Screens.Find<DataGridView>(users, "tblUsersDataGridView");
-        var sam = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["LoginName"].Value == "sam");
-        Assert.Equal("sam@example.com", sam.Cells["Email"].Value);
-        ((System.Data.DataRowView)sam.DataBoundItem)["Email"] = "sam@example.org";
+        grid = Screens.Find<DataGridView>(users, "tblUsersDataGridView");
+        int sam = grid.Rows.Cast<DataGridViewRow>().Single(r => "sam".Equals(r.Cells["LoginName"].Value)).Index;
+        Assert.Equal("sam@example.com", grid.Rows[sam].Cells["Email"].Value);
+        TypeCell(grid, sam, "Email", "sam@example.org");
         SaveUsers(users);
         Assert.Equal("sam@example.org", TestDb.Scalar("SELECT Email FROM tblUsers WHERE LoginName='sam'"));
         Assert.Equal("admin", TestDb.Scalar("SELECT ModifiedBy FROM tblUsers WHERE LoginName='sam'"));
@@ -65,10 +72,10 @@ public class SettingsJobTests
     {
         Fresh();
         var users = OpenUsers();
-        var user = (System.Data.DataRowView)Users(users).AddNew();
-        user["LoginName"] = " "; user.EndEdit();
+        var grid = Screens.Find<DataGridView>(users, "tblUsersDataGridView");
+        TypeCell(grid, grid.NewRowIndex, "LoginName", " ");
         Screens.Click(users, "btnSave");
-        user.BeginEdit(); user["LoginName"] = "ADMIN"; user.EndEdit();
+        TypeCell(grid, 1, "LoginName", "ADMIN");
         SaveUsers(users);
         Assert.Equal(new[] { "Please enter login name", "You have entered same Login Name, Please enter different Login Name" }, Screens.Messages);
         Assert.Equal(1L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM tblUsers")));

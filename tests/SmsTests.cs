@@ -73,6 +73,35 @@ public class SmsTests : IDisposable
         launcher.Dispose();
     }
 
+    /// <summary>On a database without providers, the provider's account typed into the settings' provider list is saved as
+    /// the default, and an SMS goes through it.</summary>
+    [Fact]
+    public void ProviderTypedIntoTheSettingsListIsSavedAndSendsTheSms()
+    {
+        TestKit.Exec("DELETE FROM tblSmsProvider");
+        var main = Screens.Open(new FormMain());
+        Screens.Click(main, "btnSystemSettings");
+        main.Dispose();
+        var settings = Application.OpenForms.OfType<FormSystemSettings>().Last();
+        Screens.Dialog = f =>
+        {
+            var grid = Screens.Find<DataGridView>(f, "grdProviders");
+            SettingsJobTests.TypeCell(grid, grid.NewRowIndex, "ProviderName", "DYNMARK");
+            foreach (var cell in new[] { new[] { "UserName", "agency" }, new[] { "Password", "secret" }, new[] { "MobilePhone", "07700 900001" } })
+                SettingsJobTests.TypeCell(grid, 0, cell[0], cell[1]);
+            Screens.Click(f, "btnSelect");
+        };
+        try { Screens.Click(settings, "btnSetupProvider"); }
+        finally { Screens.Dialog = null; }
+        Assert.Equal("DYNMARK", Screens.Find<TextBox>(settings, "txtCurrentProvider").Text);
+        settings.Dispose();
+        Assert.Empty(Screens.Messages);
+        Assert.Equal("agency 1", TestDb.Scalar("SELECT UserName || ' ' || IsDefaultProvider FROM tblSmsProvider WHERE ProviderName = 'DYNMARK'"));
+
+        Assert.Equal(1, MergeCodes.SendSms("DYNMARK", "07700 900123,Hello"));
+        Assert.Contains("\"Text\": \"Hello\"", Kept());
+    }
+
     [Fact]
     public void EachEntryIsSentToItsNumberWithItsWholeText()
     {

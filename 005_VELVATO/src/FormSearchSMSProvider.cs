@@ -40,6 +40,8 @@ namespace VELVATO
                 Log.Error(ex.ToString());
                 MessageBox.Show("Data was not loaded.", "Holiday Manager");
             }
+            Providers.ProviderNameColumn.DefaultValue = "";
+            Providers.RowChanged += (s, e) => { if (e.Action == DataRowAction.Add && e.Row["ProviderName"].ToString() == "") Providers.Rows.Remove(e.Row); }; // Mono's grid, entering its new row, adds two and commits the first one empty: drop that one
             grdProviders.DataSource = Providers;
         }
 

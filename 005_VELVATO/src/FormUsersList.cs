@@ -37,7 +37,7 @@ namespace VELVATO
             try
             {
                 tblUsersTableAdapter.Fill(dB.tblUsers);
-                tblUsersBindingSource.Sort = "LoginName";
+                if (!IsEdit) tblUsersBindingSource.Sort = "LoginName"; // not while rows are added: Mono's grid then loses rows of a sorted list
             }
             catch (Exception ex)
             {
@@ -56,6 +56,13 @@ namespace VELVATO
         {
             e.Row["CreatedBy"] = Program.UserID;
             e.Row["CreatedDate"] = DateTime.Now;
+            e.Row["LoginName"] = "";
+        }
+
+        private void tblUsers_RowChanged(object sender, DataRowChangeEventArgs e)
+        {
+            // Mono's grid, entering its new row, adds two and commits the first one empty: drop that one
+            if (e.Action == DataRowAction.Add && e.Row["LoginName"].ToString() == "") dB.tblUsers.Rows.Remove(e.Row);
         }
 
         private void btnSave_Click(object sender, EventArgs e)
