@@ -325,6 +325,25 @@ public class PropertyJobTests : IDisposable
         Assert.Equal("Bath towels|2", Row("SELECT ExtraDesc, CAST(Quantity AS INT) FROM tblExtras WHERE PropertyRefNo = 'P1' AND ExtraName = 'Towels'"));
     }
 
+    /// <summary>Two keys added on one visit to P1's keys tab, then saved.</summary>
+    [Fact]
+    public void KeysAddedToProperty()
+    {
+        Fresh();
+        Property();
+        var form = Screens.Open(new FormPropertyViewEdit("P1"));
+        Screens.Run(() => { Find<TabControl>(form, "flatTabPropertyViewEdit").SelectedTab = Find<TabPage>(form, "tabPageKeys"); Application.DoEvents(); });
+        foreach (string key in new[] { "Front", "Back" })
+        {
+            foreach (string box in new[] { "txtKeyName", "txtKeyDescription", "txtKeyLocation", "txtKeyNotes" }) Find<TextBox>(form, box).Text = key;
+            Find<ComboBox>(form, "cmbKeyStatus").SelectedIndex = 2;
+            Screens.Click(form, "btnkeyAdd");
+        }
+        Screens.Click(form, "btnSave");
+        Assert.Equal(new[] { "Property information saved successfully." }, Screens.Messages);
+        Assert.Equal("Back Office,Front Office", TestDb.Scalar("SELECT GROUP_CONCAT(x) FROM (SELECT KeyName || ' ' || Status AS x FROM tblKeys WHERE PropertyRefNo = 'P1' ORDER BY KeyName)"));
+    }
+
     /// <summary>Two maintenance companies chosen and added on P1's maintenance tab, then saved.</summary>
     [Fact]
     public void MaintenanceCompaniesAddedToProperty()

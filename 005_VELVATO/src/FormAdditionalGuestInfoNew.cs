@@ -104,8 +104,8 @@ namespace VELVATO
                     }
                 }
 
-                this.tblAdditionalPartyMemberBindingSource.AddNew();
-                DataGridViewRow row = tblAdditionalPartyMemberDataGridView.Rows[tblAdditionalPartyMemberDataGridView.Rows.Count - 1];
+                DataRowView added = (DataRowView)this.tblAdditionalPartyMemberBindingSource.AddNew();
+                DataGridViewRow row = tblAdditionalPartyMemberDataGridView.Rows[this.tblAdditionalPartyMemberBindingSource.IndexOf(added)];
                 row.Cells["ID"].Value = Guid.NewGuid();
                 row.Cells["RefNo"].Value = txtHolidayMakerRefNo.Text;
                 row.Cells["Name"].Value = txtName.Text;
@@ -126,7 +126,7 @@ namespace VELVATO
                 row.Cells["MobTel"].Value = txtMobile.Text;
                 row.Cells["CarReg"].Value = txtCarReg.Text;
 
-                this.tblAdditionalPartyMemberBindingSource.EndEdit();
+                added.EndEdit(); // the new row into the table, whichever row the list has current
                 this.tblAdditionalPartyMemberTableAdapter.Update(this.dB.tblAdditionalPartyMember);
                 this.tblAdditionalPartyMemberBindingSource.ResetBindings(false);
                 txtName.Text = "";

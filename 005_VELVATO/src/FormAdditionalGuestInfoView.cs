@@ -81,8 +81,8 @@ namespace VELVATO
                     }
                 }
             
-                tblAdditionalPartyMemberBindingSource.AddNew();
-                DataGridViewRow dataGridViewRow = tblAdditionalPartyMemberDataGridView.Rows[tblAdditionalPartyMemberDataGridView.Rows.Count - 1];                
+                DataRowView added = (DataRowView)tblAdditionalPartyMemberBindingSource.AddNew();
+                DataGridViewRow dataGridViewRow = tblAdditionalPartyMemberDataGridView.Rows[tblAdditionalPartyMemberBindingSource.IndexOf(added)];                
                 dataGridViewRow.Cells["ID"].Value = Guid.NewGuid();
                 dataGridViewRow.Cells["RefNo"].Value = txtHolidayMakerRefNo.Text;
                 dataGridViewRow.Cells["ColumnName"].Value = txtName.Text;
@@ -101,7 +101,7 @@ namespace VELVATO
                 dataGridViewRow.Cells["Email"].Value = txtEmail.Text;
                 dataGridViewRow.Cells["MobTel"].Value = txtMobile.Text;
                 dataGridViewRow.Cells["CarReg"].Value = txtCarReg.Text;          
-                tblAdditionalPartyMemberBindingSource.EndEdit();
+                added.EndEdit(); // the new row into the table, whichever row the list has current
                 tblAdditionalPartyMemberTableAdapter.Update(dB.tblAdditionalPartyMember);
                 txtName.Text = "";
                 dtpDOB.Value = DateTime.Today;

@@ -434,8 +434,8 @@ namespace VELVATO
                 }
                 else
                 {
-                    this.tblUploadsBindingSource.AddNew();
-                    DataGridViewRow newdate = this.tblUploadsDataGridView.Rows[this.tblUploadsDataGridView.Rows.Count - 1];
+                    DataRowView added = (DataRowView)this.tblUploadsBindingSource.AddNew();
+                    DataGridViewRow newdate = this.tblUploadsDataGridView.Rows[this.tblUploadsBindingSource.IndexOf(added)];
                     newdate.Cells[0].Value = Guid.NewGuid();
                     newdate.Cells[1].Value = "Auto";
                     newdate.Cells[2].Value = this.txtDocumentName.Text;
@@ -444,7 +444,8 @@ namespace VELVATO
                     txtDocumentLocation.Text = "";
                     txtDocumentName.Text = "";
                     txtAdditionalNotes.Text = "";
-                    this.tblUploadsBindingSource.EndEdit();
+                    added.EndEdit(); // the new row into the table, whichever row the list has current
+                    this.tblUploadsBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
                     IsDirty = false;
                 }
             }

@@ -387,9 +387,9 @@ namespace VELVATO
                     return;
                 }
 
-                tblUploadsBindingSource.AddNew();
+                DataRowView added = (DataRowView)tblUploadsBindingSource.AddNew();
 
-                DataGridViewRow row = this.tblUploadsDataGridView.Rows[this.tblUploadsDataGridView.Rows.Count - 1];
+                DataGridViewRow row = this.tblUploadsDataGridView.Rows[tblUploadsBindingSource.IndexOf(added)];
                 row.Cells[0].Value = Guid.NewGuid();
                 row.Cells[1].Value = this.refNoTextBox.Text;
                 row.Cells[2].Value = txtDocumentName.Text;
@@ -401,7 +401,8 @@ namespace VELVATO
                 txtDocumentLocation.Text = "";
                 txtDocumentName.Text = "";
                 txtAdditionalNotes.Text = "";
-                tblUploadsBindingSource.EndEdit();
+                added.EndEdit(); // the new row into the table, whichever row the list has current
+                tblUploadsBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
                 IsDirty = false;
             }
             catch (Exception err)

@@ -147,10 +147,9 @@ namespace VELVATO
                 }
                 else
                 {
-                    // AddNew appends a row, and the code treats the grid's last row as that new
-                    // row when filling its cells by position.
-                    tblUploadsBindingSource.AddNew();
-                    DataGridViewRow _row = tblUploadsDataGridView.Rows[tblUploadsDataGridView.Rows.Count - 1];
+                    // AddNew appends a row, and the code fills that row's grid cells by position.
+                    DataRowView added = (DataRowView)tblUploadsBindingSource.AddNew();
+                    DataGridViewRow _row = tblUploadsDataGridView.Rows[tblUploadsBindingSource.IndexOf(added)];
                     // Cell positions are ID, owner reference, upload name, stored location, user
                     // and time; clicking cell 2 later opens the file stored in cell 3.
                     _row.Cells[0].Value = Guid.NewGuid();
@@ -165,8 +164,8 @@ namespace VELVATO
                     txtDocumentLocation.Text = "";
                     txtDocumentName.Text = "";
                     txtAdditionalNotes.Text = "";
-                    // EndEdit commits the new row to the binding source's data table.
-                    tblUploadsBindingSource.EndEdit();
+                    added.EndEdit(); // the new row into the table, whichever row the list has current
+                    tblUploadsBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
                     IsDirty = false;
                 }
             }
@@ -544,7 +543,7 @@ namespace VELVATO
                 {
                     // After AddNew the last grid row is filled by column name with a new ID, the
                     // provider reference, this owner's reference, company name, trade and notes.
-                    tblPropertyMaintenanceBindingSource.AddNew();
+                    DataRowView added = (DataRowView)tblPropertyMaintenanceBindingSource.AddNew();
 
                     tblPropMainDataGridView["ID", tblPropMainDataGridView.RowCount - 1].Value = Guid.NewGuid();
                     tblPropMainDataGridView["MainProvRefNo", tblPropMainDataGridView.RowCount - 1].Value = maintenProv1TextBox.Text;
@@ -556,8 +555,8 @@ namespace VELVATO
                     maintenProvName1TextBox.Text = "";
                     txtTrade.Text = "";
                     maintenProvNotes1TextBox.Text = "";
-                    // EndEdit commits the new link row to the binding source.
-                    tblPropertyMaintenanceBindingSource.EndEdit();
+                    added.EndEdit(); // the new row into the table, whichever row the list has current
+                    tblPropertyMaintenanceBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
                     IsDirty = false;
                 }
                 catch (Exception ex)

@@ -45,9 +45,9 @@ namespace VELVATO
                     return;
                 }
 
-                tblImagesBindingSource.AddNew();
+                DataRowView added = (DataRowView)tblImagesBindingSource.AddNew();
 
-                var dgvRow = tblImagesDataGridView.Rows[tblImagesDataGridView.Rows.Count - 1];
+                var dgvRow = tblImagesDataGridView.Rows[tblImagesBindingSource.IndexOf(added)];
                 dgvRow.Cells[0].Value = Guid.NewGuid();
                 dgvRow.Cells[1].Value = "Auto";
                 dgvRow.Cells[2].Value = txtImageName.Text;
@@ -60,7 +60,8 @@ namespace VELVATO
                 txtImageName.Text = "";
                 isMarketingCheckBox.Checked = false;
                 chkDefaultMarketing.Checked = false;
-                tblImagesBindingSource.EndEdit();
+                added.EndEdit(); // the new row into the table, whichever row the list has current
+                tblImagesBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
                 IsDirty = false;
                 imgNo++;
             }
@@ -118,9 +119,9 @@ namespace VELVATO
                     return;
                 }
 
-                tblUploadsBindingSource.AddNew();
+                DataRowView added = (DataRowView)tblUploadsBindingSource.AddNew();
                 
-                var dgvRow = tblUploadsDataGridView.Rows[tblUploadsDataGridView.Rows.Count - 1];
+                var dgvRow = tblUploadsDataGridView.Rows[tblUploadsBindingSource.IndexOf(added)];
                 dgvRow.Cells[0].Value = Guid.NewGuid();
                 dgvRow.Cells[1].Value = "Auto";
                 dgvRow.Cells[2].Value = txtDocumentName.Text;
@@ -131,7 +132,8 @@ namespace VELVATO
                 txtDocumentName.Text = "";
                 txtAdditionalNotes.Text = "";
 
-                tblUploadsBindingSource.EndEdit();
+                added.EndEdit(); // the new row into the table, whichever row the list has current
+                tblUploadsBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
                 IsDirty = false;
             }
             catch (Exception exception)
@@ -179,9 +181,9 @@ namespace VELVATO
                     MessageBox.Show("Please Enter Notes", "Holiday Manager");
                     return;
                 }
-                tblKeysBindingSource.AddNew();
+                DataRowView added = (DataRowView)tblKeysBindingSource.AddNew();
 
-                var dgvRow = tblKeysDataGridView.Rows[tblKeysDataGridView.Rows.Count - 1];
+                var dgvRow = tblKeysDataGridView.Rows[tblKeysBindingSource.IndexOf(added)];
                 dgvRow.Cells[0].Value = Guid.NewGuid();
                 dgvRow.Cells[1].Value = "Auto";
                 dgvRow.Cells[2].Value = txtKeyName.Text;
@@ -199,7 +201,8 @@ namespace VELVATO
                 cmbKeyStatus.SelectedIndex = -1;
                 txtKeyLocation.Text = "";
                 txtKeyNotes.Text = "";
-                tblKeysBindingSource.EndEdit();
+                added.EndEdit(); // the new row into the table, whichever row the list has current
+                tblKeysBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
                 IsDirty = false;
             }
             catch (Exception exception)
@@ -325,9 +328,9 @@ namespace VELVATO
                     return;
                 }
 
-                tblExtrasBindingSource.AddNew();
+                DataRowView added = (DataRowView)tblExtrasBindingSource.AddNew();
 
-                var dgvRow = tblExtrasDataGridView.Rows[tblExtrasDataGridView.Rows.Count - 1];
+                var dgvRow = tblExtrasDataGridView.Rows[tblExtrasBindingSource.IndexOf(added)];
                 dgvRow.Cells[0].Value = Guid.NewGuid();
                 dgvRow.Cells["extraName"].Value = txtExtraName.Text;
                 dgvRow.Cells["extraDesc"].Value = txtDescription.Text;
@@ -397,7 +400,8 @@ namespace VELVATO
                 txtProviderName.Text = "";
                 txtQuantity.Text = "0.00";
                 txtProviderRefno.Text = "";
-                tblExtrasBindingSource.EndEdit();
+                added.EndEdit(); // the new row into the table, whichever row the list has current
+                tblExtrasBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
                 tblExtrasBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
             }
             catch (Exception exception)

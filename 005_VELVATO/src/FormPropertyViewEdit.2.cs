@@ -658,8 +658,8 @@ namespace VELVATO
                     propertyImageNo = dr["PropertyImage"].ToString();
                 }
 
-                this.tblImagesBindingSource.AddNew();
-                DataGridViewRow dr1 = this.tblImagesDataGridView.Rows[this.tblImagesDataGridView.Rows.Count - 1];
+                DataRowView added = (DataRowView)this.tblImagesBindingSource.AddNew();
+                DataGridViewRow dr1 = this.tblImagesDataGridView.Rows[this.tblImagesBindingSource.IndexOf(added)];
                 if (!string.IsNullOrEmpty(propertyImageNo))
                 {
                     sortNo = Convert.ToInt32(propertyImageNo);
@@ -678,7 +678,8 @@ namespace VELVATO
                 isMarketingCheckBox.Checked = false;
                 defaultMarketingCheckBox.Checked = false;
 
-                this.tblImagesBindingSource.EndEdit();
+                added.EndEdit(); // the new row into the table, whichever row the list has current
+                this.tblImagesBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
                 IsDirty = false;
             }
             catch (Exception ex)
@@ -710,8 +711,8 @@ namespace VELVATO
                     return;
                 }
 
-                this.tblUploadsBindingSource.AddNew();
-                DataGridViewRow dr1 = this.tblUploadsDataGridView.Rows[this.tblUploadsDataGridView.Rows.Count - 1];
+                DataRowView added = (DataRowView)this.tblUploadsBindingSource.AddNew();
+                DataGridViewRow dr1 = this.tblUploadsDataGridView.Rows[this.tblUploadsBindingSource.IndexOf(added)];
                 dr1.Cells[0].Value = Guid.NewGuid();
                 dr1.Cells[1].Value = this.refNoTextBox.Text;
                 dr1.Cells[2].Value = this.txtDocumentName.Text;
@@ -722,7 +723,8 @@ namespace VELVATO
                 txtDocumentLocation.Text = "";
                 txtDocumentName.Text = "";
                 txtAdditionalNotes.Text = "";
-                this.tblUploadsBindingSource.EndEdit();
+                added.EndEdit(); // the new row into the table, whichever row the list has current
+                this.tblUploadsBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
                 IsDirty = false;
             }
             catch (Exception ex)
@@ -781,8 +783,8 @@ namespace VELVATO
                     return;
                 }
 
-                this.tblKeysBindingSource.AddNew();
-                DataGridViewRow dr1 = this.tblKeysDataGridView.Rows[this.tblKeysDataGridView.Rows.Count - 1];
+                DataRowView added = (DataRowView)this.tblKeysBindingSource.AddNew();
+                DataGridViewRow dr1 = this.tblKeysDataGridView.Rows[this.tblKeysBindingSource.IndexOf(added)];
                 dr1.Cells[0].Value = Guid.NewGuid();
                 dr1.Cells[1].Value = this.refNoTextBox.Text;
                 dr1.Cells[2].Value = this.txtKeyName.Text;
@@ -799,7 +801,8 @@ namespace VELVATO
                 cmbKeyStatus.SelectedIndex = -1;
                 txtKeyLocation.Text = "";
                 txtKeyNotes.Text = "";
-                this.tblKeysBindingSource.EndEdit();
+                added.EndEdit(); // the new row into the table, whichever row the list has current
+                this.tblKeysBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
                 IsDirty = false;
             }
             catch (Exception ex)

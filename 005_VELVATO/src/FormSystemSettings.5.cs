@@ -584,13 +584,13 @@ namespace VELVATO
                 return;
             }
 
-            tblEnumCardTypesBindingSource.AddNew();
-            DataGridViewRow row = tblEnumCardTypesDataGridView.Rows[tblEnumCardTypesDataGridView.Rows.Count - 1];
+            DataRowView added = (DataRowView)tblEnumCardTypesBindingSource.AddNew();
+            DataGridViewRow row = tblEnumCardTypesDataGridView.Rows[tblEnumCardTypesBindingSource.IndexOf(added)];
             row.Cells[1].Value = txtCardType.Text;
             row.Cells[2].Value = txtCardPerSurCharge.Text;
             row.Cells[3].Value = txtCardFixedAmount.Text;
 
-            tblEnumCardTypesBindingSource.EndEdit();
+            added.EndEdit(); // the new row into the table, whichever row the list has current
             tblEnumCardTypesTableAdapter.Update(dB.tblEnumCardTypes);
             Program.MBox("Saved Successfully.");
             txtDescription.Text = "";

@@ -70,10 +70,10 @@ namespace VELVATO
                 }
                 if (RowNo == -1)
                 {
-                    tblSystemEventsBindingSource.AddNew();
+                    DataRowView added = (DataRowView)tblSystemEventsBindingSource.AddNew();
 
                     tblSystemEventsDataGridView.Enabled = true;
-                    DataGridViewRow r = tblSystemEventsDataGridView.Rows[tblSystemEventsDataGridView.Rows.Count - 1];
+                    DataGridViewRow r = tblSystemEventsDataGridView.Rows[tblSystemEventsBindingSource.IndexOf(added)];
                     if (cmbSystemEvent.Text == "New Owner")
                     {
                         r.Cells["SystemEvent"].Value = cmbSystemEvent.Text;
@@ -209,7 +209,7 @@ namespace VELVATO
                     r.Cells["SendSms"].Value = chkGenerateSMS.Checked ? SmsIDs : "";
                     r.Cells["TurnOnOff"].Value = "True";
                     this.Validate();
-                    this.tblSystemEventsBindingSource.EndEdit();
+                    added.EndEdit(); // the new row into the table, whichever row the list has current
                     this.tblSystemEventsTableAdapter.Update(dB.tblSystemEvents);
                     this.tblSystemEventsTableAdapter.Fill(dB.tblSystemEvents);
                 }
