@@ -70,10 +70,10 @@ namespace VELVATO
                 }
                 if (RowNo == -1)
                 {
-                    tblSystemEventsBindingSource.AddNew();
+                    DataRowView added = (DataRowView)tblSystemEventsBindingSource.AddNew();
 
                     tblSystemEventsDataGridView.Enabled = true;
-                    DataGridViewRow r = tblSystemEventsDataGridView.Rows[tblSystemEventsDataGridView.Rows.Count - 1];
+                    DataGridViewRow r = tblSystemEventsDataGridView.Rows[tblSystemEventsBindingSource.IndexOf(added)];
                     if (cmbSystemEvent.Text == "New Owner")
                     {
                         r.Cells["SystemEvent"].Value = cmbSystemEvent.Text;
@@ -209,7 +209,7 @@ namespace VELVATO
                     r.Cells["SendSms"].Value = chkGenerateSMS.Checked ? SmsIDs : "";
                     r.Cells["TurnOnOff"].Value = "True";
                     this.Validate();
-                    this.tblSystemEventsBindingSource.EndEdit();
+                    added.EndEdit(); // the new row into the table, whichever row the list has current
                     this.tblSystemEventsTableAdapter.Update(dB.tblSystemEvents);
                     this.tblSystemEventsTableAdapter.Fill(dB.tblSystemEvents);
                 }
@@ -731,8 +731,8 @@ namespace VELVATO
                         MessageBox.Show("Please enter amount in a single type of amount.", "Holiday Manager");
                         return;
                     }
-                    tblExtraSystemSettingsBindingSource.AddNew();
-                    DataGridViewRow r = tblExtraSystemSettingsDataGridView.Rows[tblExtraSystemSettingsDataGridView.Rows.Count - 1];
+                    DataRowView added = (DataRowView)tblExtraSystemSettingsBindingSource.AddNew();
+                    DataGridViewRow r = tblExtraSystemSettingsDataGridView.Rows[tblExtraSystemSettingsBindingSource.IndexOf(added)];
                     r.Cells[0].Value = Guid.NewGuid();
                     r.Cells["ExtraName"].Value = txtExtraName.Text;
                     r.Cells["ExtraDesc"].Value = txtDescription.Text;
@@ -824,7 +824,8 @@ namespace VELVATO
                     rdbMaintenanceProvider.Checked = false;
                     txtNotes.Text = "";
                     txtCompanyName.Text = "";
-                    tblExtraSystemSettingsBindingSource.EndEdit();
+                    added.EndEdit(); // the new extra into the table, whichever row the list has current
+                    tblExtraSystemSettingsBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
                     IsDirty = true;
 
                 }
