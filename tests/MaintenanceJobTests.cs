@@ -22,12 +22,13 @@ public class MaintenanceJobTests
             TestKit.Exec("INSERT INTO tblMaintenanceProviders (RefNo, CompanyName, ContactName, TradeSpecialty, MobileNumber1, Town, Status) VALUES (@p0, 'Drip Ltd', 'Dan', 'Plumber', '07700900000', 'Truro', 'Active')", Company);
     }
 
-    /// <summary>Types into a field and leaves it: its bindings write the value (Mono lacks the form's Validate).</summary>
+    /// <summary>Types into a field (a date ticked first) and leaves it for the next one, as the Tab key does.</summary>
     static void Type(Form form, string name, object value)
     {
         Control c = Screens.Find<Control>(form, name);
+        c.Focus();
         if (c is ComboBox) ((ComboBox)c).SelectedIndex = (int)value; else if (c is DateTimePicker) { ((DateTimePicker)c).Checked = true; ((DateTimePicker)c).Value = (DateTime)value; } else c.Text = (string)value;
-        foreach (Binding b in c.DataBindings) b.WriteValue();
+        form.SelectNextControl(c, true, true, true, true);
     }
 
     static T Opened<T>() where T : Form { return Application.OpenForms.OfType<T>().Last(); }
@@ -68,9 +69,11 @@ public class MaintenanceJobTests
         Form form = Opened<FormMaintenanceCoViewEdit>();
         Assert.Equal("Drip Ltd", Screens.Find<TextBox>(form, "companyNameTextBox").Text);
         Type(form, "contactNameTextBox", "Dora");
+        Type(form, "email1TextBox", "dora@example.com");
+        Screens.Find<RadioButton>(form, "rdbDefaultEmail1").Checked = true;
         Screens.Click(form, "btnSave");
         Assert.Equal(new[] { "Maintenance Provider saved successfully" }, Screens.Messages);
-        Assert.Equal("Dora admin", TestDb.Scalar("SELECT ContactName || ' ' || ModifiedBy FROM tblMaintenanceProviders"));
+        Assert.Equal("Dora admin 1", TestDb.Scalar("SELECT ContactName || ' ' || ModifiedBy || ' ' || DefaultEmail FROM tblMaintenanceProviders"));
         PaymentJobTests.Close(form);
     }
 
@@ -112,8 +115,7 @@ public class MaintenanceJobTests
         Screens.Click(PaymentJobTests.Launcher("SelectViewEditForm"), "btnTask");
         form = Opened<FormTasksViewEdit>();
         Assert.Equal("Fix tap admin", Screens.Find<TextBox>(form, "titleTextBox").Text + " " + Screens.Find<TextBox>(form, "assignedToTextBox").Text);
-        Type(form, "titleTextBox", "Fix hot tap");
-        Type(form, "dueDateDateTimePicker", DateTime.Today.AddDays(4));
+        Type(form, "titleTextBox", "Fix hot tap"); // the due date stays as saved
         Screens.Click(form, "btnSave");
         Assert.Equal("Saved Successfully.", Screens.Messages.Last());
         Assert.Equal("Fix hot tap admin", TestDb.Scalar("SELECT Title || ' ' || ModifiedBy FROM tblTasks WHERE TaskID = '" + taskId + "'"));

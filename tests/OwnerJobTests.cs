@@ -23,12 +23,13 @@ public class OwnerJobTests
         Screens.Dialog = null;
     }
 
-    /// <summary>Types into a box and leaves it (its bindings take the value, as on validation).</summary>
+    /// <summary>Types into a box and leaves it for the next one, as the Tab key does.</summary>
     internal static void Type(Control form, string name, string text)
     {
         var box = Screens.Find<Control>(form, name);
+        box.Focus();
         box.Text = text;
-        foreach (Binding b in box.DataBindings) b.WriteValue();
+        form.SelectNextControl(box, true, true, true, true);
     }
 
     /// <summary>Clicks the content of a grid cell as the user does.</summary>
@@ -123,9 +124,11 @@ public class OwnerJobTests
         var view = OpenOwner("Owen");
         Assert.Equal("Owen", Screens.Find<TextBox>(view, "surnameTextBox").Text);
         Type(view, "townTextBox", "Penzance");
+        Type(view, "homePhoneTextBox", "01872 100200");
+        Screens.Find<RadioButton>(view, "rdbHomePhone").Checked = true;
         Screens.Click(view, "btnSave");
         Assert.Equal(new[] { "Owner information saved successfully" }, Screens.Messages);
-        Assert.Equal("Penzance", TestDb.Scalar("SELECT Town FROM tblOwners WHERE RefNo='O1'"));
+        Assert.Equal("Penzance 1", TestDb.Scalar("SELECT Town || ' ' || ContactNumber FROM tblOwners WHERE RefNo='O1'"));
         Assert.Equal("admin", TestDb.Scalar("SELECT ModifiedBy FROM tblOwners WHERE RefNo='O1'"));
         view.Dispose();
     }
@@ -229,35 +232,38 @@ public class OwnerJobTests
         HolidayMaker("H1");
         var view = OpenHolidayMaker();
         Type(view, "townTextBox", "Looe");
+        Type(view, "email1TextBox", "hugo@example.com");
+        Screens.Find<RadioButton>(view, "rdbDefaultEmail1").Checked = true;
         Tab(view, "flatTabHolydayMakerViewEdit", "tabPageAdditionalPartyMembers");
         Type(view, "nameTextBox", "Ada Hill");
         Screens.Click(view, "btnAdd");
         Tab(view, "flatTabHolydayMakerViewEdit", "tabPagePayment");
-        Screens.Click(view, "btnNewCard");
-        Type(view, "cardNoTextBox", "4111111111111111");
-        Screens.Find<ComboBox>(view, "cardTypeComboBox").SelectedIndex = 0;
-        Type(view, "nameOnCardTextBox", "H HILL");
-        Screens.Find<DateTimePicker>(view, "cardValidToDateTimePicker").Value = DateTime.Today.AddYears(2);
-        Type(view, "securityCodeTextBox", "123");
-        Screens.Find<TextBox>(view, "holidayMakersRefNoTextBox").DataBindings[0].WriteValue(); // the reference "New" put in the box (EndEdit takes it on .NET)
-        Screens.Click(view, "btnNewCard");
-        ((BindingSource)Screens.Find<DataGridView>(view, "tblCardsDataGridView").DataSource).ResetBindings(false); // the grid shows the added card once (as on .NET)
+        foreach (string cardNo in new[] { "4111111111111111", "5500000000000004" }) // two cards on one visit
+        {
+            Screens.Click(view, "btnNewCard");
+            Type(view, "cardNoTextBox", cardNo);
+            Screens.Find<ComboBox>(view, "cardTypeComboBox").SelectedIndex = 0;
+            Type(view, "nameOnCardTextBox", "H HILL");
+            Screens.Find<DateTimePicker>(view, "cardValidToDateTimePicker").Value = DateTime.Today.AddYears(2);
+            Type(view, "securityCodeTextBox", "123");
+            Screens.Click(view, "btnNewCard");
+        }
         Screens.Click(view, "btnSave");
         Assert.Equal(new[] { "Holiday maker information saved successfully." }, Screens.Messages);
-        Assert.Equal("Looe", TestDb.Scalar("SELECT Town FROM tblHolidayMakers WHERE RefNo='H1'"));
+        Assert.Equal("Looe 1 ", TestDb.Scalar("SELECT Town || ' ' || DefaultEmail || ' ' || IFNULL(DOB, '') FROM tblHolidayMakers WHERE RefNo='H1'"));
         Assert.Equal("Ada Hill", TestDb.Scalar("SELECT Name FROM tblAdditionalPartyMember WHERE RefNo='H1'"));
-        string stored = (string)TestDb.Scalar("SELECT CardNo FROM tblCards WHERE HolidayMakersRefNo='H1'");
-        Assert.NotEqual("4111111111111111", stored);
+        string stored = (string)TestDb.Scalar("SELECT group_concat(CardNo, ' ') FROM tblCards WHERE HolidayMakersRefNo='H1'");
+        Assert.DoesNotContain("1111", stored);
         view.Dispose();
         view = OpenHolidayMaker();
         Assert.Equal(1, Screens.Find<DataGridView>(view, "tblAdditionalPartyMemberDataGridView").Rows.Count);
         Tab(view, "flatTabHolydayMakerViewEdit", "tabPagePayment");
-        var card = Screens.Find<DataGridView>(view, "tblCardsDataGridView").Rows[0];
-        Assert.Equal(new object[] { "4111111111111111", "H HILL" }, new[] { card.Cells[0].Value, card.Cells["nameOnCardDataGridViewTextBoxColumn"].Value });
+        var cards = Screens.Find<DataGridView>(view, "tblCardsDataGridView").Rows.Cast<DataGridViewRow>();
+        Assert.Equal(new[] { "4111111111111111 H HILL", "5500000000000004 H HILL" }, cards.Select(r => r.Cells[0].Value + " " + r.Cells["nameOnCardDataGridViewTextBoxColumn"].Value));
         Screens.Messages.Clear();
         Screens.Click(view, "btnSave");
         Assert.Equal(new[] { "Holiday maker information saved successfully." }, Screens.Messages);
-        Assert.Equal(stored, TestDb.Scalar("SELECT CardNo FROM tblCards WHERE HolidayMakersRefNo='H1'"));
+        Assert.Equal(stored, TestDb.Scalar("SELECT group_concat(CardNo, ' ') FROM tblCards WHERE HolidayMakersRefNo='H1'"));
         view.Dispose();
     }
 

@@ -52,7 +52,6 @@ public class PaymentJobTests
     {
         Screens.Click(Launcher("SelectNewForm"), "btnOwnerPayment");
         Form form = Application.OpenForms.OfType<FormPaymentsNew>().Last();
-        foreach (string grid in new[] { "IncomeDataGridView", "ExpenditureDataGridView" }) BindingCompleteOnReset(Screens.Find<DataGridView>(form, grid));
         Screens.Dialog = f => { if (f is FormSearchOwner) Call(f, "dgvSearchOwner_CellContentClick", Screens.Find<DataGridView>(f, "dgvSearchOwner"), new DataGridViewCellEventArgs(0, 0)); };
         Screens.Run(() => Screens.Find<ComboBox>(form, "cmbPaymentTo").SelectedIndex = 5);
         Assert.Equal(new[] { Owner, "1 1" }, new[] { Text(form, "refNoTextBox"), Screens.Find<DataGridView>(form, "IncomeDataGridView").RowCount + " " + Screens.Find<DataGridView>(form, "ExpenditureDataGridView").RowCount });
@@ -66,18 +65,6 @@ public class PaymentJobTests
         FieldInfo kept = program.GetField("m" + name, BindingFlags.Static | BindingFlags.NonPublic);
         if (((Form)kept.GetValue(null))?.IsDisposed == true) kept.SetValue(null, null); // disposed by an earlier test's clean-up: Program makes a new one
         return Screens.Open((Form)program.GetProperty(name, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null));
-    }
-
-    /// <summary>Raises the grid's DataBindingComplete when its list is reset, as the grid does on .NET (Mono's grid does not).</summary>
-    static void BindingCompleteOnReset(DataGridView grid)
-    {
-        ((BindingSource)grid.DataSource).ListChanged += (s, e) => { if (e.ListChangedType == System.ComponentModel.ListChangedType.Reset) typeof(DataGridView).GetMethod("OnDataBindingComplete", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewBindingCompleteEventArgs(e.ListChangedType) }); };
-    }
-
-    /// <summary>Writes the controls' values to the form's binding source, as its EndEdit does on .NET (Mono's does not).</summary>
-    static void WriteBound(Form form, string bindingSource)
-    {
-        foreach (Binding b in ((BindingSource)form.GetType().GetField(bindingSource, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).CurrencyManager.Bindings) b.WriteValue();
     }
 
     internal static object Call(object o, string method, params object[] args)
@@ -103,7 +90,6 @@ public class PaymentJobTests
         Assert.Equal(new[] { "500.00", "100.00", "400.00", "400.00", "Auto" }, totals.Select(n => Text(form, n)));
         Screens.Find<DateTimePicker>(form, "statementDateDateTimePicker").Checked = true;
         Screens.Find<ComboBox>(form, "cmbPaymentMethod").SelectedIndex = 0;
-        WriteBound(form, "tblPaymentStatementsBindingSource");
         Screens.Click(form, "btnUpdate");
 
         Assert.Equal(new[] { "Updated successfully." }, Screens.Messages);

@@ -87,7 +87,7 @@ namespace VELVATO
 				}
 
 				this.Validate();
-				
+				foreach (Binding b in BindingContext[tblHolidayMakersBindingSource].Bindings) if (b.Control is TextBox) b.WriteValue(); // the boxes' values, set by the user or by the screen, as .NET's EndEdit takes them (Mono's takes none)
 				tblHolidayMakersBindingSource.EndEdit();
 				tblUploadsBindingSource.EndEdit();
                 tblAdditionalPartyMemberBindingSource.EndEdit();
@@ -553,8 +553,10 @@ namespace VELVATO
             txtSecurityCodeShow.Visible = false;
             if (btnNewCard.Text == "New")
             {
-                tblCardsBindingSource.AddNew();
+                DataRowView card = (DataRowView)tblCardsBindingSource.AddNew();
                 holidayMakersRefNoTextBox.Text = refNoTextBox.Text;
+                card["HolidayMakersRefNo"] = refNoTextBox.Text; // the new card's own row, which EndEdit leaves unwritten under Mono
+                tblCardsBindingSource.Position = tblCardsBindingSource.IndexOf(card); // the boxes show the new card (Mono's AddNew stays on the current one)
                 cardValidFromDateTimePicker.Checked = false;
                 cardValidToDateTimePicker.Checked = true;
                 btnNewCard.Text = "Add";
@@ -609,7 +611,7 @@ namespace VELVATO
                 try
                 {
                     tblCardsBindingSource.EndEdit();
-                    tblCardsDataGridView.Refresh();
+                    tblCardsBindingSource.ResetBindings(false); // the grid shows the added card once (Mono's adds it twice)
                     btnNewCard.Text = "New";
                 }
                 catch (Exception ex)

@@ -167,6 +167,7 @@ namespace VELVATO
                 }
 
                 this.Validate();
+                foreach (Binding b in BindingContext[tblMaintenanceProvidersBindingSource].Bindings) if (b.Control is TextBox) b.WriteValue(); // the boxes' values, set by the user or by the screen, as .NET's EndEdit takes them (Mono's takes none)
                 this.tblMaintenanceProvidersBindingSource.EndEdit();
 
                 string prefix = "M" + DateTime.Now.ToString("yyyy") + "/";

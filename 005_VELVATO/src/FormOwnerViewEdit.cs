@@ -511,6 +511,7 @@ namespace VELVATO
                 }
 
                 this.Validate();
+                foreach (Binding b in BindingContext[tblOwnersBindingSource].Bindings) if (b.Control is TextBox) b.WriteValue(); // the boxes' values, set by the user or by the screen, as .NET's EndEdit takes them (Mono's takes none)
                 this.tblOwnersBindingSource.EndEdit();
                 foreach (DataRow row in ((DataTable)dB.tblOwners).Select("RefNo='" + strRefno + "'"))
                 {

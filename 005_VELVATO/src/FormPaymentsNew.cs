@@ -284,6 +284,8 @@ namespace VELVATO
                 tblIncomeBindingSource.Filter = "1=2";
                 tblExpenditureBindingSource.Filter = "1=2";
             }
+            IncomeDataGridView_DataBindingComplete(null, null); // the totals of the refiltered lists, as on .NET
+            ExpenditureDataGridView_DataBindingComplete(null, null);
 
             CalculateTotal();
         }
@@ -522,6 +524,7 @@ namespace VELVATO
 
             }
 
+            foreach (Binding b in BindingContext[tblPaymentStatementsBindingSource].Bindings) b.WriteValue(); // as .NET's EndEdit does (Mono's takes no values from the controls)
             tblPaymentStatementsBindingSource.EndEdit();
             tblStatementDetailsBindingSource.EndEdit();
 
@@ -2160,6 +2163,8 @@ namespace VELVATO
 
         private void TickCheckBoxes()
         {
+            IncomeDataGridView_DataBindingComplete(null, null); // the totals of the refilled lists (Mono's grids raise no DataBindingComplete then)
+            ExpenditureDataGridView_DataBindingComplete(null, null);
             foreach (DataGridViewRow rw in IncomeDataGridView.Rows)
             {
                 try

@@ -66,6 +66,7 @@ namespace VELVATO
                 return;
             }
             Validate();
+            foreach (Binding b in BindingContext[tblTasksBindingSource].Bindings) b.WriteValue(); // as .NET's EndEdit does (Mono's takes no values from the controls)
             tblTasksBindingSource.EndEdit();
             string year = "T" + DateTime.Now.ToString("yyyy") + "/";
             string recno = new VELVATO.DBProcTableAdapters.QueriesTableAdapter().GetNextTaskID(year).ToString();

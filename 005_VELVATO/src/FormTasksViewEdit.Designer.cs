@@ -1047,6 +1047,7 @@ namespace VELVATO
 			try
 			{
 				this.tblTasksTableAdapter.Fill(dB.tblTasks);
+				foreach (DataRowView task in tblTasksBindingSource) dueDateDateTimePicker.Checked = task["DueDate"] != DBNull.Value; // a due date ticks the box, as its value does on .NET
 				workTypeComboBox.SelectedIndex = 0;
 				IsDirty = false;
 				if (titleTextBox.Text == "Automated Letter")
@@ -1133,6 +1134,7 @@ namespace VELVATO
 				}
 
 				this.Validate();
+				foreach (Binding b in BindingContext[tblTasksBindingSource].Bindings) b.WriteValue(); // as .NET's EndEdit does (Mono's takes no values from the controls)
 				this.tblTasksBindingSource.EndEdit();
 				foreach (DataRow dr in dB.tblTasks.Select())
 				{
