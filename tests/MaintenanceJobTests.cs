@@ -147,6 +147,27 @@ public class MaintenanceJobTests
         history.Close();
     }
 
+    /// <summary>A completed job opened from the company's history: its completed date stands, and the user chosen for it is saved.</summary>
+    [Fact]
+    public void CompletedJobOpensFromTheHistoryAndIsReassigned()
+    {
+        Start();
+        TestKit.Exec("INSERT INTO tblMaintenanceTasks (JobTaskID, MainRefNo, CompanyName, Trade, PropertyRefNo, StartDate, CompletedDate, AssignedTo, TaskTitle, Priority, NatureOfJob, NetAmount) VALUES ('J2020/0001', @p0, 'Drip Ltd', 'Plumber', 'P1', @p1, @p2, 'bob', 'Fix tap', 'High', 'Completed', 0)", Company, DateTime.Today.AddDays(-3), DateTime.Today.AddDays(-1));
+        TestKit.Exec("INSERT INTO tblHistories (RelatedRefNo2, EventType, EventBy, EventTime, Description, MaintenanceRefNo) VALUES ('J2020/0001', 'Job', 'admin', @p0, 'Fix tap', @p1)", DateTime.Now, Company);
+        Screens.Dialog = PickCompany;
+        Screens.Click(PaymentJobTests.Launcher("SelectViewEditForm"), "btnMaintenanceHistory");
+        Form history = Opened<FormMaintenanceHistory>();
+        Screens.Run(() => PaymentJobTests.Call(history, "tblHistoriesDataGridView_CellContentClick", Screens.Find<DataGridView>(history, "tblHistoriesDataGridView"), new DataGridViewCellEventArgs(0, 0)));
+        Form form = Opened<FormPropertyMaintenanceView>();
+        Screens.Dialog = f => { if (f is FormUsersList) Screens.Find<Button>(f, "btnSelect").PerformClick(); };
+        Screens.Click(form, "btnUsers");
+        Screens.Click(form, "btnSave");
+        Assert.Equal(new[] { "Saved successfully." }, Screens.Messages);
+        Assert.Equal("admin admin", TestDb.Scalar("SELECT AssignedTo || ' ' || ModifiedBy FROM tblMaintenanceTasks"));
+        PaymentJobTests.Close(form);
+        history.Close();
+    }
+
     /// <summary>A property's job for the company, invoiced to the owner: the invoice's line waits for payment.</summary>
     [Fact]
     public void JobInvoiceRaisedForTheOwnerIsOpenForPayment()

@@ -48,6 +48,7 @@ namespace VELVATO
                      if (dateVal != "")
                      {
                          dateTimePickerTaskCompleteDate.Value = Convert.ToDateTime(dateVal);
+                         dateTimePickerTaskCompleteDate.Checked = true; // as setting its value does on .NET
                         
                      }
                      else
@@ -76,6 +77,7 @@ namespace VELVATO
                             if (invDate != "")
                             {
                                 dateTimePickerInvoiceDate.Value = Convert.ToDateTime(invDate);
+                                dateTimePickerInvoiceDate.Checked = true; // as setting its value does on .NET
                             }
                         }
                         else 
@@ -337,6 +339,7 @@ namespace VELVATO
                     }
                 }
 
+                foreach (Binding b in BindingContext[tblMaintenanceTasksBindingSource].Bindings) try { b.WriteValue(); } catch (ArgumentException) { } // as .NET's EndEdit does (Mono's takes no values from the controls); one that does not parse stays, as with .NET's formatting
                 tblMaintenanceTasksBindingSource.EndEdit();
                 foreach (DataRow view in this.dB.tblMaintenanceTasks.Select("JobTaskID='" + txtTaskID.Text + "'"))
                 {
