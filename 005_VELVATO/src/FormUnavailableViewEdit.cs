@@ -195,6 +195,7 @@ public class FormUnavailableViewEdit : System.Windows.Forms.Form
 			}
 
 			Program.ShowProgress("Saving unavailability information..");
+			foreach (Binding b in BindingContext[tblAvailabilitiesBindingSource].Bindings) b.WriteValue(); // as .NET's EndEdit does (Mono's takes no values from the controls)
 			this.tblAvailabilitiesBindingSource.EndEdit();
 
 			foreach (DataRow row in this.dB.tblAvailabilities.Select("RefNo='" + this.RefNo + "'"))
