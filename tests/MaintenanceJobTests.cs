@@ -116,9 +116,12 @@ public class MaintenanceJobTests
         form = Opened<FormTasksViewEdit>();
         Assert.Equal("Fix tap admin", Screens.Find<TextBox>(form, "titleTextBox").Text + " " + Screens.Find<TextBox>(form, "assignedToTextBox").Text);
         Type(form, "titleTextBox", "Fix hot tap"); // the due date stays as saved
+        TestKit.Exec("INSERT INTO tblUsers (LoginName, Password) VALUES ('abe', 'abe')");
+        Screens.Dialog = f => { if (f is FormUsersList) Screens.Find<Button>(f, "btnSelect").PerformClick(); };
+        Screens.Click(form, "btnSelectBank"); // assigned to the first user listed
         Screens.Click(form, "btnSave");
         Assert.Equal("Saved Successfully.", Screens.Messages.Last());
-        Assert.Equal("Fix hot tap admin", TestDb.Scalar("SELECT Title || ' ' || ModifiedBy FROM tblTasks WHERE TaskID = '" + taskId + "'"));
+        Assert.Equal("Fix hot tap abe admin", TestDb.Scalar("SELECT Title || ' ' || AssignedTo || ' ' || ModifiedBy FROM tblTasks WHERE TaskID = '" + taskId + "'"));
         PaymentJobTests.Close(form);
     }
 

@@ -135,8 +135,7 @@ public class PaymentJobTests
     {
         OwnerWithAccount();
         Form form = NewOwnerPayment();
-        Screens.Find<TextBox>(form, "withhelsMoniesTextBox").Text = "ten";
-        Screens.Run(() => Call(form, "withhelsMoniesTextBox_Leave", form, EventArgs.Empty));
+        Screens.Run(() => OwnerJobTests.Type(form, "withhelsMoniesTextBox", "ten"));
         Assert.Equal("0.00", Text(form, "withhelsMoniesTextBox"));
         Screens.Click(form, "btnUpdate");
         Screens.Find<DateTimePicker>(form, "statementDateDateTimePicker").Checked = true;
