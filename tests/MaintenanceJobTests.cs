@@ -206,15 +206,17 @@ public class MaintenanceJobTests
         PaymentJobTests.Close(form);
     }
 
-    /// <summary>The job-sheet payment screen with a job whose total is 200.00, of which 50.00 is paid.</summary>
+    /// <summary>The job-sheet payment screen with the job picked through its button: a job whose total is 200.00, of which 50.00 is paid.</summary>
     static Form JobSheetPayment()
     {
+        TestKit.Exec("INSERT INTO tblProperties (RefNo, PropName) VALUES ('P1', 'House P1')");
+        TestKit.Exec("INSERT INTO tblMaintenanceTasks (JobTaskID, MainRefNo, CompanyName, Trade, PropertyRefNo, TaskTitle, NatureOfJob, NetAmount) VALUES ('J2020/0001', @p0, 'Drip Ltd', 'Plumber', 'P1', 'Fix tap', 'Invoice Raised', 200)", Company);
+        TestKit.Exec("INSERT INTO tblTransactions (RefNo, Amount, JobRefNo, MainProviderRefNo, PaymentMethod, PaymentType) VALUES ('P2020/0001', 50, 'J2020/0001', @p0, 'Cash', 'JOBSHEET_PAYMENT')", Company);
         Screens.Click(PaymentJobTests.Launcher("SelectNewForm"), "btnJobSheetPayment");
         Form form = Opened<FormJobSheetPayment>();
-        Type(form, "jobRefNoTextBox", "J2020/0001");
-        Type(form, "mainProviderRefNoTextBox", Company);
-        Type(form, "txtTotalRecievable", "200.00");
-        Type(form, "txtPaidAmount", "50.00");
+        Screens.Dialog = f => { if (f is FormSearchJobSheet) Screens.Find<Button>(f, "btnSelect").PerformClick(); };
+        Screens.Click(form, "btnSelectJobSheetRefNo");
+        Assert.Equal("J2020/0001 " + Company + " Drip Ltd P1 House P1 200.00 50.00 150.00", string.Join(" ", new[] { "jobRefNoTextBox", "mainProviderRefNoTextBox", "txtMaintenanceProviderName", "txtPropertyRefNo", "txtPropertyName", "txtTotalRecievable", "txtPaidAmount", "txtDue" }.Select(n => Screens.Find<TextBox>(form, n).Text)));
         return form;
     }
 
@@ -232,13 +234,13 @@ public class MaintenanceJobTests
         Type(form, "cmbPaymentMethod", 2);
         Type(form, "amountTextBox", "20");
         Screens.Click(form, "btnSave");
-        Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM tblTransactions"));
+        Assert.Equal(1L, TestDb.Scalar("SELECT COUNT(*) FROM tblTransactions"));
         Type(form, "chequeNumberTextBox", "100200");
         Type(form, "chequeAccountCodeTextBox", "40-10-20");
         Type(form, "chequeBankTextBox", "Kernow Bank");
         Screens.Click(form, "btnSave");
         Assert.Equal(new[] { "You have entered zero amount.Please put valid amount.", "You have entered negative amount.Please put valid amount.", "You are trying to put more than due.Please put valid amount.", "Please enter cheque no.", "Saved Successfully." }, Screens.Messages);
-        Assert.Equal("P" + DateTime.Now.Year + "/0001 20 J2020/0001 " + Company + " Cheque 100200 JOBSHEET_PAYMENT admin", TestDb.Scalar("SELECT RefNo || ' ' || Amount || ' ' || JobRefNo || ' ' || MainProviderRefNo || ' ' || PaymentMethod || ' ' || ChequeNumber || ' ' || PaymentType || ' ' || CreatedBy FROM tblTransactions"));
+        Assert.Equal("P" + DateTime.Now.Year + "/0001 20 J2020/0001 " + Company + " Cheque 100200 JOBSHEET_PAYMENT admin", TestDb.Scalar("SELECT RefNo || ' ' || Amount || ' ' || JobRefNo || ' ' || MainProviderRefNo || ' ' || PaymentMethod || ' ' || ChequeNumber || ' ' || PaymentType || ' ' || CreatedBy FROM tblTransactions WHERE Amount = 20"));
         PaymentJobTests.Close(form);
     }
 }

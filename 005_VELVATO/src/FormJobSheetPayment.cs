@@ -33,6 +33,20 @@ namespace VELVATO
         }
         private void btnSelectJobSheetRefNo_Click(object sender, EventArgs e)
         {
+            var job = FormSearchJobSheet.SelectOne();
+            if (job.Count > 0)
+            {
+                jobRefNoTextBox.Text = job["JobTaskID"];
+                mainProviderRefNoTextBox.Text = job["MainRefNo"];
+                txtMaintenanceProviderName.Text = job["CompanyName"];
+                txtPropertyRefNo.Text = job["PropertyRefNo"];
+                txtPropertyName.Text = new DBProcTableAdapters.QueriesTableAdapter().GetPropertyNameJobSheet(txtPropertyRefNo.Text).ToString();
+                decimal TotalReceivable = Convert.ToDecimal(job["NetAmount"]);
+                decimal PaidAmount = new DBTableAdapters.tblTransactionsTableAdapter().GetData().Select("PaymentType='JOBSHEET_PAYMENT' AND JobRefNo='" + jobRefNoTextBox.Text + "'").Sum(r => Convert.ToDecimal(r["Amount"]));
+                txtTotalRecievable.Text = TotalReceivable.ToString("0.00");
+                txtPaidAmount.Text = PaidAmount.ToString("0.00");
+                txtDue.Text = (TotalReceivable - PaidAmount).ToString("0.00");
+            }
         }
         private void Save()
         {
@@ -171,6 +185,7 @@ namespace VELVATO
                 }
 
                 this.Validate();
+                foreach (Binding b in BindingContext[tblTransactionsBindingSource].Bindings) try { b.WriteValue(); } catch (ArgumentException) { } // as .NET's EndEdit does (Mono's takes no values from the controls); one that does not parse stays, as with .NET's formatting
                 tblTransactionsBindingSource.EndEdit();
                 string prefix = "P" + DateTime.Now.ToString("yyyy") + "/";
                 string nextNo = new DBProcTableAdapters.QueriesTableAdapter().GetNextTransactionID(prefix).ToString();
