@@ -191,6 +191,23 @@ public class BookingJobTests : IDisposable
             string.Join("|", new[] { "txtHolidaymakerName", "txtRent", "cmbStatus", "txtDepositInvRefNo", "txtBalanceInvRefNo" }.Select(n => Screens.Find<Control>(view, n).Text)));
     }
 
+    /// <summary>The property's history, from the View/Edit launcher, opens the booking read-only with its property, holiday maker, nights, rent, status, invoices and extra.</summary>
+    [Fact]
+    public void BookingViewedFromThePropertysHistory()
+    {
+        Seed();
+        Extra();
+        Book(7);
+        OnDialog(f => { if (f is FormSearchProperty) ClickCell(f, "dgvsearchproperty", "dgvsearchproperty_CellContentClick", 0, 0); });
+        Screens.Click(Screens.Open(new FormSelectViewEdit()), "btnPropertyHistory");
+        ClickCell(Opened<FormPropertyHistory>(), "tblBookingsDataGridView", "tblBookingsDataGridView_CellContentClick", 0, 0);
+        var view = Opened<FormBookingView>();
+        Assert.Empty(Screens.Messages);
+        Assert.Equal("Sea View|Harry Maker|7|700.00|Provisional Booking|" + Value("SELECT DepositInvRefNo || '|' || BalanceInvRefNo FROM tblBookings") + "|Cleaning",
+            string.Join("|", new[] { "txtPropName", "txtHolidaymakerName", "txtNights", "txtRent", "cmbStatus", "txtDepositInvRefNo", "txtBalanceInvRefNo" }.Select(n => Screens.Find<Control>(view, n).Text))
+            + "|" + Screens.Find<DataGridView>(view, "tblBookingDetailsDataGridView").Rows[0].Cells["ExtraName"].Value);
+    }
+
     [Fact]
     public void BookingViewedCancelledWithAFeeAndRemoved()
     {

@@ -525,10 +525,12 @@ namespace VELVATO
             this.tblInvoicesTableAdapter.ClearBeforeFill = true;
             // txtBalanceInvRefNo
             this.txtBalanceInvRefNo.Location = new System.Drawing.Point(133, 35);
+            this.txtBalanceInvRefNo.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblBookingsBindingSource, "BalanceInvRefNo", true));
             this.txtBalanceInvRefNo.Name = "txtBalanceInvRefNo";
             this.txtBalanceInvRefNo.Size = new System.Drawing.Size(170, 21);
             // txtDepositInvRefNo
             this.txtDepositInvRefNo.Location = new System.Drawing.Point(735, 8);
+            this.txtDepositInvRefNo.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblBookingsBindingSource, "DepositInvRefNo", true));
             this.txtDepositInvRefNo.Name = "txtDepositInvRefNo";
             this.txtDepositInvRefNo.Size = new System.Drawing.Size(170, 21);
             // tabBookingHistory
@@ -1074,6 +1076,7 @@ namespace VELVATO
             this.label4.AutoSize = true;
             // txtNights
             this.txtNights.Location = new System.Drawing.Point(133, 114);
+            this.txtNights.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblBookingsBindingSource, "TotalNights", true));
             this.txtNights.Name = "txtNights";
             this.txtNights.Size = new System.Drawing.Size(170, 21);
             // bookingRefNoTextBox
@@ -1288,7 +1291,6 @@ namespace VELVATO
             this.VatAmount,
             this.IsMoneyToHMakerDep,
             this.IsSurcharge});
-            this.tblBookingDetailsDataGridView.DataSource = this.getBookingExtrasBindingSource;
             this.tblBookingDetailsDataGridView.Location = new System.Drawing.Point(8, 33);
             this.tblBookingDetailsDataGridView.Name = "tblBookingDetailsDataGridView";
             this.tblBookingDetailsDataGridView.ReadOnly = true;

@@ -268,6 +268,9 @@ namespace VELVATO
             tblBookingDetailsTableAdapter.Fill(dB.tblBookingDetails);
             tblBookingsTableAdapter.Fill(dB.tblBookings);
             tblInvoicesTableAdapter.Fill(dB.tblInvoices);
+            getOwnerPropertyTableAdapter.Fill(dbProc.GetOwnerProperty);
+            new DBProcTableAdapters.GetNameNEmailTableAdapter().Fill(dbProc.GetNameNEmail, holidayMakerRefNoTextBox.Text);
+            foreach (DataRow maker in dbProc.GetNameNEmail.Select("HolidayMakerName <> ''")) txtHolidaymakerName.Text = maker["HolidayMakerName"].ToString();
             
             txtHolidayMakerSummary.Text = txtHolidaymakerName.Text;
             status = cmbStatus.SelectedIndex;
