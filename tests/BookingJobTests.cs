@@ -26,7 +26,7 @@ public class BookingJobTests : IDisposable
         TestKit.Exec("INSERT INTO tblBandPrices (BandID, IsActive, DateFrom, DateTo, Price) VALUES ('B1', 'Yes', @p0, @p1, 700), ('B1', 'Yes', @p1, @p2, 800)", Week1, Week1.AddDays(7), Week1.AddDays(14));
         TestKit.Exec("INSERT INTO tblProperties (RefNo, PropName, Locality, Town, Sleeps, Beds, PriceBand, ChangeOverDay, ShortBreaks, Status) VALUES ('P9001', 'Sea View', 'Bay', 'Kingsbridge', 4, 2, 'B1', 'Monday', 'False', 'Active')");
         TestKit.Exec("INSERT INTO tblPropertyOwnerships (PropertyRefNo, OwnerRefNo, PercentOwn) VALUES ('P9001', 'O9001', 100)");
-        TestKit.Exec("INSERT INTO tblHolidayMakers (RefNo, FName, Surname, AddressL1, Town, Postcode) VALUES ('H9001', 'Harry', 'Maker', '1 High St', 'Leeds', 'LS1 1AA')");
+        TestKit.Exec("INSERT INTO tblHolidayMakers (RefNo, FName, Surname, AddressL1, Town, Postcode, MobTel, Email1, DefaultEmail, CarReg) VALUES ('H9001', 'Harry', 'Maker', '1 High St', 'Leeds', 'LS1 1AA', '07700 900123', 'harry@example.com', '1', 'AB12 CDE')");
         TestKit.Exec("INSERT INTO tblDiscountCodes (DiscountCode, DiscountRate, FixedAmount, Description) VALUES ('NONE', 0, 0, 'No discount')");
         Screens.Messages.Clear();
         OnDialog(f => f.Close());
@@ -49,7 +49,7 @@ public class BookingJobTests : IDisposable
     static Dictionary<string, string> HolidayMaker()
     {
         return new Dictionary<string, string> { { "RefNo", "H9001" }, { "HolidayMakerName", "Harry Maker" }, { "Address1", "1 High St" }, { "Town", "Leeds" },
-            { "Postcode", "LS1 1AA" }, { "County", "" }, { "Country", "" }, { "Address2", "" }, { "MobTel", "" }, { "DefaultEmail", "" }, { "CarReg", "" }, { "EnquirySource", "" } };
+            { "Postcode", "LS1 1AA" }, { "County", "" }, { "Country", "" }, { "Address2", "" }, { "MobTel", "07700 900123" }, { "DefaultEmail", "harry@example.com" }, { "CarReg", "AB12 CDE" }, { "EnquirySource", "" } };
     }
 
     static T Opened<T>() where T : Form { return Application.OpenForms.OfType<T>().Last(); }
@@ -75,7 +75,7 @@ public class BookingJobTests : IDisposable
         Screens.Run(() => typeof(velvato::VELVATO.Calendar).GetMethod("lblDay_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(calendar, new object[] { label, EventArgs.Empty }));
     }
 
-    /// <summary>From the availability search to a saved booking of the given nights from Week1.</summary>
+    /// <summary>From the availability search to a saved booking of the given nights from Week1; fill is what the user enters on the summary page.</summary>
     static string Book(int nights, Action<FormBookingNew> fill = null, bool forHolidayMaker = true, int startOffset = 0)
     {
         DateTime start = Week1.AddDays(startOffset);
@@ -94,14 +94,19 @@ public class BookingJobTests : IDisposable
         var booking = Opened<FormBookingNew>();
         Screens.Run(() => Application.DoEvents());
         Screens.Find<DateTimePicker>(booking, "bookingToDateTimePicker").Value = start.AddDays(nights);
-        fill?.Invoke(booking);
         Screens.Click(booking, "btnNext");
+        fill?.Invoke(booking);
         Screens.Click(booking, "btnBook");
         search.Dispose();
         return TestDb.Scalar("SELECT MAX(RefNo) FROM tblBookings")?.ToString();
     }
 
     static object Value(string sql) { return TestDb.Scalar(sql); }
+
+    /// <summary>The texts the form's controls of those names show, joined by '|'.</summary>
+    static string Shown(Form form, params string[] names) { return string.Join("|", names.Select(n => Screens.Find<Control>(form, n).Text)); }
+
+    const string HolidayMakerShown = "Harry Maker|1 High St, \r\nLeeds - LS1 1AA, \r\n|07700 900123|harry@example.com|AB12 CDE";
 
     [Fact]
     public void NewBookingFromTheCalendarIsSavedWithItsInvoices()
@@ -178,7 +183,7 @@ public class BookingJobTests : IDisposable
         Assert.DoesNotContain("Error occurred.", Screens.Messages);
     }
 
-    /// <summary>The booking's view shows its holiday maker, rent, status and invoices; its property has no note.</summary>
+    /// <summary>The booking's view shows its holiday maker (name, address, phone, e-mail, car), rent, status and invoices; its property has no note.</summary>
     [Fact]
     public void BookingViewedWithItsExtra()
     {
@@ -187,24 +192,35 @@ public class BookingJobTests : IDisposable
         string refNo = Book(7);
         var view = Screens.Open(new FormBookingViewEdit(refNo));
         Assert.Empty(Screens.Messages);
-        Assert.Equal("Harry Maker|700.00|Provisional Booking|" + Value("SELECT DepositInvRefNo || '|' || BalanceInvRefNo FROM tblBookings"),
-            string.Join("|", new[] { "txtHolidaymakerName", "txtRent", "cmbStatus", "txtDepositInvRefNo", "txtBalanceInvRefNo" }.Select(n => Screens.Find<Control>(view, n).Text)));
+        Assert.Equal(HolidayMakerShown + "|700.00|Provisional Booking|" + Value("SELECT DepositInvRefNo || '|' || BalanceInvRefNo FROM tblBookings"),
+            Shown(view, "txtHolidaymakerName", "txtHAddress", "txtHTelephone", "txtHEmail", "txtHCarReg", "txtRent", "cmbStatus", "txtDepositInvRefNo", "txtBalanceInvRefNo"));
     }
 
-    /// <summary>The property's history, from the View/Edit launcher, opens the booking read-only with its property, holiday maker, nights, rent, status, invoices and extra.</summary>
+    /// <summary>The property's history, from the View/Edit launcher, opens the booking read-only with its property, holiday maker, party, nights, rent, status, discount code, card, invoices and extra.</summary>
     [Fact]
     public void BookingViewedFromThePropertysHistory()
     {
         Seed();
         Extra();
-        Book(7);
+        TestKit.Exec("INSERT INTO tblDiscountCodes (DiscountCode, DiscountRate, FixedAmount, Description) VALUES ('LOYAL10', 10, 0, 'Loyal guest')");
+        Book(7, b =>
+        {
+            Screens.Click(b, "btnBack"); // the party on the first page, in the order shown
+            foreach (var count in new[] { "txtPets", "txtChildren", "txtInfants", "txtAdults" }) Screens.Find<TextBox>(b, count).Text = count == "txtAdults" ? "2" : "1";
+            Screens.Click(b, "btnNext");
+            var codes = Screens.Find<ComboBox>(b, "discountCodeComboBox");
+            codes.SelectedIndex = codes.FindStringExact("LOYAL10");
+            var cards = Screens.Find<ComboBox>(b, "paymentMethodComboBox");
+            cards.SelectedIndex = cards.FindStringExact("Maestro");
+        });
         OnDialog(f => { if (f is FormSearchProperty) ClickCell(f, "dgvsearchproperty", "dgvsearchproperty_CellContentClick", 0, 0); });
         Screens.Click(Screens.Open(new FormSelectViewEdit()), "btnPropertyHistory");
         ClickCell(Opened<FormPropertyHistory>(), "tblBookingsDataGridView", "tblBookingsDataGridView_CellContentClick", 0, 0);
         var view = Opened<FormBookingView>();
         Assert.Empty(Screens.Messages);
-        Assert.Equal("Sea View|Harry Maker|7|700.00|Provisional Booking|" + Value("SELECT DepositInvRefNo || '|' || BalanceInvRefNo FROM tblBookings") + "|Cleaning",
-            string.Join("|", new[] { "txtPropName", "txtHolidaymakerName", "txtNights", "txtRent", "cmbStatus", "txtDepositInvRefNo", "txtBalanceInvRefNo" }.Select(n => Screens.Find<Control>(view, n).Text))
+        Assert.Equal("Sea View|" + HolidayMakerShown + "|4|2|1|1|1|7|700.00|Provisional Booking|LOYAL10|Maestro|" + Value("SELECT DepositInvRefNo || '|' || BalanceInvRefNo FROM tblBookings") + "|Cleaning",
+            Shown(view, "txtPropName", "txtHolidaymakerName", "txtHAddress", "txtHTelephone", "txtHEmail", "txtHCarReg", "txtTotalParty", "txtAdults", "txtChildren", "txtInfants", "txtPets",
+                "txtNights", "txtRent", "cmbStatus", "txtDiscountCode", "txtCardName", "txtDepositInvRefNo", "txtBalanceInvRefNo")
             + "|" + Screens.Find<DataGridView>(view, "tblBookingDetailsDataGridView").Rows[0].Cells["ExtraName"].Value);
     }
 

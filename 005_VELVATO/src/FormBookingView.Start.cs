@@ -968,10 +968,12 @@ namespace VELVATO
             this.tblBookingInfoTableAdapter.ClearBeforeFill = true;
             // txtCardName
             this.txtCardName.Location = new System.Drawing.Point(133, 112);
+            this.txtCardName.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblBookingsBindingSource, "PaymentMethod", true));
             this.txtCardName.Name = "txtCardName";
             this.txtCardName.Size = new System.Drawing.Size(170, 21);
             // txtDiscountCode
             this.txtDiscountCode.Location = new System.Drawing.Point(133, 62);
+            this.txtDiscountCode.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblBookingsBindingSource, "DiscountCode", true));
             this.txtDiscountCode.Name = "txtDiscountCode";
             this.txtDiscountCode.Size = new System.Drawing.Size(170, 21);
             // btnNext
@@ -1022,18 +1024,22 @@ namespace VELVATO
             this.txtPartyMemberID1.Size = new System.Drawing.Size(170, 21);
             // txtChildren
             this.txtChildren.Location = new System.Drawing.Point(133, 87);
+            this.txtChildren.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblBookingsBindingSource, "Childrens", true));
             this.txtChildren.Name = "txtChildren";
             this.txtChildren.Size = new System.Drawing.Size(170, 21);
             // txtInfants
             this.txtInfants.Location = new System.Drawing.Point(133, 114);
+            this.txtInfants.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblBookingsBindingSource, "Infants", true));
             this.txtInfants.Name = "txtInfants";
             this.txtInfants.Size = new System.Drawing.Size(170, 21);
             // txtAdults
             this.txtAdults.Location = new System.Drawing.Point(133, 60);
+            this.txtAdults.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblBookingsBindingSource, "Adults", true));
             this.txtAdults.Name = "txtAdults";
             this.txtAdults.Size = new System.Drawing.Size(170, 21);
             // txtTotalParty
             this.txtTotalParty.Location = new System.Drawing.Point(133, 33);
+            this.txtTotalParty.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblBookingsBindingSource, "TotalInParty", true));
             this.txtTotalParty.Name = "txtTotalParty";
             this.txtTotalParty.Size = new System.Drawing.Size(170, 21);
             // cmbSource
@@ -1345,6 +1351,7 @@ namespace VELVATO
             this.btnRefresh.Click += new System.EventHandler(this.btnRefresh_Click);
             // txtPets
             this.txtPets.Location = new System.Drawing.Point(133, 141);
+            this.txtPets.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblBookingsBindingSource, "Pets", true));
             this.txtPets.Name = "txtPets";
             this.txtPets.Size = new System.Drawing.Size(170, 21);
             // bookingStatusLabel

@@ -269,8 +269,15 @@ namespace VELVATO
             tblBookingsTableAdapter.Fill(dB.tblBookings);
             tblInvoicesTableAdapter.Fill(dB.tblInvoices);
             getOwnerPropertyTableAdapter.Fill(dbProc.GetOwnerProperty);
-            new DBProcTableAdapters.GetNameNEmailTableAdapter().Fill(dbProc.GetNameNEmail, holidayMakerRefNoTextBox.Text);
-            foreach (DataRow maker in dbProc.GetNameNEmail.Select("HolidayMakerName <> ''")) txtHolidaymakerName.Text = maker["HolidayMakerName"].ToString();
+            foreach (DataRow row in new DBTableAdapters.tblHolidayMakersTableAdapter().GetData().Select("RefNo='" + holidayMakerRefNoTextBox.Text + "'"))
+            {
+                var maker = FormSearchHolidayMaker.Values(row);
+                txtHolidaymakerName.Text = maker["HolidayMakerName"];
+                txtHAddress.Text = maker["Address1"] + ", \r\n" + maker["Town"] + " - " + maker["Postcode"] + ", \r\n" + maker["Address2"];
+                txtHTelephone.Text = maker["MobTel"];
+                txtHEmail.Text = maker["DefaultEmail"];
+                txtHCarReg.Text = maker["CarReg"];
+            }
             
             txtHolidayMakerSummary.Text = txtHolidaymakerName.Text;
             status = cmbStatus.SelectedIndex;

@@ -37,12 +37,11 @@ namespace VELVATO
             this.tblInvoicesTableAdapter.Fill(this.dB.tblInvoices);
             this.tblBookingInfoTableAdapter.Fill(this.dB.tblBookingInfo);
             this.getOwnerPropertyTableAdapter.Fill(this.dbProc.GetOwnerProperty);
-            new DBProcTableAdapters.GetNameNEmailTableAdapter().Fill(this.dbProc.GetNameNEmail, lnkHolidayMakerRefNo.Text);
-            foreach (DataRow maker in dbProc.GetNameNEmail.Select("HolidayMakerName <> ''")) txtHolidaymakerName.Text = maker["HolidayMakerName"].ToString();
            
             HolidayMname = txtHolidaymakerName.Text;
             txtHolidayMakerSummary.Text = txtHolidaymakerName.Text;
             HolidayMrefNo = lnkHolidayMakerRefNo.Text;
+            foreach (DataRow maker in new DBTableAdapters.tblHolidayMakersTableAdapter().GetData().Select("RefNo='" + HolidayMrefNo + "'")) PopulateHolidayMakerInfo(FormSearchHolidayMaker.Values(maker));
 
             oldBookingFrom = bookingFromDateTimePicker.Value;
             oldBookingTo = bookingToDateTimePicker.Value;

@@ -62,15 +62,22 @@ namespace VELVATO
                 MessageBox.Show("Please select a holiday maker.", "Holiday Manager");
                 return;
             }
-            DataRow row = (DataRow)grdHolidayMakers.CurrentRow.Tag;
-            foreach (DataColumn column in row.Table.Columns)
-                SelectedValue[column.ColumnName] = row[column].ToString();
-            string defaultEmail = "Email" + row["DefaultEmail"];
-            SelectedValue["DefaultEmail"] = row.Table.Columns.Contains(defaultEmail) ? row[defaultEmail].ToString() : row["DefaultEmail"].ToString();
-            SelectedValue["HolidayMakerName"] = HolidayMakerName(row);
-            SelectedValue["Address1"] = row["HouseName"].ToString() == "" ? row["AddressL1"].ToString() : row["HouseName"] + ", " + row["AddressL1"];
-            SelectedValue["Address2"] = row["AddressL2"].ToString();
+            SelectedValue = Values((DataRow)grdHolidayMakers.CurrentRow.Tag);
             Close();
+        }
+
+        /// <summary>A holiday maker's row of tblHolidayMakers as SelectOne gives it back.</summary>
+        public static Dictionary<string, string> Values(DataRow row)
+        {
+            var values = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            foreach (DataColumn column in row.Table.Columns)
+                values[column.ColumnName] = row[column].ToString();
+            string defaultEmail = "Email" + row["DefaultEmail"];
+            values["DefaultEmail"] = row.Table.Columns.Contains(defaultEmail) ? row[defaultEmail].ToString() : row["DefaultEmail"].ToString();
+            values["HolidayMakerName"] = HolidayMakerName(row);
+            values["Address1"] = row["HouseName"].ToString() == "" ? row["AddressL1"].ToString() : row["HouseName"] + ", " + row["AddressL1"];
+            values["Address2"] = row["AddressL2"].ToString();
+            return values;
         }
 
         private void grdHolidayMakers_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
