@@ -82,19 +82,25 @@ public class PropertyJobTests : IDisposable
         Find<ComboBox>(form, "ddlPriceBand").SelectedValue = "B1";
         Find<NumericUpDown>(form, "sleepsNumericUpDown").Value = 4;
         Find<TabControl>(form, "flatTabProperty").SelectedIndex = 0;
+        OwnerJobTests.Owner("O2", "Pike", "Active");
         string shown = null;
+        int chosen = 0;
         Dialogs(f =>
         {
-            if (f is FormSearchOwner) Pick(f, "dgvSearchOwner", 0);
+            if (f is FormSearchOwner) Pick(f, "dgvSearchOwner", chosen++);
             if (f is FormPropertyViewEdit) { shown = Find<TextBox>(f, "propNameTextBox").Text + "/" + Find<TextBox>(f, "refNoTextBox").Text; f.Close(); }
         });
         Screens.Click(form, "bulletButton1");
+        Screens.Click(form, "bulletButton1"); // a second owner, given no share
+        var owners = Find<DataGridView>(form, "tblPropertyOwnershipsDataGridView");
+        owners.Rows[0].Cells[3].Value = 60;
+        owners.Rows[1].Cells[3].Value = 40;
         Screens.Click(form, "btnSave");
         string refNo = "P" + DateTime.Now.Year + "/0001";
         Assert.Equal("Property information saved successfully.", Screens.Messages.Last());
         Assert.Equal("Sea View/" + refNo, shown);
         Assert.Equal("Looe|Cottage|B1|4|Active", Row("SELECT Locality, PropertyType, PriceBand, CAST(Sleeps AS INT), Status FROM tblProperties WHERE RefNo = @p0", refNo));
-        Assert.Equal(100L, TestDb.Scalar("SELECT CAST(PercentOwn AS INT) FROM tblPropertyOwnerships WHERE PropertyRefNo = '" + refNo + "' AND OwnerRefNo = 'O1'"));
+        Assert.Equal("O1 60,O2 40", TestDb.Scalar("SELECT GROUP_CONCAT(x) FROM (SELECT OwnerRefNo || ' ' || CAST(PercentOwn AS INT) AS x FROM tblPropertyOwnerships WHERE PropertyRefNo = '" + refNo + "' ORDER BY OwnerRefNo)"));
         }
 
     /// <summary>Property P1 (band B1, owner O1 at 100%).</summary>
@@ -121,6 +127,35 @@ public class PropertyJobTests : IDisposable
         Screens.Click(form, "btnSave");
         Assert.Equal("Polperro", TestDb.Scalar("SELECT Locality FROM tblProperties WHERE RefNo = 'P1'"));
         Assert.Equal("Property information saved successfully.", Screens.Messages.Last());
+    }
+
+    /// <summary>Two owners added to P1 (owned by O1) on one visit, each picked in the owner search (a search closed
+    /// with none chosen adds no one), the shares typed in the grid, then saved.</summary>
+    [Fact]
+    public void OwnersAddedToProperty()
+    {
+        Fresh();
+        Property();
+        OwnerJobTests.Owner("O2", "Pike", "Active");
+        OwnerJobTests.Owner("O3", "Rowe", "Active");
+        var launcher = Screens.Open(new FormSelectViewEdit());
+        int chosen = 0; // the first owner search is closed with no owner chosen
+        Dialogs(f =>
+        {
+            if (f is FormSearchProperty) Pick(f, "dgvsearchproperty", 0);
+            if (f is FormSearchOwner) { if (chosen == 0) f.Close(); else Pick(f, "dgvSearchOwner", chosen); chosen++; }
+        });
+        Screens.Click(launcher, "btnProperty");
+        var form = Opened<FormPropertyViewEdit>();
+        for (int i = 0; i < 3; i++) Screens.Click(form, "btnAddOwner");
+        var grid = Find<DataGridView>(form, "tblPropertyOwnershipsDataGridView");
+        Assert.Equal(new[] { "O1", "O2", "O3" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value.ToString()));
+        grid.Rows[0].Cells[3].Value = 50;
+        grid.Rows[1].Cells[3].Value = 30;
+        grid.Rows[2].Cells[3].Value = 20;
+        Screens.Click(form, "btnSave");
+        Assert.Equal(new[] { "Property information saved successfully." }, Screens.Messages);
+        Assert.Equal("O1 50,O2 30,O3 20", TestDb.Scalar("SELECT GROUP_CONCAT(x) FROM (SELECT IFNULL(OwnerRefNo, '-') || ' ' || CAST(PercentOwn AS INT) AS x FROM tblPropertyOwnerships WHERE PropertyRefNo = 'P1' ORDER BY OwnerRefNo)"));
     }
 
     /// <summary>Price bands on the system settings' owner and property tab (from the main window): one added by

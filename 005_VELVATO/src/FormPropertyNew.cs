@@ -732,7 +732,7 @@ namespace VELVATO
                 currentRow.Cells[3].Value = 100 - currentRowOwnerShareSum;
                 try
                 {
-                    tblPropertyOwnershipsBindingSource.EndEdit();
+                    ((DataRowView)currentRow.DataBoundItem).EndEdit(); // the owner's row into the table, whichever row the list has current
                     tblPropertyOwnershipsBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
                     if (tblPropertyOwnershipsDataGridView.Rows.Count == 1)
                     {
@@ -750,7 +750,7 @@ namespace VELVATO
             }
             else
             {
-                tblPropertyOwnershipsBindingSource.CancelEdit();
+                ((DataRowView)currentRow.DataBoundItem).CancelEdit(); // the owner's row, whichever row the list has current
             }
         }
 

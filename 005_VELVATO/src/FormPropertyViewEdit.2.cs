@@ -584,7 +584,8 @@ namespace VELVATO
                 currentRow.Cells[3].Value = 100 - equalPerc;
                 try
                 {
-                    this.tblPropertyOwnershipsBindingSource.EndEdit();
+                    ((DataRowView)currentRow.DataBoundItem).EndEdit(); // the owner's row into the table, whichever row the list has current
+                    this.tblPropertyOwnershipsBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
                     IsDirty = true;
                 }
                 catch (ConstraintException ex)
@@ -596,7 +597,7 @@ namespace VELVATO
             }
             else
             {
-                this.tblPropertyOwnershipsBindingSource.CancelEdit();
+                ((DataRowView)currentRow.DataBoundItem).CancelEdit(); // the owner's row, whichever row the list has current
             }
         }
 

@@ -1215,6 +1215,8 @@ CREATE TABLE [tblPropertyOwnerships] (
     [PercentOwn] DECIMAL(18, 2) NULL DEFAULT 0,
     [CreatedBy] NVARCHAR(MAX) NULL,
     [CreatedDate] DATETIME NULL,
+    [ModifiedBy] NVARCHAR(MAX) NULL,
+    [ModifiedDate] DATETIME NULL,
     [ID] INT IDENTITY(1,1) NOT NULL PRIMARY KEY
 )
 GO /* Run upto this */
