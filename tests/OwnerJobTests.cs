@@ -267,6 +267,34 @@ public class OwnerJobTests
         view.Dispose();
     }
 
+    /// <summary>Two documents chosen in the open-file dialog and added on one visit to the holiday maker's
+    /// documentation tab, then saved.</summary>
+    [Fact]
+    public void HolidayMakerDocumentsAdded()
+    {
+        Fresh();
+        HolidayMaker("H1");
+        var view = OpenHolidayMaker();
+        Tab(view, "flatTabHolydayMakerViewEdit", "tabPageDocumentation");
+        string folder = Environment.GetEnvironmentVariable("VELVATO_SQLDATA");
+        foreach (string name in new[] { "Passport", "Letter" })
+        {
+            System.IO.File.WriteAllText(System.IO.Path.Combine(folder, name + ".txt"), name);
+            Screens.Dialog = f => // the open-file dialog: the file's folder typed and opened, then the file
+            {
+                var box = f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox));
+                foreach (string part in new[] { folder, name + ".txt" }) { box.Text = part; f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick(); }
+            };
+            Screens.Click(view, "btnDocumentLocation");
+            Type(view, "txtDocumentName", name);
+            Screens.Click(view, "btnAddDocument");
+        }
+        Screens.Click(view, "btnSave");
+        view.Dispose();
+        Assert.Equal(new[] { "Holiday maker information saved successfully." }, Screens.Messages);
+        Assert.Equal("Letter,Passport", TestDb.Scalar("SELECT GROUP_CONCAT(UploadName) FROM (SELECT UploadName FROM tblUploads WHERE HolidayMakerRefNo = 'H1' ORDER BY UploadName)"));
+    }
+
     [Fact]
     public void AdditionalGuestsOfABooking()
     {

@@ -320,7 +320,7 @@ namespace VELVATO
 			        txtDocumentName.Focus();
 			        return;
 		        }
-		        tblUploadsBindingSource.AddNew();
+		        DataRowView added = (DataRowView)tblUploadsBindingSource.AddNew();
 		        DataGridViewRow dr;
 		        dr = tblUploadsDataGridView.Rows[tblUploadsDataGridView.Rows.Count - 1];
 		        dr.Cells[0].Value = Guid.NewGuid();
@@ -333,7 +333,8 @@ namespace VELVATO
 		        txtDocumentLocation.Text = "";
 		        txtDocumentName.Text = "";
                 txtAdditionalNotes.Text = "";
-		        tblUploadsBindingSource.EndEdit();
+		        added.EndEdit(); // the new row into the table, whichever row the list has current
+		        tblUploadsBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
 		        IsDirty = false;
 	        }
 	        catch (Exception ex)
