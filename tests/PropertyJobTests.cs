@@ -93,8 +93,8 @@ public class PropertyJobTests : IDisposable
         Screens.Click(form, "bulletButton1");
         Screens.Click(form, "bulletButton1"); // a second owner, given no share
         var owners = Find<DataGridView>(form, "tblPropertyOwnershipsDataGridView");
-        owners.Rows[0].Cells[3].Value = 60;
-        owners.Rows[1].Cells[3].Value = 40;
+        SettingsJobTests.TypeCell(owners, 0, "PercentOwn", "60");
+        SettingsJobTests.TypeCell(owners, 1, "PercentOwn", "40");
         Screens.Click(form, "btnSave");
         string refNo = "P" + DateTime.Now.Year + "/0001";
         Assert.Equal("Property information saved successfully.", Screens.Messages.Last());
@@ -150,9 +150,9 @@ public class PropertyJobTests : IDisposable
         for (int i = 0; i < 3; i++) Screens.Click(form, "btnAddOwner");
         var grid = Find<DataGridView>(form, "tblPropertyOwnershipsDataGridView");
         Assert.Equal(new[] { "O1", "O2", "O3" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value.ToString()));
-        grid.Rows[0].Cells[3].Value = 50;
-        grid.Rows[1].Cells[3].Value = 30;
-        grid.Rows[2].Cells[3].Value = 20;
+        SettingsJobTests.TypeCell(grid, 0, "PercentOwn", "50");
+        SettingsJobTests.TypeCell(grid, 1, "PercentOwn", "30");
+        SettingsJobTests.TypeCell(grid, 2, "PercentOwn", "20");
         Screens.Click(form, "btnSave");
         Assert.Equal(new[] { "Property information saved successfully." }, Screens.Messages);
         Assert.Equal("O1 50,O2 30,O3 20", TestDb.Scalar("SELECT GROUP_CONCAT(x) FROM (SELECT IFNULL(OwnerRefNo, '-') || ' ' || CAST(PercentOwn AS INT) AS x FROM tblPropertyOwnerships WHERE PropertyRefNo = 'P1' ORDER BY OwnerRefNo)"));
