@@ -133,4 +133,35 @@ public class SettingsJobTests
         Assert.Equal(new[] { "Saved." }, Screens.Messages);
         Assert.Equal("Linen pack,Towels pack", TestDb.Scalar("SELECT GROUP_CONCAT(ExtraDesc) FROM (SELECT ExtraDesc FROM tblExtraSystemSettings WHERE IsMoneyToAgent = 'Y' ORDER BY ExtraName)"));
     }
+
+    /// <summary>Two entries added on one visit to each of the settings' lists (those named in the input box,
+    /// discount codes, system event names): both are kept.</summary>
+    [Fact]
+    public void TwoEntriesAddedToEachList()
+    {
+        Fresh();
+        var settings = OpenSettings();
+        string name = null;
+        Screens.Dialog = f => { f.Controls.OfType<TextBox>().First().Text = name; f.DialogResult = DialogResult.OK; };
+        foreach (string list in new[] { "btnTrade tblTrades TradeName", "btnHeating tblEnumHeatingTypes Description", "btnEnquirySource tblEnumEnquirySources Description",
+            "btnTitle tblEnumTitles Description", "btnPropertyType tblEnumPropertyTypes Description", "btnCardType tblEnumCardTypes Description",
+            "btnCreateProvider tblUtilityProviders Description", "btnAddInvoiceType tblEnumInvoiceTypes Description",
+            "btnCoverArea tblCoverageArea CoverageArea", "btnSecTrade tblSecondaryTrades SecondaryTradeName",
+            "btnDiscountCodeAdd tblDiscountCodes DiscountCode discountCodeTextBox descriptionTextBox", "btnNameSystemEvent tblEventTypes EventName txtSystemEvent" })
+        {
+            string[] l = list.Split(' ');
+            Control page = Screens.Find<Button>(settings, l[0]);
+            while (!(page is TabPage)) page = page.Parent;
+            OwnerJobTests.Tab(settings, "tblSystemSettings", page.Name);
+            foreach (string entry in new[] { "Zed1", "Zed2" })
+            {
+                name = entry;
+                foreach (string box in l.Skip(3)) Screens.Find<TextBox>(settings, box).Text = entry; // the names typed on the screen
+                Screens.Find<NumericUpDown>(settings, "discountRateNumericUpDown").Value = 5; // a discount code's rate
+                Screens.Click(settings, l[0]);
+            }
+            Assert.Equal(l[0] + " Zed1,Zed2", l[0] + " " + TestDb.Scalar("SELECT GROUP_CONCAT(x) FROM (SELECT " + l[2] + " AS x FROM " + l[1] + " WHERE x LIKE 'Zed%' ORDER BY x)"));
+        }
+        settings.Dispose();
+    }
 }

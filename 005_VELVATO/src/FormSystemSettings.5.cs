@@ -102,6 +102,7 @@ namespace VELVATO
                 drvTrade.Row["TradeName"] = tradeName;
                 drvTrade.Row["CreatedBy"] = Program.UserID;
                 drvTrade.Row["CreatedDate"] = DateTime.Now;
+                drvTrade.EndEdit(); // the new row into the table, whichever row the list has current
             }
             tblTradesBindingSource.EndEdit();
             tblTradesTableAdapter.Update(dB.tblTrades);
@@ -130,6 +131,7 @@ namespace VELVATO
                 drvHtg.Row["Description"] = heatingName;
                 drvHtg.Row["CreatedBy"] = Program.UserID;
                 drvHtg.Row["CreatedDate"] = DateTime.Now;
+                drvHtg.EndEdit(); // the new row into the table, whichever row the list has current
             }
             tblEnumHeatingTypesBindingSource.EndEdit();
             tblEnumHeatingTypesTableAdapter.Update(dB.tblEnumHeatingTypes);
@@ -158,6 +160,7 @@ namespace VELVATO
                 drvEnq.Row["Description"] = enquirySourceName;
                 drvEnq.Row["CreatedBy"] = Program.UserID;
                 drvEnq.Row["CreatedDate"] = DateTime.Now;
+                drvEnq.EndEdit(); // the new row into the table, whichever row the list has current
             }
             tblEnumEnquirySourcesBindingSource.EndEdit();
             tblEnumEnquirySourcesTableAdapter.Update(dB.tblEnumEnquirySources);
@@ -186,6 +189,7 @@ namespace VELVATO
                 drvTitle.Row["Description"] = titleName;
                 drvTitle.Row["CreatedBy"] = Program.UserID;
                 drvTitle.Row["CreatedDate"] = DateTime.Now;
+                drvTitle.EndEdit(); // the new row into the table, whichever row the list has current
             }
             tblEnumTitlesBindingSource.EndEdit();
             tblEnumTitlesTableAdapter.Update(dB.tblEnumTitles);
@@ -237,6 +241,7 @@ namespace VELVATO
             {
                 DataRowView drv = (DataRowView)tblEnumPropertyTypesBindingSource.AddNew();
                 drv.Row["Description"] = title;
+                drv.EndEdit(); // the new row into the table, whichever row the list has current
             }
             tblEnumPropertyTypesBindingSource.EndEdit();
             tblEnumPropertyTypesTableAdapter.Update(dB.tblEnumPropertyTypes);
@@ -266,6 +271,7 @@ namespace VELVATO
             {
                 DataRowView drv = (DataRowView)tblEnumCardTypesBindingSource.AddNew();
                 drv.Row["Description"] = title;
+                drv.EndEdit(); // the new row into the table, whichever row the list has current
             }
             tblEnumCardTypesBindingSource.EndEdit();
             tblEnumCardTypesTableAdapter.Update(dB.tblEnumCardTypes);
@@ -313,6 +319,7 @@ namespace VELVATO
             drv.Row["FixedAmount"] = numericUpDownFixedAmount.Value;
             drv.Row["CreatedDate"] = DateTime.Now;
             drv.Row["CreatedBy"] = Program.UserID;
+            drv.EndEdit(); // the new row into the table, whichever row the list has current
 
             tblDiscountCodesBindingSource.EndEdit();
             tblDiscountCodesTableAdapter.Update(dB.tblDiscountCodes);
@@ -388,6 +395,7 @@ namespace VELVATO
             {
                 DataRowView drv = (DataRowView)tblUtilityProvidersBindingSource.AddNew();
                 drv.Row["Description"] = title;
+                drv.EndEdit(); // the new row into the table, whichever row the list has current
             }
             tblUtilityProvidersBindingSource.EndEdit();
             tblUtilityProvidersTableAdapter.Update(dB.tblUtilityProviders);
@@ -493,6 +501,7 @@ namespace VELVATO
                 drvHtg.Row["Description"] = title;
                 drvHtg.Row["CreatedBy"] = Program.UserID;
                 drvHtg.Row["CreatedDate"] = DateTime.Now;
+                drvHtg.EndEdit(); // the new row into the table, whichever row the list has current
             }
             tblEnumInvoiceTypesBindingSource.EndEdit();
             tblEnumInvoiceTypesTableAdapter.Update(dB.tblEnumInvoiceTypes);

@@ -861,6 +861,7 @@ namespace VELVATO
                     drNewRow.Row["EventCategory"] = "Booking";
                     drNewRow.Row["Createdby"] = Program.UserID;
                     drNewRow.Row["CreatedDate"] = System.DateTime.Now;
+                    drNewRow.EndEdit(); // the new row into the table, whichever row the list has current
                 }
                 this.tblEventTypesBindingSource.EndEdit();
                 this.tblEventTypesTableAdapter.Update(dB.tblEventTypes);

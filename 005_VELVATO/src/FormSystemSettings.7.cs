@@ -191,6 +191,7 @@ namespace VELVATO
                     view.Row["CoverageArea"] = CoverageArea;
                     view.Row["CreatedBy"] = Program.UserID;
                     view.Row["CreatedDate"] = DateTime.Now;
+                    view.EndEdit(); // the new row into the table, whichever row the list has current
                 }
                 this.tblCoverageAreaBindingSource.EndEdit();
                 this.tblCoverageAreaTableAdapter.Update(this.dB.tblCoverageArea);
@@ -221,6 +222,7 @@ namespace VELVATO
                     view.Row["SecondaryTradeName"] = TradeName;
                     view.Row["CreatedBy"] = Program.UserID;
                     view.Row["CreatedDate"] = DateTime.Now;
+                    view.EndEdit(); // the new row into the table, whichever row the list has current
                 }
                 this.tblSecondaryTradesBindingSource.EndEdit();
                 this.tblSecondaryTradesTableAdapter.Update(this.dB.tblSecondaryTrades);
