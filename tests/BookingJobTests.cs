@@ -269,6 +269,11 @@ public class BookingJobTests : IDisposable
         Assert.Equal(refNo, Screens.Find<TextBox>(invoice, "txtBookingRefNo").Text);
         Assert.Equal("525.00", Screens.Find<TextBox>(invoice, "txtNetAmount").Text);
         Assert.Equal("75% of Holiday Cost", Screens.Find<DataGridView>(invoice, "tblInvoiceDetailsDataGridView").Rows[0].Cells[0].Value);
+        var lines = Screens.Find<DataGridView>(invoice, "tblInvoiceDetailsDataGridView"); // a line typed into the grid's new row
+        SettingsJobTests.TypeCell(lines, lines.NewRowIndex, "InvDescription", "Late checkout");
+        SettingsJobTests.TypeCell(lines, lines.Rows.Cast<DataGridViewRow>().Single(r => "Late checkout".Equals(r.Cells[0].Value)).Index, "Price", "30");
+        Screens.Click(invoice, "btnSave");
+        Assert.Equal("75% of Holiday Cost:525;Late checkout:30", Value("SELECT GROUP_CONCAT(InvDescription || ':' || NetAmount, ';') FROM tblInvoiceDetails WHERE InvoiceNo = '" + balance + "'"));
 
         // the payment launcher lists the outstanding invoices and receives against the one picked
         OnDialog(f => { if (f is FormSearchInvoiceForReceivePayment) ClickCell(f, "searchInvoiceDataGridView", "searchInvoiceDataGridView_CellContentClick", 0, 0); });

@@ -95,7 +95,8 @@ namespace VELVATO
             this.tblInvoiceDetailsDataGridView.AutoGenerateColumns = false;
             this.tblInvoiceDetailsDataGridView.AllowUserToDeleteRows = true;
             this.tblInvoiceDetailsDataGridView.CellEndEdit += new DataGridViewCellEventHandler(this.tblInvoiceDetailsDataGridView_CellEndEdit);
-            this.tblInvoiceDetailsBindingSource.AddingNew += new System.ComponentModel.AddingNewEventHandler(this.tblInvoiceDetailsBindingSource_AddingNew);
+            this.dB.tblInvoiceDetails.TableNewRow += new System.Data.DataTableNewRowEventHandler(this.tblInvoiceDetails_TableNewRow);
+            this.dB.tblInvoiceDetails.RowChanged += new System.Data.DataRowChangeEventHandler(this.tblInvoiceDetails_RowChanged);
             Column("InvDescription", "Description");
             Column("Qty", "Qty");
             Column("Price", "Price");

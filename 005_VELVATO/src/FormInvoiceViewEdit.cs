@@ -100,9 +100,9 @@ namespace VELVATO
             }
         }
 
-        private void tblInvoiceDetailsBindingSource_AddingNew(object sender, System.ComponentModel.AddingNewEventArgs e)
+        private void tblInvoiceDetails_TableNewRow(object sender, DataTableNewRowEventArgs e)
         {
-            DataRowView line = ((DataView)tblInvoiceDetailsBindingSource.List).AddNew();
+            DataRow line = e.Row;
             line["InvoiceNo"] = InvoiceNo;
             line["Qty"] = 1;
             line["Price"] = 0;
@@ -111,7 +111,12 @@ namespace VELVATO
             line["PaymentTo"] = Invoice == null ? "" : Invoice["InvFor"].ToString();
             line["CreatedBy"] = Program.UserID;
             line["CreatedDate"] = DateTime.Now;
-            e.NewObject = line;
+        }
+
+        private void tblInvoiceDetails_RowChanged(object sender, DataRowChangeEventArgs e)
+        {
+            // Mono's grid, entering its new row, adds two and commits the first one empty: drop that one
+            if (e.Action == DataRowAction.Add && e.Row.RowState == DataRowState.Added && e.Row.IsNull("InvDescription")) dB.tblInvoiceDetails.Rows.Remove(e.Row);
         }
 
         private bool Save(string isUpdate)
