@@ -402,7 +402,6 @@ namespace VELVATO
                 txtProviderRefno.Text = "";
                 added.EndEdit(); // the new row into the table, whichever row the list has current
                 tblExtrasBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
-                tblExtrasBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
             }
             catch (Exception exception)
             {
