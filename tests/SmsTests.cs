@@ -102,6 +102,24 @@ public class SmsTests : IDisposable
         Assert.Contains("\"Text\": \"Hello\"", Kept());
     }
 
+    /// <summary>Select on the list's empty new row gets the screen's own answer; the default provider stays.</summary>
+    [Fact]
+    public void SelectOnTheEmptyNewRowAsksForAProviderAndChangesNothing()
+    {
+        Screens.Dialog = f =>
+        {
+            var grid = Screens.Find<DataGridView>(f, "grdProviders");
+            grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["ProviderName"];
+            Screens.Click(f, "btnSelect");
+            Screens.Click(f, "btnCancel");
+        };
+        try { Assert.Empty(Screens.Run(() => FormSearchSMSProvider.SelectOne())); }
+        finally { Screens.Dialog = null; }
+        Assert.Equal(new[] { "Please select sms provider." }, Screens.Messages);
+        Assert.Equal("1 1", TestDb.Scalar("SELECT COUNT(*) || ' ' || SUM(IsDefaultProvider) FROM tblSmsProvider"));
+        Assert.Equal(1, MergeCodes.SendSms("DYNMARK", "07700 900123,Hello"));
+    }
+
     [Fact]
     public void EachEntryIsSentToItsNumberWithItsWholeText()
     {

@@ -69,6 +69,7 @@ namespace VELVATO
                 grdProviders.EndEdit();
                 DataRowView current = (DataRowView)grdProviders.CurrentRow.DataBoundItem;
                 current.EndEdit();
+                if (current.Row.RowState == DataRowState.Detached) { MessageBox.Show("Please select sms provider.", "Holiday Manager"); return; } // Mono's grid binds its new row as a row of its own: left empty, it is dropped as it ends
                 foreach (DataRow row in Providers.Select())
                 {
                     row["IsDefaultProvider"] = row == current.Row;
