@@ -113,6 +113,11 @@ public class OwnerJobTests
         var view = Opened<FormOwnerViewEdit>();
         Assert.Equal("Olga", Screens.Find<TextBox>(view, "fNameTextBox").Text);
         Assert.Equal(refNo, Screens.Find<TextBox>(view, "refNoTextBox").Text);
+        Type(view, "townTextBox", "Penzance"); // a change saved for the owner without a title, then the window closed
+        Screens.Click(view, "btnSave");
+        Screens.Click(view, "btnCancel");
+        Assert.Equal(new[] { "Owner information saved successfully", "Owner information saved successfully" }, Screens.Messages);
+        Assert.Empty(Application.OpenForms.OfType<FormOwnerViewEdit>());
         view.Dispose(); launcher.Dispose();
     }
 
@@ -238,13 +243,15 @@ public class OwnerJobTests
         Type(view, "nameTextBox", "Ada Hill");
         Screens.Click(view, "btnAdd");
         Tab(view, "flatTabHolydayMakerViewEdit", "tabPagePayment");
+        var expiry = Screens.Find<DateTimePicker>(view, "cardValidToDateTimePicker");
+        int year = 2027;
         foreach (string cardNo in new[] { "4111111111111111", "5500000000000004" }) // two cards on one visit
         {
             Screens.Click(view, "btnNewCard");
             Type(view, "cardNoTextBox", cardNo);
             Screens.Find<ComboBox>(view, "cardTypeComboBox").SelectedIndex = 0;
             Type(view, "nameOnCardTextBox", "H HILL");
-            Screens.Find<DateTimePicker>(view, "cardValidToDateTimePicker").Value = DateTime.Today.AddYears(2);
+            expiry.Focus(); expiry.Value = new DateTime(++year, 5, 1); view.SelectNextControl(expiry, true, true, true, true); // picked, then left
             Type(view, "securityCodeTextBox", "123");
             Screens.Click(view, "btnNewCard");
         }
@@ -254,12 +261,13 @@ public class OwnerJobTests
         Assert.Equal("Ada Hill", TestDb.Scalar("SELECT Name FROM tblAdditionalPartyMember WHERE RefNo='H1'"));
         string stored = (string)TestDb.Scalar("SELECT group_concat(CardNo, ' ') FROM tblCards WHERE HolidayMakersRefNo='H1'");
         Assert.DoesNotContain("1111", stored);
+        Assert.Equal("2028-05 2029-05", TestDb.Scalar("SELECT group_concat(substr(CardValidTo, 1, 7), ' ') FROM tblCards WHERE HolidayMakersRefNo='H1'"));
         view.Dispose();
         view = OpenHolidayMaker();
         Assert.Equal(1, Screens.Find<DataGridView>(view, "tblAdditionalPartyMemberDataGridView").Rows.Count);
         Tab(view, "flatTabHolydayMakerViewEdit", "tabPagePayment");
         var cards = Screens.Find<DataGridView>(view, "tblCardsDataGridView").Rows.Cast<DataGridViewRow>();
-        Assert.Equal(new[] { "4111111111111111 H HILL", "5500000000000004 H HILL" }, cards.Select(r => r.Cells[0].Value + " " + r.Cells["nameOnCardDataGridViewTextBoxColumn"].Value));
+        Assert.Equal(new[] { "4111111111111111 H HILL 2028", "5500000000000004 H HILL 2029" }, cards.Select(r => r.Cells[0].Value + " " + r.Cells["nameOnCardDataGridViewTextBoxColumn"].Value + " " + ((DateTime)r.Cells["cardValidToDataGridViewTextBoxColumn"].Value).Year));
         Screens.Messages.Clear();
         Screens.Click(view, "btnSave");
         Assert.Equal(new[] { "Holiday maker information saved successfully." }, Screens.Messages);

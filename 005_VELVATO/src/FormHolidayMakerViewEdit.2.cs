@@ -559,6 +559,7 @@ namespace VELVATO
                 holidayMakersRefNoTextBox.Text = refNoTextBox.Text;
                 card["HolidayMakersRefNo"] = refNoTextBox.Text; // the new card's own row, which EndEdit leaves unwritten under Mono
                 tblCardsBindingSource.Position = tblCardsBindingSource.IndexOf(card); // the boxes show the new card (Mono's AddNew stays on the current one)
+                EnableCardEntry(true); // Mono raises no CurrentItemChanged for a first card
                 cardValidFromDateTimePicker.Checked = false;
                 cardValidToDateTimePicker.Checked = true;
                 btnNewCard.Text = "Add";

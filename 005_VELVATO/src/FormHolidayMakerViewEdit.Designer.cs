@@ -1665,7 +1665,6 @@ namespace VELVATO
             // cardValidToDateTimePicker
             // 
             this.cardValidToDateTimePicker.CustomFormat = "MMM/yyyy";
-            this.cardValidToDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblCardsBindingSource, "CardValidTo", true));
             this.cardValidToDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tblCardsBindingSource, "CardValidTo", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Today, "M"));
             this.cardValidToDateTimePicker.Enabled = false;
             this.cardValidToDateTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Custom;

@@ -34,6 +34,7 @@ namespace VELVATO
         private void FormOwnerViewEdit_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Only a dirty form prompts; a clean form closes with no question.
+            e.Cancel = false; // Mono cancels the close beforehand when a bound box can't write back (an owner without a title)
             if (IsDirty)
             {
                 DialogResult diagRes = MessageBox.Show("There are unsaved changes, do you want to save?", "Holiday Manager", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
