@@ -171,7 +171,8 @@ public class MaintenanceJobTests
         history.Close();
     }
 
-    /// <summary>A property's job for the company, invoiced to the owner: the invoice's line waits for payment.</summary>
+    /// <summary>A property's job for the company, invoiced to the owner: the job keeps its invoice, which its
+    /// view shows and saves without raising another, and the invoice's line waits for payment.</summary>
     [Fact]
     public void JobInvoiceRaisedForTheOwnerIsOpenForPayment()
     {
@@ -182,19 +183,30 @@ public class MaintenanceJobTests
         TestKit.Exec("INSERT INTO tblPropertyMaintenance (ID, MainProvRefNo, PropertyRefNo, CompanyName, Trade) VALUES ('1', @p0, 'P1', 'Drip Ltd', 'Plumber')", Company);
         var company = new System.Collections.Generic.Dictionary<string, string> { { "RefNo", Company }, { "CompanyName", "Drip Ltd" }, { "Trade", "Plumber" }, { "Notes", "" } };
         Form form = Screens.Open(new FormPropertyMaintenance("P1", company));
-        Screens.Find<ComboBox>(form, "cmbStatus").Text = "Invoice Raised";
-        Screens.Find<TextBox>(form, "txtTaskTitle").Text = "Fix the tap";
-        Screens.Find<TextBox>(form, "txtTaskAssignTo").Text = "admin";
-        Screens.Find<ComboBox>(form, "cmbTaskPriority").Text = "High";
+        Type(form, "cmbStatus", 2);
+        Type(form, "txtTaskTitle", "Fix the tap");
+        Screens.Dialog = f => { if (f is FormUsersList) Screens.Find<Button>(f, "btnSelect").PerformClick(); };
+        Screens.Click(form, "btnSelectUser");
+        Type(form, "cmbTaskPriority", 0);
         Screens.Click(form, "btnInvoice");
-        Screens.Find<ComboBox>(form, "cmbInvoiceFor").SelectedIndex = 2;
-        Screens.Find<DateTimePicker>(form, "dateTimePickerInvoiceDate").Checked = true;
-        Screens.Find<TextBox>(form, "txtInvoiceAmount").Text = "80.00";
-        Screens.Find<TextBox>(form, "txtInvoiceReference").Text = "Tap";
-        Screens.Find<TextBox>(form, "txtInvocieDescription").Text = "Tap repair";
+        Type(form, "cmbInvoiceFor", 2);
+        DateTime yesterday = DateTime.Today.AddDays(-1);
+        Type(form, "dateTimePickerInvoiceDate", yesterday);
+        Type(form, "txtInvoiceAmount", "80.00");
+        Type(form, "txtInvoiceReference", "Tap");
+        Type(form, "txtInvocieDescription", "Tap repair");
         Screens.Click(form, "btnSave");
         Assert.Equal(new[] { "Saved successfully." }, Screens.Messages);
         string invoiceNo = (string)TestDb.Scalar("SELECT InvoiceNo FROM tblInvoices WHERE LineItem = 'Job' AND RefNo = 'O1'");
+        Assert.Equal(invoiceNo + " Yes", TestDb.Scalar("SELECT InvoiceID || ' ' || IsInvoice FROM tblMaintenanceTasks"));
+
+        Form view = Screens.Open(new FormPropertyMaintenanceView("J" + DateTime.Now.Year + "/0001")); // as the property's history opens the job
+        DateTimePicker date = Screens.Find<DateTimePicker>(view, "dateTimePickerInvoiceDate");
+        Assert.Equal(invoiceNo + " True " + yesterday, Screens.Find<TextBox>(view, "txtInvoiceNo").Text + " " + date.Checked + " " + date.Value.Date);
+        Screens.Click(view, "btnSave");
+        Assert.Equal("Saved successfully.", Screens.Messages.Last());
+        Assert.Equal(1L, TestDb.Scalar("SELECT COUNT(*) FROM tblInvoices"));
+        PaymentJobTests.Close(view);
 
         Form invoice = Screens.Open(new FormInvoiceView(invoiceNo));
         Screens.Click(invoice, "btnReceivePayment");

@@ -857,7 +857,7 @@ CREATE TABLE [tblMaintenanceTasks] (
     [Description] NVARCHAR(MAX) NULL,
     [TaskTitle] NVARCHAR(MAX) NULL,
     [Priority] NVARCHAR(MAX) NULL,
-    [InvoiceID] INT NULL,
+    [InvoiceID] NVARCHAR(50) NULL,
     [InvDescription] NVARCHAR(MAX) NULL,
     [InvoiceFor] NVARCHAR(MAX) NULL,
     [NetAmount] DECIMAL(18, 2) NULL DEFAULT 0,
