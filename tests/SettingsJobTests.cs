@@ -53,10 +53,13 @@ public class SettingsJobTests
         TypeCell(grid, grid.NewRowIndex, "LoginName", "sam");
         TypeCell(grid, 1, "Password", "pw");
         TypeCell(grid, 1, "Email", "sam@example.com");
+        TypeCell(grid, grid.NewRowIndex, "LoginName", "tom"); // a second user on the same visit
+        TypeCell(grid, 2, "Password", "t0m");
         SaveUsers(users);
         Assert.Equal(new[] { "Users saved successfully" }, Screens.Messages);
         Assert.Equal("admin pw sam@example.com", TestDb.Scalar("SELECT CreatedBy || ' ' || Password || ' ' || Email FROM tblUsers WHERE LoginName='sam'"));
-        Assert.Equal(2L, TestDb.Scalar("SELECT COUNT(*) FROM tblUsers"));
+        Assert.Equal("t0m", TestDb.Scalar("SELECT Password FROM tblUsers WHERE LoginName='tom'"));
+        Assert.Equal(3L, TestDb.Scalar("SELECT COUNT(*) FROM tblUsers"));
         users = OpenUsers();
         grid = Screens.Find<DataGridView>(users, "tblUsersDataGridView");
         int sam = grid.Rows.Cast<DataGridViewRow>().Single(r => "sam".Equals(r.Cells["LoginName"].Value)).Index;
@@ -135,7 +138,7 @@ public class SettingsJobTests
     }
 
     /// <summary>Two entries added on one visit to each of the settings' lists (those named in the input box,
-    /// discount codes, system event names): both are kept.</summary>
+    /// discount codes, system event names, price bands): both are kept, and after Save each list shows its entries once.</summary>
     [Fact]
     public void TwoEntriesAddedToEachList()
     {
@@ -147,7 +150,7 @@ public class SettingsJobTests
             "btnTitle tblEnumTitles Description", "btnPropertyType tblEnumPropertyTypes Description", "btnCardType tblEnumCardTypes Description",
             "btnCreateProvider tblUtilityProviders Description", "btnAddInvoiceType tblEnumInvoiceTypes Description",
             "btnCoverArea tblCoverageArea CoverageArea", "btnSecTrade tblSecondaryTrades SecondaryTradeName",
-            "btnDiscountCodeAdd tblDiscountCodes DiscountCode discountCodeTextBox descriptionTextBox", "btnNameSystemEvent tblEventTypes EventName txtSystemEvent" })
+            "btnDiscountCodeAdd tblDiscountCodes DiscountCode discountCodeTextBox descriptionTextBox", "btnNameSystemEvent tblEventTypes EventName txtSystemEvent", "btnAdd tblPriceBands BandName" })
         {
             string[] l = list.Split(' ');
             Control page = Screens.Find<Button>(settings, l[0]);
@@ -162,6 +165,10 @@ public class SettingsJobTests
             }
             Assert.Equal(l[0] + " Zed1,Zed2", l[0] + " " + TestDb.Scalar("SELECT GROUP_CONCAT(x) FROM (SELECT " + l[2] + " AS x FROM " + l[1] + " WHERE x LIKE 'Zed%' ORDER BY x)"));
         }
+        Screens.Click(settings, "btnSave");
+        Assert.Equal("Saved.", Screens.Messages.Last());
+        foreach (var g in typeof(FormSystemSettings).GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Select(f => f.GetValue(settings)).OfType<DataGridView>())
+            Assert.Equal(g.Name + " " + ((BindingSource)g.DataSource).Count, g.Name + " " + g.Rows.Count); // each entry shown once
         settings.Dispose();
     }
 }

@@ -39,6 +39,7 @@ namespace VELVATO
                 drvWaym.Row["CreatedBy"] = Program.UserID;
                 drvWaym.Row["CreatedDate"] = DateTime.Now;
                 drvWaym.EndEdit(); // the new band into the table, whichever row the list has current
+                tblPriceBandsBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
             }
             tblPriceBandsBindingSource.EndEdit();
             int results = tblPriceBandsTableAdapter.Update(dB.tblPriceBands);
@@ -103,6 +104,7 @@ namespace VELVATO
                 drvTrade.Row["CreatedBy"] = Program.UserID;
                 drvTrade.Row["CreatedDate"] = DateTime.Now;
                 drvTrade.EndEdit(); // the new row into the table, whichever row the list has current
+                tblTradesBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
             }
             tblTradesBindingSource.EndEdit();
             tblTradesTableAdapter.Update(dB.tblTrades);
@@ -132,6 +134,7 @@ namespace VELVATO
                 drvHtg.Row["CreatedBy"] = Program.UserID;
                 drvHtg.Row["CreatedDate"] = DateTime.Now;
                 drvHtg.EndEdit(); // the new row into the table, whichever row the list has current
+                tblEnumHeatingTypesBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
             }
             tblEnumHeatingTypesBindingSource.EndEdit();
             tblEnumHeatingTypesTableAdapter.Update(dB.tblEnumHeatingTypes);
@@ -161,6 +164,7 @@ namespace VELVATO
                 drvEnq.Row["CreatedBy"] = Program.UserID;
                 drvEnq.Row["CreatedDate"] = DateTime.Now;
                 drvEnq.EndEdit(); // the new row into the table, whichever row the list has current
+                tblEnumEnquirySourcesBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
             }
             tblEnumEnquirySourcesBindingSource.EndEdit();
             tblEnumEnquirySourcesTableAdapter.Update(dB.tblEnumEnquirySources);
@@ -190,6 +194,7 @@ namespace VELVATO
                 drvTitle.Row["CreatedBy"] = Program.UserID;
                 drvTitle.Row["CreatedDate"] = DateTime.Now;
                 drvTitle.EndEdit(); // the new row into the table, whichever row the list has current
+                tblEnumTitlesBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
             }
             tblEnumTitlesBindingSource.EndEdit();
             tblEnumTitlesTableAdapter.Update(dB.tblEnumTitles);
@@ -242,6 +247,7 @@ namespace VELVATO
                 DataRowView drv = (DataRowView)tblEnumPropertyTypesBindingSource.AddNew();
                 drv.Row["Description"] = title;
                 drv.EndEdit(); // the new row into the table, whichever row the list has current
+                tblEnumPropertyTypesBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
             }
             tblEnumPropertyTypesBindingSource.EndEdit();
             tblEnumPropertyTypesTableAdapter.Update(dB.tblEnumPropertyTypes);
@@ -272,6 +278,7 @@ namespace VELVATO
                 DataRowView drv = (DataRowView)tblEnumCardTypesBindingSource.AddNew();
                 drv.Row["Description"] = title;
                 drv.EndEdit(); // the new row into the table, whichever row the list has current
+                tblEnumCardTypesBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
             }
             tblEnumCardTypesBindingSource.EndEdit();
             tblEnumCardTypesTableAdapter.Update(dB.tblEnumCardTypes);
@@ -320,6 +327,7 @@ namespace VELVATO
             drv.Row["CreatedDate"] = DateTime.Now;
             drv.Row["CreatedBy"] = Program.UserID;
             drv.EndEdit(); // the new row into the table, whichever row the list has current
+            tblDiscountCodesBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
 
             tblDiscountCodesBindingSource.EndEdit();
             tblDiscountCodesTableAdapter.Update(dB.tblDiscountCodes);
@@ -396,6 +404,7 @@ namespace VELVATO
                 DataRowView drv = (DataRowView)tblUtilityProvidersBindingSource.AddNew();
                 drv.Row["Description"] = title;
                 drv.EndEdit(); // the new row into the table, whichever row the list has current
+                tblUtilityProvidersBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
             }
             tblUtilityProvidersBindingSource.EndEdit();
             tblUtilityProvidersTableAdapter.Update(dB.tblUtilityProviders);
@@ -502,6 +511,7 @@ namespace VELVATO
                 drvHtg.Row["CreatedBy"] = Program.UserID;
                 drvHtg.Row["CreatedDate"] = DateTime.Now;
                 drvHtg.EndEdit(); // the new row into the table, whichever row the list has current
+                tblEnumInvoiceTypesBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
             }
             tblEnumInvoiceTypesBindingSource.EndEdit();
             tblEnumInvoiceTypesTableAdapter.Update(dB.tblEnumInvoiceTypes);
@@ -600,6 +610,7 @@ namespace VELVATO
             row.Cells[3].Value = txtCardFixedAmount.Text;
 
             added.EndEdit(); // the new row into the table, whichever row the list has current
+            tblEnumCardTypesBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
             tblEnumCardTypesTableAdapter.Update(dB.tblEnumCardTypes);
             Program.MBox("Saved Successfully.");
             txtDescription.Text = "";

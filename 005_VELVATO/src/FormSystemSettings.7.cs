@@ -192,6 +192,7 @@ namespace VELVATO
                     view.Row["CreatedBy"] = Program.UserID;
                     view.Row["CreatedDate"] = DateTime.Now;
                     view.EndEdit(); // the new row into the table, whichever row the list has current
+                    this.tblCoverageAreaBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
                 }
                 this.tblCoverageAreaBindingSource.EndEdit();
                 this.tblCoverageAreaTableAdapter.Update(this.dB.tblCoverageArea);
@@ -223,6 +224,7 @@ namespace VELVATO
                     view.Row["CreatedBy"] = Program.UserID;
                     view.Row["CreatedDate"] = DateTime.Now;
                     view.EndEdit(); // the new row into the table, whichever row the list has current
+                    this.tblSecondaryTradesBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
                 }
                 this.tblSecondaryTradesBindingSource.EndEdit();
                 this.tblSecondaryTradesTableAdapter.Update(this.dB.tblSecondaryTrades);

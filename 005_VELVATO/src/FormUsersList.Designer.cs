@@ -36,6 +36,7 @@ namespace VELVATO
             this.tblUsersBindingSource.DataMember = "tblUsers";
             this.tblUsersBindingSource.DataSource = this.dB;
             this.dB.tblUsers.TableNewRow += new System.Data.DataTableNewRowEventHandler(this.tblUsers_TableNewRow);
+            this.dB.tblUsers.RowChanging += new System.Data.DataRowChangeEventHandler(this.tblUsers_RowChanging);
             this.dB.tblUsers.RowChanged += new System.Data.DataRowChangeEventHandler(this.tblUsers_RowChanged);
             this.tblUsersDataGridView = FormLayout.Grid(this, "tblUsersDataGridView", 15, 15, 640, 330);
             this.tblUsersDataGridView.DataSource = this.tblUsersBindingSource;

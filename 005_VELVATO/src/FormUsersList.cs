@@ -59,8 +59,15 @@ namespace VELVATO
             e.Row["LoginName"] = "";
         }
 
+        private void tblUsers_RowChanging(object sender, DataRowChangeEventArgs e)
+        {
+            // a new row, as it is committed, is announced to the list once more, and Mono's grid then adds a blank copy of it and no longer takes its new row: keep that from the grid
+            if (e.Action == DataRowAction.Add) tblUsersBindingSource.RaiseListChangedEvents = false;
+        }
+
         private void tblUsers_RowChanged(object sender, DataRowChangeEventArgs e)
         {
+            tblUsersBindingSource.RaiseListChangedEvents = true; // the grid follows the list again
             // Mono's grid, entering its new row, adds two and commits the first one empty: drop that one
             if (e.Action == DataRowAction.Add && e.Row["LoginName"].ToString() == "") dB.tblUsers.Rows.Remove(e.Row);
         }
