@@ -257,6 +257,7 @@ public class BookingJobTests : IDisposable
     public void InvoicesSearchedAndOpened()
     {
         Seed();
+        Extra();
         string refNo = Book(7);
         string balance = Value("SELECT BalanceInvRefNo FROM tblBookings").ToString();
         var search = Screens.Open(new FormSearchInvoice(false));
@@ -267,13 +268,16 @@ public class BookingJobTests : IDisposable
         var invoice = Opened<FormInvoiceViewEdit>();
         Screens.Run(() => Application.DoEvents());
         Assert.Equal(refNo, Screens.Find<TextBox>(invoice, "txtBookingRefNo").Text);
-        Assert.Equal("525.00", Screens.Find<TextBox>(invoice, "txtNetAmount").Text);
+        Assert.Equal("555.00", Screens.Find<TextBox>(invoice, "txtNetAmount").Text);
         Assert.Equal("75% of Holiday Cost", Screens.Find<DataGridView>(invoice, "tblInvoiceDetailsDataGridView").Rows[0].Cells[0].Value);
-        var lines = Screens.Find<DataGridView>(invoice, "tblInvoiceDetailsDataGridView"); // a line typed into the grid's new row
+        var lines = Screens.Find<DataGridView>(invoice, "tblInvoiceDetailsDataGridView"); // a line typed into the grid's new row, below the rent and the extra
         SettingsJobTests.TypeCell(lines, lines.NewRowIndex, "InvDescription", "Late checkout");
         SettingsJobTests.TypeCell(lines, lines.Rows.Cast<DataGridViewRow>().Single(r => "Late checkout".Equals(r.Cells[0].Value)).Index, "Price", "30");
         Screens.Click(invoice, "btnSave");
-        Assert.Equal("75% of Holiday Cost:525;Late checkout:30", Value("SELECT GROUP_CONCAT(InvDescription || ':' || NetAmount, ';') FROM tblInvoiceDetails WHERE InvoiceNo = '" + balance + "'"));
+        Screens.Click(invoice, "btnClose");
+        Assert.Equal("75% of Holiday Cost:525;Cleaning:30;Late checkout:30", Value("SELECT GROUP_CONCAT(InvDescription || ':' || NetAmount, ';') FROM tblInvoiceDetails WHERE InvoiceNo = '" + balance + "'"));
+        invoice = Screens.Open(new FormInvoiceViewEdit(balance, refNo, "Harry Maker", ""));
+        Assert.Equal("585.00|Late checkout", Screens.Find<TextBox>(invoice, "txtNetAmount").Text + "|" + Screens.Find<DataGridView>(invoice, "tblInvoiceDetailsDataGridView").Rows[2].Cells[0].Value);
 
         // the payment launcher lists the outstanding invoices and receives against the one picked
         OnDialog(f => { if (f is FormSearchInvoiceForReceivePayment) ClickCell(f, "searchInvoiceDataGridView", "searchInvoiceDataGridView_CellContentClick", 0, 0); });
@@ -299,9 +303,15 @@ public class BookingJobTests : IDisposable
     {
         Seed();
         TestKit.Exec("INSERT INTO tblDiscountCodes (DiscountCode, DiscountRate, FixedAmount, Description) VALUES ('LOYAL10', 10, 0, 'Loyal guest')");
-        Book(7, b => { var codes = Screens.Find<ComboBox>(b, "discountCodeComboBox"); codes.SelectedIndex = codes.FindStringExact("LOYAL10"); });
+        string refNo = Book(7, b => { var codes = Screens.Find<ComboBox>(b, "discountCodeComboBox"); codes.SelectedIndex = codes.FindStringExact("LOYAL10"); });
         Assert.Equal(-70m, Convert.ToDecimal(Value("SELECT SellPricePrice FROM tblBookingDetails WHERE LineType = 'DISCOUNT'")));
         Assert.Equal(630m, Total());
+        // the balance invoice saved unchanged from View/Edit keeps the amounts the booking gave its line
+        string balance = Value("SELECT BalanceInvRefNo FROM tblBookings").ToString();
+        var invoice = Screens.Open(new FormInvoiceViewEdit(balance, refNo, "Harry Maker", ""));
+        Screens.Click(invoice, "btnSave");
+        Screens.Click(invoice, "btnClose");
+        Assert.Equal("472.50", Screens.Find<TextBox>(Screens.Open(new FormInvoiceViewEdit(balance, refNo, "Harry Maker", "")), "txtNetAmount").Text);
         Assert.Equal(630m, Convert.ToDecimal(Value("SELECT SUM(NetAmount) FROM tblInvoices")));
     }
 

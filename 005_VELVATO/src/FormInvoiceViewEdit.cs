@@ -96,6 +96,8 @@ namespace VELVATO
             if (line != null)
             {
                 Calculate(line.Row);
+                // Mono's grid keeps a line typed into its new row as that row, and cancels it as the edit ends: end it into the table first
+                if (e.RowIndex == tblInvoiceDetailsDataGridView.NewRowIndex) tblInvoiceDetailsBindingSource.EndEdit();
                 ShowTotal();
             }
         }
@@ -125,7 +127,7 @@ namespace VELVATO
             {
                 Validate();
                 tblInvoiceDetailsBindingSource.EndEdit();
-                foreach (DataRow line in dB.tblInvoiceDetails.Select("InvoiceNo='" + InvoiceNo.Replace("'", "''") + "'"))
+                foreach (DataRow line in dB.tblInvoiceDetails.Select("InvoiceNo='" + InvoiceNo.Replace("'", "''") + "'", "", DataViewRowState.Added | DataViewRowState.ModifiedCurrent)) // lines typed or changed: the others keep the amounts they were given
                 {
                     Calculate(line);
                 }
