@@ -273,18 +273,22 @@ public class BookingJobTests : IDisposable
         var lines = Screens.Find<DataGridView>(invoice, "tblInvoiceDetailsDataGridView"); // a line typed into the grid's new row, below the rent and the extra
         SettingsJobTests.TypeCell(lines, lines.NewRowIndex, "InvDescription", "Late checkout");
         SettingsJobTests.TypeCell(lines, lines.Rows.Cast<DataGridViewRow>().Single(r => "Late checkout".Equals(r.Cells[0].Value)).Index, "Price", "30");
+        SettingsJobTests.TypeCell(lines, lines.NewRowIndex, "InvDescription", "Firewood"); // a second line on the same visit
+        SettingsJobTests.TypeCell(lines, lines.Rows.Cast<DataGridViewRow>().Single(r => "Firewood".Equals(r.Cells[0].Value)).Index, "Price", "12");
         Screens.Click(invoice, "btnSave");
         Screens.Click(invoice, "btnClose");
-        Assert.Equal("75% of Holiday Cost:525;Cleaning:30;Late checkout:30", Value("SELECT GROUP_CONCAT(InvDescription || ':' || NetAmount, ';') FROM tblInvoiceDetails WHERE InvoiceNo = '" + balance + "'"));
+        Assert.Equal("75% of Holiday Cost:525;Cleaning:30;Late checkout:30;Firewood:12", Value("SELECT GROUP_CONCAT(InvDescription || ':' || NetAmount, ';') FROM tblInvoiceDetails WHERE InvoiceNo = '" + balance + "'"));
         invoice = Screens.Open(new FormInvoiceViewEdit(balance, refNo, "Harry Maker", ""));
-        Assert.Equal("585.00|Late checkout", Screens.Find<TextBox>(invoice, "txtNetAmount").Text + "|" + Screens.Find<DataGridView>(invoice, "tblInvoiceDetailsDataGridView").Rows[2].Cells[0].Value);
+        Assert.Equal("597.00|Late checkout", Screens.Find<TextBox>(invoice, "txtNetAmount").Text + "|" + Screens.Find<DataGridView>(invoice, "tblInvoiceDetailsDataGridView").Rows[2].Cells[0].Value);
 
-        // the payment launcher lists the outstanding invoices and receives against the one picked
-        OnDialog(f => { if (f is FormSearchInvoiceForReceivePayment) ClickCell(f, "searchInvoiceDataGridView", "searchInvoiceDataGridView_CellContentClick", 0, 0); });
+        // the payment launcher lists the outstanding invoices and receives against the one picked, the added lines with the others
+        OnDialog(f => { if (f is FormSearchInvoiceForReceivePayment) { var found = Screens.Find<DataGridView>(f, "searchInvoiceDataGridView"); ClickCell(f, "searchInvoiceDataGridView", "searchInvoiceDataGridView_CellContentClick", 0, found.Rows.Cast<DataGridViewRow>().Single(r => balance.Equals(r.Cells[0].Value)).Index); } });
         Screens.Click(Screens.Open(new FormSelectNew()), "btnReceivePayment");
         var receive = Opened<FormReceivePayment>();
         Screens.Run(() => Application.DoEvents());
-        Assert.Equal(Value("SELECT DepositInvRefNo FROM tblBookings"), Screens.Find<DataGridView>(receive, "tblReceiveDetailsDataGridView").Rows[0].Cells["invNoTextBoxColumn"].Value);
+        var received = Screens.Find<DataGridView>(receive, "tblReceiveDetailsDataGridView");
+        Assert.Equal("75% of Holiday Cost:525;Cleaning:30;Late checkout:30;Firewood:12", string.Join(";", received.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[3].Value + ":" + Convert.ToDecimal(r.Cells[5].Value).ToString("0.##"))));
+        Assert.Equal(597m, Convert.ToDecimal(Screens.Find<TextBox>(receive, "txtInvoiceOutstanding").Text));
     }
 
     static decimal Total() { return Convert.ToDecimal(Value("SELECT TotalAmount FROM tblBookings")); }

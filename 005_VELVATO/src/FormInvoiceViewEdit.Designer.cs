@@ -96,6 +96,7 @@ namespace VELVATO
             this.tblInvoiceDetailsDataGridView.AllowUserToDeleteRows = true;
             this.tblInvoiceDetailsDataGridView.CellEndEdit += new DataGridViewCellEventHandler(this.tblInvoiceDetailsDataGridView_CellEndEdit);
             this.dB.tblInvoiceDetails.TableNewRow += new System.Data.DataTableNewRowEventHandler(this.tblInvoiceDetails_TableNewRow);
+            this.dB.tblInvoiceDetails.RowChanging += new System.Data.DataRowChangeEventHandler(this.tblInvoiceDetails_RowChanging);
             this.dB.tblInvoiceDetails.RowChanged += new System.Data.DataRowChangeEventHandler(this.tblInvoiceDetails_RowChanged);
             Column("InvDescription", "Description");
             Column("Qty", "Qty");

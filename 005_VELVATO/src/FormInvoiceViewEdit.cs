@@ -115,8 +115,15 @@ namespace VELVATO
             line["CreatedDate"] = DateTime.Now;
         }
 
+        private void tblInvoiceDetails_RowChanging(object sender, DataRowChangeEventArgs e)
+        {
+            // a new row, as it is committed, is announced to the list once more, and Mono's grid then no longer takes its new row: keep that from the grid
+            if (e.Action == DataRowAction.Add) tblInvoiceDetailsBindingSource.RaiseListChangedEvents = false;
+        }
+
         private void tblInvoiceDetails_RowChanged(object sender, DataRowChangeEventArgs e)
         {
+            tblInvoiceDetailsBindingSource.RaiseListChangedEvents = true; // the grid follows the list again
             // Mono's grid, entering its new row, adds two and commits the first one empty: drop that one
             if (e.Action == DataRowAction.Add && e.Row.RowState == DataRowState.Added && e.Row.IsNull("InvDescription")) dB.tblInvoiceDetails.Rows.Remove(e.Row);
         }
@@ -137,6 +144,7 @@ namespace VELVATO
                 Invoice["IsUpdate"] = isUpdate;
                 tblInvoiceDetailsTableAdapter.Update(dB.tblInvoiceDetails);
                 tblInvoicesTableAdapter.Update(dB.tblInvoices);
+                if (isUpdate == "Yes") (new DBProcTableAdapters.QueriesTableAdapter()).Register_Invoice(InvoiceNo); // the lines not yet registered, for Receive Payment
                 return true;
             }
             catch (Exception ex)
