@@ -243,6 +243,7 @@ namespace VELVATO
             // Cancel.
             DialogResult dialogResult = PromptForm.ShowDialog();
             value = DisplayLabel.Text;
+            PromptForm.Dispose();
             return dialogResult;
         }
         public static DialogResult InputBox(string title, ref string value)
@@ -283,6 +284,7 @@ namespace VELVATO
 
             DialogResult dialogResult = form.ShowDialog();
             value = textBox.Text;
+            form.Dispose();
             return dialogResult;
         }
 
