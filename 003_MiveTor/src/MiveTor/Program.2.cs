@@ -147,11 +147,12 @@ namespace MiveTor
 
             // Only SqlException is caught below. Errors from opening or reading the file, such as
             // a missing file, leave this method and go to its caller.
+            StreamReader sr = null;
             try
             {
                 // StreamReader with only a path decodes as UTF-8 unless a byte order mark says
                 // otherwise, so the backup text must be in an encoding it can detect.
-                StreamReader sr = new StreamReader(BackupFilePath);
+                sr = new StreamReader(BackupFilePath);
                 string BackupVersion = sr.ReadLine();
 
                 //Connect to Database Server
@@ -622,6 +623,11 @@ namespace MiveTor
                 // and whatever scripts already ran are not rolled back by this method.
                 Program.Log.Error(ex.ToString());
                 MessageToShow = "Database restoration failed.";
+            }
+            finally
+            {
+                if (sr != null) sr.Dispose();
+                if (dbConn != null) dbConn.Dispose();
             }
         }
 
