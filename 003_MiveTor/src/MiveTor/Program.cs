@@ -958,6 +958,11 @@ namespace MiveTor
                 MessageToShow = "Database upgrade has failed.";
 
             }
+            finally
+            {
+                if (con != null)
+                    con.Dispose();
+            }
 
 
         }
