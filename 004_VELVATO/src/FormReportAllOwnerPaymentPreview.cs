@@ -42,6 +42,8 @@ namespace VELVATO
                 // The date bounds go straight to the adapter query, so any range filtering happens
                 // there and not in this form.
                 daReport.Fill(dt, DateFrom, DateTo);
+                reportViewer1.LocalReport.DataSources.Clear();
+                reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("ShowAllOwnerPaymentPrint", (System.Data.DataTable)dt));
                 SetParams(reportViewer1.LocalReport);
 
                 this.reportViewer1.RefreshReport();
