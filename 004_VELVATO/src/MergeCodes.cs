@@ -77,8 +77,8 @@ namespace VELVATO
                 body = Regex.Replace(body, @"#c_bcounty", ((DataRow)Common.SystemSetups.FindBySystemKeyName("BANK_COUNTY"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
                 body = Regex.Replace(body, @"#c_bpcode", ((DataRow)Common.SystemSetups.FindBySystemKeyName("BANK_POST_CODE"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
                 body = Regex.Replace(body, @"#c_bcountry", ((DataRow)Common.SystemSetups.FindBySystemKeyName("BANK_COUNTRY"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
-                body = Regex.Replace(body, @"#c_vat", ((DataRow)Common.SystemSetups.FindBySystemKeyName("VAT_NO"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
                 body = Regex.Replace(body, @"#c_vatrate", ((DataRow)Common.SystemSetups.FindBySystemKeyName("VATRATE"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
+                body = Regex.Replace(body, @"#c_vat", ((DataRow)Common.SystemSetups.FindBySystemKeyName("VAT_NO"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
                 body = Regex.Replace(body, @"#c_utitle", mainData["Title"].ToString(), RegexOptions.IgnoreCase);
                 body = Regex.Replace(body, @"#c_user", mainData["FName"].ToString(), RegexOptions.IgnoreCase);
                 body = Regex.Replace(body, @"#c_surname", mainData["Surname"].ToString(), RegexOptions.IgnoreCase);
@@ -861,7 +861,7 @@ namespace VELVATO
                 rows[i + 1][0] = dr.ItemDescription.ToString();
                 rows[i + 1][1] = dr.SellPricePrice.ToString();
                 rows[i + 1][2] = dr.Quantity.ToString();
-                body = Regex.Replace(body, @"#b_allbookingitems", rows[i + 1][i], RegexOptions.IgnoreCase);
+                body = Regex.Replace(body, @"#b_allbookingitems", String.Join("  ", rows[i + 1]) + Environment.NewLine + "#b_allbookingitems", RegexOptions.IgnoreCase);
 
             }
 
@@ -876,8 +876,10 @@ namespace VELVATO
                 rows[i + 1][0] = dr.ItemDescription.ToString();
                 rows[i + 1][1] = dr.SellPricePrice.ToString();
                 rows[i + 1][2] = dr.Quantity.ToString();
-                body = Regex.Replace(body, @"#b_allbookingitems", rows[i + 1][i], RegexOptions.IgnoreCase);
+                body = Regex.Replace(body, @"#b_bookingextras", String.Join("  ", rows[i + 1]) + Environment.NewLine + "#b_bookingextras", RegexOptions.IgnoreCase);
             }
+            body = Regex.Replace(body, @"#b_allbookingitems", "", RegexOptions.IgnoreCase);
+            body = Regex.Replace(body, @"#b_bookingextras", "", RegexOptions.IgnoreCase);
             return body;
         }
 
@@ -1288,19 +1290,22 @@ namespace VELVATO
                         bool sslRequired = false;
                         NetworkCredential credentials = new NetworkCredential(username, password);
 
-                        System.Net.Mail.SmtpClient smtpClient = new System.Net.Mail.SmtpClient(smtpServer, port);
+                        using (System.Net.Mail.SmtpClient smtpClient = new System.Net.Mail.SmtpClient(smtpServer, port))
+                        {
+                            smtpClient.UseDefaultCredentials = false;
+                            smtpClient.Credentials = credentials;
+                            smtpClient.EnableSsl = sslRequired;
+                            smtpClient.Timeout = 600000;
 
-                        smtpClient.UseDefaultCredentials = false;
-                        smtpClient.Credentials = credentials;
-                        smtpClient.EnableSsl = sslRequired;
-                        smtpClient.Timeout = 600000;
-
-                        MailAddress from = new MailAddress(fromAddress);
-                        to = new MailAddress("vdf@icetrak.com");
-                        MailMessage email = new MailMessage(from, to);
-                        AlternateView plainText = AlternateView.CreateAlternateViewFromString(m, null, @"text/plain");
-                        email.AlternateViews.Add(plainText);
-                        smtpClient.Send(email);
+                            MailAddress from = new MailAddress(fromAddress);
+                            to = new MailAddress("vdf@icetrak.com");
+                            using (MailMessage email = new MailMessage(from, to))
+                            {
+                                AlternateView plainText = AlternateView.CreateAlternateViewFromString(m, null, @"text/plain");
+                                email.AlternateViews.Add(plainText);
+                                smtpClient.Send(email);
+                            }
+                        }
                         SmsProviders = null;
                         return 1;
                     }
@@ -1446,7 +1451,7 @@ namespace VELVATO
             }
             catch (Exception)
             {
-
+                return "";
             }
             finally
             {
