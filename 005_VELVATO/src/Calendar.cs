@@ -521,7 +521,9 @@ namespace VELVATO
                 }
                 else
                 {
+                    lblDay.Click -= new EventHandler(lblDay_Click);
                     lblDay.ForeColor = Color.Silver;
+                    lblDay.Cursor = Cursors.Default;
                 }
 
                 lblDay.Tag = new CalendarData(nextDay);                
