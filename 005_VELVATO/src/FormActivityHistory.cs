@@ -50,16 +50,19 @@ namespace VELVATO
                 {
                     FormTasksViewEdit tasksViewEdit = new FormTasksViewEdit(refNumber);
                     tasksViewEdit.ShowDialog();
+                    tasksViewEdit.Dispose();
                 }
                 else if (refNumber.StartsWith("R"))
                 {
                     FormReceiveView receiveView = new FormReceiveView(refNumber);
                     receiveView.ShowDialog();
+                    receiveView.Dispose();
                 }
                 else if (refNumber.StartsWith("U"))
                 {
                     FormUnavailableViewEdit unavailableEdit = new FormUnavailableViewEdit(refNumber, this.tblHistoriesDataGridView.Rows[e.RowIndex].Cells["PropertyRefNo"].Value.ToString());
                     unavailableEdit.ShowDialog();
+                    unavailableEdit.Dispose();
                 }
  
                 else if (refNumber.StartsWith("SMS"))
@@ -104,11 +107,13 @@ namespace VELVATO
                 {
                     FormPaymentViewEdit formPaymentViewEdit = new FormPaymentViewEdit(this.tblHistoriesDataGridView.Rows[e.RowIndex].Cells["PropertyRefNo"].Value.ToString(), refNumber);
                     formPaymentViewEdit.ShowDialog();
+                    formPaymentViewEdit.Dispose();
                 }
                 else if (refNumber.StartsWith("INV"))
                 {
                     FormInvoiceView formInvoiceView = new FormInvoiceView(refNumber);
                     formInvoiceView.ShowDialog();
+                    formInvoiceView.Dispose();
                 }
                 else if (refNumber.StartsWith("PM"))
                 {
@@ -122,6 +127,7 @@ namespace VELVATO
                     string refNumbers = this.tblHistoriesDataGridView.Rows[e.RowIndex].Cells[2].Value.ToString();
                     if (refNumbers.Contains(","))
                     {
+                        bool linksOpened = false;
                         foreach (string refnumbers in refNumbers.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries))
                         {
                             // loads attached doc
@@ -131,8 +137,9 @@ namespace VELVATO
                                 FormDocumentEmail.ShowPropertyEmail(refnumbers, null, null);
                                 Program.HideProgress();
                             }
-                            else // loads file link
+                            else if (!linksOpened) // loads file link
                             {
+                                linksOpened = true;
                                 foreach (string ev in this.tblHistoriesDataGridView.Rows[e.RowIndex].Cells["EventLink"].Value.ToString().Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries))
                                 {
                                     Program.OpenFile(ev);
@@ -151,6 +158,7 @@ namespace VELVATO
                 {
                     FormAppointmentViewEdit formAppointmentViewEdit = new FormAppointmentViewEdit(refNumber);
                     formAppointmentViewEdit.ShowDialog();
+                    formAppointmentViewEdit.Dispose();
                 }
                
                 else if (refNumber.StartsWith("CL"))
@@ -165,7 +173,9 @@ namespace VELVATO
                     else
                     {
                         Program.ShowProgress("Loading...");                        
-                        FormDocumentPreview.ShowPreview(LoadLetter(this.tblHistoriesDataGridView.Rows[e.RowIndex]), true, refNumber);
+                        string letterFile = LoadLetter(this.tblHistoriesDataGridView.Rows[e.RowIndex]);
+                        if (letterFile != "")
+                            FormDocumentPreview.ShowPreview(letterFile, true, refNumber);
                         Program.HideProgress();
                     }
                 }
@@ -196,12 +206,14 @@ namespace VELVATO
                     {
                         FormOwnerViewEdit formOwnerViewEdit = new FormOwnerViewEdit(refnumber);
                         formOwnerViewEdit.ShowDialog();
+                        formOwnerViewEdit.Dispose();
                     }
                 }
                 else
                 {
                     FormOwnerViewEdit formOwnerViewEdit = new FormOwnerViewEdit(refNumber);
                     formOwnerViewEdit.ShowDialog();
+                    formOwnerViewEdit.Dispose();
                 }
 
 
@@ -210,16 +222,19 @@ namespace VELVATO
             {
                 FormPropertyViewEdit formPropertyViewEdit = new FormPropertyViewEdit(this.tblHistoriesDataGridView.Rows[e.RowIndex].Cells["PropertyRefNo"].Value.ToString());
                 formPropertyViewEdit.ShowDialog();
+                formPropertyViewEdit.Dispose();
             }
             if (e.ColumnIndex == 8 && e.RowIndex >= 0)
             {
                 FormHolidayMakerViewEdit formHolidayMakerViewEdit = new FormHolidayMakerViewEdit(this.tblHistoriesDataGridView.Rows[e.RowIndex].Cells["HolidayMakerRefNo"].Value.ToString());
                 formHolidayMakerViewEdit.ShowDialog();
+                formHolidayMakerViewEdit.Dispose();
             }
              if (e.ColumnIndex == 9 && e.RowIndex >= 0)
             {
                 FormMaintenanceCoViewEdit formMaintenanceCoViewEdit = new FormMaintenanceCoViewEdit(this.tblHistoriesDataGridView.Rows[e.RowIndex].Cells["MaintenanceRefNo"].Value.ToString());
                 formMaintenanceCoViewEdit.ShowDialog();
+                formMaintenanceCoViewEdit.Dispose();
             }
              
             if (e.ColumnIndex == 10 && e.RowIndex >= 0)
@@ -245,6 +260,7 @@ namespace VELVATO
                   {
                       FormBookingViewEdit bookingViewEdit = new FormBookingViewEdit(refNumber);
                       bookingViewEdit.ShowDialog();
+                      bookingViewEdit.Dispose();
                   }
                  }
                  else
@@ -257,6 +273,7 @@ namespace VELVATO
              {
                  FormUnavailableViewEdit unavailableEdit = new FormUnavailableViewEdit(this.tblHistoriesDataGridView.Rows[e.RowIndex].Cells["UnavailableRefNo"].Value.ToString(), this.tblHistoriesDataGridView.Rows[e.RowIndex].Cells["PropertyRefNo"].Value.ToString());
                  unavailableEdit.ShowDialog();
+                 unavailableEdit.Dispose();
              }
              if (e.ColumnIndex == 11 && e.RowIndex >= 0)
              {
@@ -265,6 +282,7 @@ namespace VELVATO
                  {
                      FormPropertyMaintenanceView formPropertyMaintenanceView = new FormPropertyMaintenanceView(refNumber);
                      formPropertyMaintenanceView.ShowDialog();
+                     formPropertyMaintenanceView.Dispose();
                  }
                  else
                  {
@@ -456,7 +474,7 @@ namespace VELVATO
                         System.IO.Directory.CreateDirectory(filePath);
                     }
 
-                    FileName = newFileGUID + "\\" + LetterSubject + ".doc";
+                    FileName = newFileGUID + "\\" + string.Join("_", LetterSubject.Split(System.IO.Path.GetInvalidFileNameChars())) + ".doc";
 
                     if (Pages == "Page 1")
                     {
@@ -479,6 +497,7 @@ namespace VELVATO
             catch (Exception exc)
             {
                 Log.Error(exc.ToString());
+                FileName = "";
                 MessageBox.Show("Data was not loaded.", "Holiday Manager"); 
             }
             return FileName;
