@@ -43,6 +43,7 @@ namespace VELVATO
                         GuestAge = Convert.ToDateTime(row.Cells["DOB"].Value);
                         int Gestage;
                         Gestage = DateTime.Now.Year - GuestAge.Year;
+                        if (GuestAge.Date > DateTime.Today.AddYears(-Gestage)) Gestage--;
                         row.Cells["AgeTextBox"].Value = Gestage;
                     }
                 }
@@ -66,6 +67,7 @@ namespace VELVATO
             if (dtpDOB.Checked)
             {
                 int Age = DateTime.Now.Year - dtpDOB.Value.Year;
+                if (dtpDOB.Value.Date > DateTime.Today.AddYears(-Age)) Age--;
                 txtAge.Text = Age.ToString();
             }
         }
