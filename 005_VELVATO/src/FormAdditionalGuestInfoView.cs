@@ -37,6 +37,7 @@ namespace VELVATO
                     {
                         GuestAge = Convert.ToDateTime(dataGridViewRow.Cells["DOB"].Value);
                         int age = DateTime.Now.Year - GuestAge.Year;
+                        if (GuestAge.Date > DateTime.Now.Date.AddYears(-age)) age--;
                         dataGridViewRow.Cells["AgeTextBox"].Value = age;
                     }
                 }
@@ -124,6 +125,7 @@ namespace VELVATO
             if (dtpDOB.Checked == true)
             {
                 int age = DateTime.Now.Year - dtpDOB.Value.Year;
+                if (dtpDOB.Value.Date > DateTime.Now.Date.AddYears(-age)) age--;
                 txtAge.Text = age.ToString();
             }
         }
