@@ -229,6 +229,7 @@ namespace VELVATO
                         {
                             exs.ToString();                            
                             MessageBox.Show("Error occurred.", "Holiday Manager");
+                            return;
                         }
                     }
                     IsDirty = false; //So user can print if required
@@ -240,7 +241,7 @@ namespace VELVATO
                     int TaskExecegst = 0;
                     if (Convert.ToBoolean(Program.SystemSetups.FindBySystemKeyName("IS_SAVE_WEB")["SystemKeyValue"]) == true)
                     {
-                        Program.SaveToWeb_tblBandPrice(BandID);
+                        TaskExecegst = Program.SaveToWeb_tblBandPrice(BandID);
                     }
                     else
                     {
@@ -359,6 +360,7 @@ namespace VELVATO
                         {
                             exs.ToString();
                             MessageBox.Show("Error occurred.", "Holiday Manager");                            
+                            return;
                         }
                     }
                     IsDirty = false; //So user can print if required
@@ -370,7 +372,7 @@ namespace VELVATO
                     int TaskExecegst = 0;
                     if (Convert.ToBoolean(Program.SystemSetups.FindBySystemKeyName("IS_SAVE_WEB")["SystemKeyValue"]) == true)
                     {
-                        Program.SaveToWeb_tblBandPrice(BandID);
+                        TaskExecegst = Program.SaveToWeb_tblBandPrice(BandID);
                     }
                     else
                     {
@@ -616,8 +618,8 @@ namespace VELVATO
                 == System.Windows.Forms.DialogResult.Yes)
                 {
                     Save(SelectedYear);
-                    LoadExistingData();
                 }
+                LoadExistingData();
                 IsYearChange = false;
                 return;
             }
@@ -662,7 +664,7 @@ namespace VELVATO
                             return;
                         }
 
-                        DateTime dateTo = Program.ConvertFromUKDate(dgvBandPrice.Rows[e.RowIndex].Cells["DateFromView"].Value.ToString());
+                        DateTime dateTo = Program.ConvertFromUKDate(dgvBandPrice.Rows[e.RowIndex].Cells["DateFromView"].Value.ToString()).AddDays(1);
                         if (e.RowIndex == dgvBandPrice.Rows.Count - 1)
                         {
                             dateTo = new DateTime(Convert.ToInt32(cmbYear.Text), 12, 31);
@@ -810,10 +812,13 @@ namespace VELVATO
                 rp.PrinterSettings = Program.StoredPrinterSettings;
 
                 PrintDialog p = new PrintDialog();
+                p.PrinterSettings = rp.PrinterSettings;
                 if (p.ShowDialog() == DialogResult.OK)
                 {
                     rp.Print();
                 }
+                p.Dispose();
+                report.Dispose();
             }            
             catch (Exception ex)
             {

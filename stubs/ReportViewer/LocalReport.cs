@@ -84,7 +84,7 @@ namespace Microsoft.Reporting.WinForms
         }
     }
 
-    public class LocalReport
+    public class LocalReport : IDisposable
     {
         /// <summary>Every render and print, as "Render PDF ReportName" or "Print ReportName".</summary>
         public static readonly List<string> Log = new List<string>();
@@ -94,6 +94,9 @@ namespace Microsoft.Reporting.WinForms
         private readonly Dictionary<string, string[]> values = new Dictionary<string, string[]>(StringComparer.Ordinal);
 
         public LocalReport() { DataSources = new ReportDataSourceCollection(); }
+
+        /// <summary>Holds nothing that needs releasing.</summary>
+        public void Dispose() { }
 
         public string ReportPath { get { return reportPath; } set { reportPath = value; definition = null; values.Clear(); } }
         public string ReportEmbeddedResource { get { return embedded; } set { embedded = value; definition = null; values.Clear(); } }
