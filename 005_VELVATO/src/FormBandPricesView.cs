@@ -75,6 +75,11 @@ namespace VELVATO
                     this.txtChangeoverDay.Text = row["CurrentChangeoverDay"].ToString();
                     isDailyCharge = row["IsDailyCharge"].ToString();
                 }
+                if (this.txtYear.Text == "")
+                {
+                    MessageBox.Show("No Data Found ", "Holiday Manager");
+                    return;
+                }
 
                 switch (isDailyCharge)
                 {
