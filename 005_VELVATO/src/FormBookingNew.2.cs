@@ -40,6 +40,7 @@ namespace VELVATO
             {
                 if (Convert.ToBoolean(row.Cells["Include"].Value))
                 {
+                    Price = 0;
                     if (row.Cells["IsHolidayCost"].Value.ToString() == "Y")
                     {
                         VATRate = Convert.ToDecimal(((DataRow)(Program.SystemSetups.FindBySystemKeyName("VATRATE")))["SystemKeyValue"]);
@@ -311,7 +312,7 @@ namespace VELVATO
             decimal NetTotal = TotalRent + Total;
             if (chkDisOverride.Checked == true)
             {
-                Discount = Convert.ToDecimal(txtDiscount.Text);
+                if (!decimal.TryParse(txtDiscount.Text, out Discount)) Discount = 0;
             }
 
             else
@@ -382,7 +383,7 @@ namespace VELVATO
                 }
                 else
                 {
-                    txtCardSurchargeBalance.Text = ((Convert.ToDecimal(txtBalancHolidayCost.Text) + Convert.ToDecimal(txtExtraBalance.Text) - ExtraSurchargeTotal +
+                    txtCardSurchargeBalance.Text = ((Convert.ToDecimal(txtBalancHolidayCost.Text) + Convert.ToDecimal(txtExtraBalance.Text) - ExtraSurchargeTotal - HiddenSurchargeTotal +
                         Convert.ToDecimal(txtVATBalance.Text)) * Convert.ToDecimal(SurchargeSettings) / 100).ToString("0.00");
                 }
 
@@ -435,7 +436,7 @@ namespace VELVATO
                 if (TotalRent == Convert.ToDecimal(txtPerHolidayCost.Text))
                 {
                     txtPerHolidayCost.Text = (TotalRent - Discount).ToString("0.00");
-                    depositofTextBox.Text = (Convert.ToDecimal(txtPerHolidayCost.Text) - Discount + Convert.ToDecimal(txtExtraDeposit.Text) + Convert.ToDecimal(txtCardSurChargeDeposit.Text) + Convert.ToDecimal(txtVATDeposit.Text)).ToString("0.00");
+                    depositofTextBox.Text = (Convert.ToDecimal(txtPerHolidayCost.Text) + Convert.ToDecimal(txtExtraDeposit.Text) + Convert.ToDecimal(txtCardSurChargeDeposit.Text) + Convert.ToDecimal(txtVATDeposit.Text)).ToString("0.00");
                     txtBalancHolidayCost.Text = "0.00";
 
                 }
