@@ -623,6 +623,11 @@ namespace VELVATO
                     if (bookingRefNoTextBox.Text == "Auto")
                     {
                         SaveBooking();
+                        if (IsDirty)
+                        {
+                            e.Cancel = true;
+                            return;
+                        }
                     }
                 }
                 else if (dialogResult == DialogResult.Cancel)
