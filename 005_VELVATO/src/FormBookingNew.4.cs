@@ -130,6 +130,8 @@ namespace VELVATO
 									detailRow["CreatedDate"] = DateTime.Now;
 									detailRow["HiddenExtra"] = row.Cells["HiddenExtra"].Value.ToString();
 									string isMoneyToOwnerCom = row.Cells["IsMoneyToOwnerCom"].Value.ToString();
+									extraRecipient = "";
+									extraRecipientID = "";
 									isMoneyToOwnerNoCom = row.Cells["IsMoneyToOwnerNoCom"].Value.ToString();
 									isMoneyToHMakerDeposit = row.Cells["IsMoneyToHMakerDeposit"].Value.ToString();
 									isMoneyToMainProvs = row.Cells["IsMoneyToMainProvs"].Value.ToString();
@@ -368,6 +370,8 @@ namespace VELVATO
 									detailRow["CreatedDate"] = DateTime.Now;
 									detailRow["HiddenExtra"] = row2.Cells["HiddenExtra"].Value.ToString();
 									string isMoneyToOwnerCom = row2.Cells["IsMoneyToOwnerCom"].Value.ToString();
+									extraRecipient = "";
+									extraRecipientID = "";
 									isMoneyToOwnerNoCom = row2.Cells["IsMoneyToOwnerNoCom"].Value.ToString();
 									isMoneyToHMakerDeposit = row2.Cells["IsMoneyToHMakerDeposit"].Value.ToString();
 									isMoneyToMainProvs = row2.Cells["IsMoneyToMainProvs"].Value.ToString();
@@ -578,6 +582,8 @@ namespace VELVATO
 						detailRow["CreatedDate"] = DateTime.Now;
 						detailRow["HiddenExtra"] = row3.Cells["HiddenExtra"].Value.ToString();
 						string isMoneyToOwnerCom = row3.Cells["IsMoneyToOwnerCom"].Value.ToString();
+						extraRecipient = "";
+						extraRecipientID = "";
 						isMoneyToOwnerNoCom = row3.Cells["IsMoneyToOwnerNoCom"].Value.ToString();
 						isMoneyToHMakerDeposit = row3.Cells["IsMoneyToHMakerDeposit"].Value.ToString();
 						isMoneyToMainProvs = row3.Cells["IsMoneyToMainProvs"].Value.ToString();
