@@ -138,6 +138,8 @@ namespace VELVATO
                 rowIn["CreatedDate"] = DateTime.Now;
                 rowIn["HiddenExtra"] = r.Cells["HiddenExtra"].Value.ToString(); ;
 
+                ExtraRecipient = "";
+                ExtraRecipientID = "";
                 IsMoneyToOwnerCom = r.Cells["IsMoneyToOwnerCom"].Value.ToString();
                 IsMoneyToOwnerNoCom = r.Cells["IsMoneyToOwnerNoCom"].Value.ToString();
                 IsMoneyToHMakerDeposit = r.Cells["IsMoneyToHMakerDeposit"].Value.ToString();
@@ -521,6 +523,8 @@ namespace VELVATO
                 {
                     Log.Warn(ex1.ToString());
                     MessageBox.Show("Unable to create folder at " + strFileServer, "Holiday Manager");
+                    Program.HideProgress();
+                    return;
                 }
             }
             string uniqid = System.Guid.NewGuid().ToString();
@@ -551,6 +555,8 @@ namespace VELVATO
             {
                 Log.Error(ex1.ToString());
                 MessageBox.Show("Error occurred.", "Holiday Manager");
+                Program.HideProgress();
+                return;
             }
             finally
             {
@@ -627,7 +633,8 @@ namespace VELVATO
                 }
                 catch (Exception ex)
                 {
-                    ex.ToString();
+                    Log.Error(ex.ToString());
+                    MessageBox.Show("Error occurred.", "Holiday Manager");
                     totalInvAmount = 0;
                 }
             }
@@ -667,7 +674,8 @@ namespace VELVATO
                 }
                 catch (Exception ex)
                 {
-                    ex.ToString();
+                    Log.Error(ex.ToString());
+                    MessageBox.Show("Error occurred.", "Holiday Manager");
                     totalInvAmount = 0;
                 }
             }
