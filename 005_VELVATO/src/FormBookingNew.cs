@@ -446,7 +446,14 @@ namespace VELVATO
                 this.txtDiscount.Select(2, 0);
             }
 
-            if (Convert.ToDecimal(this.txtRentSummary.Text) < Convert.ToDecimal(this.txtDiscount.Text))
+            decimal discountValue;
+            if (!decimal.TryParse(this.txtDiscount.Text, out discountValue))
+            {
+                txtDiscount.TextChanged += new EventHandler(txtDiscount_TextChanged);
+                return;
+            }
+
+            if (Convert.ToDecimal(this.txtRentSummary.Text) < discountValue)
             {
                 MessageBox.Show("Discount amount not more than Holiday Cost.", "Holiday Manager");
                 this.txtDiscount.Focus();
@@ -478,7 +485,7 @@ namespace VELVATO
                 FullPaidDays = "-1";
             }
 
-            if (this.bookingFromDateTimePicker.Value == ScheduleDate)
+            if (this.bookingFromDateTimePicker.Value != ScheduleDate)
             {
                 TimeSpan numberOfDay = this.bookingFromDateTimePicker.Value.Date - oldBookingFrom;
                 oldDate = numberOfDay.Days;
@@ -622,6 +629,10 @@ namespace VELVATO
                         this.lblShortBreak.Text = "";
                     }
 
+                }
+                else
+                {
+                    this.lblShortBreak.Text = "";
                 }
             }
         }
