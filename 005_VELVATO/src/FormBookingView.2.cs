@@ -317,7 +317,7 @@ namespace VELVATO
                 {
                     eventname = "New Booking Status - Full Paid";
                 }
-                if (row[0]["BookingStatus"].ToString() != "Cancelled")
+                if (row[0]["BookingStatus"].ToString() != "Cancelled" && eventname != "")
                 {
                     DialogResult result = MessageBox.Show("Do you want to generate the '" + eventname + "' System Event?", "Holiday Manager", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
@@ -371,14 +371,16 @@ namespace VELVATO
                     if (refnos.Contains(","))
                     {
                         var refnosSpilit = refnos.Split(new[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+                        bool linksOpened = false;
                         foreach (var nos in refnosSpilit)
                         {
                             if (nos.Contains("AE") || nos.Contains("PLet") || nos.Contains("CLet"))
                             {
                                 FormDocumentEmail.ShowPropertyEmail(nos, null, null);
                             }
-                            else
+                            else if (!linksOpened)
                             {
+                                linksOpened = true;
                                 var links = tblHistoriesDataGridView.Rows[e.RowIndex].Cells["EventLink"].Value.ToString();
                                 var linkSpilit = links.Split(new[] { "," }, StringSplitOptions.RemoveEmptyEntries);
                                 foreach (var lnks in linkSpilit)
@@ -389,6 +391,8 @@ namespace VELVATO
                         }
                         return;
                     }
+                    else
+                        FormDocumentEmail.ShowPropertyEmail(refno, null, null);
                 }
                 else
                     Program.OpenFile(tblHistoriesDataGridView.Rows[e.RowIndex].Cells["EventLink"].Value.ToString());
@@ -480,6 +484,8 @@ namespace VELVATO
 
             localReport.SetParameters(new ReportParameter[] { param, param77, param99 });
 
+            try
+            {
             //Booking Invoice
             DBProcTableAdapters.RptBookingPrintR2TableAdapter ta = new DBProcTableAdapters.RptBookingPrintR2TableAdapter();
             DBProc.RptBookingPrintR2DataTable rs = new DBProc.RptBookingPrintR2DataTable();
@@ -500,6 +506,7 @@ namespace VELVATO
                 {
                     Log.Warn(exi.ToString());
                     MessageBox.Show("Unable to create folder at " + filePath, "Holiday Manager");
+                    return;
                 }
             }
 
@@ -534,6 +541,7 @@ namespace VELVATO
             {
                 Log.Error(exi.ToString());
                 MessageBox.Show("Error occurred.", "Holiday Manager");
+                return;
             }
 
             finally
@@ -556,8 +564,11 @@ namespace VELVATO
                     };
 
             FormDocumentEmail.ShowEmailForAll(mailSetting, newFileName11);
-
-            Program.HideProgress();
+            }
+            finally
+            {
+                Program.HideProgress();
+            }
         }
 
         private void btnNext_Click(object sender, EventArgs e)
@@ -636,6 +647,7 @@ namespace VELVATO
 
             FormAdditionalGuestInfoView frm = new FormAdditionalGuestInfoView(holidayMakerRefNoTextBox.Text, bookingRefNoTextBox.Text);
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         #endregion
