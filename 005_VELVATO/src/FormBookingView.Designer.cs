@@ -51,6 +51,10 @@ namespace VELVATO
                     lblShortBreak.Text = "";
                 }
             }
+            else
+            {
+                lblShortBreak.Text = "";
+            }
         }
 
         /// <summary>
