@@ -334,8 +334,9 @@ namespace VELVATO
                 txtRentSummary.Text = txtRent.Text;
                 
             }
-            catch
+            catch (Exception ex)
             {
+                Log.Error(ex.ToString());
             }
 
             try
