@@ -209,7 +209,8 @@ namespace VELVATO
             {
                 if (selectedRow.Cells["statusdataGridView"].Value.ToString() == "NewE")
                 {
-                    tblInvDetailsRows = TblInvDetails.Select("InvoiceNo='" + BInvoiceNo + "' and InvDescription='" + selectedRow.Cells["ItemDescription"].Value.ToString() + "'");
+                    ExtraRecipient = ""; ExtraRecipientID = "";
+                    tblInvDetailsRows = TblInvDetails.Select("InvoiceNo='" + BInvoiceNo + "' and InvDescription='" + selectedRow.Cells["ItemDescription"].Value.ToString().Replace("'", "''") + "'");
                     if (tblInvDetailsRows.Length == 0)
                     {
                         TblInvDetailsRow = TblInvDetails.NewRow();
@@ -263,7 +264,7 @@ namespace VELVATO
                         DB.tblRegisterDataTable tblRegister = new DB.tblRegisterDataTable(); tblRegisterTableAdapter1.Fill(tblRegister);
 
                         string checkDuplicate = "";
-                        DataRow[] tblRegisterRows = tblRegister.Select("BookingRefNo='" + BookingRefNo + "' and ItemDescription = '" + selectedRow.Cells["ItemDescription"].Value.ToString() + "'");
+                        DataRow[] tblRegisterRows = tblRegister.Select("BookingRefNo='" + BookingRefNo + "' and ItemDescription = '" + selectedRow.Cells["ItemDescription"].Value.ToString().Replace("'", "''") + "'");
 
                         if (tblRegisterRows.Length > 0) 
                         { 
@@ -330,7 +331,7 @@ namespace VELVATO
                         DB.tblRegisterDataTable tblRegister = new DB.tblRegisterDataTable(); tblRegisterTableAdapter1.Fill(tblRegister);
 
                         string checkDuplicate = "";
-                        DataRow[] tblRegisterRows = tblRegister.Select("BookingRefNo='" + BookingRefNo + "' and ItemDescription = '" + selectedRow.Cells["ItemDescription"].Value.ToString() + "'");
+                        DataRow[] tblRegisterRows = tblRegister.Select("BookingRefNo='" + BookingRefNo + "' and ItemDescription = '" + selectedRow.Cells["ItemDescription"].Value.ToString().Replace("'", "''") + "'");
 
                         if (tblRegisterRows.Length > 0) 
                         { 
@@ -352,14 +353,15 @@ namespace VELVATO
             {
                 if (InActiveTotalExtra.Contains(selectedRow.Cells["ItemDescription"].Value.ToString()))
                 {
-                    tblInvDetailsRows = TblInvDetails.Select("InvoiceNo='" + BInvoiceNo + "' and InvDescription='" + selectedRow.Cells["ItemDescription"].Value.ToString() + "'");
+                    ExtraRecipient = ""; ExtraRecipientID = "";
+                    tblInvDetailsRows = TblInvDetails.Select("InvoiceNo='" + BInvoiceNo + "' and InvDescription='" + selectedRow.Cells["ItemDescription"].Value.ToString().Replace("'", "''") + "'");
                     if (selectedRow.Cells["statusdataGridView"].Value.ToString() == "Inactive")
                     {
                         if (tblInvDetailsRows.Length == 0)
                         {
                             strExtraItemForCreditNote = selectedRow.Cells["ItemDescription"].Value.ToString();
                             TblInvDetailsRow = TblInvDetails.NewRow();
-                            TblInvDetailsRow["InvoiceNo"] = txtBalanceInvRefNo.Text; 
+                            TblInvDetailsRow["InvoiceNo"] = BInvoiceNo; 
                             TblInvDetailsRow["Recipient"] = Program.SystemSetups.FindBySystemKeyName("COMPANY_NAME")["SystemKeyValue"].ToString();
                             TblInvDetailsRow["InvDescription"] = selectedRow.Cells["ItemDescription"].Value.ToString();
 
@@ -376,7 +378,7 @@ namespace VELVATO
                             TblInvDetailsRow["Discount"] = selectedRow.Cells["AdditionalDiscountSummary"].Value.ToString();
                             TblInvDetailsRow["Total"] = (Convert.ToDecimal(selectedRow.Cells["SellPrice"].Value) * Convert.ToDecimal(selectedRow.Cells["Quantity"].Value) - Convert.ToDecimal(selectedRow.Cells["AdditionalDiscountSummary"].Value)).ToString();
                             AmountForReturn = -(Convert.ToDecimal(selectedRow.Cells["SellPrice"].Value) * Convert.ToDecimal(selectedRow.Cells["Quantity"].Value) - Convert.ToDecimal(selectedRow.Cells["AdditionalDiscountSummary"].Value));
-                            TblInvDetailsRow["NetAmount"] = Convert.ToDecimal(selectedRow.Cells["SellPrice"].Value) * Convert.ToDecimal(selectedRow.Cells["Quantity"].Value) - Convert.ToDecimal(selectedRow.Cells["AdditionalDiscountSummary"].Value) + Convert.ToDecimal(selectedRow.Cells["VATSummary"].Value);
+                            TblInvDetailsRow["NetAmount"] = Convert.ToDecimal(selectedRow.Cells["SellPrice"].Value) * Convert.ToDecimal(selectedRow.Cells["Quantity"].Value) - Convert.ToDecimal(selectedRow.Cells["AdditionalDiscountSummary"].Value) - Convert.ToDecimal(selectedRow.Cells["VATSummary"].Value);
                             VatForReturn = Convert.ToDecimal(selectedRow.Cells["VATSummary"].Value);
                             TblInvDetailsRow["Vat"] = -Convert.ToDecimal(selectedRow.Cells["VATSummary"].Value);
                             IsMoneyToOwnerComm = selectedRow.Cells["IsMoneyToOwnerComm"].Value.ToString();
@@ -417,6 +419,7 @@ namespace VELVATO
                             TblInvDetailsRow["CreatedDate"] = DateTime.Now;
                             TblInvDetailsRow["ModifiedBy"] = Program.UserID;
                             TblInvDetailsRow["ModifiedDate"] = DateTime.Now;
+                            TblInvDetails.Rows.Add(TblInvDetailsRow);
 
                             if (InActiveTotalExtra.Contains(selectedRow.Cells["ItemDescription"].Value.ToString()))
                             {
@@ -453,7 +456,7 @@ namespace VELVATO
                             TblInvDetailsRow["Discount"] = selectedRow.Cells["AdditionalDiscountSummary"].Value.ToString();
                             TblInvDetailsRow["Total"] = (Convert.ToDecimal(selectedRow.Cells["SellPrice"].Value) * Convert.ToDecimal(selectedRow.Cells["Quantity"].Value) - Convert.ToDecimal(selectedRow.Cells["AdditionalDiscountSummary"].Value)).ToString();
                             AmountForReturn = -(Convert.ToDecimal(selectedRow.Cells["SellPrice"].Value) * Convert.ToDecimal(selectedRow.Cells["Quantity"].Value) - Convert.ToDecimal(selectedRow.Cells["AdditionalDiscountSummary"].Value));
-                            TblInvDetailsRow["NetAmount"] = Convert.ToDecimal(selectedRow.Cells["SellPrice"].Value) * Convert.ToDecimal(selectedRow.Cells["Quantity"].Value) - Convert.ToDecimal(selectedRow.Cells["AdditionalDiscountSummary"].Value) + Convert.ToDecimal(selectedRow.Cells["VATSummary"].Value);
+                            TblInvDetailsRow["NetAmount"] = Convert.ToDecimal(selectedRow.Cells["SellPrice"].Value) * Convert.ToDecimal(selectedRow.Cells["Quantity"].Value) - Convert.ToDecimal(selectedRow.Cells["AdditionalDiscountSummary"].Value) - Convert.ToDecimal(selectedRow.Cells["VATSummary"].Value);
                             VatForReturn = Convert.ToDecimal(selectedRow.Cells["VATSummary"].Value.ToString());
                             TblInvDetailsRow["Vat"] = -Convert.ToDecimal(selectedRow.Cells["VATSummary"].Value.ToString());
                             IsMoneyToOwnerComm = selectedRow.Cells["IsMoneyToOwnerComm"].Value.ToString();
@@ -541,8 +544,8 @@ namespace VELVATO
                     TblInvDetailsRow["NetAmount"] = Convert.ToDecimal(txtCardSurChargeDeposit.Text);
                     TblInvDetailsRow["HiddenExtra"] = "N";
                     TblInvDetailsRow["LineType"] = "Surcharge";
-                    TblInvDetailsRow["CreatedBy"] = Program.UserID;
-                    TblInvDetailsRow["CreatedDate"] = DateTime.Now;
+                    TblInvDetailsRow["ModifiedBy"] = Program.UserID;
+                    TblInvDetailsRow["ModifiedDate"] = DateTime.Now;
                     TblInvDetailsAdapter.Update(TblInvDetails);
 
                     new VELVATO.DBProcTableAdapters.QueriesTableAdapter().Register_Surcharge(txtDepositInvRefNo.Text, "Card Surcharge", SurchangeChangedAmount);
@@ -589,8 +592,8 @@ namespace VELVATO
                     TblInvDetailsRow["NetAmount"] = Convert.ToDecimal(txtCardSurchargeBalance.Text);
                     TblInvDetailsRow["HiddenExtra"] = "N";
                     TblInvDetailsRow["LineType"] = "Surcharge";
-                    TblInvDetailsRow["CreatedBy"] = Program.UserID;
-                    TblInvDetailsRow["CreatedDate"] = DateTime.Now;
+                    TblInvDetailsRow["ModifiedBy"] = Program.UserID;
+                    TblInvDetailsRow["ModifiedDate"] = DateTime.Now;
                     TblInvDetailsAdapter.Update(TblInvDetails);
 
                     new VELVATO.DBProcTableAdapters.QueriesTableAdapter().Register_Surcharge(BInvoiceNo, "Card Surcharge", SurchangeChangedAmount);
@@ -605,7 +608,7 @@ namespace VELVATO
             {
                 tblInvoicesRow1["NetAmount"] = Convert.ToDecimal(tblInvoicesRow1["NetAmount"]) + ExtraInvoiceTutalAmount;
 
-                if (VatRent != rentalVat)
+                if ((VatRent != rentalVat) && (tblInvoicesRows.Length == 0))
                 {
                     tblInvoicesRow1["Received"] = Convert.ToDecimal(tblInvoicesRow1["Received"]) + rentalVat;
                 }
