@@ -189,6 +189,8 @@ namespace VELVATO
             {
                 DataRow[] tblInvoiceDetailsRows1 = tblInvoiceDetailsDataTable.Select("InvoiceNo='" + EscapeFilterValue(txtBalanceInvRefNo.Text) + "' and InvDescription='" + EscapeFilterValue(tblBookingDetailsDataGridViewRow.Cells["ItemDescription"].Value.ToString()) + "'");
                 tblInvoiceDetailsRow = null;
+                ExtraRecipientTypeTemp = "";
+                ExtraRecipientIDTemp = "";
                 if (tblInvoiceDetailsRows1.Length == 0)
                 {
                     tblInvoiceDetailsRow = tblInvoiceDetailsDataTable.NewRow();
