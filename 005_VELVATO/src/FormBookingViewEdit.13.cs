@@ -101,6 +101,8 @@ namespace VELVATO
       {
         DataRow[] existingRows = dT.Select("InvoiceNo='" + this.txtDepositInvRefNo.Text + "' and InvDescription='" + gridRow.Cells["ItemDescription"].Value.ToString().Replace("'", "''") + "'");
         row = null;
+        ExtRecipient = "";
+        ExtRecipientID = "";
         if (existingRows.Length == 0)
         {
           row = dT.NewRow();
@@ -208,6 +210,8 @@ namespace VELVATO
       foreach (DataGridViewRow inactiveRow in this.tblBookingDetailsDataGridViewSummary.Rows)
       {
         DataRow[] existingInactiveRows = dT.Select("InvoiceNo='" + this.txtDepositInvRefNo.Text + "' and InvDescription='" + inactiveRow.Cells["ItemDescription"].Value.ToString().Replace("'", "''") + "'");
+        ExtRecipient = "";
+        ExtRecipientID = "";
         if (inactiveRow.Cells["statusdataGridView"].Value.ToString() == "Inactive")
         {
           if (existingInactiveRows.Length == 0)
@@ -230,7 +234,7 @@ namespace VELVATO
             row["Discount"] = inactiveRow.Cells["AdditionalDiscountSummary"].Value.ToString();
             row["Total"] = ((Convert.ToDecimal(inactiveRow.Cells["SellPrice"].Value) * Convert.ToDecimal(inactiveRow.Cells["Quantity"].Value)) - Convert.ToDecimal(inactiveRow.Cells["AdditionalDiscountSummary"].Value)).ToString();
             inactiveTotal = -((Convert.ToDecimal(inactiveRow.Cells["SellPrice"].Value) * Convert.ToDecimal(inactiveRow.Cells["Quantity"].Value)) - Convert.ToDecimal(inactiveRow.Cells["AdditionalDiscountSummary"].Value));
-            row["NetAmount"] = ((Convert.ToDecimal(inactiveRow.Cells["SellPrice"].Value) * Convert.ToDecimal(inactiveRow.Cells["Quantity"].Value)) - Convert.ToDecimal(inactiveRow.Cells["AdditionalDiscountSummary"].Value)) + Convert.ToDecimal(inactiveRow.Cells["VATSummary"].Value);
+            row["NetAmount"] = ((Convert.ToDecimal(inactiveRow.Cells["SellPrice"].Value) * Convert.ToDecimal(inactiveRow.Cells["Quantity"].Value)) - Convert.ToDecimal(inactiveRow.Cells["AdditionalDiscountSummary"].Value)) - Convert.ToDecimal(inactiveRow.Cells["VATSummary"].Value);
             inactiveVat = Convert.ToDecimal(inactiveRow.Cells["VATSummary"].Value);
             row["Vat"] = -Convert.ToDecimal(inactiveRow.Cells["VATSummary"].Value);
             string isMoneyToOwnerComm = inactiveRow.Cells["IsMoneyToOwnerComm"].Value.ToString();
@@ -271,6 +275,7 @@ namespace VELVATO
             row["CreatedDate"] = DateTime.Now;
             row["ModifiedBy"] = Program.UserID;
             row["ModifiedDate"] = DateTime.Now;
+            dT.Rows.Add(row);
             if (this.InActiveTotalExtra.Contains(inactiveRow.Cells["ItemDescription"].Value.ToString()))
             {
               new DBProcTableAdapters.QueriesTableAdapter().UpdateInActiveExtraRegister(this.lnkHolidayMakerRefNo.Text, this.BookingRefNo, this.txtDepositInvRefNo.Text, newInvDescription, new decimal?(inactiveTotal), new decimal?(inactiveVat));
@@ -301,7 +306,7 @@ namespace VELVATO
             row["Discount"] = inactiveRow.Cells["AdditionalDiscountSummary"].Value.ToString();
             row["Total"] = ((Convert.ToDecimal(inactiveRow.Cells["SellPrice"].Value) * Convert.ToDecimal(inactiveRow.Cells["Quantity"].Value)) - Convert.ToDecimal(inactiveRow.Cells["AdditionalDiscountSummary"].Value)).ToString();
             inactiveTotal = -((Convert.ToDecimal(inactiveRow.Cells["SellPrice"].Value) * Convert.ToDecimal(inactiveRow.Cells["Quantity"].Value)) - Convert.ToDecimal(inactiveRow.Cells["AdditionalDiscountSummary"].Value));
-            row["NetAmount"] = ((Convert.ToDecimal(inactiveRow.Cells["SellPrice"].Value) * Convert.ToDecimal(inactiveRow.Cells["Quantity"].Value)) - Convert.ToDecimal(inactiveRow.Cells["AdditionalDiscountSummary"].Value)) + Convert.ToDecimal(inactiveRow.Cells["VATSummary"].Value);
+            row["NetAmount"] = ((Convert.ToDecimal(inactiveRow.Cells["SellPrice"].Value) * Convert.ToDecimal(inactiveRow.Cells["Quantity"].Value)) - Convert.ToDecimal(inactiveRow.Cells["AdditionalDiscountSummary"].Value)) - Convert.ToDecimal(inactiveRow.Cells["VATSummary"].Value);
             inactiveVat = Convert.ToDecimal(inactiveRow.Cells["VATSummary"].Value.ToString());
             row["Vat"] = -Convert.ToDecimal(inactiveRow.Cells["VATSummary"].Value.ToString());
             string isMoneyToOwnerComm = inactiveRow.Cells["IsMoneyToOwnerComm"].Value.ToString();
