@@ -369,10 +369,12 @@ namespace VELVATO
 
                     foreach (DataGridViewRow dgvRow in tblBookingDetailsDataGridViewSummary.Rows)
                     {
-                        DataRow[] foundRowItem = tblInvoiceDetailsTable.Select("InvoiceNo='" + txtDepositInvRefNo.Text + "' and InvDescription='" + dgvRow.Cells["ItemDescription"].Value.ToString() + "'");
+                        DataRow[] foundRowItem = tblInvoiceDetailsTable.Select("InvoiceNo='" + txtDepositInvRefNo.Text + "' and InvDescription='" + dgvRow.Cells["ItemDescription"].Value.ToString().Replace("'", "''") + "'");
                         if (Convert.ToBoolean(dgvRow.Cells["Select"].Value) == true)
                         {
                             row = null;
+                            recipient = "";
+                            recipientID = "";
                             if (foundRowItem.Length == 0)
                             {
                                 row = tblInvoiceDetailsTable.NewRow();
@@ -492,7 +494,7 @@ namespace VELVATO
                         }
 
                     }
-                    if (txtCardSurChargeDeposit.Text != "0.00" || string.IsNullOrEmpty(txtCardSurChargeDeposit.Text))
+                    if (txtCardSurChargeDeposit.Text != "0.00" && !string.IsNullOrEmpty(txtCardSurChargeDeposit.Text))
                     {
                         #region For Surcharge
                         DataRow[] foundRow1;
@@ -716,8 +718,8 @@ namespace VELVATO
                 {
                     row = foundRow[0];
                     row["Qty"] = 1;
-                    row["Price"] = Convert.ToDecimal(txtBalancHolidayCost.Text) + selPrice;
-                    row["Discount"] = Convert.ToDecimal(txtDiscount.Text);
+                    row["Price"] = Convert.ToDecimal(txtBalancHolidayCost.Text) + (chkPerCost.Checked ? (Convert.ToDecimal(txtDiscount.Text) - ((PerHoliCost * Convert.ToDecimal(txtDiscount.Text)) / 100)) : 0m) + selPrice;
+                    row["Discount"] = Convert.ToDecimal(txtDiscount.Text) - ((PerHoliCost * Convert.ToDecimal(txtDiscount.Text)) / 100);
                     row["Total"] = Convert.ToDecimal(txtBalancHolidayCost.Text) + selPrice;
                     if (IsApplyVat == "Yes")
                     {
@@ -861,10 +863,12 @@ namespace VELVATO
 
             foreach (DataGridViewRow dgvRow in tblBookingDetailsDataGridViewSummary.Rows)
             {
-                DataRow[] foundRowItem = tblInvoiceDetailsTable.Select("InvoiceNo='" + txtBalanceInvRefNo.Text + "' and InvDescription='" + dgvRow.Cells["ItemDescription"].Value.ToString() + "'");
+                DataRow[] foundRowItem = tblInvoiceDetailsTable.Select("InvoiceNo='" + txtBalanceInvRefNo.Text + "' and InvDescription='" + dgvRow.Cells["ItemDescription"].Value.ToString().Replace("'", "''") + "'");
                 if (Convert.ToBoolean(dgvRow.Cells["Select"].Value) == false)
                 {
                     row = null;
+                    recipient = "";
+                    recipientID = "";
                     if (foundRowItem.Length == 0)
                     {
                         row = tblInvoiceDetailsTable.NewRow();
