@@ -292,12 +292,6 @@ namespace VELVATO
                 this.tblBookingsTableAdapter.Fill(this.dB.tblBookings);
                 DataRow[] foundRows = this.dB.tblBookings.Select("RefNo='" + BookingRefNo + "'");
                 DataRow bookingrow = (foundRows[0]);
-                if (bookingrow["BookingStatus"].ToString() == "Provisional Booking")
-                {
-                    QueriesTableAdapter Qadp2 = new QueriesTableAdapter();
-                    Qadp2.DeleteRegister(BookingRefNo, txtBalanceInvRefNo.Text);
-                    Qadp2.DeleteRegister(BookingRefNo, txtDepositInvRefNo.Text);
-                }
                 dlgRes = MessageBox.Show("Do you want to raise a cancellation fee?", "Holiday Manager",
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
@@ -318,7 +312,7 @@ namespace VELVATO
 
                         try
                         {
-                            if (Convert.ToDecimal(strFee) > 0)
+                            if (!String.IsNullOrEmpty(strFee) && Convert.ToDecimal(strFee) > 0)
                             {
                                 cFee = Convert.ToDecimal(strFee);
                             }
@@ -343,8 +337,12 @@ namespace VELVATO
                         }
                         catch
                         {
-                            MessageBox.Show("Please put valid numeric value as fee.", "Holiday Manager", MessageBoxButtons.OKCancel);
-                            continue;
+                            if (MessageBox.Show("Please put valid numeric value as fee.", "Holiday Manager", MessageBoxButtons.OKCancel) == DialogResult.OK)
+                            {
+                                continue;
+                            }
+                            cFee = default(decimal);
+                            return;
                         }
                         break;
 
@@ -371,7 +369,25 @@ namespace VELVATO
                     descriptionTextBox.Text = descriptionTextBox.Text + "\r\nCancellation fee is: " + cFee.ToString("0.00");
                 }
                 if (cFee > 0)
-                    CancelBooking(cFee);
+                {
+                    try
+                    {
+                        CancelBooking(cFee);
+                    }
+                    catch (Exception ex)
+                    {
+                        Program.HideProgress();
+                        MessageBox.Show(ex.Message, "Holiday Manager");
+                        return;
+                    }
+                }
+
+                if (bookingrow["BookingStatus"].ToString() == "Provisional Booking")
+                {
+                    QueriesTableAdapter Qadp2 = new QueriesTableAdapter();
+                    Qadp2.DeleteRegister(BookingRefNo, txtBalanceInvRefNo.Text);
+                    Qadp2.DeleteRegister(BookingRefNo, txtDepositInvRefNo.Text);
+                }
 
                 if (bookingrow["BookingStatus"].ToString() != "Provisional Booking")
                 {
@@ -532,7 +548,7 @@ namespace VELVATO
             }
             catch
             {
-
+                throw;
             }
         }
         #endregion
