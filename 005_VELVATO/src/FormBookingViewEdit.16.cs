@@ -118,7 +118,7 @@ namespace VELVATO
                     BookingSummaryRow["LineItem"] = "1";
                     if (txtNights.Text == "14")
                     {
-                        BookingSummaryRow["ItemDescription"] = "Rent for " + txtNights.Text + " two weeks";
+                        BookingSummaryRow["ItemDescription"] = "Rent for two weeks";
                     }
                     else
                     {
@@ -154,7 +154,7 @@ namespace VELVATO
                         BookingSummaryRow["LineItem"] = "1";
                         if (txtNights.Text == "14")
                         {
-                            BookingSummaryRow["ItemDescription"] = "Rent for " + txtNights.Text + " two weeks";
+                            BookingSummaryRow["ItemDescription"] = "Rent for two weeks";
                         }
                         else
                         {
@@ -424,6 +424,8 @@ namespace VELVATO
                 lr.SetParameters(new[] { fLocReport, imgHeaderLogoLink, imgFooterLogoLink, FooterHeader, depReport });
             }
 
+            try
+            {
             var adpReport = new DBProcTableAdapters.RptBookingPrintR2TableAdapter();
             var tblReport = new DBProc.RptBookingPrintR2DataTable();
             adpReport.Fill(tblReport, bookingRefNoTextBox.Text);
@@ -441,6 +443,7 @@ namespace VELVATO
                 {
                     Log.Warn(ex.ToString());
                     MessageBox.Show("Unable to create folder at " + mfolder, "Holiday Manager");
+                    return;
                 }
             var folder = Guid.NewGuid().ToString();
             var filePath = newFolder + "\\" + folder;
@@ -475,6 +478,7 @@ namespace VELVATO
             {
                 Log.Error(ex.ToString());
                 MessageBox.Show("Error occurred.", "Holiday Manager");
+                return;
             }
             finally
             {
@@ -493,7 +497,11 @@ namespace VELVATO
                 {"BookingNo", BookingRefNo}
             };
             FormDocumentEmail.ShowEmailForAll(rows1, path);
-            Program.HideProgress();
+            }
+            finally
+            {
+                Program.HideProgress();
+            }
             IsDirty = false;
         }
         private void BookingInfo()
