@@ -287,6 +287,7 @@ namespace VELVATO
         {
             FormAdditionalGuestInfoView guestInfoView = new FormAdditionalGuestInfoView(lnkHolidayMakerRefNo.Text, bookingRefNoTextBox.Text);
             guestInfoView.ShowDialog();
+            guestInfoView.Dispose();
 
         }
 
@@ -640,7 +641,7 @@ namespace VELVATO
 
         private void PopulateHolidayMakerInfo(Dictionary<string, string> result)
         {
-            lnkHolidayMakerRefNo.Text = HolidayMrefNo;
+            lnkHolidayMakerRefNo.Text = result["RefNo"];
             HolidayMname = result["HolidayMakerName"];
             txtHolidaymakerName.Text = HolidayMname;
             txtHolidayMakerSummary.Text = HolidayMname;
@@ -747,9 +748,9 @@ namespace VELVATO
             string propclean = "";
             foreach (DataRow row in propertyMain.Select("PropertyRefNo='" + propertyRefNoTextBox.Text + "'"))
             {
-                propclean = row["PropClean"].ToString();
-                if (propclean == "True")
+                if (row["PropClean"].ToString() == "True")
                 {
+                    propclean = "True";
                     txtPropCleanerRefNo.Text = row["MainProvRefNo"].ToString();
                     txtPropCleanerName.Text = row["CompanyName"].ToString();
                     txtPropCleanerNotes.Text = row["Notes"].ToString();
