@@ -27,6 +27,7 @@ namespace VELVATO
                     txtPropMainRefNo.Text = drM["MainProvRefNo"].ToString();
                     txtPropMainName.Text = drM["CompanyName"].ToString();
                     txtPropMainNotes.Text = drM["Notes"].ToString();
+                    break;
                 }
             }
 
@@ -55,6 +56,7 @@ namespace VELVATO
                     txtPropCareRefNo.Text = drC["MainProvRefNo"].ToString();
                     txtPropCareName.Text = drC["CompanyName"].ToString();
                     txtPropCareNotes.Text = drC["Notes"].ToString();
+                    break;
                 }
             }
 
