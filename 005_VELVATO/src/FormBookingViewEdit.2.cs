@@ -140,7 +140,6 @@ namespace VELVATO
             chkRentOverride.CheckedChanged += new EventHandler(chkRentOverride_CheckedChanged);
             discountCodeComboBox.SelectedIndexChanged += new EventHandler(discountCodeComboBox_SelectedIndexChanged);
             lnkDiscountClear.LinkClicked += new LinkLabelLinkClickedEventHandler(lnkDiscountClear_LinkClicked);
-            paymentMethodComboBox.SelectedIndexChanged += new EventHandler(paymentMethodComboBox_SelectedIndexChanged);
             linkCardClear.LinkClicked += new LinkLabelLinkClickedEventHandler(linkCardClear_LinkClicked);
 
             bookingToDateTimePickerSummary.ValueChanged += new EventHandler(bookingFromDateTimePickerSummary_ValueChanged);
@@ -165,7 +164,6 @@ namespace VELVATO
             txtOwnerNotesSummary.TextChanged += new EventHandler(txtOwnerNotesSummary_TextChanged);
             txtMainNotesSummary.TextChanged += new EventHandler(txtMainNotesSummary_TextChanged);
             txtAdults.TextChanged += new EventHandler(txtAdults_TextChanged);
-            discountCodeComboBox.SelectedIndexChanged += new EventHandler(discountCodeComboBox_SelectedIndexChanged);
             cmbSource.SelectedIndexChanged += new EventHandler(cmbSource_SelectedIndexChanged);
             txtRefundNotes.TextChanged += new EventHandler(txtRefundNotes_TextChanged);
             txtPets.TextChanged += new EventHandler(txtPets_TextChanged);
@@ -204,6 +202,8 @@ namespace VELVATO
         private void txtPerHolidayCost_TextChanged(object sender, EventArgs e)
         {
             txtPerHolidayCost.TextChanged -= new EventHandler(txtPerHolidayCost_TextChanged);
+            try
+            {
             if (txtPerHolidayCost.Text == "")
             {
                 txtPerHolidayCost.Text = "0.00";
@@ -238,13 +238,17 @@ namespace VELVATO
             {
                 CalculateInvoiceNew();
             }
-
-            txtPerHolidayCost.TextChanged += new EventHandler(txtPerHolidayCost_TextChanged);
+            }
+            finally
+            {
+                txtPerHolidayCost.TextChanged += new EventHandler(txtPerHolidayCost_TextChanged);
+            }
         }
 
         private void txtRent_TextChanged(object sender, EventArgs e)
         {
-            if (Rent != Convert.ToDecimal(txtRent.Text))
+            decimal rent;
+            if (decimal.TryParse(txtRent.Text, out rent) && Rent != rent)
             {
                 txtRentSummary.Text = txtRent.Text;
                 ValueChanged(sender, e);
@@ -344,8 +348,9 @@ namespace VELVATO
                     TotalNetAmount = total;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                Log.Error(ex.ToString());
             }
 
             try
