@@ -79,6 +79,7 @@ namespace VELVATO
                 IsPriceChange = true;
             }
 
+            txtRentSummary.TextChanged -= txtRentSummary_TextChanged;
             txtRentSummary.TextChanged += txtRentSummary_TextChanged;
         }
 
@@ -182,7 +183,6 @@ namespace VELVATO
             else
             {
               var drbd = dr[0];
-              NewEExtra = NewEExtra + tblBookingDetailsDataGridView[1, e.RowIndex].Value.ToString() + ",";
               drbd["SellPricePrice"] = tblBookingDetailsDataGridView[4, e.RowIndex].Value.ToString();
               drbd["Quantity"] = Convert.ToDecimal(tblBookingDetailsDataGridView["NumReq", e.RowIndex].Value);
               if (cmbStatus.SelectedIndex == 2) // New Extras
