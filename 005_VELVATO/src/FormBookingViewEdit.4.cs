@@ -34,24 +34,24 @@ namespace VELVATO
             #region Validations           
             DateTime fromDate = bookingFromDateTimePicker.Value;
             DateTime toDate = bookingToDateTimePicker.Value;
+            if (toDate.Date == fromDate.Date)
+            {
+                MessageBox.Show("Select at least one nights.", "Holiday Manager");
+                return;
+            }
+            if (toDate.Date < fromDate.Date)
+            {
+                MessageBox.Show("Date of booking to cannot be less than date of booking from.", "Holiday Manager");
+                return;
+            }
             if (fromDate != oldBookingFrom)
             {
-                if (toDate == fromDate)
-                {
-                    MessageBox.Show("Select at least one nights.", "Holiday Manager");
-                    return;
-                }
                 if (fromDate.Date < DateTime.Now.Date)
                 {
                     if (MessageBox.Show("The dates selected for this booking are in the past, do you wish to continue with this booking?", "Holiday Manager", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                     {
                         return;
                     }
-                }
-                if (toDate < fromDate)
-                {
-                    MessageBox.Show("Date of booking to cannot be less than date of booking from.", "Holiday Manager");
-                    return;
                 }
             }
 
@@ -147,11 +147,6 @@ namespace VELVATO
                 dr["MaintenanceNotes"] = txtMainNotes.Text;                
                 dr["ModifiedDate"] = DateTime.Now;
                 dr["ModifiedBy"] = Program.UserID;
-                if (Convert.ToBoolean(Program.SystemSetups.FindBySystemKeyName("WEBBOOKING_SYNC_ENABLED")["SystemKeyValue"]))
-                {
-                    DB.tblBookingsRow row = (DB.tblBookingsRow)dr;
-                    WebBookingSync.Push(row.RefNo, row.PropertyRefNo, row.BookingFrom, row.BookingTo, true, false, false);
-                }
             }
 
             Program.ShowProgress("Saving booking details…");
@@ -161,8 +156,17 @@ namespace VELVATO
             catch (Exception e)
             {
                 Log.Error(e.ToString());
-                Program.HideProgress(); IsDirty = false; btnBook.Enabled = false;
+                Program.HideProgress();
+                MessageBox.Show("Booking information could not be saved.", "Holiday Manager");
                 return;
+            }
+            if (Convert.ToBoolean(Program.SystemSetups.FindBySystemKeyName("WEBBOOKING_SYNC_ENABLED")["SystemKeyValue"]))
+            {
+                foreach (DataRow drSync in drUpdateRecord)
+                {
+                    DB.tblBookingsRow row = (DB.tblBookingsRow)drSync;
+                    WebBookingSync.Push(row.RefNo, row.PropertyRefNo, row.BookingFrom, row.BookingTo, true, false, false);
+                }
             }
             #region UPDATE BOOKING DETAILS Discount
             QueriesTableAdapter ta = new QueriesTableAdapter();
@@ -345,7 +349,7 @@ namespace VELVATO
                     drUpdate = drSelect[0];
                     if (txtNights.Text == "14")
                     {
-                        drUpdate["ItemDescription"] = "Rent for " + txtNights.Text + " two weeks";
+                        drUpdate["ItemDescription"] = "Rent for two weeks";
                     }
                     else
                     {
@@ -377,7 +381,7 @@ namespace VELVATO
                 drUpdate["LineItem"] = "01";
                 if (txtNights.Text == "14")
                 {
-                    drUpdate["ItemDescription"] = "Rent for " + txtNights.Text + " two weeks";
+                    drUpdate["ItemDescription"] = "Rent for two weeks";
                 }
                 else
                 {
@@ -506,7 +510,7 @@ namespace VELVATO
                         drUpdate = drSelect[0];
                         if (txtNights.Text == "14")
                         {
-                            drUpdate["ItemDescription"] = "Rent for " + txtNights.Text + " two weeks";
+                            drUpdate["ItemDescription"] = "Rent for two weeks";
                         }
                         else
                         {
@@ -539,7 +543,7 @@ namespace VELVATO
                     drUpdate["LineItem"] = "01";
                     if (txtNights.Text == "14")
                     {
-                        drUpdate["ItemDescription"] = "Rent for " + txtNights.Text + " two weeks";
+                        drUpdate["ItemDescription"] = "Rent for two weeks";
                     }
                     else
                     {
@@ -759,6 +763,7 @@ namespace VELVATO
                 }
                 else { lblShortBreak.Text = ""; }
             }
+            else { lblShortBreak.Text = ""; }
         }
     }
 }
