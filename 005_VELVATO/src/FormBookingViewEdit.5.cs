@@ -144,7 +144,7 @@ namespace VELVATO
                                     EVatRent = (EVat * (Convert.ToDecimal(row.Cells[9].Value) - Convert.ToDecimal(row.Cells["AdditionalDiscount"].Value)) / 100);
                                     if (EVatRent.ToString().Length == 5)
                                     {
-                                        EVatRent = Convert.ToDecimal(EVatRent.ToString().Substring(0, (EVatRent.ToString().Length - 1)));
+                                        EVatRent = Math.Round(EVatRent, 2, MidpointRounding.AwayFromZero);
                                     }
                                 }
                                 else
@@ -152,7 +152,7 @@ namespace VELVATO
                                     EVatRent = (EVat * Convert.ToDecimal(row.Cells[9].Value) / 100);
                                     if (EVatRent.ToString().Length == 5)
                                     {
-                                        EVatRent = Convert.ToDecimal(EVatRent.ToString().Substring(0, (EVatRent.ToString().Length - 1)));
+                                        EVatRent = Math.Round(EVatRent, 2, MidpointRounding.AwayFromZero);
                                     }
                                 }                                
                                 row.Cells["VatAmount"].Value = EVatRent;
@@ -173,6 +173,7 @@ namespace VELVATO
                         if (row.Cells["SetAmountFee"].Value != DBNull.Value && Convert.ToDecimal(row.Cells["SetAmountFee"].Value) > 0)
                         {
                             Price = Convert.ToDecimal(row.Cells["SetAmountFee"].Value);
+                            row.Cells["Price"].Value = Price;
                         }
                         else if (row.Cells["PerNightFee"].Value != DBNull.Value && Convert.ToDecimal(row.Cells["PerNightFee"].Value) > 0)
                         {
@@ -230,7 +231,7 @@ namespace VELVATO
                                     EVatRent = (EVat * (Convert.ToDecimal(row.Cells[9].Value) - Convert.ToDecimal(row.Cells["AdditionalDiscount"].Value)) / 100);
                                     if (EVatRent.ToString().Length == 5)
                                     {
-                                        EVatRent = Convert.ToDecimal(EVatRent.ToString().Substring(0, (EVatRent.ToString().Length - 1)));
+                                        EVatRent = Math.Round(EVatRent, 2, MidpointRounding.AwayFromZero);
                                     }
                                 }
                                 else
@@ -238,7 +239,7 @@ namespace VELVATO
                                     EVatRent = (EVat * Convert.ToDecimal(row.Cells[9].Value) / 100);
                                     if (EVatRent.ToString().Length == 5)
                                     {
-                                        EVatRent = Convert.ToDecimal(EVatRent.ToString().Substring(0, (EVatRent.ToString().Length - 1)));
+                                        EVatRent = Math.Round(EVatRent, 2, MidpointRounding.AwayFromZero);
                                     }
                                 }                                
                                 row.Cells["VatAmount"].Value = EVatRent;
