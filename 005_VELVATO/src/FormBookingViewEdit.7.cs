@@ -207,6 +207,7 @@ namespace VELVATO
 
                             string surcharge = "";
                             decimal surChargePer = 0;
+                            bool isFixedAmount = false;
                             string enumCardTypesDescription = drs[0]["PaymentType"].ToString();
                             DataRow[] drsCardTypes = dB.tblEnumCardTypes.Select("Description='" + enumCardTypesDescription.Replace("'", "''") + "'");
                             foreach (DataRow dr in drsCardTypes)
@@ -214,13 +215,15 @@ namespace VELVATO
                                 if (dr["PerSurcharge"].ToString() == "0.0000")
                                 {
                                     surcharge = dr["FixedAmount"].ToString();
+                                    isFixedAmount = true;
                                 }
                                 else
                                 {
                                     surcharge = dr["PerSurcharge"].ToString();
+                                    isFixedAmount = false;
                                 }
                             }
-                            surChargePer = Convert.ToDecimal(surcharge) * (Convert.ToDecimal(txtBalancHolidayCost.Text) + Convert.ToDecimal(txtExtraBalance.Text) + Convert.ToDecimal(txtVATBalance.Text)) / 100;
+                            surChargePer = isFixedAmount ? Convert.ToDecimal(surcharge) : Convert.ToDecimal(surcharge) * (Convert.ToDecimal(txtBalancHolidayCost.Text) + Convert.ToDecimal(txtExtraBalance.Text) + Convert.ToDecimal(txtVATBalance.Text)) / 100;
                             txtCardSurchargeBalance.Text = surChargePer.ToString("0.00");
                         }
                     }
@@ -233,6 +236,7 @@ namespace VELVATO
 
                             string surcharge = "";
                             decimal surChargePer = 0;
+                            bool isFixedAmount = false;
                             string enumCardTypesDescription = drs[0]["PaymentType"].ToString();
                             DataRow[] drsCardTypes = dB.tblEnumCardTypes.Select("Description='" + enumCardTypesDescription.Replace("'", "''") + "'");
                             foreach (DataRow dr in drsCardTypes)
@@ -240,13 +244,15 @@ namespace VELVATO
                                 if (dr["PerSurcharge"].ToString() == "0.0000")
                                 {
                                     surcharge = dr["FixedAmount"].ToString();
+                                    isFixedAmount = true;
                                 }
                                 else
                                 {
                                     surcharge = dr["PerSurcharge"].ToString();
+                                    isFixedAmount = false;
                                 }
                             }
-                            surChargePer = Convert.ToDecimal(surcharge) * (Convert.ToDecimal(txtBalancHolidayCost.Text) + Convert.ToDecimal(txtExtraBalance.Text) + Convert.ToDecimal(txtVATBalance.Text)) / 100;
+                            surChargePer = isFixedAmount ? Convert.ToDecimal(surcharge) : Convert.ToDecimal(surcharge) * (Convert.ToDecimal(txtBalancHolidayCost.Text) + Convert.ToDecimal(txtExtraBalance.Text) + Convert.ToDecimal(txtVATBalance.Text)) / 100;
                             txtCardSurchargeBalance.Text = surChargePer.ToString("0.00");
                         }
                     }
