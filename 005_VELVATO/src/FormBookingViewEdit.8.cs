@@ -58,6 +58,9 @@ namespace VELVATO
             decimal depositSurcharge = new decimal(0);
             decimal balanceSurcharge = new decimal(0);
             int depositInvoiceFound = 0;
+            decimal depositExtraTotal = new decimal(0);
+            decimal depositExtraVat = new decimal(0);
+            decimal depositExtraSurchargeBase = new decimal(0);
             if (this.cmbStatus.Text != "Full Paid" && (this.balanceofTextBox.Text == "0.00" || this.balanceofTextBox.Text == ""))
             {
                 try
@@ -343,6 +346,7 @@ namespace VELVATO
                                 if (depositInvoices.Length != 0)
                                 {
                                     string surchargeRate = "";
+                                    bool isFixedRate = false;
                                     decimal cardSurcharge = new decimal(0);
                                     string paymentType = depositInvoices[0]["PaymentType"].ToString();
                                     foreach (DataRow cardType in this.dB.tblEnumCardTypes.Select("Description='" + paymentType.Replace("'", "''") + "'"))
@@ -350,13 +354,15 @@ namespace VELVATO
                                         if (cardType["PerSurcharge"].ToString() == "0.0000")
                                         {
                                             surchargeRate = cardType["FixedAmount"].ToString();
+                                            isFixedRate = true;
                                         }
                                         else
                                         {
                                             surchargeRate = cardType["PerSurcharge"].ToString();
+                                            isFixedRate = false;
                                         }
                                     }
-                                    cardSurcharge = Convert.ToDecimal(surchargeRate) * (Convert.ToDecimal(this.txtPerHolidayCost.Text) + Convert.ToDecimal(this.txtExtraDeposit.Text) + Convert.ToDecimal(this.txtVATDeposit.Text)) / 100m;
+                                    cardSurcharge = isFixedRate ? Convert.ToDecimal(surchargeRate) : Convert.ToDecimal(surchargeRate) * (Convert.ToDecimal(this.txtPerHolidayCost.Text) + Convert.ToDecimal(this.txtExtraDeposit.Text) + Convert.ToDecimal(this.txtVATDeposit.Text)) / 100m;
                                     this.txtCardSurChargeDeposit.Text = cardSurcharge.ToString("0.00");
                                 }
                             }
@@ -366,6 +372,7 @@ namespace VELVATO
                                 if (depositInvoices.Length != 0)
                                 {
                                     string surchargeRate = "";
+                                    bool isFixedRate = false;
                                     decimal cardSurcharge = new decimal(0);
                                     string paymentType = depositInvoices[0]["PaymentType"].ToString();
                                     foreach (DataRow cardType in this.dB.tblEnumCardTypes.Select("Description='" + paymentType.Replace("'", "''") + "'"))
@@ -373,13 +380,15 @@ namespace VELVATO
                                         if (cardType["PerSurcharge"].ToString() == "0.0000")
                                         {
                                             surchargeRate = cardType["FixedAmount"].ToString();
+                                            isFixedRate = true;
                                         }
                                         else
                                         {
                                             surchargeRate = cardType["PerSurcharge"].ToString();
+                                            isFixedRate = false;
                                         }
                                     }
-                                    cardSurcharge = Convert.ToDecimal(surchargeRate) * (Convert.ToDecimal(this.txtPerHolidayCost.Text) + Convert.ToDecimal(this.txtExtraDeposit.Text) + Convert.ToDecimal(this.txtVATDeposit.Text)) / 100m;
+                                    cardSurcharge = isFixedRate ? Convert.ToDecimal(surchargeRate) : Convert.ToDecimal(surchargeRate) * (Convert.ToDecimal(this.txtPerHolidayCost.Text) + Convert.ToDecimal(this.txtExtraDeposit.Text) + Convert.ToDecimal(this.txtVATDeposit.Text)) / 100m;
                                     this.txtCardSurChargeDeposit.Text = cardSurcharge.ToString("0.00");
                                 }
                             }
@@ -595,7 +604,7 @@ namespace VELVATO
                                     row.Cells["Quantity"].Value = row.Cells["ShowQuantity"].Value.ToString();
                                 }
                                 inactiveExtraTotal = inactiveExtraTotal + Convert.ToDecimal(row.Cells["SellPrice"].Value) * -Convert.ToDecimal(row.Cells["Quantity"].Value) - Convert.ToDecimal(row.Cells["AdditionalDiscountSummary"].Value);
-                                inactiveExtraVat = Convert.ToDecimal(row.Cells["VATSummary"].Value);
+                                inactiveExtraVat += Convert.ToDecimal(row.Cells["VATSummary"].Value);
                             }
                         }
                         else if (Convert.ToBoolean(row.Cells["Select"].Value) && row.Cells["statusDataGridView"].Value.ToString() != "Inactive")
@@ -603,6 +612,8 @@ namespace VELVATO
                             DBTableAdapters.tblInvoiceDetailsTableAdapter invoiceDetailsTableAdapter = new DBTableAdapters.tblInvoiceDetailsTableAdapter();
                             DB.tblInvoiceDetailsDataTable tblInvoiceDetailsDataTable = new DB.tblInvoiceDetailsDataTable();
                             invoiceDetailsTableAdapter.Fill(tblInvoiceDetailsDataTable);
+                            depositInvoiceFound = 0;
+                            this.invNo = "";
                             DataRow[] invoiceRows = tblInvoiceDetailsDataTable.Select("InvDescription='" + row.Cells["ItemDescription"].Value.ToString().Replace("'", "''") + "'");
                             if (invoiceRows.Length != 0)
                             {
@@ -633,9 +644,12 @@ namespace VELVATO
                                     extraSum = extraSum + Convert.ToDecimal(row.Cells["SellPrice"].Value) * Convert.ToDecimal(row.Cells["Quantity"].Value) - Convert.ToDecimal(row.Cells["AdditionalDiscountSummary"].Value);
                                     extraVat += Convert.ToDecimal(row.Cells["VATSummary"].Value);
                                 }
-                                this.txtExtraDeposit.Text = (extraSum + surchargeExtraTotal).ToString("0.00");
-                                this.txtVATDeposit.Text = (surchargeExtraVat + extraVat + this.rentalVat).ToString();
-                                this.txtCardSurChargeDeposit.Text = ((Convert.ToDecimal(this.txtPerHolidayCost.Text) + extraSum + extraVat + this.rentalVat) * Convert.ToDecimal(this.SurchargeSettings) / 100m).ToString("0.00");
+                                depositExtraTotal += extraSum + surchargeExtraTotal;
+                                depositExtraVat += surchargeExtraVat + extraVat;
+                                depositExtraSurchargeBase += extraSum + extraVat;
+                                this.txtExtraDeposit.Text = depositExtraTotal.ToString("0.00");
+                                this.txtVATDeposit.Text = (depositExtraVat + this.rentalVat).ToString();
+                                this.txtCardSurChargeDeposit.Text = ((Convert.ToDecimal(this.txtPerHolidayCost.Text) + depositExtraSurchargeBase + this.rentalVat) * Convert.ToDecimal(this.SurchargeSettings) / 100m).ToString("0.00");
                                 extraSum = new decimal(0);
                                 extraVat = new decimal(0);
                                 surchargeExtraTotal = new decimal(0);
