@@ -65,6 +65,7 @@ namespace VELVATO
             {
                 txtWeblLoginName.Text = User["RefNo"];
                 txtWebPassword.Text = User["Password"];
+                IsDirty = true;
             }
         }
 
