@@ -134,12 +134,19 @@ namespace VELVATO
                 SaveToAccountsEmail();
             }
 
+            if (EmailNo == "")
+            {
+                return;
+            }
+
             try
             {
                 string fileName = GetBodyFileName(".html");
                 Editor.SaveAsHTML(Program.GetLetterFileLocationNoCheck(fileName));
-                StreamReader reader = new StreamReader(Program.GetLetterFileLocationNoCheck(fileName));
-                mailBody = reader.ReadToEnd();
+                using (StreamReader reader = new StreamReader(Program.GetLetterFileLocationNoCheck(fileName)))
+                {
+                    mailBody = reader.ReadToEnd();
+                }
                 if (PropertyNo != "")
                 {
                     string[] emailAdd = txtName.Text.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
@@ -224,7 +231,7 @@ namespace VELVATO
                     {
                         if (TotalAttachFile == "")
                         {
-                            txtPath.Text = new System.IO.FileInfo(this.FileName).Name;
+                            txtPath.Text = string.IsNullOrEmpty(this.FileName) ? "" : new System.IO.FileInfo(this.FileName).Name;
                         }
                         else
                         {
@@ -234,7 +241,7 @@ namespace VELVATO
                         return;
                     }
                 }
-                string fileName = openFileDialog1.SafeFileName.Substring(0, openFileDialog1.SafeFileName.Length - 4);
+                string fileName = Path.GetFileNameWithoutExtension(openFileDialog1.SafeFileName);
                 if (AttachExtraPath == "")
                 {
                     if (FileName != null)
@@ -325,7 +332,7 @@ namespace VELVATO
         {
             try
             {
-                FooterImage = ((KeyValuePair<string, string>)cmbFooter.SelectedItem).Value;
+                FooterImage = cmbFooter.SelectedItem is KeyValuePair<string, string> ? ((KeyValuePair<string, string>)cmbFooter.SelectedItem).Value : "";
             }
             catch (Exception ex)
             {
@@ -395,7 +402,7 @@ namespace VELVATO
                         drPendingLetter["RecipientAdd"] = RecipientId;
                     drPendingLetter["CreatedBy"] = Program.UserID;
                     drPendingLetter["CreatedDate"] = DateTime.Now;
-                    if (chkEmailFooter.Checked)
+                    if (chkEmailFooter.Checked && cmbFooter.SelectedItem is KeyValuePair<string, string>)
                     {
                         drPendingLetter["FooterImageName"] = cmbFooter.Text;
                         drPendingLetter["FooterImageLink"] = ((KeyValuePair<string, string>)cmbFooter.SelectedItem).Value;
@@ -506,7 +513,7 @@ namespace VELVATO
                 {
                     if (this.SelectedHolidayMaker != null)
                     {
-                        fromAdd = new MailAddress(SelectedHolidayMaker["DefaultEmail"]);
+                        fromAdd = new MailAddress(emailID);
                     }
                     else
                     {
@@ -533,7 +540,10 @@ namespace VELVATO
             {
                 try
                 {
-                    ccAdd = new MailAddress(txtCC.Text);
+                    foreach (string ccItem in txtCC.Text.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                    {
+                        ccAdd = new MailAddress(ccItem);
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -557,6 +567,8 @@ namespace VELVATO
             smtp.EnableSsl = isSecured;
             smtp.Timeout = 1800000;
             MailMessage msg = new MailMessage(ToAdd, fromAdd);
+            try
+            {
             if (ccAdd != null)
             {
                 foreach (string item in this.txtCC.Text.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
@@ -592,7 +604,7 @@ namespace VELVATO
             Program.ShowProgress("Sending mail…");
             if (!string.IsNullOrEmpty(bodyText))
             {
-                if (this.FooterImage != "")
+                if (chkEmailFooter.Checked && this.FooterImage != "")
                 {
                     int bodyIndex = bodyText.ToLower().IndexOf("</body>");
                     if (bodyIndex == -1)
@@ -618,6 +630,7 @@ namespace VELVATO
                     {
                         propRefNo[i] = (this.PropRefNo)[i];
                         adptProperties.Fill(PropertyTable, propRefNo[i], null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
+                        propertyBrocPic = "";
                         DataRow[] dr = PropertyTable.Select("RefNo='" + propRefNo[i] + "'");
                         if (dr.Length != 0)
                         {
@@ -635,7 +648,7 @@ namespace VELVATO
 
                 }
 
-                if (this.FooterImage != "")
+                if (chkEmailFooter.Checked && this.FooterImage != "")
                 {
                     LinkedResource img = new LinkedResource(Program.GetFileLocation(this.FooterImage));
                     img.ContentId = "emailfooter";
@@ -645,6 +658,11 @@ namespace VELVATO
             }
            
             smtp.Send(msg);
+            }
+            finally
+            {
+                msg.Dispose();
+            }
             if (propNo != "")
             {
                 if (HMakerRefNo.StartsWith("H"))
@@ -719,6 +737,8 @@ namespace VELVATO
             }
             catch (Exception ex)
             {
+                EmailNo = "";
+                PropertyNo = "";
                 Log.Error(ex.ToString());
                 MessageBox.Show("Data not saved.", "Holiday Manager");
             }
@@ -784,6 +804,7 @@ namespace VELVATO
             }
             catch (Exception ex)
             {
+                EmailNo = "";
                 Log.Error(ex.ToString());
                 MessageBox.Show("Data not saved.", "Holiday Manager");
             }
@@ -1564,6 +1585,7 @@ namespace VELVATO
             string fileName = System.Guid.NewGuid().ToString();
             string fileToSave = localPath + fileName + ".jpg";
             Bitmap img = new Bitmap(imageLink);
+            img.Dispose();
             Program.ResizeImage(imageLink, 180).Save(fileToSave);
             return fileToSave;
         }
