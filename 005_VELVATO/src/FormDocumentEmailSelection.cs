@@ -156,6 +156,7 @@ public partial class FormDocumentEmailSelection : Form
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message);
+                    return new KeyValuePair<string, FormLetter.RecipientData>(currentRecipient.Key, null);
                 }
                 FormLetter.PrepareDocumentSize(editor, isDiffFirstPage);
                 FormLetter.PrepareDocumentImages(editor, 
@@ -168,9 +169,15 @@ public partial class FormDocumentEmailSelection : Form
                                                  isDiffFirstPage);
                 
                 newlink = GetNewFileName(row.Cells["LetterName"].Value.ToString(), ".pdf");
+                if (newlink == "")
+                {
+                    editor.CloseDocument();
+                    return new KeyValuePair<string, FormLetter.RecipientData>(currentRecipient.Key, null);
+                }
                 
                 Lorrizo.Utility.OOEditor newEditor = editor.CreateDuplicate(true,false);
                 newEditor.SaveAsPDF(Program.GetLetterFileLocationNoCheck(newlink));
+                newEditor.CloseDocument();
                 editor.CloseDocument();
             }
         } else if((bool)((DataGridViewCheckBoxCell)row.Cells["Mail"]).EditedFormattedValue)
@@ -183,9 +190,15 @@ public partial class FormDocumentEmailSelection : Form
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return new KeyValuePair<string, FormLetter.RecipientData>(currentRecipient.Key, null);
             }
             editor.RemoveAllImages();
             newlink = GetNewFileName(row.Cells["LetterName"].Value.ToString(), ".html");
+            if (newlink == "")
+            {
+                editor.CloseDocument();
+                return new KeyValuePair<string, FormLetter.RecipientData>(currentRecipient.Key, null);
+            }
 
             editor.SaveAsHTML(Program.GetLetterFileLocationNoCheck(newlink));
             editor.CloseDocument();
@@ -210,6 +223,10 @@ public partial class FormDocumentEmailSelection : Form
             Lorrizo.Utility.OOEditor editor = new Lorrizo.Utility.OOEditor();
             KeyValuePair<string, string[]> currentRecipient = ProcessRecipient(row);
             KeyValuePair<string, FormLetter.RecipientData> populated = PopulateRecipientEmails(row, currentRecipient, editor);
+            if (populated.Value == null)
+            {
+                return;
+            }
             newRecipientData.Add(populated.Key, populated.Value);
         }
 
