@@ -316,6 +316,12 @@ namespace VELVATO
                     Editor.SaveAsDoc(Program.GetLetterFileLocationNoCheck(fileLink));
                     Editor.IsModified = false;
                     SaveLetterToDB(fileLink);
+                    if (!IsSaved)
+                    {
+                        Editor.IsModified = true;
+                        e.Cancel = true;
+                        return;
+                    }
                 }
             }
             try
@@ -360,6 +366,7 @@ namespace VELVATO
                 fileLink = GetNewFileName(".html");
                 ed.RemoveAllImages();
                 ed.SaveAsHTML(Program.GetLetterFileLocationNoCheck(fileLink));
+                ed.CloseDocument();
             }
             else
             {
@@ -409,6 +416,7 @@ namespace VELVATO
             {
                 Log.Error(ex.ToString());
                 MessageBox.Show("Data was not saved.", "Holiday Manager");
+                IsSaved = false;
             }
 
         }
