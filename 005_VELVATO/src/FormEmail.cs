@@ -41,10 +41,10 @@ namespace VELVATO
             InitializeComponent();
             this.AttachFilePath = attachment;
             txtTo.Text = to;
-            this.RefNo = refNo;
             this.txtPath.Text = reportName;
             this.ReportName = reportName;
             this.emailSeletionComboBox.SelectedIndex = 0;
+            this.RefNo = refNo;
         }
 
         private void btnSend_Click(object sender, EventArgs e)
@@ -71,14 +71,16 @@ namespace VELVATO
                 MailAddress _cc = null;
                 MailAddress _to;
 
-                if (txtName.Text != "")
+                if (txtTo.Text != "")
                 {
                     try
                     {
                         if (txtTo.Text == "")
                             txtTo.Text = txtName.Text;
 
-                        _to = new MailAddress((txtTo.Text));
+                        MailAddressCollection _toList = new MailAddressCollection();
+                        _toList.Add(txtTo.Text);
+                        _to = _toList[0];
 
                     }
                     catch (Exception ex) 
@@ -99,7 +101,9 @@ namespace VELVATO
                 {
                     try
                     {
-                        _cc = new MailAddress((txtCC.Text));
+                        MailAddressCollection _ccList = new MailAddressCollection();
+                        _ccList.Add(txtCC.Text);
+                        _cc = _ccList[0];
                     }
                     catch (Exception ex) 
                     {
@@ -146,6 +150,8 @@ namespace VELVATO
                 clnt.Timeout = 30 * 60 * 1000;  // = 30 Minutes
 
                 MailMessage _message = new MailMessage(_from, _to);
+                _message.To.Clear();
+                _message.To.Add(txtTo.Text);
 
                 if (_cc != null)
                 {
@@ -193,11 +199,27 @@ namespace VELVATO
                 
 
                 Program.ShowProgress("Sending mail…");
-                clnt.Send(_message);
+                try
+                {
+                    clnt.Send(_message);
+                }
+                finally
+                {
+                    _message.Dispose();
+                    clnt.Dispose();
+                }
                 Program.HideProgress();
                 Program.MBox("Email sent successfully.");
 
-                string filename = SaveEmail();
+                string filename = null;
+                try
+                {
+                    filename = SaveEmail();
+                }
+                catch (Exception ex)
+                {
+                    FormEmail.Log.Error(ex.ToString());
+                }
 
                 string[] split = new string[] { "," };
 
@@ -207,19 +229,19 @@ namespace VELVATO
                     {
                         if (item.StartsWith("O"))
                         {
-                            new DBProcTableAdapters.QueriesTableAdapter().EmailHistoryR2(null, this.RefNo, null, null, null, "Email", "Email", txtSubject.Text + " (" + txtTo.Text + ")", "Email", Program.UserID, DateTime.Now, filename);
+                            new DBProcTableAdapters.QueriesTableAdapter().EmailHistoryR2(null, item, null, null, null, "Email", "Email", txtSubject.Text + " (" + txtTo.Text + ")", "Email", Program.UserID, DateTime.Now, filename);
                         }
                         if (item.StartsWith("H"))
                         {
-                            new DBProcTableAdapters.QueriesTableAdapter().EmailHistoryR2(this.RefNo, null, null, null, null, "Email", "Email", txtSubject.Text + " (" + txtTo.Text + ")", "Email", Program.UserID, DateTime.Now, filename);
+                            new DBProcTableAdapters.QueriesTableAdapter().EmailHistoryR2(item, null, null, null, null, "Email", "Email", txtSubject.Text + " (" + txtTo.Text + ")", "Email", Program.UserID, DateTime.Now, filename);
                         }
                         if (item.StartsWith("P"))
                         {
-                            new DBProcTableAdapters.QueriesTableAdapter().EmailHistoryR2(null, null, null, this.RefNo, null, "Email", "Email", txtSubject.Text + " (" + txtTo.Text + ")", "Email", Program.UserID, DateTime.Now, filename);
+                            new DBProcTableAdapters.QueriesTableAdapter().EmailHistoryR2(null, null, null, item, null, "Email", "Email", txtSubject.Text + " (" + txtTo.Text + ")", "Email", Program.UserID, DateTime.Now, filename);
                         }
                         if (item.StartsWith("M"))
                         {
-                            new DBProcTableAdapters.QueriesTableAdapter().EmailHistoryR2(null, null, this.RefNo, null, null, "Email", "Email", txtSubject.Text + " (" + txtTo.Text + ")", "Email", Program.UserID, DateTime.Now, filename);
+                            new DBProcTableAdapters.QueriesTableAdapter().EmailHistoryR2(null, null, item, null, null, "Email", "Email", txtSubject.Text + " (" + txtTo.Text + ")", "Email", Program.UserID, DateTime.Now, filename);
                         }
                     }
 
@@ -261,7 +283,7 @@ namespace VELVATO
                 }
 
                 string GetCurrentPath = txtPath.Text;
-                string FileName = openFileDialog1.SafeFileName.Substring(0, openFileDialog1.SafeFileName.Length - 4);
+                string FileName = Path.GetFileNameWithoutExtension(openFileDialog1.SafeFileName);
 
                 if (AttachExtraPath == "")
                 {
@@ -523,6 +545,7 @@ namespace VELVATO
             catch (Exception ex)
             {
                 FormEmail.Log.Error(ex.ToString());
+                return "";
             }
             finally
             {
