@@ -217,6 +217,7 @@ namespace VELVATO
           catch (Exception ex)
           {
             MessageBox.Show(ex.Message);
+            return "";
           }
           if (!String.IsNullOrEmpty(DifferentFirstPage))
           {
@@ -304,7 +305,7 @@ namespace VELVATO
           if (!System.IO.Directory.Exists(directory))
             System.IO.Directory.CreateDirectory(directory);
 
-          fileLink = uniqueId + @"\" + letterName + ".doc";
+          fileLink = uniqueId + @"\" + string.Join("_", letterName.Split(System.IO.Path.GetInvalidFileNameChars())) + ".doc";
           if (status == "Print")
           {
             if (pages == "Page 1")
@@ -389,10 +390,11 @@ namespace VELVATO
               catch (Exception ex)
               {
                 MessageBox.Show(ex.Message);
+                return "";
               }
               FormLetter.PrepareDocumentMergeCodes(keyPair, editor, GetSearchFor(letterId));
 
-              string newFileLink = Guid.NewGuid().ToString() + @"\" + letterName + ".doc";
+              string newFileLink = Guid.NewGuid().ToString() + @"\" + string.Join("_", letterName.Split(System.IO.Path.GetInvalidFileNameChars())) + ".doc";
               editor.SaveAsDoc(Program.GetLetterFileLocationNoCheck(newFileLink));
               editor.CloseDocument();
               fileLink = newFileLink;
@@ -459,6 +461,7 @@ namespace VELVATO
 
         if (row.Cells["SpecialNotes"].Value.ToString() == "System Event")
         {
+          SysRecipient = GetSearchFor(row.Cells["CreateLetterID"].Value.ToString());
           if (currentRecipient.Value[1].StartsWith("B") || currentRecipient.Value[1].StartsWith("U"))
           {
             if (SysRecipient == "Owner")
@@ -672,11 +675,14 @@ namespace VELVATO
           sbReader.Fill(sbDT, row.Cells["OtherID"].Value.ToString(), null, null, null, null, null, null);
           sbRows = (DBProc.SearchBookingForEmailRow[])sbDT.Select();
 
-          recipientInfo[3] = sbRows[0]["HolidayMakerRefNo"].ToString();
-          recipientInfo[4] = sbRows[0]["PropClean"].ToString();
-          recipientInfo[5] = sbRows[0]["PropMain"].ToString();
-          recipientInfo[6] = sbRows[0]["PropCareTaker"].ToString();
-          recipientInfo[7] = sbRows[0]["PropertyRefNo"].ToString();
+          if (sbRows.Length > 0)
+          {
+            recipientInfo[3] = sbRows[0]["HolidayMakerRefNo"].ToString();
+            recipientInfo[4] = sbRows[0]["PropClean"].ToString();
+            recipientInfo[5] = sbRows[0]["PropMain"].ToString();
+            recipientInfo[6] = sbRows[0]["PropCareTaker"].ToString();
+            recipientInfo[7] = sbRows[0]["PropertyRefNo"].ToString();
+          }
         }
         if (row.Cells["SpecialNotes"].Value.ToString() == "System Event")
         {
@@ -725,9 +731,12 @@ namespace VELVATO
           sbReader.Fill(sbDT, row.Cells["OtherID"].Value.ToString(), null, null, null, null, null, null);
           sbRows = (DBProc.SearchBookingForEmailRow[])sbDT.Select();
 
-          recipientInfo[3] = sbRows[0]["OwnerRefNo"].ToString();
-          recipientInfo[4] = sbRows[0]["HolidayMakerRefNo"].ToString();
-          recipientInfo[5] = sbRows[0]["PropertyRefNo"].ToString();
+          if (sbRows.Length > 0)
+          {
+            recipientInfo[3] = sbRows[0]["OwnerRefNo"].ToString();
+            recipientInfo[4] = sbRows[0]["HolidayMakerRefNo"].ToString();
+            recipientInfo[5] = sbRows[0]["PropertyRefNo"].ToString();
+          }
         }
         else
         {
@@ -943,7 +952,8 @@ namespace VELVATO
                 {
                   Recipients = ProcessRecipient(row);
                   KeyValuePair<string, FormLetter.RecipientData> recipientEmail = PopulateRecipientEmails(row, Recipients, editor);
-                  RecipientEmails.Add(recipientEmail.Key, recipientEmail.Value);
+                  if (recipientEmail.Key != null)
+                    RecipientEmails.Add(recipientEmail.Key, recipientEmail.Value);
                 }
               }
             }
@@ -964,7 +974,8 @@ namespace VELVATO
           {
             KeyValuePair<string, string[]> recipient = ProcessRecipient(row);
             KeyValuePair<string, FormLetter.RecipientData> recipientEmail = PopulateRecipientEmails(row, recipient, editor);
-            RecipientEmails.Add(recipientEmail.Key, recipientEmail.Value);
+            if (recipientEmail.Key != null)
+              RecipientEmails.Add(recipientEmail.Key, recipientEmail.Value);
             FormDocumentEmailSelection formSendEmail = new FormDocumentEmailSelection(RecipientEmails);
 
             formSendEmail.ShowDialog();
@@ -1060,6 +1071,8 @@ namespace VELVATO
 
     private void tblHistoriesDataGridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
     {
+      if (e.RowIndex < 0)
+        return;
       string id = tblHistoriesDataGridView.Rows[e.RowIndex].Cells["RelatedRefNo1"].Value.ToString();
       if (id.StartsWith("AE") || id.StartsWith("PLet") || id.StartsWith("CLet"))
       {
@@ -1069,14 +1082,16 @@ namespace VELVATO
         {
 
           string[] id_arr = commaID.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+          bool linksOpened = false;
           foreach (var item in id_arr)
           {
             if (item.Contains("AE") || item.Contains("PLet") || item.Contains("CLet"))
             {
               FormDocumentEmail.ShowPropertyEmail(item, null, null);
             }
-            else
+            else if (!linksOpened)
             {
+              linksOpened = true;
               string pdfpath = tblHistoriesDataGridView.Rows[e.RowIndex].Cells["EventLink"].Value.ToString();
 
               string[] pdf_arr = pdfpath.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
@@ -1087,6 +1102,10 @@ namespace VELVATO
 
             }
           }
+        }
+        else
+        {
+          FormDocumentEmail.ShowPropertyEmail(commaID, null, null);
         }
 
 
