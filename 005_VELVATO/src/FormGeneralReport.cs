@@ -203,7 +203,7 @@ namespace VELVATO
                             }
                             else
                             {
-                                PropIDs = PropIDs + ",'" + ForReport.Value[1].ToString() + "'";
+                                PropIDs = PropIDs == string.Empty ? "'" + ForReport.Value[1].ToString() + "'" : PropIDs + ",'" + ForReport.Value[1].ToString() + "'";
                             }
 
                             count = 1;
@@ -217,7 +217,7 @@ namespace VELVATO
                             }
                             else
                             {
-                                Ids = Ids + ",'" + ForReport.Value[1].ToString() + "'";
+                                Ids = Ids == string.Empty ? "'" + ForReport.Value[1].ToString() + "'" : Ids + ",'" + ForReport.Value[1].ToString() + "'";
                                 count = count + 1;
                             }
                         }
@@ -281,7 +281,7 @@ namespace VELVATO
                             }
                             else
                             {
-                                PropIDs = PropIDs + ",'" + MX.Value[1].ToString() + "'";
+                                PropIDs = PropIDs == string.Empty ? "'" + MX.Value[1].ToString() + "'" : PropIDs + ",'" + MX.Value[1].ToString() + "'";
                             }
                             count = 1;
                         }
@@ -294,7 +294,7 @@ namespace VELVATO
                             }
                             else
                             {
-                                MpIDs = MpIDs + ",'" + MX.Value[1].ToString() + "'";
+                                MpIDs = MpIDs == string.Empty ? "'" + MX.Value[1].ToString() + "'" : MpIDs + ",'" + MX.Value[1].ToString() + "'";
                             }
                             count = 1;
                         }
@@ -367,14 +367,14 @@ namespace VELVATO
                                         CheckForCount = "0";
                                         foreach (DataRow Propertys in dB.tblPropertyOwnerships.Select("OwnerRefNo='" + OwnerID + "'"))
                                         {
-                                            PropID = PropID + ",'" + Propertys["PropertyRefNo"].ToString() + "'";
+                                            PropID = PropID == string.Empty ? "'" + Propertys["PropertyRefNo"].ToString() + "'" : PropID + ",'" + Propertys["PropertyRefNo"].ToString() + "'";
                                         }
                                         break;
                                     default:
                                         CheckForCount = "0";
                                         foreach (DataRow Propertys in dB.tblPropertyOwnerships.Select("OwnerRefNo='" + OwnerID + "'"))
                                         {
-                                            PropID = PropID + ",'" + Propertys["PropertyRefNo"].ToString() + "'";
+                                            PropID = PropID == string.Empty ? "'" + Propertys["PropertyRefNo"].ToString() + "'" : PropID + ",'" + Propertys["PropertyRefNo"].ToString() + "'";
                                         }
                                         break;
                                 }
@@ -389,7 +389,7 @@ namespace VELVATO
                             }
                             else
                             {
-                                PropID = PropID + ",'" + Pro.Value[1].ToString() + "'";
+                                PropID = PropID == string.Empty ? "'" + Pro.Value[1].ToString() + "'" : PropID + ",'" + Pro.Value[1].ToString() + "'";
                             }
                             count = 1;
                         }
@@ -402,7 +402,7 @@ namespace VELVATO
                             }
                             else
                             {
-                                HID = HID + ",'" + Pro.Value[1].ToString() + "'";
+                                HID = HID == string.Empty ? "'" + Pro.Value[1].ToString() + "'" : HID + ",'" + Pro.Value[1].ToString() + "'";
                                 count = count + 1;
                             }
                         }
@@ -415,13 +415,13 @@ namespace VELVATO
                             }
                             else
                             {
-                                MpID = MpID + ",'" + Pro.Value[1].ToString() + "'";
+                                MpID = MpID == string.Empty ? "'" + Pro.Value[1].ToString() + "'" : MpID + ",'" + Pro.Value[1].ToString() + "'";
                             }
                             count = 1;
                         }
                     }
 
-                    if (CheckForCount == "1")
+                    if (CheckForCount == "1" && PropID == string.Empty)
                     {
                         PropID = "1";
                     }
@@ -451,11 +451,9 @@ namespace VELVATO
                             }
                             else
                             {
-                                OwnerString = OwnerString + ",'" + Pro.Value[1].ToString() + "'";
+                                OwnerString = OwnerString == string.Empty ? "'" + Pro.Value[1].ToString() + "'" : OwnerString + ",'" + Pro.Value[1].ToString() + "'";
                                 count = count + 1;
                             }
-                            HolidayMakerString = "";
-                            PropertyString = "";
                         }
                         else if (Pro.Value[0].ToString() == "HolidayMaker")
                         {
@@ -466,11 +464,9 @@ namespace VELVATO
                             }
                             else
                             {
-                                HolidayMakerString = HolidayMakerString + ",'" + Pro.Value[1].ToString() + "'";
+                                HolidayMakerString = HolidayMakerString == string.Empty ? "'" + Pro.Value[1].ToString() + "'" : HolidayMakerString + ",'" + Pro.Value[1].ToString() + "'";
                                 count = count + 1;
                             }
-                            OwnerString = "";
-                            PropertyString = "";
                         }
                         else if (Pro.Value[0].ToString() == "Property")
                         {
@@ -480,7 +476,7 @@ namespace VELVATO
                             }
                             else
                             {
-                                PropertyString = PropertyString + ",'" + Pro.Value[1].ToString() + "'";
+                                PropertyString = PropertyString == string.Empty ? "'" + Pro.Value[1].ToString() + "'" : PropertyString + ",'" + Pro.Value[1].ToString() + "'";
                             }
                             count = 1;
                         }
@@ -518,11 +514,9 @@ namespace VELVATO
                             }
                             else
                             {
-                                OwnerString = OwnerString + ",'" + Pro.Value[1].ToString() + "'";
+                                OwnerString = OwnerString == string.Empty ? "'" + Pro.Value[1].ToString() + "'" : OwnerString + ",'" + Pro.Value[1].ToString() + "'";
                                 count = count + 1;
                             }
-                            HIDs = "";
-                            PropIDs = "";
                         }
                         else if (Pro.Value[0].ToString() == "Property")
                         {
@@ -533,7 +527,7 @@ namespace VELVATO
                             }
                             else
                             {
-                                PropIDs = PropIDs + ",'" + Pro.Value[1].ToString() + "'";
+                                PropIDs = PropIDs == string.Empty ? "'" + Pro.Value[1].ToString() + "'" : PropIDs + ",'" + Pro.Value[1].ToString() + "'";
                                 count = count + 1;
                             }
                         }
@@ -546,7 +540,7 @@ namespace VELVATO
                             }
                             else
                             {
-                                HIDs = HIDs + ",'" + Pro.Value[1].ToString() + "'";
+                                HIDs = HIDs == string.Empty ? "'" + Pro.Value[1].ToString() + "'" : HIDs + ",'" + Pro.Value[1].ToString() + "'";
                                 count = count + 1;
                             }
                         }
@@ -602,7 +596,7 @@ namespace VELVATO
                             }
                             else
                             {
-                                OwnerString = OwnerString + ",'" + Pro.Value[1].ToString() + "'";
+                                OwnerString = OwnerString == string.Empty ? "'" + Pro.Value[1].ToString() + "'" : OwnerString + ",'" + Pro.Value[1].ToString() + "'";
                                 count = count + 1;
                             }
                         }
@@ -615,7 +609,7 @@ namespace VELVATO
                             }
                             else
                             {
-                                PropIDs = PropIDs + ",'" + Pro.Value[1].ToString() + "'";
+                                PropIDs = PropIDs == string.Empty ? "'" + Pro.Value[1].ToString() + "'" : PropIDs + ",'" + Pro.Value[1].ToString() + "'";
                                 count = count + 1;
                             }
                         }
@@ -628,7 +622,7 @@ namespace VELVATO
                             }
                             else
                             {
-                                HIDs = HIDs + ",'" + Pro.Value[1].ToString() + "'";
+                                HIDs = HIDs == string.Empty ? "'" + Pro.Value[1].ToString() + "'" : HIDs + ",'" + Pro.Value[1].ToString() + "'";
                                 count = count + 1;
                             }
                         }
@@ -684,7 +678,7 @@ namespace VELVATO
                             }
                             else
                             {
-                                OwnerString = OwnerString + ",'" + Pro.Value[1].ToString() + "'";
+                                OwnerString = OwnerString == string.Empty ? "'" + Pro.Value[1].ToString() + "'" : OwnerString + ",'" + Pro.Value[1].ToString() + "'";
                                 count = count + 1;
                             }
                         }
@@ -697,7 +691,7 @@ namespace VELVATO
                             }
                             else
                             {
-                                PropIDs = PropIDs + ",'" + Pro.Value[1].ToString() + "'";
+                                PropIDs = PropIDs == string.Empty ? "'" + Pro.Value[1].ToString() + "'" : PropIDs + ",'" + Pro.Value[1].ToString() + "'";
                                 count = count + 1;
                             }
                         }
@@ -710,7 +704,7 @@ namespace VELVATO
                             }
                             else
                             {
-                                HIDs = HIDs + ",'" + Pro.Value[1].ToString() + "'";
+                                HIDs = HIDs == string.Empty ? "'" + Pro.Value[1].ToString() + "'" : HIDs + ",'" + Pro.Value[1].ToString() + "'";
                                 count = count + 1;
                             }
                         }
