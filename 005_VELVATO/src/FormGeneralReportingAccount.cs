@@ -66,11 +66,9 @@ namespace VELVATO
                                 }
                                 else
                                 {
-                                    quoteStringOwner = quoteStringOwner + ",'" + pair.Value[1].ToString() + "'";
+                                    quoteStringOwner = (quoteStringOwner.Length == 0 ? "" : quoteStringOwner + ",") + "'" + pair.Value[1].ToString() + "'";
                                     iCounter++;
                                 }
-                                quoteStringHM = "";
-                                quoteStringProp = "";
                             }
                             else if (pair.Value[0].ToString() == "HolidayMaker")
                             {
@@ -81,11 +79,9 @@ namespace VELVATO
                                 }
                                 else
                                 {
-                                    quoteStringHM = quoteStringHM + ",'" + pair.Value[1].ToString() + "'";
+                                    quoteStringHM = (quoteStringHM.Length == 0 ? "" : quoteStringHM + ",") + "'" + pair.Value[1].ToString() + "'";
                                     iCounter++;
                                 }
-                                quoteStringOwner = "";
-                                quoteStringProp = "";
                             }
                             else if (pair.Value[0].ToString() == "Property")
                             {
@@ -95,7 +91,7 @@ namespace VELVATO
                                 }
                                 else
                                 {
-                                    quoteStringProp = quoteStringProp + ",'" + pair.Value[1].ToString() + "'";
+                                    quoteStringProp = (quoteStringProp.Length == 0 ? "" : quoteStringProp + ",") + "'" + pair.Value[1].ToString() + "'";
                                 }
                                 iCounter = 1;
                             }
@@ -129,7 +125,7 @@ namespace VELVATO
                             }
                             else
                             {
-                                quoteStringNoOwner = quoteStringNoOwner + ",'" + pair.Value[1].ToString() + "'";
+                                quoteStringNoOwner = (quoteStringNoOwner.Length == 0 ? "" : quoteStringNoOwner + ",") + "'" + pair.Value[1].ToString() + "'";
                                 iCounter++;
                             }
                         }
@@ -142,7 +138,7 @@ namespace VELVATO
                             }
                             else
                             {
-                                quoteStringAgent = quoteStringAgent + ",'" + pair.Value[1].ToString() + "'";
+                                quoteStringAgent = (quoteStringAgent.Length == 0 ? "" : quoteStringAgent + ",") + "'" + pair.Value[1].ToString() + "'";
                                 iCounter++;
                             }
                             
@@ -176,7 +172,7 @@ namespace VELVATO
                                 }
                                 else
                                 {
-                                    quoteStringOwner = quoteStringOwner + ",'" + pair.Value[1].ToString() + "'";
+                                    quoteStringOwner = (quoteStringOwner.Length == 0 ? "" : quoteStringOwner + ",") + "'" + pair.Value[1].ToString() + "'";
                                 }
                                 iCounter = 1;
                             }
@@ -189,7 +185,7 @@ namespace VELVATO
                                 }
                                 else
                                 {
-                                    quoteStringPro = quoteStringPro + ",'" + pair.Value[1].ToString() + "'";
+                                    quoteStringPro = (quoteStringPro.Length == 0 ? "" : quoteStringPro + ",") + "'" + pair.Value[1].ToString() + "'";
                                     iCounter++;
                                 }
                             }
@@ -224,7 +220,7 @@ namespace VELVATO
                             }
                             else
                             {
-                                quoteStringOwner = quoteStringOwner + ",'" + pair.Value[1].ToString() + "'";
+                                quoteStringOwner = (quoteStringOwner.Length == 0 ? "" : quoteStringOwner + ",") + "'" + pair.Value[1].ToString() + "'";
                             }
                             iCounter = 1;
                             quoteStringProp = "";
@@ -240,7 +236,7 @@ namespace VELVATO
                             }
                             else
                             {
-                                quoteStringHM = quoteStringHM + ",'" + pair.Value[1].ToString() + "'";
+                                quoteStringHM = (quoteStringHM.Length == 0 ? "" : quoteStringHM + ",") + "'" + pair.Value[1].ToString() + "'";
                                 iCounter++;
                             }
                             quoteStringOwner = "";
@@ -257,7 +253,7 @@ namespace VELVATO
                             }
                             else
                             {
-                                quoteStringProp = quoteStringProp + ",'" + pair.Value[1].ToString() + "'";
+                                quoteStringProp = (quoteStringProp.Length == 0 ? "" : quoteStringProp + ",") + "'" + pair.Value[1].ToString() + "'";
                             }
 
                             iCounter = 1;
@@ -274,7 +270,7 @@ namespace VELVATO
                             }
                             else
                             {
-                                quoteStringServ = quoteStringServ + ",'" + pair.Value[1].ToString() + "'";
+                                quoteStringServ = (quoteStringServ.Length == 0 ? "" : quoteStringServ + ",") + "'" + pair.Value[1].ToString() + "'";
                             }
                             iCounter = 1;
                             quoteStringOwner = "";
@@ -313,7 +309,7 @@ namespace VELVATO
                                 }
                                 else
                                 {
-                                    quoteStringOwner = quoteStringOwner + ",'" + pair.Value[1].ToString() + "'";
+                                    quoteStringOwner = (quoteStringOwner.Length == 0 ? "" : quoteStringOwner + ",") + "'" + pair.Value[1].ToString() + "'";
                                     iCounter++;
                                 }
                             }
@@ -326,7 +322,7 @@ namespace VELVATO
                                 }
                                 else
                                 {
-                                    quoteStringProp = quoteStringProp + ",'" + pair.Value[1].ToString() + "'";
+                                    quoteStringProp = (quoteStringProp.Length == 0 ? "" : quoteStringProp + ",") + "'" + pair.Value[1].ToString() + "'";
                                     iCounter ++;
                                 }
                             }
@@ -361,7 +357,7 @@ namespace VELVATO
                                 }
                                 else
                                 {
-                                    quoteStringOwner = quoteStringOwner + ",'" + pair.Value[1].ToString() + "'";
+                                    quoteStringOwner = (quoteStringOwner.Length == 0 ? "" : quoteStringOwner + ",") + "'" + pair.Value[1].ToString() + "'";
                                 }
                                 iCounter = 1;
                                 quoteStringSer = "";
@@ -377,7 +373,7 @@ namespace VELVATO
                                 }
                                 else
                                 {
-                                    quoteStringHM = quoteStringHM + ",'" + pair.Value[1].ToString() + "'";
+                                    quoteStringHM = (quoteStringHM.Length == 0 ? "" : quoteStringHM + ",") + "'" + pair.Value[1].ToString() + "'";
                                     iCounter++;
                                 }
                                 quoteStringOwner = "";
@@ -393,7 +389,7 @@ namespace VELVATO
                                 }
                                 else
                                 {
-                                    quoteStringBoo = quoteStringBoo + ",'" + pair.Value[1].ToString() + "'";
+                                    quoteStringBoo = (quoteStringBoo.Length == 0 ? "" : quoteStringBoo + ",") + "'" + pair.Value[1].ToString() + "'";
                                 }
 
                                 iCounter = 1;
@@ -410,7 +406,7 @@ namespace VELVATO
                                 }
                                 else
                                 {
-                                    quoteStringSer = quoteStringSer + ",'" + pair.Value[1].ToString() + "'";
+                                    quoteStringSer = (quoteStringSer.Length == 0 ? "" : quoteStringSer + ",") + "'" + pair.Value[1].ToString() + "'";
                                 }
 
                                 iCounter = 1;
@@ -451,7 +447,7 @@ namespace VELVATO
                             }
                             else
                             {
-                                quoteStringOwner = quoteStringOwner + ",'" + pair.Value[1].ToString() + "'";
+                                quoteStringOwner = (quoteStringOwner.Length == 0 ? "" : quoteStringOwner + ",") + "'" + pair.Value[1].ToString() + "'";
                             }
                             iCounter = 1;
                             quoteStringSer = "";
@@ -467,7 +463,7 @@ namespace VELVATO
                             }
                             else
                             {
-                                quoteStringHM = quoteStringHM + ",'" + pair.Value[1].ToString() + "'";
+                                quoteStringHM = (quoteStringHM.Length == 0 ? "" : quoteStringHM + ",") + "'" + pair.Value[1].ToString() + "'";
                                 iCounter++;
                             }
                             quoteStringOwner = "";
@@ -483,7 +479,7 @@ namespace VELVATO
                             }
                             else
                             {
-                                quoteStringBoo = quoteStringBoo + ",'" + pair.Value[1].ToString() + "'";
+                                quoteStringBoo = (quoteStringBoo.Length == 0 ? "" : quoteStringBoo + ",") + "'" + pair.Value[1].ToString() + "'";
                             }
 
                             iCounter = 1;
@@ -500,7 +496,7 @@ namespace VELVATO
                             }
                             else
                             {
-                                quoteStringSer = quoteStringSer + ",'" + pair.Value[1].ToString() + "'";
+                                quoteStringSer = (quoteStringSer.Length == 0 ? "" : quoteStringSer + ",") + "'" + pair.Value[1].ToString() + "'";
                             }
 
                             iCounter = 1;
