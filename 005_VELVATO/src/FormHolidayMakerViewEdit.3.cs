@@ -79,6 +79,11 @@ namespace VELVATO
                     }
                 }
             }
+            catch (OverflowException)
+            {
+                MessageBox.Show(@"Invalid age.","Holiday Manager");
+                txtAgeHmaker.Text = "";
+            }
             catch (Exception ex)
             {
                 Log.Error(ex.ToString()); 
@@ -185,7 +190,7 @@ namespace VELVATO
                     {
                         Directory.CreateDirectory(folder);
                     }
-                    docLoc = fileGuid + "\\" + subject + ".doc";
+                    docLoc = fileGuid + "\\" + string.Join("_", subject.Split(Path.GetInvalidFileNameChars())) + ".doc";
                     if (pages == "Page 1")
                     {
                         FormLetter.PrepareFinalDocument(rec, addressTO, currentDocument,
@@ -211,6 +216,7 @@ namespace VELVATO
             catch (Exception exp)
             {
                 Log.Error(exp.ToString());
+                docLoc = "";
                 MessageBox.Show("Data was not loaded.","Holiday Manager");
             }
 
