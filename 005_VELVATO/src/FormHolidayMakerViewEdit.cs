@@ -264,7 +264,7 @@ namespace VELVATO
             String _HouseName = _FormHolidayMakerViewEdit.houseNameTextBox.Text;
             String _Address = _FormHolidayMakerViewEdit.address1TextBox.Text;
             String _Town = _FormHolidayMakerViewEdit.townTextBox.Text;
-            String _Address2 = _FormHolidayMakerViewEdit.addressL2TextBox.Text;
+            String _Address2 = _FormHolidayMakerViewEdit.address2TextBox.Text;
             String _MobTel = _FormHolidayMakerViewEdit.mobTelTextBox.Text;
             String _DefaultEmail = _FormHolidayMakerViewEdit.defaultEmailTextBox.Text;
             String _CarReg = _FormHolidayMakerViewEdit.carRegTextBox.Text;
@@ -286,6 +286,7 @@ namespace VELVATO
             _Dic.Add("EnquirySource", _EnquirySource);
             _Dic.Add("SurName", _SurName);
             _Dic.Add("PostCode", _Postcode);
+            _FormHolidayMakerViewEdit.Dispose();
             return _Dic;
         }
         
@@ -424,7 +425,7 @@ namespace VELVATO
             }
             catch (Exception _Exception)
             {
-                _Exception.ToString();
+                Log.Error(_Exception.ToString());
                 MessageBox.Show("Error occurred.", "Holiday Manager");
             }
         }
