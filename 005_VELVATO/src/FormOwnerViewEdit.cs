@@ -505,8 +505,10 @@ namespace VELVATO
                     }
                 }                
                 
-                if (Status != cmbStatus.Text)
+                string newStatus = cmbStatus.Text == "LIVE" ? "Active" : cmbStatus.Text == "ARCHIVE" ? "Inactive" : cmbStatus.Text == "PROSPECTIVE" ? "Prospective" : cmbStatus.Text;
+                if (Status != newStatus)
                 {
+                    Status = newStatus;
                     SystemEvents.NewEvents("Change of Record Status", null, null, null, fNameTextBox.Text, refNoTextBox.Text, null, null, null, DefaultEmail);
                 }
 
@@ -634,6 +636,13 @@ namespace VELVATO
             try
             {
                 string ownerRefNo = refNoTextBox.Text;
+                foreach (string[] existing in SelectedOwner.Values)
+                {
+                    if (existing[0] == ownerRefNo)
+                    {
+                        return;
+                    }
+                }
                 string nameTitle = titleComboBox.Text + " " + fNameTextBox.Text + " " + surnameTextBox.Text;
                 string[] owner = new string[2];
                 owner[0] = ownerRefNo;
