@@ -358,7 +358,7 @@ namespace VELVATO
             // 
             // cmbLayout
             // 
-            this.cmbLayout.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblPaymentStatementsBindingSource, "PaymentType", true));
+            this.cmbLayout.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblPaymentStatementsBindingSource, "PaymentType", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.cmbLayout.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbLayout.FormattingEnabled = true;
             this.cmbLayout.Items.AddRange(new object[] {
