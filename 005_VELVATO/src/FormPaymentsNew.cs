@@ -92,8 +92,8 @@ namespace VELVATO
                         PropertyName = PropertyName + row1["PropertyName"].ToString() + ",";
                     }
 
-                    PropertyNo = PropertyNo.TrimEnd(',') ?? "";
-                    PropertyName = PropertyName.TrimEnd(',') ?? "";
+                    PropertyNo = (PropertyNo ?? "").TrimEnd(',');
+                    PropertyName = (PropertyName ?? "").TrimEnd(',');
                     propNameCheckedListBox.DataSource = getRegisterPropertyBindingSource;
                     propNameCheckedListBox.DisplayMember = "PropertyName";
                     propNameCheckedListBox.ValueMember = "PropertyRefNo";
@@ -266,6 +266,8 @@ namespace VELVATO
             {
                 febSQL = febSQL + "'" + s + "',";
                 totalCheked++;
+                PropertyNo = PropertyNo + s + ",";
+                PropertyName = PropertyName + ((DataRowView)propNameCheckedListBox.Items[indUncheck])[1].ToString() + ",";
             }
 
             febSQL = febSQL.TrimEnd(',') + ")";
@@ -733,6 +735,8 @@ namespace VELVATO
                         catch(Exception Ex)
                         {
                             Log.Error(Ex.ToString());
+                            StNo = "";
+                            MessageBox.Show("Error occured.", "Holiday Manager");
                             return;
                         }
                         
@@ -906,6 +910,8 @@ namespace VELVATO
                         catch (Exception Ex)
                         {
                             Log.Error(Ex.ToString());
+                            StNo = "";
+                            MessageBox.Show("Error occured.", "Holiday Manager");
                             return;
                         }
                         serialNo++;
@@ -927,6 +933,15 @@ namespace VELVATO
             statementNoTextBox.Text = "Auto";
         }
 
+        private decimal CellAmount(object value)
+        {
+            if (value == null || value == DBNull.Value || value.ToString().Trim() == "")
+            {
+                return 0;
+            }
+            return Convert.ToDecimal(value);
+        }
+
         private void ExpenditureDataGridView_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
             try
@@ -935,7 +950,7 @@ namespace VELVATO
 
                 for (int i = 0; i < ExpenditureDataGridView.RowCount; i++)
                 {
-                    total = total + Convert.ToDecimal(ExpenditureDataGridView["drAccountDataGridViewTextBoxColumn", i].Value) + Convert.ToDecimal(ExpenditureDataGridView["VATTextBoxColumn", i].Value);
+                    total = total + CellAmount(ExpenditureDataGridView["drAccountDataGridViewTextBoxColumn", i].Value) + CellAmount(ExpenditureDataGridView["VATTextBoxColumn", i].Value);
                 }
                 totalExpenditureTextBox.Text = total.ToString("0.00");
             }
@@ -953,7 +968,7 @@ namespace VELVATO
 
                 for (int i = 0; i < IncomeDataGridView.RowCount; i++)
                 {
-                    total = total + Convert.ToDecimal(IncomeDataGridView["crAccountDataGridViewTextBoxColumn", i].Value) + Convert.ToDecimal(IncomeDataGridView["VAT", i].Value);
+                    total = total + CellAmount(IncomeDataGridView["crAccountDataGridViewTextBoxColumn", i].Value) + CellAmount(IncomeDataGridView["VAT", i].Value);
                 }
                 toalIncomeTextBox.Text = total.ToString("0.00");
             }
@@ -1094,6 +1109,8 @@ namespace VELVATO
             catch (Exception Ex)
             {
                 Log.Error(Ex.ToString());
+                MessageBox.Show("Error occurred.", "Holiday Manager");
+                return;
             }
 
 
@@ -1221,8 +1238,11 @@ namespace VELVATO
             decimal vatamount = 0;
             for (int i = 0; i < ExpenditureDataGridView.RowCount; i++)
             {
-                priceamount = priceamount + Convert.ToDecimal(ExpenditureDataGridView["drAccountDataGridViewTextBoxColumn", i].Value);
-                vatamount = vatamount + Convert.ToDecimal(ExpenditureDataGridView["VATTextBoxColumn", i].Value);
+                if (Convert.ToBoolean(ExpenditureDataGridView.Rows[i].Cells["IncludeExpenditure"].Value))
+                {
+                    priceamount = priceamount + Convert.ToDecimal(ExpenditureDataGridView["drAccountDataGridViewTextBoxColumn", i].Value);
+                    vatamount = vatamount + Convert.ToDecimal(ExpenditureDataGridView["VATTextBoxColumn", i].Value);
+                }
             }
 
             tblInvDetails1["Price"] = priceamount;
@@ -1234,10 +1254,10 @@ namespace VELVATO
             tblInvDetails1["PaymentTo"] = "Agent";
             tblInvDetails1["RecipientID"] = "1";
             tblInvDetails1["Recipient"] = (Program.SystemSetups.FindBySystemKeyName("COMPANY_NAME") as System.Data.DataRow)["SystemKeyValue"].ToString();
-            tblInv1["CreatedBy"] = Program.UserID;
-            tblInv1["CreatedDate"] = DateTime.Now;
-            tblInv1["ModifiedBy"] = Program.UserID;
-            tblInv1["ModifiedDate"] = DateTime.Now;
+            tblInvDetails1["CreatedBy"] = Program.UserID;
+            tblInvDetails1["CreatedDate"] = DateTime.Now;
+            tblInvDetails1["ModifiedBy"] = Program.UserID;
+            tblInvDetails1["ModifiedDate"] = DateTime.Now;
             (tblInvDetails as DataTable).Rows.Add(tblInvDetails1);
             detAdapter.Update(tblInvDetails);
 
@@ -1296,7 +1316,7 @@ namespace VELVATO
 
             if (Convert.ToDecimal(statementTotalTextBox.Text) == 0)
             {
-                if (Convert.ToDecimal(txtMoniesDue.Text) < 0)
+                if (txtMoniesDue.Text != "" && Convert.ToDecimal(txtMoniesDue.Text) < 0)
                 {
                     tblTempPaymentStatements["WithheldMonies"] = txtMoniesDue.Text;
 
@@ -1989,6 +2009,7 @@ namespace VELVATO
                 {
                     Log.Warn(Ex.ToString());
                     MessageBox.Show("Unable to create folder at " + fileLocation, "Holiday Manager");
+                    return;
                 }
             }
 
@@ -2026,6 +2047,7 @@ namespace VELVATO
             {
                 Log.Error(Ex.ToString());
                 MessageBox.Show("Error occurred.", "Holiday Manager");
+                return;
             }
             finally
 
@@ -2040,7 +2062,7 @@ namespace VELVATO
             DBProcTableAdapters.GetNameNEmailTableAdapter ctAdapter = new DBProcTableAdapters.GetNameNEmailTableAdapter();
             DBProc.GetNameNEmailDataTable tblGetNameNEmail = new DBProc.GetNameNEmailDataTable();
             ctAdapter.Fill(tblGetNameNEmail, refNoTextBox.Text);
-            string email = (tblGetNameNEmail[0] as DataRow)["Email"].ToString();
+            string email = tblGetNameNEmail.Rows.Count > 0 ? (tblGetNameNEmail[0] as DataRow)["Email"].ToString() : "";
 
             string FileName = "Payment.pdf";
             string filePath1 = "AccountReports\\" + s + "\\" + "Payment.pdf";
