@@ -982,8 +982,11 @@ namespace VELVATO
             } 
             //ReferenceNO of property will not display
             dgvAnnualView.Columns[1].Visible = false;
+            dgvAnnualView.Paint -= new PaintEventHandler(this.dgvAnnualView_Paint);
             dgvAnnualView.Paint += new PaintEventHandler(this.dgvAnnualView_Paint);
+            dgvAnnualView.Scroll -= new System.Windows.Forms.ScrollEventHandler(dgvAnnualView_Scroll);
             dgvAnnualView.Scroll += new System.Windows.Forms.ScrollEventHandler(dgvAnnualView_Scroll);
+            dgvAnnualView.ColumnWidthChanged -= new System.Windows.Forms.DataGridViewColumnEventHandler(dgvAnnualView_ColumnWidthChanged);
             dgvAnnualView.ColumnWidthChanged += new System.Windows.Forms.DataGridViewColumnEventHandler(dgvAnnualView_ColumnWidthChanged);
         }
         #endregion
@@ -1089,6 +1092,7 @@ namespace VELVATO
                     // Set only after the grid is rebuilt and hidden. From the next repaint onward,
                     // Paint draws the three bands of the selected quarter instead of twelve.
                     IsQuarter = true;
+                    dgvAnnualView.Paint -= new PaintEventHandler(this.dgvAnnualView_Paint);
                     dgvAnnualView.Paint += new PaintEventHandler(this.dgvAnnualView_Paint);
                 }
                 catch (Exception ex)
@@ -1285,8 +1289,8 @@ namespace VELVATO
                             int Count = 0;
                             //Month names for April - June
                             string[] draw_string = new string[] { "April", "May", "June" };
-                            //loop from index 2 to length of columns
-                            for (int ctr = 2; ctr < dgvAnnualView.Columns.Count; )
+                            //loop over the week columns of April - June
+                            for (int ctr = dgvAnnualView.Columns["AprWeek1"].Index; ctr < dgvAnnualView.Columns["JulWeek1"].Index; )
                             {
                                 //Check the Month Name is April
                                 if (draw_string[0] == "April")
@@ -1391,8 +1395,8 @@ namespace VELVATO
                             int Count = 0;
                             //Month names for July - September
                             string[] draw_string = new string[] { "July", "August", "September" };
-                            //loop from index 2 to length of columns
-                            for (int ctr = 2; ctr < dgvAnnualView.Columns.Count; )
+                            //loop over the week columns of July - September
+                            for (int ctr = dgvAnnualView.Columns["JulWeek1"].Index; ctr < dgvAnnualView.Columns["OctWeek1"].Index; )
                             {
                                 //Check the Month Name is July
                                 if (draw_string[0] == "July")
@@ -1493,8 +1497,8 @@ namespace VELVATO
                             int Count = 0;
                             //Month names for October - December
                             string[] draw_string = new string[] { "October", "November", "December" };
-                            //loop from index 2 to length of columns
-                            for (int ctr = 2; ctr < dgvAnnualView.Columns.Count; )
+                            //loop from the first October column to length of columns
+                            for (int ctr = dgvAnnualView.Columns["OctWeek1"].Index; ctr < dgvAnnualView.Columns.Count; )
                             {
                                 //Check the Month Name is October
                                 if (draw_string[0] == "October")
@@ -2113,15 +2117,17 @@ namespace VELVATO
                 //Calculate the Total day and Total week
                 TimeSpan days = endDate - startDate;
                 int week = days.Days / 7;
-                // Week numbers come from the current culture's calendar, with the rule fixed
-                // explicitly: weeks start on Monday, and week 1 is the first week with at least
-                // four days in the new year. Both the start and end dates are numbered this way,
-                // and their difference picks one of the three branches below.
+                // Both dates are turned into week column indexes as AddColumn lays them out: one
+                // column per Monday of the current year, the first at index 2. Dates outside the
+                // year are held to the first or last week column, and the difference picks one
+                // of the three branches below.
                 CultureInfo cul = CultureInfo.CurrentCulture;
-                //Get the week of start date
-                int weekOfStar = cul.Calendar.GetWeekOfYear(startDate, CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Monday);
-                //Get the week of End date
-                int weekOfEnd = cul.Calendar.GetWeekOfYear(endDate, CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Monday);
+                //Get the week column of start date
+                int weekOfStar = Math.Max(WeekColumnIndex(startDate), 2);
+                //Get the week column of End date
+                int weekOfEnd = Math.Min(WeekColumnIndex(endDate), dgvAnnualView.ColumnCount - 1);
+                //The stay ends before the first week column of the year
+                if (weekOfEnd < 2) return;
                 //subract the week
                 int getQuarterlyMonth = weekOfEnd - weekOfStar;
                 //Week of end date as text
@@ -2133,7 +2139,7 @@ namespace VELVATO
                     // Stays under six nights are marked before any status check, so their status
                     // colour never shows. Example: a three-night stay turns the end-week cell
                     // Crimson with the tooltip Multiple Booking, whatever its status. The end
-                    // date's week number is used directly as the column index.
+                    // date's week column is the one coloured.
                     dgvAnnualView.Rows[rowCount].Cells[weekOfEnd].Style.BackColor = Color.Crimson;
                     dgvAnnualView.Rows[rowCount].Cells[weekOfEnd].ToolTipText = "Multiple Booking";
                 }
@@ -2351,9 +2357,8 @@ namespace VELVATO
 
             catch (Exception ex)
             {
-                // Catches failures outside the per-status blocks, such as an end-week number
-                // beyond the last cell in the short-stay branch, and shows one box per failing
-                // booking.
+                // Catches failures outside the per-status blocks, such as one raised while
+                // colouring a short stay, and shows one box per failing booking.
                 Log.Error(ex.ToString());
                 MessageBox.Show(ex.Message);
             }
@@ -2361,6 +2366,13 @@ namespace VELVATO
 
         }
         #endregion
+        //Column index of the Monday-started week holding the date, the first Monday of the current year at index 2
+        private int WeekColumnIndex(DateTime date)
+        {
+            DateTime firstOfYear = new DateTime(DateTime.Now.Year, 1, 1);
+            DateTime firstMonday = firstOfYear.AddDays(((1 + 7) - (int)firstOfYear.DayOfWeek) % 7);
+            return 2 + (int)Math.Floor((date.Date - firstMonday).Days / 7.0);
+        }
         #region Set The Border Width
         /// <summary>
         /// Returns the placeholder with left and top set to Single whatever the flags say, since
