@@ -194,7 +194,7 @@ namespace VELVATO
                     cmbTrade.Focus();
                     return;
                 }
-                if (this.cmbStatus.Text == "Invoice Raised")
+                if (this.cmbStatus.Text == "Invoice Raised" || this.txtInvoiceAmount.Text != "0.00")
                 {
                     if (this.cmbInvoiceFor.SelectedIndex == 0)
                     {
@@ -492,6 +492,7 @@ namespace VELVATO
                 {
                     Log.Warn(ex.ToString());
                     MessageBox.Show("Unable to create folder at " + serverPath, "Holiday Manager");
+                    return;
                 }
             }
 
@@ -522,6 +523,7 @@ namespace VELVATO
             {
                 Log.Error(ex.ToString());
                 MessageBox.Show("Error occurred.", "Holiday Manager");
+                return;
             }
             finally
             {
@@ -544,6 +546,7 @@ namespace VELVATO
             catch (System.Exception ex)
             {
                 Log.Error(ex.ToString());
+                MessageBox.Show("Error occurred.", "Holiday Manager");
             }
         }
 
@@ -588,7 +591,7 @@ namespace VELVATO
         {
             if (this.txtOwnerEmail.Text != "")
             {
-                FormEmail email = new FormEmail(this.txtOwnerEmail.Text, "", "", this.txtOwnerName.Text, this.ownerRefNo);
+                FormEmail email = new FormEmail(this.txtOwnerEmail.Text, "", "", this.txtOwnerName.Text, this.OwnerRef);
                 email.ShowDialog();
             }
             else
