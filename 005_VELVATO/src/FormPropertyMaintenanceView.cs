@@ -239,7 +239,7 @@ namespace VELVATO
                 if (cmbTaskPriority.Text == "")
                 {
                     MessageBox.Show("Please select Task Priority.", "Holiday Manager");
-                    txtTaskAssignTo.Focus();
+                    cmbTaskPriority.Focus();
                     return;
                 }
                 if (refNoCompTextBox.Text == "")
@@ -327,9 +327,14 @@ namespace VELVATO
                 {
                     if (cmbInvoiceFor.Text == "Owner")
                     {
+                        bool isNewInvoice = txtInvoiceNo.Text == "";
                         foreach (DataRow view in this.dBProc.GetOwnerProperty.Select("RefNo='" + txtPropertyRefNo.Text + "'"))
                         {
                             decimal netAmt = (((Convert.ToDecimal(view["PercentOwn"].ToString())) * (Convert.ToDecimal(txtInvoiceAmount.Text))) / 100);
+                            if (isNewInvoice)
+                            {
+                                txtInvoiceNo.Text = "";
+                            }
                             ModifyInvoice(view["OwnerRefNo"].ToString(), netAmt);
                         }
                     }
@@ -595,6 +600,7 @@ namespace VELVATO
                 {
                     Log.Warn(ex.ToString());
                     MessageBox.Show("Unable to create folder at " + ftpSrc, "Holiday Manager");
+                    return;
                 }
             }
 
@@ -628,6 +634,7 @@ namespace VELVATO
             {
                 Log.Error(ex.ToString());
                 MessageBox.Show("Error occurred.", "Holiday Manager");
+                return;
             }
             finally
             {
@@ -654,6 +661,7 @@ namespace VELVATO
             catch (Exception ex)
             {
                 Log.Error(ex.ToString());
+                MessageBox.Show("Error occurred.", "Holiday Manager");
             }
         }
 
@@ -703,7 +711,7 @@ namespace VELVATO
         {
             if (txtOwnerEmailNo.Text != "")
             {
-                FormEmail frm = new FormEmail(txtOwnerEmailNo.Text, "", "", txtOwnerName.Text, ownerRefNo);
+                FormEmail frm = new FormEmail(txtOwnerEmailNo.Text, "", "", txtOwnerName.Text, OwnerRef);
                 frm.ShowDialog();
             }
             else
