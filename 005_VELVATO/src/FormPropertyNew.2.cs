@@ -77,7 +77,7 @@ namespace VELVATO
             if (openFileDialogPhoto.ShowDialog() != DialogResult.Cancel)
             {
                 txtImageLocation.Text = openFileDialogPhoto.FileName;
-                txtImageName.Text = openFileDialogPhoto.SafeFileName.Substring(0, openFileDialogPhoto.SafeFileName.Length - 4);
+                txtImageName.Text = Path.GetFileNameWithoutExtension(openFileDialogPhoto.SafeFileName);
                 photoPictureBox.ImageLocation = openFileDialogPhoto.FileName;
             }
         }
@@ -360,22 +360,22 @@ namespace VELVATO
                 dgvRow.Cells["createdDateDataGridView"].Value = DateTime.Now;
                 dgvRow.Cells["PropertyRefNo"].Value = "Auto";
 
-                if (txtSetAmount.Text.Trim() != string.Empty)
+                if (txtSetAmount.Text.Trim() != string.Empty && Convert.ToDecimal(txtSetAmount.Text) != 0m)
                 {
                     dgvRow.Cells["ExtraOption"].Value = "SetAmount";
                     dgvRow.Cells["PricePerItem"].Value = txtSetAmount.Text;
                 }
-                if (txtPerNight.Text.Trim() != string.Empty)
+                if (txtPerNight.Text.Trim() != string.Empty && Convert.ToDecimal(txtPerNight.Text) != 0m)
                 {
                     dgvRow.Cells["ExtraOption"].Value = "PerNight";
                     dgvRow.Cells["PricePerItem"].Value = txtPerNight.Text;
                 }
-                if (txtPerWK.Text.Trim() != string.Empty)
+                if (txtPerWK.Text.Trim() != string.Empty && Convert.ToDecimal(txtPerWK.Text) != 0m)
                 {
                     dgvRow.Cells["ExtraOption"].Value = "PerWeek";
                     dgvRow.Cells["PricePerItem"].Value = txtPerWK.Text;
                 }
-                if (txtPerHolyCost.Text.Trim() != string.Empty)
+                if (txtPerHolyCost.Text.Trim() != string.Empty && Convert.ToDecimal(txtPerHolyCost.Text) != 0m)
                 {
                     dgvRow.Cells["ExtraOption"].Value = "HolidayPer";
                     dgvRow.Cells["PricePerItem"].Value = txtPerHolyCost.Text;
@@ -693,7 +693,7 @@ namespace VELVATO
                 tblExtrasDataGridView.Rows.RemoveAt(e.RowIndex);
                 tblExtrasBindingSource.EndEdit();
 
-                IsDirty = false;
+                IsDirty = true;
             }
         }
         #endregion
