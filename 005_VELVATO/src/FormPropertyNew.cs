@@ -43,7 +43,7 @@ namespace VELVATO
                     ddlPriceBand.Focus();
                     return;
                 }
-                float totalOwnerEquity = 0;
+                decimal totalOwnerEquity = 0;
                 foreach (DataGridViewRow row in tblPropertyOwnershipsDataGridView.Rows)
                 {
                     if (row.Cells[3].Value != DBNull.Value)
@@ -54,7 +54,7 @@ namespace VELVATO
                             flatTabProperty.SelectedTab = tabPageGeneral;
                             return;
                         }
-                        totalOwnerEquity += Convert.ToSingle(row.Cells[3].Value);
+                        totalOwnerEquity += Convert.ToDecimal(row.Cells[3].Value);
                     }
                 }
                 if (tblPropertyOwnershipsDataGridView.RowCount == 0)
@@ -575,7 +575,7 @@ namespace VELVATO
                                 ownerEmail = row1["Email3"].ToString();
                             }
                         }
-                        IsDirty = true;
+                        IsDirty = false;
                         SystemEvents.NewEvents("Property - Management Dates", refNoTextBox.Text, null, null, OwnerName, OwnerRefNo, null, null, null, ownerEmail);
                     }
                 }
