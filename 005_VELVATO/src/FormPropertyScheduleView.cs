@@ -161,7 +161,7 @@ namespace VELVATO
                         {
                             countColumn = 1;
                         }
-                        // A second wrap, only for a start on 31 January, makes the labels follow
+                        // A second wrap, only for a start at the end of January, makes the labels follow
                         // February. In a leap year, 31 Jan 2024 gives 31, 1 to 29, then 30 resets
                         // to 1, so the last column reads 1. In other years it gives 31, 1 to 28,
                         // 1, 2.
@@ -179,7 +179,7 @@ namespace VELVATO
                         {
                             if (StartMonth == 1 && countColumn == 29)
                             {
-                                if (dtpStartFrom.Value.Day == 31)
+                                if (dtpStartFrom.Value.Day >= 30)
                                 {
                                     countColumn = 1;
                                 }
@@ -481,6 +481,7 @@ namespace VELVATO
             // page gets 850 * 646 / 984 = 558 high.
             Rectangle rectanlge = new Rectangle(e.PageBounds.X, e.PageBounds.Y, e.PageBounds.Width, Convert.ToInt32(e.PageBounds.Width * bitmap.Height / bitmap.Width));
             e.Graphics.DrawImage(bitmap, rectanlge, printPanel.ClientRectangle, GraphicsUnit.Pixel);
+            bitmap.Dispose();
             pnlPrint.BackColor = Color.Transparent;
 
             GC.Collect();
