@@ -335,7 +335,6 @@ namespace VELVATO
                 DataGridViewRow row = tblImagesDataGridView.Rows[e.RowIndex];
 
                 this.photoPictureBox.ImageLocation = Program.GetFileLocation(row.Cells[3].Value.ToString());
-                IsDirty = false;
             }
             catch (Exception err)
             {
@@ -653,6 +652,16 @@ namespace VELVATO
         {
            
              
+            if (e.ColumnIndex == 5 && e.RowIndex >= 0)
+            {
+                this.tblKeysBindingSource.EndEdit();
+                this.tblKeysTableAdapter.Update(dB.tblKeys);
+                this.IsDirty = false;
+            }
+            else
+            {
+                this.IsDirty = true;
+            }
             for (int i = 0; i < tblPropertyOwnershipsDataGridView.Rows.Count; i++)
             {
                 DataGridViewRow row = tblPropertyOwnershipsDataGridView.Rows[i];
@@ -661,6 +670,7 @@ namespace VELVATO
                 tblOwnersTableAdapter OwnerAdaptor = new tblOwnersTableAdapter();
                 DB.tblOwnersDataTable OwnerData = new DB.tblOwnersDataTable();
                 OwnerAdaptor.Fill(OwnerData);
+                defaultemail = string.Empty;
                 foreach (DataRow var in OwnerData.Select("RefNo='" + ownerRefNo + "'"))
                 {
                     if (var["DefaultEmail"].ToString() == "1")
@@ -685,9 +695,6 @@ namespace VELVATO
                  
             if (e.ColumnIndex == 5 && e.RowIndex >= 0)
             {               
-                this.tblKeysBindingSource.EndEdit();
-                this.tblKeysTableAdapter.Update(dB.tblKeys);                  
-                this.IsDirty = false;
                 SystemEvents.NewEvents("Change of Key Status", this.refNoTextBox.Text, null, null, ownerName, ownerRefNo, null, null, null, defaultemail);
                  
             }
@@ -877,14 +884,16 @@ namespace VELVATO
                     if (rowvalue.Contains(","))
                     {
                         var emailrefNo = rowvalue.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+                        bool filesOpened = false;
                         foreach (string letterDocument in emailrefNo)
                         {
                             if (letterDocument.Contains("AE") || letterDocument.Contains("PLet") || letterDocument.Contains("CLet"))
                             {
                                 FormDocumentEmail.ShowPropertyEmail(letterDocument, null, null);
                             }
-                            else
+                            else if (!filesOpened)
                             {
+                                filesOpened = true;
                                 var FilePathArray = tblHistoriesDataGridView.Rows[e.RowIndex].Cells["EventLink"].Value.ToString().Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries); 
                                 foreach (string path in FilePathArray)
                                 {
@@ -920,7 +929,9 @@ namespace VELVATO
 
                   {
                       Program.ShowProgress("Loading...");
-                      FormDocumentPreview.ShowPreview(LoadLetter(tblHistoriesDataGridView.Rows[e.RowIndex]), true, refNo);
+                      string letterFile = LoadLetter(tblHistoriesDataGridView.Rows[e.RowIndex]);
+                      if (letterFile != "")
+                          FormDocumentPreview.ShowPreview(letterFile, true, refNo);
                       Program.HideProgress();
                   }
                   
