@@ -110,7 +110,7 @@ namespace VELVATO
                         System.IO.Directory.CreateDirectory(dir);
                     }
 
-                    fileNm = ignorDir + "\\" + subject + ".doc";
+                    fileNm = ignorDir + "\\" + string.Join("_", subject.Split(System.IO.Path.GetInvalidFileNameChars())) + ".doc";
                     if (pages == "Page 1")
                     {
                         FormLetter.PrepareFinalDocument(recp, letterReceipientId, ed,
@@ -140,6 +140,7 @@ namespace VELVATO
             catch (System.Exception ex)
             {
                 Log.Error(ex.ToString());
+                fileNm = "";
                 MessageBox.Show("Data was not loaded.", "Holiday Manager");
             }
             return fileNm;
@@ -239,7 +240,7 @@ namespace VELVATO
                             tblPropMainDataGridView.Rows[i].Cells["PropCareTaker"].Value = false;
                         }
                     }
-
+                    IsDirty = true;
                 }
             }
             if (e.RowIndex >= 0 && e.ColumnIndex == 1)
@@ -253,11 +254,12 @@ namespace VELVATO
 
                     if (IsDirty)
                     {
-                        if (MessageBox.Show("There are unsaved changes, do you want to save?", "Holiday Manager", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == DialogResult.Yes)
+                        DialogResult answer = MessageBox.Show("There are unsaved changes, do you want to save?", "Holiday Manager", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                        if (answer == DialogResult.Yes)
                         {
                             Save();
                         }
-                        else
+                        else if (answer == DialogResult.Cancel)
                         {
                             return;
                         }
@@ -324,17 +326,18 @@ namespace VELVATO
 
         }
 
+        private static readonly System.Drawing.Font titleFont = new System.Drawing.Font("Tahoma", 9, System.Drawing.FontStyle.Bold);
+
         private void FindAndChangeFont(RichTextBox richProMain, string dr)
         {
             try
             {
                 if (richProMain != null)
                 {
-                    System.Drawing.Font newFont = new System.Drawing.Font("Tahoma", 9, System.Drawing.FontStyle.Bold);
                     int index = richProMain.Find(dr);
                     int length = dr.Length;
                     richProMain.Select(index, length);
-                    richProMain.SelectionFont = newFont;
+                    richProMain.SelectionFont = titleFont;
                 }
             }
             catch (System.Exception ex)
