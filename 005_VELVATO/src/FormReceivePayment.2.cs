@@ -15,6 +15,7 @@ namespace VELVATO
 #if DUPLICATE
         public static ILog Log;
 #endif
+        private bool totalCalculationFailed;
 
         private void btnUpdate_Click(object sender, EventArgs e)
         {
@@ -31,6 +32,11 @@ namespace VELVATO
             regta.Fill(regdatatable);
 
             CalculateTotal();
+            if (totalCalculationFailed)
+            {
+                MessageBox.Show("Please enter valid amounts in the receipt details.", "Holiday Manager");
+                return;
+            }
 
             if (txtReceiptNumber.Text == "Auto")
             {
@@ -448,6 +454,7 @@ namespace VELVATO
             if (txtInvoiceOutstanding.Text == "")
                 txtInvoiceOutstanding.Text = "0.00";
 
+            totalCalculationFailed = false;
             try
             {
 
@@ -519,7 +526,8 @@ namespace VELVATO
             }
             catch (Exception ex)
             {
-                ex.ToString();
+                totalCalculationFailed = true;
+                Log.Error(ex.ToString());
             }
         }
 
