@@ -107,7 +107,7 @@ namespace VELVATO
             {
                 foreach (var dr in tblInvoiceDetailsData.Select("InvoiceNo='" + InvoiceNo + "' AND InvDescription Like '%Surcharge'"))
                 {
-                    dblBalance = Convert.ToDecimal(dr["NetAmount"]);
+                    dblBalance += Convert.ToDecimal(dr["NetAmount"]);
                     dr.Delete();
                 }
                 tblInvoiceDetails.Update(tblInvoiceDetailsData);
@@ -126,7 +126,7 @@ namespace VELVATO
                     {
                         decimal sur = Convert.ToDecimal(dr["SellPricePrice"]);
                         dr["SellPricePrice"] = sur - dblBalance;
-                        if (Convert.ToDecimal(dr["SellPricePrice"]) != 0)
+                        if (Convert.ToDecimal(dr["SellPricePrice"]) == 0)
                         {
                             foreach (var drdel in tblbookingdetailsData.Select("BookingRefNo='" + BookingRefNo + "' AND LineType = 'SURCHARGE'"))
                             {
@@ -204,7 +204,11 @@ namespace VELVATO
 
         private void btnAdjust_Click(object sender, EventArgs e)
         {
-            decimal amount = Convert.ToDecimal(txtOutstandingAdjust.Text);
+            decimal amount;
+            if (!decimal.TryParse(txtOutstandingAdjust.Text, out amount))
+            {
+                return;
+            }
             if (amount > 0)
             {
                 try
