@@ -254,6 +254,7 @@ namespace VELVATO
                 {
                     Log.Warn(ex.ToString());
                     MessageBox.Show("Unable to create folder at " + path, "Holiday Manager");
+                    return;
                 }
             }
             String GUID = Guid.NewGuid().ToString();
@@ -281,6 +282,7 @@ namespace VELVATO
             {
                 Log.Error(ex.ToString());
                 MessageBox.Show("Error occurred.", "Holiday Manager");
+                return;
             }
             finally
             {
@@ -312,7 +314,7 @@ namespace VELVATO
             if (MessageBox.Show("Do you want to reverse the receipt?", "Holiday Manager", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 ReverseInvoice();
-                if (BookingRefNo.StartsWith("B"))
+                if (!btnReverse.Enabled && BookingRefNo.StartsWith("B"))
                 {
                     var tq = new DBTableAdapters.tblBookingsTableAdapter();
                     var tds = new DB.tblBookingsDataTable();
