@@ -12,9 +12,11 @@ namespace VELVATO
 
         public static Dictionary<string, string[]> SelectOne(string recipient)
         {
-            FormSearchAvailibilities form = new FormSearchAvailibilities(recipient);
-            form.ShowDialog();
-            return form.SelectedValue;
+            using (FormSearchAvailibilities form = new FormSearchAvailibilities(recipient))
+            {
+                form.ShowDialog();
+                return form.SelectedValue;
+            }
         }
 
         private Dictionary<string, string[]> SelectedValue = new Dictionary<string, string[]>();
