@@ -87,9 +87,11 @@ namespace VELVATO
 
         public static Dictionary<string, string> SelectOne()
         {
-            FormSearchExtra f = new FormSearchExtra();
-            f.ShowDialog();
-            return f.SelectedValue;
+            using (FormSearchExtra f = new FormSearchExtra())
+            {
+                f.ShowDialog();
+                return f.SelectedValue;
+            }
         }
 
        
