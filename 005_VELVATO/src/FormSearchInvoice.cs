@@ -23,9 +23,11 @@ namespace VELVATO
 
         public static Dictionary<string, string> SelectOne()
         {
-            FormSearchInvoice objSearchPrimaryMember = new FormSearchInvoice(false);
-            objSearchPrimaryMember.ShowDialog();
-            return objSearchPrimaryMember.SelectedValue;
+            using (FormSearchInvoice objSearchPrimaryMember = new FormSearchInvoice(false))
+            {
+                objSearchPrimaryMember.ShowDialog();
+                return objSearchPrimaryMember.SelectedValue;
+            }
         }
 
         private void btnSearch_Click(object sender, EventArgs e)
