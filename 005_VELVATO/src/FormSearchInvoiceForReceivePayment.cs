@@ -20,9 +20,11 @@ namespace VELVATO
         }
         public static Dictionary<string, string> SelectOne(string invoiceFor)
         {
-            FormSearchInvoiceForReceivePayment frm = new FormSearchInvoiceForReceivePayment(invoiceFor);
-            frm.ShowDialog();
-            return frm.SelectedValue;
+            using (FormSearchInvoiceForReceivePayment frm = new FormSearchInvoiceForReceivePayment(invoiceFor))
+            {
+                frm.ShowDialog();
+                return frm.SelectedValue;
+            }
         }
         private void FormSearchInvoiceForReceivePayment_Load(object sender, EventArgs e)
         {
@@ -43,7 +45,7 @@ namespace VELVATO
 
             try
             {
-                searchInvoiceTableAdapter.Fill(dBProc.SearchInvoice, null, null, null, null, null, null, IsUpdate);
+                searchInvoiceTableAdapter.Fill(dBProc.SearchInvoice, null, InvFor, null, null, null, null, IsUpdate);
 
             }
             catch (Exception exc)
