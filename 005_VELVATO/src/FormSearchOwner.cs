@@ -13,10 +13,12 @@ namespace VELVATO
 
         public static Dictionary<string, string> SelectOne()
         {
-            FormSearchOwner P = new FormSearchOwner();
-            P.ShowDialog();
+            using (FormSearchOwner P = new FormSearchOwner())
+            {
+                P.ShowDialog();
 
-            return P.SelectedValue;
+                return P.SelectedValue;
+            }
         }
 
         private Dictionary<string, string> SelectedValue = new Dictionary<string, string>();
@@ -121,8 +123,10 @@ namespace VELVATO
 
         private void btnAddOwner_Click(object sender, EventArgs e)
         {
-            FormOwnerNew forOwnerNew = new FormOwnerNew();
-            forOwnerNew.ShowDialog();
+            using (FormOwnerNew forOwnerNew = new FormOwnerNew())
+            {
+                forOwnerNew.ShowDialog();
+            }
 
             this.Close();
         }
