@@ -56,9 +56,11 @@ namespace VELVATO
 
         public static Dictionary<string, string> SelectOne()
         {
-            FormSearchPayments newFormSearchPayments = new FormSearchPayments(false);
-            newFormSearchPayments.ShowDialog();
-            return newFormSearchPayments.SelectedValue;
+            using (FormSearchPayments newFormSearchPayments = new FormSearchPayments(false))
+            {
+                newFormSearchPayments.ShowDialog();
+                return newFormSearchPayments.SelectedValue;
+            }
         }
 
         private void btnSearch_Click(System.Object sender, System.EventArgs e)
