@@ -12,9 +12,11 @@ namespace VELVATO
 
         public static Dictionary<string, string> SelectOne()
         {
-            FormSearchProperty keyOut = new FormSearchProperty();
-            keyOut.ShowDialog();
-            return keyOut.SelectedValue;
+            using (FormSearchProperty keyOut = new FormSearchProperty())
+            {
+                keyOut.ShowDialog();
+                return keyOut.SelectedValue;
+            }
         }
 
         public FormSearchProperty()
@@ -102,8 +104,10 @@ namespace VELVATO
 
         private void btnAddProperty_Click(object sender, EventArgs e)
         {
-            FormPropertyNew PropertyNew = new FormPropertyNew();
-            PropertyNew.ShowDialog();
+            using (FormPropertyNew PropertyNew = new FormPropertyNew())
+            {
+                PropertyNew.ShowDialog();
+            }
             this.Close();
        }
 
