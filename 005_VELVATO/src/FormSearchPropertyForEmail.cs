@@ -20,10 +20,12 @@ namespace VELVATO
 
         public static Dictionary<string, string[]> SelectOne(string recipient)
         {
-            var f = new FormSearchPropertyForEmail(recipient);
-            f.ShowDialog();
+            using (var f = new FormSearchPropertyForEmail(recipient))
+            {
+                f.ShowDialog();
 
-            return f.SelectedValue;
+                return f.SelectedValue;
+            }
         }
 
         public FormSearchPropertyForEmail(string recipientType)
