@@ -197,8 +197,10 @@ namespace VELVATO
 
 
                     r.Cells["SystemEvent"].Value = cmbSystemEvent.Text;
-                    r.Cells["EventCategory"].Value = ("Booking");
-                    r.Cells["EventTag"].Value = ("OTHER_EVENT");
+                    if (Convert.ToString(r.Cells["EventCategory"].Value) == "")
+                        r.Cells["EventCategory"].Value = ("Booking");
+                    if (Convert.ToString(r.Cells["EventTag"].Value) == "")
+                        r.Cells["EventTag"].Value = ("OTHER_EVENT");
                     r.Cells["LetterID"].Value = chkGenerateLetter.Checked ? LetterIDs : "";
                     r.Cells["SendLetter"].Value = chkGenerateLetter.Checked ? AllLetters : "";
                     r.Cells["SmsID"].Value = chkGenerateSMS.Checked ? SmsIDs : "";
@@ -217,8 +219,10 @@ namespace VELVATO
                 {
 
                     tblSystemEventsDataGridView.Rows[RowNo].Cells["SystemEvent"].Value = cmbSystemEvent.Text;
-                    tblSystemEventsDataGridView.Rows[RowNo].Cells["EventCategory"].Value = "Booking";
-                    tblSystemEventsDataGridView.Rows[RowNo].Cells["EventTag"].Value = "OTHER_EVENT";
+                    if (Convert.ToString(tblSystemEventsDataGridView.Rows[RowNo].Cells["EventCategory"].Value) == "")
+                        tblSystemEventsDataGridView.Rows[RowNo].Cells["EventCategory"].Value = "Booking";
+                    if (Convert.ToString(tblSystemEventsDataGridView.Rows[RowNo].Cells["EventTag"].Value) == "")
+                        tblSystemEventsDataGridView.Rows[RowNo].Cells["EventTag"].Value = "OTHER_EVENT";
                     tblSystemEventsDataGridView.Rows[RowNo].Cells["TaskTittle"].Value = txtTaskTittle.Text;
 
                     tblSystemEventsDataGridView.Rows[RowNo].Cells["LetterID"].Value = chkGenerateLetter.Checked ? LetterIDs : "";
@@ -254,10 +258,17 @@ namespace VELVATO
             catch (Exception ex)
             {
                 Log.Error(ex.ToString());
-                MessageBox.Show("This system event already exists.", "Holiday Manager");
-                int i = tblSystemEventsDataGridView.Rows.Count - 1;
+                if (RowNo == -1)
+                {
+                    MessageBox.Show("This system event already exists.", "Holiday Manager");
+                    int i = tblSystemEventsDataGridView.Rows.Count - 1;
 
-                tblSystemEventsDataGridView.Rows.RemoveAt(i);
+                    tblSystemEventsDataGridView.Rows.RemoveAt(i);
+                }
+                else
+                {
+                    Program.MBox("Error occurred.");
+                }
 
             }
 
