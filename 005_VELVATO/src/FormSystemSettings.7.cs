@@ -294,7 +294,7 @@ namespace VELVATO
                     int webBandPrice = 0;
                     if (Convert.ToBoolean(Program.SystemSetups.FindBySystemKeyName("IS_SAVE_WEB")["SystemKeyValue"]))
                     {
-                        Program.SaveToWeb_tblBandPrice(_id);
+                        webBandPrice = Program.SaveToWeb_tblBandPrice(_id);
                     }
                     else
                     {
