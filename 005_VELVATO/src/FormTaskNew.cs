@@ -68,12 +68,17 @@ namespace VELVATO
             Validate();
             foreach (Binding b in BindingContext[tblTasksBindingSource].Bindings) b.WriteValue(); // as .NET's EndEdit does (Mono's takes no values from the controls)
             tblTasksBindingSource.EndEdit();
+            object currentId = this.dB.tblTasks.Rows[0]["TaskID"];
+            if (currentId == DBNull.Value || currentId.ToString() == "" || currentId.ToString() == "Auto")
+            {
             string year = "T" + DateTime.Now.ToString("yyyy") + "/";
             string recno = new VELVATO.DBProcTableAdapters.QueriesTableAdapter().GetNextTaskID(year).ToString();
             string taskid = year + recno.PadLeft(4, '0');
             this.dB.tblTasks.Rows[0]["TaskID"] = taskid;
+            taskIDTextBox.Text = taskid; // the screen shows the new ID, which a later save writes back
             this.dB.tblTasks.Rows[0]["CreatedDate"] = DateTime.Now;
             this.dB.tblTasks.Rows[0]["CreatedBy"] = Program.UserID;
+            }
             this.tblTasksTableAdapter.Update(dB.tblTasks);
             btnSave.Visible = false;
             btnCancel.Text = "&Close";
@@ -430,9 +435,12 @@ namespace VELVATO
 
                         string[] add = new string[] { "Property", DrOwn["RefNo"].ToString(), clientinfo[0]["RefNo"].ToString(), strEmail, DrOwn["FName"].ToString(), DrOwn["Surname"].ToString(), DrOwn["FName"].ToString() + " " + DrOwn["Surname"].ToString(), clientinfo[0]["PropClean"].ToString(), clientinfo[0]["PropMain"].ToString(), clientinfo[0]["PropCareTaker"].ToString() };
                         selected.Add(Guid.NewGuid().ToString(), add);
-                        FormSearchLetter f = new FormSearchLetter(selected);
-                        f.Show();
                     }
+                }
+                if (selected.Count > 0)
+                {
+                    FormSearchLetter f = new FormSearchLetter(selected);
+                    f.Show();
                 }
             }
             catch (Exception ex) { Log.Error(ex.ToString());  throw; }
