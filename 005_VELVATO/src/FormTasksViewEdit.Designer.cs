@@ -1600,11 +1600,14 @@ namespace VELVATO
 						searchVals[8] = foundPro[0]["PropMain"].ToString();
 						searchVals[9] = foundPro[0]["PropCareTaker"].ToString();
 						row.Add(Guid.NewGuid().ToString(), searchVals);
-						FormSearchLetter frm = new FormSearchLetter(row);
-						frm.Show();
 					}
 
 
+				}
+				if (row.Count > 0)
+				{
+					FormSearchLetter frm = new FormSearchLetter(row);
+					frm.Show();
 				}
 			}
 			catch (Exception ex)
