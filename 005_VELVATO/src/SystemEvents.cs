@@ -121,7 +121,7 @@ namespace VELVATO
                         DBProc.GetOwnerPropertyDataTable objPropertyDataTable = new DBProc.GetOwnerPropertyDataTable();
                         objProperties.Fill(objPropertyDataTable);
                         DataRow[] propertyRow = objPropertyDataTable.Select("RefNo='" + propertyRefNo + "'");
-                        ownerRefNo = propertyRow[0]["OwnerRefNo"].ToString();
+                        if (propertyRow.Length > 0) ownerRefNo = propertyRow[0]["OwnerRefNo"].ToString();
                     }
 
                     // CARE TAKER, MAINTENANCE PROVIDER & CLEANER
@@ -132,9 +132,12 @@ namespace VELVATO
                         DB.tblPropertiesDataTable objPropertyDataTable = new DB.tblPropertiesDataTable();
                         objProperties.Fill(objPropertyDataTable, propertyRefNo);
                         DataRow[] propertyRow = objPropertyDataTable.Select("RefNo='" + propertyRefNo + "'");
-                        CareTakerId = propertyRow[0]["PropCareTaker"].ToString();
-                        MaintenanceProviderId = propertyRow[0]["PropMain"].ToString();
-                        MainCleanerId = propertyRow[0]["PropClean"].ToString();
+                        if (propertyRow.Length > 0)
+                        {
+                            CareTakerId = propertyRow[0]["PropCareTaker"].ToString();
+                            MaintenanceProviderId = propertyRow[0]["PropMain"].ToString();
+                            MainCleanerId = propertyRow[0]["PropClean"].ToString();
+                        }
                     }
 
                     // TBL_CREATE_LETTER: GET LETTER INOFRMATION
@@ -142,6 +145,7 @@ namespace VELVATO
                     DB.tblCreateLetterDataTable objLetterDataTable = new DB.tblCreateLetterDataTable();
                     objLetter.Fill(objLetterDataTable);
                     DataRow[] letterRows = objLetterDataTable.Select("CreateLetterID='" + letter + "'");
+                    if (letterRows.Length == 0) continue;
 
                     // ASSIGNING DATA FROM LETTERS TABLE TO VARIABLES
                     if (letterRows.Length > 0) // check if any row is returned
@@ -173,6 +177,8 @@ namespace VELVATO
                         {
                             // CREATING FILE FROM THE BODY OF THE LETTER
                             Lorrizo.Utility.OOEditor oOEditor = new Lorrizo.Utility.OOEditor();
+                            try
+                            {
                             string ns = "<?xml:namespace prefix = o ns = \"urn:schemas-microsoft-com:office:office\" />";
                             letterBody = letterBody.Replace(ns, "");
                             ns = "<?xml:namespace prefix = o />";
@@ -180,9 +186,13 @@ namespace VELVATO
 
                             oOEditor.CreateDocumentFromHtml(letterBody, true);
 
-                            letterFileLink = System.Guid.NewGuid().ToString() + "\\" + subject + ".doc";
+                            letterFileLink = System.Guid.NewGuid().ToString() + "\\" + string.Join("_", subject.Split(System.IO.Path.GetInvalidFileNameChars())) + ".doc";
                             oOEditor.SaveAsDoc(Program.GetLetterFileLocationNoCheck(letterFileLink));
-                            oOEditor.CloseDocument();
+                            }
+                            finally
+                            {
+                                oOEditor.CloseDocument();
+                            }
                         }
 
                         Email = row["To"].ToString();
