@@ -352,14 +352,16 @@ namespace VELVATO
                     if (refNoCell.Contains(","))
                     {
                         string[] arrayRefNo = refNoCell.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+                        bool linksOpened = false;
                         foreach (string refNoLink in arrayRefNo)
                         {
                             if (refNoLink.Contains("AE") || refNoLink.Contains("PLet") || refNoLink.Contains("CLet"))
                             {
                                 FormDocumentEmail.ShowPropertyEmail(refNoLink, null, null);
                             }
-                            else
+                            else if (!linksOpened)
                             {
+                                linksOpened = true;
                                 string[] emailHistoryLinks = tblHistoriesDataGridView.Rows[e.RowIndex].Cells["EventLink"].Value.ToString().Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
                                 foreach (string histEmailPath in emailHistoryLinks)
                                 {
@@ -367,6 +369,10 @@ namespace VELVATO
                                 }
                             }
                         }
+                    }
+                    else
+                    {
+                        FormDocumentEmail.ShowPropertyEmail(refNoCell, null, null);
                     }
 
                 }
@@ -379,7 +385,9 @@ namespace VELVATO
                     }
                     else
                     {
-                        FormDocumentPreview.ShowPreview(LoadLetter(tblHistoriesDataGridView.Rows[e.RowIndex]), true, RefNo);
+                        string letterFile = LoadLetter(tblHistoriesDataGridView.Rows[e.RowIndex]);
+                        if (letterFile != "")
+                            FormDocumentPreview.ShowPreview(letterFile, true, RefNo);
                     }
                    
                 }
@@ -502,7 +510,7 @@ namespace VELVATO
                         Directory.CreateDirectory(subFolder);
                     }
 
-                    letterrefNo = guid + "\\" + subject + ".doc";
+                    letterrefNo = guid + "\\" + string.Join("_", subject.Split(Path.GetInvalidFileNameChars())) + ".doc";
                     if (pages == "Page 1")
                     {
                         FormLetter.PrepareFinalDocument(recipientsToBeRemoved, LetterReceipient, ooDoc, Program.GetLetterFileLocationNoCheck(letterrefNo), false, new KeyValuePair<string, string>("", ""), new KeyValuePair<string, string>("", ""), new KeyValuePair<string, string>("", ""), new KeyValuePair<string, string>("", ""), new KeyValuePair<string, string>(BodyImageName, BodyImageLink), new KeyValuePair<string, string>("", ""), true);
@@ -516,6 +524,7 @@ namespace VELVATO
             catch (Exception ex)
             {
                 Log.Error(ex.ToString());
+                letterrefNo = "";
                 MessageBox.Show("Data was not loaded.", "Holiday Manager");
             }
             return letterrefNo;
@@ -640,6 +649,8 @@ namespace VELVATO
         {
             changDiscount = changDiscount + 1;
             txtDiscount.TextChanged -= new EventHandler(txtDiscount_TextChanged);
+            try
+            {
             if (txtDiscount.Text == "")
             {
                 txtDiscount.Text = "0.00";
@@ -659,13 +670,16 @@ namespace VELVATO
                 MessageBox.Show("Discount amount not more than Holiday Cost.", "Holiday Manager");
                 txtDiscount.Focus();
                 txtDiscount.Text = DiscountRent.ToString("0.00");
-                txtDiscount.TextChanged += new EventHandler(txtDiscount_TextChanged);
             }
             else
             {
                 IsDirty = true;
                 ValueChanged(sender, e);
                 IsPriceChange = true;
+            }
+            }
+            finally
+            {
                 txtDiscount.TextChanged += new EventHandler(txtDiscount_TextChanged);
             }
         }
@@ -689,27 +703,24 @@ namespace VELVATO
                     }
                     DateTime datefrom = bookingFromDateTimePicker.Value;
                     DateTime dateTo = bookingToDateTimePicker.Value;
+                    if (datefrom.Date == dateTo.Date)
+                    {
+                        MessageBox.Show("Select at least one nights.", "Holiday Manager");
+                        return;
+                    }
+                    if (dateTo.Date < datefrom.Date)
+                    {
+                        MessageBox.Show("Date of booking to cannot be less than date of booking from.", "Holiday Manager");
+                        return;
+                    }
                     if (datefrom != oldBookingFrom)
                     {
-                        if (datefrom == dateTo)
-                        {
-                            MessageBox.Show("Select at least one nights.", "Holiday Manager");
-                            return;
-                        }
-
                         if (datefrom < DateTime.Now.Date)
                         {
                             if (MessageBox.Show("The dates selected for this booking are in the past, do you wish to continue with this booking?", "Holiday Manager", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                             {
                                 return;
                             }
-                        }
-
-
-                        if (dateTo < datefrom)
-                        {
-                            MessageBox.Show("Date of booking to cannot be less than date of booking from.", "Holiday Manager");
-                            return;
                         }
                     }
 
@@ -771,10 +782,6 @@ namespace VELVATO
                     Program.ShowProgress("Saving bookings…");
                     try
                     {
-                        if (Convert.ToBoolean(Program.SystemSetups.FindBySystemKeyName("WEBBOOKING_SYNC_ENABLED")["SystemKeyValue"]))
-                        {
-                            WebBookingSync.Push(bookingsRow.RefNo, bookingsRow.PropertyRefNo, bookingsRow.BookingFrom, bookingsRow.BookingTo, true, false, false);
-                        }
                         tblBookingsTableAdapter.Update(dB.tblBookings);
                         Program.HideProgress();
                         IsDirty = false;
@@ -784,9 +791,12 @@ namespace VELVATO
                     {
                         Log.Error(ex.ToString());
                         Program.HideProgress();
-                        IsDirty = false;
-                        btnBook.Enabled = false;
+                        MessageBox.Show("Booking information could not be saved.", "Holiday Manager");
                         return;
+                    }
+                    if (Convert.ToBoolean(Program.SystemSetups.FindBySystemKeyName("WEBBOOKING_SYNC_ENABLED")["SystemKeyValue"]))
+                    {
+                        WebBookingSync.Push(bookingsRow.RefNo, bookingsRow.PropertyRefNo, bookingsRow.BookingFrom, bookingsRow.BookingTo, true, false, false);
                     }
 
                     new DBProcTableAdapters.QueriesTableAdapter().EmailHistoryR2(lnkHolidayMakerRefNo.Text, null, null, propertyRefNoTextBox.Text, bookingRefNoTextBox.Text, null, null, "Booking Amendment", null, Program.UserID, DateTime.Now, null);
