@@ -653,6 +653,7 @@ namespace VELVATO
                     if (strRelatedRef.Contains(","))
                     {
                         string[] actArray = strRelatedRef.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+                        bool linksOpened = false;
                         foreach (string actVal in actArray)
                         {
                             if (actVal.Contains("AE") || actVal.Contains("PLet") || actVal.Contains("CLet")) //letter from AE
@@ -661,8 +662,9 @@ namespace VELVATO
                                 FormDocumentEmail.ShowPropertyEmail(actVal, null, null);
                                 Program.HideProgress();
                             }
-                            else
+                            else if (!linksOpened)
                             {
+                                linksOpened = true;
                                 string[] paths = tblHistoriesDataGridView.Rows[e.RowIndex].Cells["EventLink"].Value.ToString().Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
                                 foreach (string path in paths)
                                 {
@@ -701,8 +703,9 @@ namespace VELVATO
                     else
                     {
                         Program.ShowProgress("Loading...");
-                        FormDocumentPreview.ShowPreview(
-                            LoadLetter(tblHistoriesDataGridView.Rows[e.RowIndex]), true, refNo);
+                        string letterFile = LoadLetter(tblHistoriesDataGridView.Rows[e.RowIndex]);
+                        if (letterFile != "")
+                            FormDocumentPreview.ShowPreview(letterFile, true, refNo);
                         Program.HideProgress();
                         return;
                     }
@@ -861,7 +864,7 @@ namespace VELVATO
                     if (!System.IO.Directory.Exists(filePath))
                         System.IO.Directory.CreateDirectory(filePath);
 
-                    filenameAndPath = folderName + "\\" + DocSubject + ".doc";
+                    filenameAndPath = folderName + "\\" + string.Join("_", DocSubject.Split(System.IO.Path.GetInvalidFileNameChars())) + ".doc";
 
                     if (Pages == "Page 1")
                     {
@@ -884,6 +887,7 @@ namespace VELVATO
             catch (Exception err)
             {
                 FormMaintenanceCoViewEdit.Log.Error(err.ToString());
+                filenameAndPath = "";
                 MessageBox.Show("Data was not loaded.", "Holiday Manager");
             }
             return filenameAndPath;
