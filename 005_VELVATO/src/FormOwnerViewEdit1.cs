@@ -409,6 +409,7 @@ namespace VELVATO
                     // "AE12" opens the email view.
                     if (eventLinkRef.Contains(","))
                     {
+                        bool linksOpened = false;
                         foreach (String str in eventLinkRef.Split(",".ToCharArray(), StringSplitOptions.RemoveEmptyEntries))
                         {
                             if (str.Contains("AE") || str.Contains("PLet") || str.Contains("CLet"))
@@ -419,10 +420,11 @@ namespace VELVATO
                                 FormDocumentEmail.ShowPropertyEmail(str, null, null);
                                 Program.HideProgress();
                             }
-                            else
+                            else if (!linksOpened)
                             {
-                                // Each part without an email or letter marker opens every
+                                // The first part without an email or letter marker opens every
                                 // comma-separated entry of the EventLink cell as a file.
+                                linksOpened = true;
                                 foreach (String strAtt in tblHistoriesDataGridView.Rows[e.RowIndex].Cells["EventLink"].Value.ToString().Split(",".ToCharArray(), StringSplitOptions.RemoveEmptyEntries))
                                 {
                                     Program.OpenFile(strAtt);
@@ -458,7 +460,9 @@ namespace VELVATO
                     }
 
                     Program.ShowProgress("Loading...");
-                    FormDocumentPreview.ShowPreview(LoadLetter(tblHistoriesDataGridView.Rows[e.RowIndex]), true, refNo);
+                    string letterFile = LoadLetter(tblHistoriesDataGridView.Rows[e.RowIndex]);
+                    if (letterFile != "")
+                        FormDocumentPreview.ShowPreview(letterFile, true, refNo);
                     Program.HideProgress();
                 }
                 else if (refNo.StartsWith("R"))
@@ -684,7 +688,7 @@ namespace VELVATO
         }
         /// <summary>
         /// Rebuilds a letter from the history row and returns its path relative to the letter
-        /// folder, or an empty string if it fails before that path is formed.
+        /// folder, or an empty string if it fails.
         /// </summary>
         private string LoadLetter(DataGridViewRow row)
         {
@@ -735,7 +739,7 @@ namespace VELVATO
                         System.IO.Directory.CreateDirectory(fileLetter);
                     // The relative path is the GUID folder plus the subject, e.g.
                     // "<guid>\Welcome.doc".
-                    parsedName = parsedNameId + @"\" + docName + ".doc";
+                    parsedName = parsedNameId + @"\" + string.Join("_", docName.Split(System.IO.Path.GetInvalidFileNameChars())) + ".doc";
                     // Page-one letters pass no header or footer image and put the body image in a
                     // later argument with the last flag true; other letters pass header, footer
                     // and body images first with the last flag false.
@@ -759,9 +763,10 @@ namespace VELVATO
             }
             catch (Exception ex)
             {
-                // Failures are logged and reported, and the path computed so far is still returned
-                // for preview.
+                // Failures are logged and reported, and an empty path is returned, so that nothing
+                // is previewed.
                 Log.Error(ex.ToString());
+                parsedName = "";
                 System.Windows.Forms.MessageBox.Show("Data was not loaded.", "Holiday Manager");
             }
             return parsedName;
