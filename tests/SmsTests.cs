@@ -47,6 +47,19 @@ public class SmsTests : IDisposable
     }
 
     [Fact]
+    public void CompanyVatNumberAndRateTypedIntoTheMessageAreFilledFromTheSettings()
+    {
+        Common.UserID = "admin";
+        TestKit.Setting("VAT_NO", "GB123456789");
+        var form = Screens.Open(new FormSMSSend("H9001"));
+        Screens.Find<TextBox>(form, "txtMessage").Text = "VAT no. #c_vat, rate #c_vatrate%";
+
+        Screens.Click(form, "btnSend");
+
+        Assert.Contains("\"Text\": \"VAT no. GB123456789, rate 20%\"", Kept());
+    }
+
+    [Fact]
     public void OwnerChosenFromTheLauncherGetsTheChosenTemplateFilledForThem()
     {
         TestKit.Exec("INSERT INTO tblOwners (RefNo, Title, FName, Surname, Salutation, MobTel, Status, CreatedDate) VALUES ('O9001', 'Mrs', 'Ann', 'Smith', 'Ann', @p0, 'Active', @p1)",
