@@ -317,6 +317,18 @@ public class BookingJobTests : IDisposable
         Screens.Click(invoice, "btnClose");
         Assert.Equal("472.50", Screens.Find<TextBox>(Screens.Open(new FormInvoiceViewEdit(balance, refNo, "Harry Maker", "")), "txtNetAmount").Text);
         Assert.Equal(630m, Convert.ToDecimal(Value("SELECT SUM(NetAmount) FROM tblInvoices")));
+        // the next week (800) with the discount typed over, a stray '£' first, and all of the rent taken as deposit
+        string typed = Book(7, b =>
+        {
+            Screens.Find<CheckBox>(b, "chkDisOverride").Checked = true;
+            var discount = Screens.Find<TextBox>(b, "txtDiscount");
+            discount.Text = "£";
+            discount.Text = "50";
+            Screens.Find<CheckBox>(b, "chkPerHoliCost").Checked = true;
+            Screens.Find<TextBox>(b, "txtPerHolidayCost").Text = "800";
+        }, true, 7);
+        Assert.Equal(750m, Convert.ToDecimal(Value("SELECT TotalAmount FROM tblBookings WHERE RefNo = '" + typed + "'")));
+        Assert.Equal(750m, Convert.ToDecimal(Value("SELECT SUM(NetAmount) FROM tblInvoices WHERE BookingRefNo = '" + typed + "'")));
     }
 
     /// <summary>A default extra of the property, with a GUID for its ID as the property screen gives it.</summary>
