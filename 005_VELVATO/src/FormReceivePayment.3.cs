@@ -369,6 +369,7 @@ namespace VELVATO
                 {
                     Log.Warn(exception.ToString());
                     MessageBox.Show("Unable to create folder at " + text, "Holiday Manager");
+                    return;
                 }
             }
             string str3 = Guid.NewGuid().ToString();
@@ -397,6 +398,7 @@ namespace VELVATO
             {
                 Log.Error(exception2.ToString());
                 MessageBox.Show("Error occurred.", "Holiday Manager");
+                return;
             }
             finally
             {
