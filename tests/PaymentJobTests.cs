@@ -134,6 +134,7 @@ public class PaymentJobTests
     public void PaymentNeedsDateMethodAndNumericWithheld()
     {
         OwnerWithAccount();
+        TestKit.Exec("UPDATE tblProperties SET CommisionRate = 100"); // the fee takes all the income: the statement comes to nothing
         Form form = NewOwnerPayment();
         Screens.Run(() => OwnerJobTests.Type(form, "withhelsMoniesTextBox", "ten"));
         Assert.Equal("0.00", Text(form, "withhelsMoniesTextBox"));
@@ -143,6 +144,13 @@ public class PaymentJobTests
         Screens.Click(form, "btnUpdate");
         Assert.Equal(new[] { "Please enter valid value in the witheld money field.", "Please select statement date.", "Please enter Reference Number." }, Screens.Messages);
         Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM tblPaymentStatements"));
+
+        Screens.Messages.Clear();
+        var before = Application.OpenForms.Cast<Form>().ToList();
+        Screens.Click(form, "btnPreview");
+        Form preview = Application.OpenForms.Cast<Form>().Except(before).Single();
+        Assert.Equal(new[] { "", "", "0.00" }, new[] { string.Join(",", Errors), string.Join(",", Screens.Messages), Text(form, "statementTotalTextBox") });
+        preview.Close();
         Close(form);
     }
 }
