@@ -197,6 +197,24 @@ public class ReportTests
         var towels = count.Tables[0].Rows.Cast<DataRow>().Single();
         Assert.Equal(new object[] { "Towels", "2", "3.00", "150.00" }, new[] { towels["ExtraName"], towels["Count"], towels["Quantity"], towels["Amount"] });
         Assert.Contains("ParamDateFrom: 01/06/2026", count.Lines);
+
+        // narrowed to owner O1 and holiday maker H1: H1's extras at O1's properties, not at another owner's
+        Insert("tblOwners", "RefNo", "O2", "Title", "Mr", "Salutation", "Oscar", "CreatedDate", June1, "FName", "Oscar", "Surname", "Ode");
+        Insert("tblProperties", "RefNo", "P2", "PropName", "House P2", "Status", "Active");
+        Insert("tblPropertyOwnerships", "PropertyRefNo", "P2", "OwnerRefNo", "O2", "PercentOwn", 100m);
+        Insert("tblBookings", "RefNo", "B4", "PropertyRefNo", "P2", "HolidayMakerRefNo", "H1", "BookingFrom", June1, "BookingTo", June8, "BookingStatus", "Deposit Received");
+        Insert("tblBookingDetails", "BookingRefNo", "B4", "LineType", "Extra", "ItemDescription", "Towels", "SellPricePrice", 50m, "Quantity", 4m, "HiddenExtra", "N", "LineItem", 1);
+        Screens.Dialog = f => { foreach (DataGridViewRow r in Screens.Find<DataGridView>(f, "grdRecords").Rows) r.Cells[0].Value = r.Cells[2].Value.ToString() == "O1" || r.Cells[2].Value.ToString() == "H1"; Screens.Find<Button>(f, "btnSelect").PerformClick(); };
+        try
+        {
+            var extras = Show(Launch(new FormGeneralReport(), "tblReportModuleDataGridView", 18, 7, "Booking Extras Report", launcher =>
+            {
+                Screens.Find<CheckBox>(launcher, "chkRecords").Checked = true;
+                Screens.Click(launcher, "btnSelectRecords");
+            }));
+            Assert.Equal(new[] { "B1", "B2", "B3" }, Column(extras, "BookingRefNo").OrderBy(b => b));
+        }
+        finally { Screens.Dialog = null; }
     }
 
     [Fact]
