@@ -32,7 +32,7 @@ namespace VELVATO
                     return;
                 }
 
-                float equalPerc = 0;
+                decimal equalPerc = 0;
                 foreach (DataGridViewRow dr in tblPropertyOwnershipsDataGridView.Rows)
                 {
                     if (dr.Cells[3].Value != DBNull.Value)
@@ -44,7 +44,7 @@ namespace VELVATO
                             return;
                         }
 
-                        equalPerc = equalPerc + Convert.ToSingle(dr.Cells[3].Value);
+                        equalPerc = equalPerc + Convert.ToDecimal(dr.Cells[3].Value);
                     }
                 }
 
@@ -606,7 +606,7 @@ namespace VELVATO
             if (this.openFileDialogPhoto.ShowDialog() != DialogResult.Cancel)
             {
                 this.txtImageLocation.Text = this.openFileDialogPhoto.FileName;
-                this.txtImageName.Text = this.openFileDialogPhoto.SafeFileName.Substring(0, this.openFileDialogPhoto.SafeFileName.Length - 4);
+                this.txtImageName.Text = Path.GetFileNameWithoutExtension(this.openFileDialogPhoto.SafeFileName);
                 this.photoPictureBox.ImageLocation = this.openFileDialogPhoto.FileName;
             }
         }
