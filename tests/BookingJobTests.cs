@@ -125,6 +125,11 @@ public class BookingJobTests : IDisposable
         OnDialog(f => { shown = f.GetType().Name; f.DialogResult = DialogResult.Cancel; });
         ClickDay(calendars, Week1.AddDays(1));
         Assert.Equal("FormBookingViewEdit", shown);
+        // moved on to October, the label that showed 1 July shows 30 September greyed, and a click on it opens nothing
+        Screens.Click(calendars, "btnNext");
+        Label september30 = calendars.Controls.Find("lblDay", true).OfType<Label>().First(l => ((velvato::VELVATO.Calendar.CalendarData)l.Tag).Date == new DateTime(2027, 9, 30));
+        Screens.Run(() => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(september30, new object[] { EventArgs.Empty }));
+        Assert.Empty(Application.OpenForms.OfType<FormBooking>());
     }
 
     [Fact]
