@@ -156,6 +156,13 @@ public class PropertyJobTests : IDisposable
         Screens.Click(form, "btnSave");
         Assert.Equal(new[] { "Property information saved successfully." }, Screens.Messages);
         Assert.Equal("O1 50,O2 30,O3 20", TestDb.Scalar("SELECT GROUP_CONCAT(x) FROM (SELECT IFNULL(OwnerRefNo, '-') || ' ' || CAST(PercentOwn AS INT) AS x FROM tblPropertyOwnerships WHERE PropertyRefNo = 'P1' ORDER BY OwnerRefNo)"));
+        // shares with a decimal place that make 100 are saved
+        SettingsJobTests.TypeCell(grid, 0, "PercentOwn", "10.1");
+        SettingsJobTests.TypeCell(grid, 1, "PercentOwn", "74.2");
+        SettingsJobTests.TypeCell(grid, 2, "PercentOwn", "15.7");
+        Screens.Click(form, "btnSave");
+        Assert.Equal("Property information saved successfully.", Screens.Messages.Last());
+        Assert.Equal("O1 10.1,O2 74.2,O3 15.7", TestDb.Scalar("SELECT GROUP_CONCAT(x) FROM (SELECT OwnerRefNo || ' ' || PercentOwn AS x FROM tblPropertyOwnerships WHERE PropertyRefNo = 'P1' ORDER BY OwnerRefNo)"));
     }
 
     /// <summary>Price bands on the system settings' owner and property tab (from the main window): one added by
