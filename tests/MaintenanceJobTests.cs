@@ -216,6 +216,22 @@ public class MaintenanceJobTests
         Assert.Equal(new[] { "Tap repair" }, lines.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["itemDescriptionTextBoxColumn"].Value));
         PaymentJobTests.Close(receive);
         PaymentJobTests.Close(form);
+
+        // a job invoiced to the owners from its view, the property now half O2's: each owner gets an invoice for their half
+        TestKit.Exec("UPDATE tblPropertyOwnerships SET PercentOwn = 50");
+        TestKit.Exec("INSERT INTO tblPropertyOwnerships (PropertyRefNo, OwnerRefNo, PercentOwn) VALUES ('P1', 'O2', 50)");
+        TestKit.Exec("INSERT INTO tblMaintenanceTasks (JobTaskID, MainRefNo, CompanyName, Trade, PropertyRefNo, StartDate, AssignedTo, TaskTitle, Priority, NatureOfJob) VALUES ('J2020/0002', @p0, 'Drip Ltd', 'Plumber', 'P1', @p1, 'admin', 'Fix the sink', 'High', 'Invoice Raised')", Company, yesterday);
+        view = Screens.Open(new FormPropertyMaintenanceView("J2020/0002"));
+        Screens.Click(view, "btnInvoice");
+        Type(view, "cmbInvoiceFor", 2);
+        Type(view, "dateTimePickerInvoiceDate", yesterday);
+        Type(view, "txtInvoiceAmount", "80.00");
+        Type(view, "txtInvoiceReference", "Sink");
+        Type(view, "txtInvocieDescription", "Sink repair");
+        Screens.Click(view, "btnSave");
+        Assert.Equal("Saved successfully.", Screens.Messages.Last());
+        Assert.Equal("O1 40,O2 40", TestDb.Scalar("SELECT GROUP_CONCAT(x) FROM (SELECT RefNo || ' ' || CAST(NetAmount AS INT) AS x FROM tblInvoices WHERE BookingRefNo = 'J2020/0002' ORDER BY RefNo)"));
+        PaymentJobTests.Close(view);
     }
 
     /// <summary>The job-sheet payment screen with the job picked through its button: a job whose total is 200.00, of which 50.00 is paid.</summary>
