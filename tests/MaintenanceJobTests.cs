@@ -123,6 +123,25 @@ public class MaintenanceJobTests
         Assert.Equal("Saved Successfully.", Screens.Messages.Last());
         Assert.Equal("Fix hot tap abe admin", TestDb.Scalar("SELECT Title || ' ' || AssignedTo || ' ' || ModifiedBy FROM tblTasks WHERE TaskID = '" + taskId + "'"));
         PaymentJobTests.Close(form);
+
+        // a new task for a property of two owners: the property's letter link opens one letter window for both;
+        // saved, edited and saved again on closing, the task keeps its ID
+        Screens.Click(PaymentJobTests.Launcher("SelectNewForm"), "btnTask");
+        form = Opened<FormTaskNew>();
+        Type(form, "titleTextBox", "Paint door");
+        Type(form, "dueDateDateTimePicker", DateTime.Today.AddDays(3));
+        TestKit.Exec("INSERT INTO tblOwners (RefNo, Title, Salutation, FName, Surname, Status, CreatedDate) VALUES ('O1', 'Ms', 'Olga', 'Olga', 'Owen', 'Active', GETDATE()), ('O2', 'Mr', 'Otto', 'Otto', 'Owen', 'Active', GETDATE())");
+        TestKit.Exec("INSERT INTO tblProperties (RefNo, PropName, Locality, PropertyType, PriceBand, Status, ChangeOverDay) VALUES ('P1', 'House P1', 'Looe', 'Cottage', 'B1', 'Active', 'Saturday')");
+        TestKit.Exec("INSERT INTO tblPropertyOwnerships (PropertyRefNo, OwnerRefNo, PercentOwn) VALUES ('P1', 'O1', 50), ('P1', 'O2', 50)");
+        Screens.Dialog = f => { if (f is FormSearchProperty) PaymentJobTests.Call(f, "dgvsearchproperty_CellContentClick", Screens.Find<DataGridView>(f, "dgvsearchproperty"), new DataGridViewCellEventArgs(0, 0)); };
+        Screens.Run(() => Type(form, "workTypeComboBox", 4));
+        Screens.Run(() => PaymentJobTests.Call(form, "ProplinkLabel_LinkClicked", null, null));
+        Assert.Equal("P1 1", Screens.Find<LinkLabel>(form, "propertyRefNoLinkLabel").Text + " " + Application.OpenForms.OfType<FormSearchLetter>().Count());
+        Application.OpenForms.OfType<FormSearchLetter>().ToList().ForEach(f => f.Dispose());
+        Screens.Click(form, "btnSave");
+        Type(form, "titleTextBox", "Paint front door");
+        Screens.Run(form.Close);
+        Assert.Equal("T" + DateTime.Now.Year + "/0002 Paint front door", TestDb.Scalar("SELECT group_concat(TaskID || ' ' || Title) FROM tblTasks WHERE TaskID <> '" + taskId + "'"));
     }
 
     [Fact]
