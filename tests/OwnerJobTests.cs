@@ -131,10 +131,12 @@ public class OwnerJobTests
         Type(view, "townTextBox", "Penzance");
         Type(view, "homePhoneTextBox", "01872 100200");
         Screens.Find<RadioButton>(view, "rdbHomePhone").Checked = true;
+        Sql("INSERT INTO tblSystemEvents (SystemEvent, Reminder, Assignedto, TaskTittle) VALUES ('Change of Record Status', '1', 'admin', 'Status changed')");
         Screens.Click(view, "btnSave");
         Assert.Equal(new[] { "Owner information saved successfully" }, Screens.Messages);
         Assert.Equal("Penzance 1", TestDb.Scalar("SELECT Town || ' ' || ContactNumber FROM tblOwners WHERE RefNo='O1'"));
         Assert.Equal("admin", TestDb.Scalar("SELECT ModifiedBy FROM tblOwners WHERE RefNo='O1'"));
+        Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM tblTasks")); // the status stayed LIVE: no status-change event
         view.Dispose();
     }
 
