@@ -186,6 +186,11 @@ public class BookingJobTests : IDisposable
         Screens.Click(edit, "btnBook");
         Assert.Equal("2", Value("SELECT Adults FROM tblBookings"));
         Assert.DoesNotContain("Error occurred.", Screens.Messages);
+        // the holiday maker opened from the booking's link, and closed: the booking shows the address as it now is
+        TestKit.Exec("UPDATE tblHolidayMakers SET AddressL2 = 'Hill Top'");
+        OnDialog(f => f.Close());
+        Screens.Run(() => PaymentJobTests.Call(edit, "lnkHolidayMakerRefNo_LinkClicked", null, null));
+        Assert.EndsWith("1 High St, \r\nLeeds - LS1 1AA, \r\nHill Top", Screens.Find<TextBox>(edit, "txtHAddress").Text);
     }
 
     /// <summary>The booking's view shows its holiday maker (name, address, phone, e-mail, car), rent, status and invoices; its property has no note.</summary>
