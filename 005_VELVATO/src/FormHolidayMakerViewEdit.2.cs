@@ -724,6 +724,7 @@ namespace VELVATO
                     if (RefNOs.Contains(","))
                     {
                         string[] splitRefNos = RefNOs.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+                        bool linksOpened = false;
                         foreach (string id in splitRefNos)
                         {
 							if (id.Contains("AE") || id.Contains("PLet") || id.Contains("CLet"))
@@ -732,8 +733,9 @@ namespace VELVATO
                                 FormDocumentEmail.ShowPropertyEmail(id, null, null);
                                 Program.HideProgress();
 							}
-							else
+							else if (!linksOpened)
 							{
+								linksOpened = true;
 								string[] FileLink = tblHistoriesDataGridView.Rows[e.RowIndex].Cells["EventLinkData"].Value.ToString().Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
 								foreach (string fl in FileLink)
 									Program.OpenFile(fl);
@@ -762,7 +764,9 @@ namespace VELVATO
                     else
                     {
                         Program.ShowProgress("Loading...");
-                        FormDocumentPreview.ShowPreview(LoadLetter(tblHistoriesDataGridView.Rows[e.RowIndex]), true, RefNo);
+                        string letterFile = LoadLetter(tblHistoriesDataGridView.Rows[e.RowIndex]);
+                        if (letterFile != "")
+                            FormDocumentPreview.ShowPreview(letterFile, true, RefNo);
                         Program.HideProgress();
                     }
                 }
