@@ -243,6 +243,10 @@ public class BookingJobTests : IDisposable
         Assert.Equal("H9001", Screens.Find<Control>(view, "holidayMakerRefNoTextBox").Text);
         TestKit.Exec("UPDATE tblBookings SET BookingStatus = 'Deposit Received'; UPDATE tblRegister SET IsPaid = 'Yes'");
         var edit = Screens.Open(new FormBookingViewEdit(refNo));
+        int feeBoxes = 0; // the fee box closed without a fee leaves the booking as it was
+        OnDialog(f => { var box = f.Controls.OfType<TextBox>().FirstOrDefault(); if (box != null && feeBoxes++ == 0) f.Close(); else if (box != null) { box.Text = "50"; f.DialogResult = DialogResult.OK; } });
+        Screens.Click(edit, "btnCancelBooking");
+        Assert.Equal("Deposit Received|1", Value("SELECT BookingStatus || '|' || COUNT(*) FROM tblBookings"));
         OnDialog(f => { var box = f.Controls.OfType<TextBox>().FirstOrDefault(); if (box != null) { box.Text = "50"; f.DialogResult = DialogResult.OK; } });
         Screens.Click(edit, "btnCancelBooking");
         Assert.Equal("Cancelled", Value("SELECT BookingStatus FROM tblBookings"));
