@@ -346,10 +346,10 @@ public class BookingJobTests : IDisposable
     }
 
     /// <summary>A default extra of the property, with a GUID for its ID as the property screen gives it.</summary>
-    static void Extra()
+    static void Extra(string name = "Cleaning")
     {
         TestKit.Exec("INSERT INTO tblExtras (PropertyRefNo, ID, ExtraName, ExtraDesc, PricePerItem, IsHolidayCost, IsDefault, VAT, IsVAT, SetAmountFee, PerNightFee, PerWeekFee, PercentOfHolidayFee, IsMoneyToHMakerDep, IsSurcharge, IsMoneyToOwnerComm, IsMoneyToOwnerNoComm, IsMoneyToAgent, IsMoneyToMainProv, MainProviderRefNo, DefaultQuantity, Quantity) " +
-            "VALUES ('P9001', @p0, 'Cleaning', 'End clean', 30, 'N', 'Y', 'N', 'N', 30, 0, 0, 0, 'N', 'N', 'N', 'N', 'Y', 'N', '', 1, 1)", Guid.NewGuid().ToString());
+            "VALUES ('P9001', @p0, @p1, 'End clean', 30, 'N', 'Y', 'N', 'N', 30, 0, 0, 0, 'N', 'N', 'N', 'N', 'Y', 'N', '', 1, 1)", Guid.NewGuid().ToString(), name);
     }
 
     [Fact]
@@ -362,6 +362,15 @@ public class BookingJobTests : IDisposable
         Assert.Equal(30m, Convert.ToDecimal(Value("SELECT SellPricePrice * Quantity FROM tblBookingDetails WHERE LineType = 'Extra'")));
         Assert.Equal(730m, Total());
         Assert.Equal(730m, Convert.ToDecimal(Value("SELECT SUM(NetAmount) FROM tblInvoices")));
+        // an extra whose name has an apostrophe: the booking's second week, added on its edit screen, reaches the invoices' lines
+        CloseAll();
+        Seed();
+        Extra("Owner's pack");
+        var edit = Screens.Open(new FormBookingViewEdit(Book(7)));
+        Screens.Run(() => Screens.Find<DateTimePicker>(edit, "bookingToDateTimePicker").Value = Week1.AddDays(14));
+        Screens.Click(edit, "btnBook");
+        Assert.Equal("25% of Holiday Cost:375;75% of Holiday Cost:1125;Owner's pack:30", Value("SELECT GROUP_CONCAT(InvDescription || ':' || NetAmount, ';') FROM tblInvoiceDetails"));
+        Assert.Equal(1530m, Convert.ToDecimal(Value("SELECT SUM(NetAmount) FROM tblInvoices")));
     }
 
     [Fact]
