@@ -41,15 +41,39 @@ public class EmailTests : IDisposable
         Screens.Run(() => FormDocumentEmail.ShowEmail("L1/Welcome.doc", false, new FormLetter.RecipientData { RefNo = "O9001", FullName = "Ann Smith", DefaultEmail = "ann@example.com", LetterName = "Welcome" }));
         Form form = Application.OpenForms.OfType<FormDocumentEmail>().Last();
         Screens.Find<TextBox>(form, "txtSubject").Text = "Your stay";
+        Screens.Find<TextBox>(form, "txtCC").Text = "carl@example.com,dora@example.com";
         Screens.Click(form, "btnSend");
 
         Assert.Equal(new[] { "1 out of 1 email(s) are sent." }, Screens.Messages);
         string mail = File.ReadAllText(Directory.GetFiles(Path.Combine(mailbox, "new")).Single());
         Assert.Contains("To: ann@example.com", mail);
+        Assert.Contains("Cc: carl@example.com, dora@example.com", mail);
         Assert.Contains("Subject: Your stay", mail);
         Match attached = Regex.Match(mail, @"filename=Welcome\.doc\r?\n\r?\n([A-Za-z0-9+/=\r\n]+)");
         Assert.Equal(File.ReadAllBytes(Common.GetLetterFileLocation("L1/Welcome.doc")), Convert.FromBase64String(attached.Groups[1].Value));
         Assert.Equal("Your stay", TestDb.Scalar("SELECT Subject FROM tblAccountsEmail WHERE RecipientRefNo = 'O9001' AND EmailID LIKE 'CLet%'"));
+    }
+
+    [Fact]
+    public void EmailToSeveralAddressesWithoutANameReachesThemAll()
+    {
+        TestDb.Fresh();
+        string files = TestKit.Folder("velvato-mail"), mailbox = Path.Combine(files, "mailbox");
+        int port = TestKit.FreePort(short.MaxValue);
+        servers.Add(TestKit.Start(TestKit.Python, "-m aiosmtpd -n -l 127.0.0.1:" + port + " -c aiosmtpd.handlers.Mailbox \"" + mailbox + "\"", port));
+        TestKit.Setting("FILE_SERVER", files + "/");
+        TestKit.Setting("EMAIL_SMTP_SERVER", "127.0.0.1");
+        TestKit.Setting("EMAIL_SMTP_PORT", port.ToString());
+        TestKit.Setting("EMAIL_FROM_ADDRESS", "bookings@localhost");
+
+        Screens.Messages.Clear();
+        var form = Screens.Open(new FormEmail("ann@example.com,bob@example.com", "carl@example.com,dora@example.com", "Keys", "", "M0001"));
+        Screens.Click(form, "btnSend");
+
+        Assert.Contains("Email sent successfully.", Screens.Messages);
+        string mail = File.ReadAllText(Directory.GetFiles(Path.Combine(mailbox, "new")).Single());
+        Assert.Contains("To: ann@example.com, bob@example.com", mail);
+        Assert.Contains("Cc: carl@example.com, dora@example.com", mail);
     }
 }
 
