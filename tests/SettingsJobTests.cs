@@ -105,6 +105,18 @@ public class SettingsJobTests
     }
 
     [Fact]
+    public void WebLoginPickedFromTheUsersIsSavedWhenTheScreenCloses()
+    {
+        Fresh();
+        var web = Screens.Open(new FormConfigureWebModule());
+        Screens.Dialog = f => { if (f is FormUsersList) Screens.Find<Button>(f, "btnSelect").PerformClick(); };
+        Screens.Click(web, "btnBrowse");
+        Screens.Run(() => web.Close());
+        Assert.Equal(new[] { "There are unsaved changes,do you want to save?", "Saved." }, Screens.Messages);
+        Assert.Equal("admin", TestDb.Scalar("SELECT SystemKeyValue FROM tblSystemSetups WHERE SystemKeyName='LOGIN_NAME'"));
+    }
+
+    [Fact]
     public void DepositIsPercentOrFixedNotBoth()
     {
         Fresh();
