@@ -198,7 +198,8 @@ namespace VELVATO
                 }
                 foreach (DataGridViewRow row in this.tblBookingDetailsDataGridViewSummary.Rows)
                 {
-                    drInvoice = tblInvoiceDetailsDataTable.Select("InvoiceNo='" + this.txtDepositInvRefNo.Text + "' and InvDescription='" + row.Cells["ItemDescription"].Value.ToString() + "'");
+                    extraRecipient = ""; extraRecipientID = "";
+                    drInvoice = tblInvoiceDetailsDataTable.Select("InvoiceNo='" + this.txtDepositInvRefNo.Text + "' and InvDescription='" + row.Cells["ItemDescription"].Value.ToString().Replace("'", "''") + "'");
                     if (Convert.ToBoolean(row.Cells["Select"].Value))
                     {
                         invoiceDetailsRow = null;
@@ -533,7 +534,8 @@ namespace VELVATO
             foreach (DataGridViewRow row in this.tblBookingDetailsDataGridViewSummary.Rows)
             {
 
-                drInvoice = tblInvoiceDetailsDataTable.Select("InvoiceNo='" + this.txtBalanceInvRefNo.Text + "' and InvDescription='" + row.Cells["ItemDescription"].Value.ToString() + "'");
+                extraRecipient = ""; extraRecipientID = "";
+                drInvoice = tblInvoiceDetailsDataTable.Select("InvoiceNo='" + this.txtBalanceInvRefNo.Text + "' and InvDescription='" + row.Cells["ItemDescription"].Value.ToString().Replace("'", "''") + "'");
 
                 //do not invoice inactive extras
                 if (row.Cells["statusdataGridView"].Value.ToString() == "Inactive")
@@ -561,7 +563,7 @@ namespace VELVATO
                         invoiceDetailsRow["Total"] = (Convert.ToDecimal(row.Cells["SellPrice"].Value) * Convert.ToDecimal(row.Cells["Quantity"].Value) - Convert.ToDecimal(row.Cells["AdditionalDiscountSummary"].Value)).ToString();
                         RevertAmount = -(Convert.ToDecimal(row.Cells["SellPrice"].Value) * Convert.ToDecimal(row.Cells["Quantity"].Value) - Convert.ToDecimal(row.Cells["AdditionalDiscountSummary"].Value));
 
-                        invoiceDetailsRow["NetAmount"] = Convert.ToDecimal(row.Cells["SellPrice"].Value) * Convert.ToDecimal(row.Cells["Quantity"].Value) - Convert.ToDecimal(row.Cells["AdditionalDiscountSummary"].Value) + Convert.ToDecimal(row.Cells["VATSummary"].Value);
+                        invoiceDetailsRow["NetAmount"] = Convert.ToDecimal(row.Cells["SellPrice"].Value) * Convert.ToDecimal(row.Cells["Quantity"].Value) - Convert.ToDecimal(row.Cells["AdditionalDiscountSummary"].Value) - Convert.ToDecimal(row.Cells["VATSummary"].Value);
                         RevertTax = Convert.ToDecimal(row.Cells["VATSummary"].Value);
                         invoiceDetailsRow["Vat"] = -Convert.ToDecimal(row.Cells["VATSummary"].Value);
 
@@ -606,6 +608,8 @@ namespace VELVATO
                         invoiceDetailsRow["CreatedDate"] = DateTime.Now;
                         invoiceDetailsRow["ModifiedBy"] = Program.UserID;
                         invoiceDetailsRow["ModifiedDate"] = DateTime.Now;
+                        tblInvoiceDetailsDataTable.Rows.Add(invoiceDetailsRow);
+                        tblInvoiceDetailsTableAdapter.Update(tblInvoiceDetailsDataTable);
 
                         //======================================================
                         // Code to Add to Extra Register
@@ -643,7 +647,7 @@ namespace VELVATO
                         invoiceDetailsRow["Total"] = (Convert.ToDecimal(row.Cells["SellPrice"].Value) * Convert.ToDecimal(row.Cells["Quantity"].Value) - Convert.ToDecimal(row.Cells["AdditionalDiscountSummary"].Value)).ToString();
                         RevertAmount = -(Convert.ToDecimal(row.Cells["SellPrice"].Value) * Convert.ToDecimal(row.Cells["Quantity"].Value) - Convert.ToDecimal(row.Cells["AdditionalDiscountSummary"].Value));
 
-                        invoiceDetailsRow["NetAmount"] = Convert.ToDecimal(row.Cells["SellPrice"].Value) * Convert.ToDecimal(row.Cells["Quantity"].Value) - Convert.ToDecimal(row.Cells["AdditionalDiscountSummary"].Value) + Convert.ToDecimal(row.Cells["VATSummary"].Value);
+                        invoiceDetailsRow["NetAmount"] = Convert.ToDecimal(row.Cells["SellPrice"].Value) * Convert.ToDecimal(row.Cells["Quantity"].Value) - Convert.ToDecimal(row.Cells["AdditionalDiscountSummary"].Value) - Convert.ToDecimal(row.Cells["VATSummary"].Value);
                         RevertTax = Convert.ToDecimal(row.Cells["VATSummary"].Value.ToString());
                         invoiceDetailsRow["Vat"] = -Convert.ToDecimal(row.Cells["VATSummary"].Value.ToString());
                         string IsMoneyToOwnerComm = row.Cells["IsMoneyToOwnerComm"].Value.ToString();
