@@ -268,6 +268,7 @@ namespace VELVATO
                                     {
                                         string Surcharg = "";
                                         decimal TotSur;
+                                        bool FixedSur = false;
                                         string PayType = dr[0]["PaymentType"].ToString();
 
                                         // Every card type whose Description equals the invoice's
@@ -280,6 +281,7 @@ namespace VELVATO
                                             // value that prints as 0.0000 switches to FixedAmount,
                                             // and a zero that prints any other way keeps the zero
                                             // percentage.
+                                            FixedSur = dr2["PerSurcharge"].ToString() == "0.0000";
                                             if (dr2["PerSurcharge"].ToString() == "0.0000")
                                             {
                                                 Surcharg = dr2["FixedAmount"].ToString();
@@ -289,12 +291,12 @@ namespace VELVATO
                                                 Surcharg = dr2["PerSurcharge"].ToString();
                                             }
                                         }
-                                        // Whichever column was chosen is applied as a percentage
-                                        // of balance rent plus balance extras plus balance VAT:
+                                        // A FixedAmount is taken as it stands; a PerSurcharge is applied as a
+                                        // percentage of balance rent plus balance extras plus balance VAT:
                                         // 2.5 × (675 + 75 + 90) / 100 = 21.00. Unlike the settings
                                         // formula below, flagged items are not subtracted from
                                         // this base.
-                                        TotSur = ((Convert.ToDecimal(Surcharg) * (Convert.ToDecimal(txtBalancHolidayCost.Text) + Convert.ToDecimal(txtExtraBalance.Text) + Convert.ToDecimal(txtVATBalance.Text))) / 100);
+                                        TotSur = FixedSur ? Convert.ToDecimal(Surcharg) : ((Convert.ToDecimal(Surcharg) * (Convert.ToDecimal(txtBalancHolidayCost.Text) + Convert.ToDecimal(txtExtraBalance.Text) + Convert.ToDecimal(txtVATBalance.Text))) / 100);
                                         txtCardSurchargeBalance.Text = TotSur.ToString("0.00");
                                     }
                                 }
@@ -305,10 +307,12 @@ namespace VELVATO
                                     {
                                         string Surcharg = "";
                                         decimal TotSur;
+                                        bool FixedSur = false;
                                         string PayType = dr[0]["PaymentType"].ToString();
 
                                         foreach (DataRow dr2 in dB.tblEnumCardTypes.Select("Description='" + PayType + "'"))
                                         {
+                                            FixedSur = dr2["PerSurcharge"].ToString() == "0.0000";
                                             if (dr2["PerSurcharge"].ToString() == "0.0000")
                                             {
                                                 Surcharg = dr2["FixedAmount"].ToString();
@@ -318,7 +322,7 @@ namespace VELVATO
                                                 Surcharg = dr2["PerSurcharge"].ToString();
                                             }
                                         }
-                                        TotSur = ((Convert.ToDecimal(Surcharg) * (Convert.ToDecimal(txtBalancHolidayCost.Text) + Convert.ToDecimal(txtExtraBalance.Text) + Convert.ToDecimal(txtVATBalance.Text))) / 100);
+                                        TotSur = FixedSur ? Convert.ToDecimal(Surcharg) : ((Convert.ToDecimal(Surcharg) * (Convert.ToDecimal(txtBalancHolidayCost.Text) + Convert.ToDecimal(txtExtraBalance.Text) + Convert.ToDecimal(txtVATBalance.Text))) / 100);
                                         txtCardSurchargeBalance.Text = TotSur.ToString("0.00");
                                     }
                                 }
@@ -476,10 +480,12 @@ namespace VELVATO
                                 {
                                     string Surcharg = "";
                                     decimal TotSur;
+                                    bool FixedSur = false;
                                     string PayType = dr[0]["PaymentType"].ToString();
 
                                     foreach (DataRow dr2 in dB.tblEnumCardTypes.Select("Description='" + PayType + "'"))
                                     {
+                                        FixedSur = dr2["PerSurcharge"].ToString() == "0.0000";
                                         if (dr2["PerSurcharge"].ToString() == "0.0000")
                                         {
                                             Surcharg = dr2["FixedAmount"].ToString();
@@ -493,7 +499,7 @@ namespace VELVATO
                                     // txtPerHolidayCost plus deposit extras plus deposit VAT, with
                                     // no deduction for flagged rows: 2.5 × (225 + 45 + 54) / 100 =
                                     // 8.10.
-                                    TotSur = ((Convert.ToDecimal(Surcharg) * (Convert.ToDecimal(txtPerHolidayCost.Text) + Convert.ToDecimal(txtExtraDeposit.Text) + Convert.ToDecimal(txtVATDeposit.Text))) / 100);
+                                    TotSur = FixedSur ? Convert.ToDecimal(Surcharg) : ((Convert.ToDecimal(Surcharg) * (Convert.ToDecimal(txtPerHolidayCost.Text) + Convert.ToDecimal(txtExtraDeposit.Text) + Convert.ToDecimal(txtVATDeposit.Text))) / 100);
                                     txtCardSurChargeDeposit.Text = TotSur.ToString("0.00");
                                 }
                             }
@@ -504,10 +510,12 @@ namespace VELVATO
                                 {
                                     string Surcharg = "";
                                     decimal TotSur;
+                                    bool FixedSur = false;
                                     string PayType = dr[0]["PaymentType"].ToString();
 
                                     foreach (DataRow dr2 in dB.tblEnumCardTypes.Select("Description='" + PayType + "'"))
                                     {
+                                        FixedSur = dr2["PerSurcharge"].ToString() == "0.0000";
                                         if (dr2["PerSurcharge"].ToString() == "0.0000")
                                         {
                                             Surcharg = dr2["FixedAmount"].ToString();
@@ -517,7 +525,7 @@ namespace VELVATO
                                             Surcharg = dr2["PerSurcharge"].ToString();
                                         }
                                     }
-                                    TotSur = ((Convert.ToDecimal(Surcharg) * (Convert.ToDecimal(txtPerHolidayCost.Text) + Convert.ToDecimal(txtExtraDeposit.Text) + Convert.ToDecimal(txtVATDeposit.Text))) / 100);
+                                    TotSur = FixedSur ? Convert.ToDecimal(Surcharg) : ((Convert.ToDecimal(Surcharg) * (Convert.ToDecimal(txtPerHolidayCost.Text) + Convert.ToDecimal(txtExtraDeposit.Text) + Convert.ToDecimal(txtVATDeposit.Text))) / 100);
                                     txtCardSurChargeDeposit.Text = TotSur.ToString("0.00");
                                 }
                             }
@@ -637,10 +645,12 @@ namespace VELVATO
                                     {
                                         string Surcharg = "";
                                         decimal TotSur;
+                                        bool FixedSur = false;
                                         string PayType = dr[0]["PaymentType"].ToString();
 
                                         foreach (DataRow dr2 in dB.tblEnumCardTypes.Select("Description='" + PayType + "'"))
                                         {
+                                            FixedSur = dr2["PerSurcharge"].ToString() == "0.0000";
                                             if (dr2["PerSurcharge"].ToString() == "0.0000")
                                             {
                                                 Surcharg = dr2["FixedAmount"].ToString();
@@ -650,7 +660,7 @@ namespace VELVATO
                                                 Surcharg = dr2["PerSurcharge"].ToString();
                                             }
                                         }
-                                        TotSur = ((Convert.ToDecimal(Surcharg) * (Convert.ToDecimal(txtBalancHolidayCost.Text) + Convert.ToDecimal(txtExtraBalance.Text) + Convert.ToDecimal(txtVATBalance.Text))) / 100);
+                                        TotSur = FixedSur ? Convert.ToDecimal(Surcharg) : ((Convert.ToDecimal(Surcharg) * (Convert.ToDecimal(txtBalancHolidayCost.Text) + Convert.ToDecimal(txtExtraBalance.Text) + Convert.ToDecimal(txtVATBalance.Text))) / 100);
                                         txtCardSurchargeBalance.Text = TotSur.ToString("0.00");
                                     }
                                 }
@@ -661,10 +671,12 @@ namespace VELVATO
                                     {
                                         string Surcharg = "";
                                         decimal TotSur;
+                                        bool FixedSur = false;
                                         string PayType = dr[0]["PaymentType"].ToString();
 
                                         foreach (DataRow dr2 in dB.tblEnumCardTypes.Select("Description='" + PayType + "'"))
                                         {
+                                            FixedSur = dr2["PerSurcharge"].ToString() == "0.0000";
                                             if (dr2["PerSurcharge"].ToString() == "0.0000")
                                             {
                                                 Surcharg = dr2["FixedAmount"].ToString();
@@ -674,7 +686,7 @@ namespace VELVATO
                                                 Surcharg = dr2["PerSurcharge"].ToString();
                                             }
                                         }
-                                        TotSur = ((Convert.ToDecimal(Surcharg) * (Convert.ToDecimal(txtBalancHolidayCost.Text) + Convert.ToDecimal(txtExtraBalance.Text) + Convert.ToDecimal(txtVATBalance.Text))) / 100);
+                                        TotSur = FixedSur ? Convert.ToDecimal(Surcharg) : ((Convert.ToDecimal(Surcharg) * (Convert.ToDecimal(txtBalancHolidayCost.Text) + Convert.ToDecimal(txtExtraBalance.Text) + Convert.ToDecimal(txtVATBalance.Text))) / 100);
                                         txtCardSurchargeBalance.Text = TotSur.ToString("0.00");
                                     }
                                 }
@@ -1009,10 +1021,12 @@ namespace VELVATO
                                         {
                                             string Surcharg = "";
                                             decimal TotSur;
+                                            bool FixedSur = false;
                                             string PayType = dr[0]["PaymentType"].ToString();
 
                                             foreach (DataRow dr2 in dB.tblEnumCardTypes.Select("Description='" + PayType + "'"))
                                             {
+                                                FixedSur = dr2["PerSurcharge"].ToString() == "0.0000";
                                                 if (dr2["PerSurcharge"].ToString() == "0.0000")
                                                 {
                                                     Surcharg = dr2["FixedAmount"].ToString();
@@ -1022,7 +1036,7 @@ namespace VELVATO
                                                     Surcharg = dr2["PerSurcharge"].ToString();
                                                 }
                                             }
-                                            TotSur = ((Convert.ToDecimal(Surcharg) * (Convert.ToDecimal(txtBalancHolidayCost.Text) + Convert.ToDecimal(txtExtraBalance.Text) + Convert.ToDecimal(txtVATBalance.Text))) / 100);
+                                            TotSur = FixedSur ? Convert.ToDecimal(Surcharg) : ((Convert.ToDecimal(Surcharg) * (Convert.ToDecimal(txtBalancHolidayCost.Text) + Convert.ToDecimal(txtExtraBalance.Text) + Convert.ToDecimal(txtVATBalance.Text))) / 100);
                                             txtCardSurchargeBalance.Text = TotSur.ToString("0.00");
                                         }
                                     }
@@ -1033,10 +1047,12 @@ namespace VELVATO
                                         {
                                             string Surcharg = "";
                                             decimal TotSur;
+                                            bool FixedSur = false;
                                             string PayType = dr[0]["PaymentType"].ToString();
 
                                             foreach (DataRow dr2 in dB.tblEnumCardTypes.Select("Description='" + PayType + "'"))
                                             {
+                                                FixedSur = dr2["PerSurcharge"].ToString() == "0.0000";
                                                 if (dr2["PerSurcharge"].ToString() == "0.0000")
                                                 {
                                                     Surcharg = dr2["FixedAmount"].ToString();
@@ -1046,7 +1062,7 @@ namespace VELVATO
                                                     Surcharg = dr2["PerSurcharge"].ToString();
                                                 }
                                             }
-                                            TotSur = ((Convert.ToDecimal(Surcharg) * (Convert.ToDecimal(txtBalancHolidayCost.Text) + Convert.ToDecimal(txtExtraBalance.Text) + Convert.ToDecimal(txtVATBalance.Text))) / 100);
+                                            TotSur = FixedSur ? Convert.ToDecimal(Surcharg) : ((Convert.ToDecimal(Surcharg) * (Convert.ToDecimal(txtBalancHolidayCost.Text) + Convert.ToDecimal(txtExtraBalance.Text) + Convert.ToDecimal(txtVATBalance.Text))) / 100);
                                             txtCardSurchargeBalance.Text = TotSur.ToString("0.00");
                                         }
                                     }
@@ -1179,10 +1195,12 @@ namespace VELVATO
                                     {
                                         string Surcharg = "";
                                         decimal TotSur;
+                                        bool FixedSur = false;
                                         string PayType = dr[0]["PaymentType"].ToString();
 
                                         foreach (DataRow dr2 in dB.tblEnumCardTypes.Select("Description='" + PayType + "'"))
                                         {
+                                            FixedSur = dr2["PerSurcharge"].ToString() == "0.0000";
                                             if (dr2["PerSurcharge"].ToString() == "0.0000")
                                             {
                                                 Surcharg = dr2["FixedAmount"].ToString();
@@ -1194,7 +1212,7 @@ namespace VELVATO
                                         }
                                         // The card rate applies to deposit rent, extras and VAT,
                                         // e.g. 2 × (240 + 45 + 57) / 100 = 6.84.
-                                        TotSur = ((Convert.ToDecimal(Surcharg) * (Convert.ToDecimal(txtPerHolidayCost.Text) + Convert.ToDecimal(txtExtraDeposit.Text) + Convert.ToDecimal(txtVATDeposit.Text))) / 100);
+                                        TotSur = FixedSur ? Convert.ToDecimal(Surcharg) : ((Convert.ToDecimal(Surcharg) * (Convert.ToDecimal(txtPerHolidayCost.Text) + Convert.ToDecimal(txtExtraDeposit.Text) + Convert.ToDecimal(txtVATDeposit.Text))) / 100);
                                         txtCardSurChargeDeposit.Text = TotSur.ToString("0.00");
                                     }
                                 }
@@ -1205,10 +1223,12 @@ namespace VELVATO
                                     {
                                         string Surcharg = "";
                                         decimal TotSur;
+                                        bool FixedSur = false;
                                         string PayType = dr[0]["PaymentType"].ToString();
 
                                         foreach (DataRow dr2 in dB.tblEnumCardTypes.Select("Description='" + PayType + "'"))
                                         {
+                                            FixedSur = dr2["PerSurcharge"].ToString() == "0.0000";
                                             if (dr2["PerSurcharge"].ToString() == "0.0000")
                                             {
                                                 Surcharg = dr2["FixedAmount"].ToString();
@@ -1218,7 +1238,7 @@ namespace VELVATO
                                                 Surcharg = dr2["PerSurcharge"].ToString();
                                             }
                                         }
-                                        TotSur = ((Convert.ToDecimal(Surcharg) * (Convert.ToDecimal(txtPerHolidayCost.Text) + Convert.ToDecimal(txtExtraDeposit.Text) + Convert.ToDecimal(txtVATDeposit.Text))) / 100);
+                                        TotSur = FixedSur ? Convert.ToDecimal(Surcharg) : ((Convert.ToDecimal(Surcharg) * (Convert.ToDecimal(txtPerHolidayCost.Text) + Convert.ToDecimal(txtExtraDeposit.Text) + Convert.ToDecimal(txtVATDeposit.Text))) / 100);
                                         txtCardSurChargeDeposit.Text = TotSur.ToString("0.00");
                                     }
                                 }
@@ -1325,10 +1345,12 @@ namespace VELVATO
                                         {
                                             string Surcharg = "";
                                             decimal TotSur;
+                                            bool FixedSur = false;
                                             string PayType = dr[0]["PaymentType"].ToString();
 
                                             foreach (DataRow dr2 in dB.tblEnumCardTypes.Select("Description='" + PayType + "'"))
                                             {
+                                                FixedSur = dr2["PerSurcharge"].ToString() == "0.0000";
                                                 if (dr2["PerSurcharge"].ToString() == "0.0000")
                                                 {
                                                     Surcharg = dr2["FixedAmount"].ToString();
@@ -1338,7 +1360,7 @@ namespace VELVATO
                                                     Surcharg = dr2["PerSurcharge"].ToString();
                                                 }
                                             }
-                                            TotSur = ((Convert.ToDecimal(Surcharg) * (Convert.ToDecimal(txtBalancHolidayCost.Text) + Convert.ToDecimal(txtExtraBalance.Text) + Convert.ToDecimal(txtVATBalance.Text))) / 100);
+                                            TotSur = FixedSur ? Convert.ToDecimal(Surcharg) : ((Convert.ToDecimal(Surcharg) * (Convert.ToDecimal(txtBalancHolidayCost.Text) + Convert.ToDecimal(txtExtraBalance.Text) + Convert.ToDecimal(txtVATBalance.Text))) / 100);
                                             txtCardSurchargeBalance.Text = TotSur.ToString("0.00");
                                         }
                                     }
@@ -1349,10 +1371,12 @@ namespace VELVATO
                                         {
                                             string Surcharg = "";
                                             decimal TotSur;
+                                            bool FixedSur = false;
                                             string PayType = dr[0]["PaymentType"].ToString();
 
                                             foreach (DataRow dr2 in dB.tblEnumCardTypes.Select("Description='" + PayType + "'"))
                                             {
+                                                FixedSur = dr2["PerSurcharge"].ToString() == "0.0000";
                                                 if (dr2["PerSurcharge"].ToString() == "0.0000")
                                                 {
                                                     Surcharg = dr2["FixedAmount"].ToString();
@@ -1362,7 +1386,7 @@ namespace VELVATO
                                                     Surcharg = dr2["PerSurcharge"].ToString();
                                                 }
                                             }
-                                            TotSur = ((Convert.ToDecimal(Surcharg) * (Convert.ToDecimal(txtBalancHolidayCost.Text) + Convert.ToDecimal(txtExtraBalance.Text) + Convert.ToDecimal(txtVATBalance.Text))) / 100);
+                                            TotSur = FixedSur ? Convert.ToDecimal(Surcharg) : ((Convert.ToDecimal(Surcharg) * (Convert.ToDecimal(txtBalancHolidayCost.Text) + Convert.ToDecimal(txtExtraBalance.Text) + Convert.ToDecimal(txtVATBalance.Text))) / 100);
                                             txtCardSurchargeBalance.Text = TotSur.ToString("0.00");
                                         }
                                     }
