@@ -403,6 +403,17 @@ public class BookingJobTests : IDisposable
         Book(0);
         Assert.Equal(new[] { "Select at least one nights." }, Screens.Messages);
         Assert.Equal(0L, Value("SELECT COUNT(*) FROM tblBookings"));
+        // an edit that moves only the end date onto the start date, or before it, is refused too
+        CloseAll();
+        var edit = Screens.Open(new FormBookingViewEdit(Book(7)));
+        foreach (var to in new[] { Week1, Week1.AddDays(-1) })
+        {
+            Screens.Messages.Clear();
+            Screens.Find<DateTimePicker>(edit, "bookingToDateTimePicker").Value = to;
+            Screens.Click(edit, "btnBook");
+            Assert.Contains(to == Week1 ? "Select at least one nights." : "Date of booking to cannot be less than date of booking from.", Screens.Messages);
+            Assert.Equal(Week1.AddDays(7), Convert.ToDateTime(Value("SELECT BookingTo FROM tblBookings")).Date);
+        }
     }
 
     [Fact]
