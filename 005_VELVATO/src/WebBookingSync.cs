@@ -114,7 +114,7 @@ namespace VELVATO
                     tblAvailabilitiesRow.UnAvailableFor = reader["UnavailableReason"].ToString();
                     tblAvailabilitiesRow.UnAvailableFrom = Convert.ToDateTime(reader["UnavailableFrom"]);
                     tblAvailabilitiesRow.UnAvailableTo = Convert.ToDateTime(reader["UnavailableTo"]);
-                    tblAvailabilitiesRow.UnavailabilityStatus = reader["IsActive"].ToString();
+                    tblAvailabilitiesRow.UnavailabilityStatus = reader["IsActive"].ToString() == "True" ? "Active" : "cancelled";
                     if (reader["CreatedBy"] != DBNull.Value)
                         tblAvailabilitiesRow.CreatedBy = reader["CreatedBy"].ToString();
                     if (reader["CreatedDate"] != DBNull.Value)
@@ -177,10 +177,12 @@ namespace VELVATO
                     {
                         i++;
                         Program.MessageToShow = String.Format("Importing {0} of {1} modified records", i.ToString(), intCount.ToString());
-                        // Finds the local copy by RefNo. If no local row has that RefNo, indexing
-                        // the empty array throws, and the pull ends in the catch below with the
-                        // remaining IsModified flags unchanged.
-                        DB.tblAvailabilitiesRow tblAvailabilitiesRow = ((DB.tblAvailabilitiesRow)tblAvailabilitiesDataTable.Select("RefNo='" + reader["RefNo"].ToString().Replace("'", "''") + "'")[0]);
+                        // Finds the local copy by RefNo. If no local row has that RefNo, the web
+                        // row is skipped and keeps its IsModified flag.
+                        DataRow[] matches = tblAvailabilitiesDataTable.Select("RefNo='" + reader["RefNo"].ToString().Replace("'", "''") + "'");
+                        if (matches.Length == 0)
+                            continue;
+                        DB.tblAvailabilitiesRow tblAvailabilitiesRow = ((DB.tblAvailabilitiesRow)matches[0]);
                         tblAvailabilitiesRow.RefNo = reader["RefNo"].ToString();
                         tblAvailabilitiesRow.PropertyRefNo = reader["PropertyRefNo"].ToString();
                         // The web query returns no maintenance, owner or description values, so
