@@ -69,11 +69,18 @@ public class WebSiteTests : IDisposable
         Assert.Empty(Screens.Messages);
 
         Assert.Equal("Web Booking", TestDb.Scalar("SELECT UnAvailableFor FROM tblAvailabilities WHERE RefNo = 'W0001' AND PropertyRefNo = 'P0001' AND TotalNights = 7"));
+        Assert.Equal("Active", TestDb.Scalar("SELECT UnavailabilityStatus FROM tblAvailabilities WHERE RefNo = 'W0001'"));
         using (var con = new SqlConnection(WebDb))
         {
             con.Open();
             Assert.Equal(0L, Convert.ToInt64(new SqlCommand("SELECT IsNew FROM tblMergedAvailability WHERE RefNo = 'W0001'", con).ExecuteScalar()));
+            // The guest shortens the stay on the site; a row changed there whose local copy is gone does not stop it coming in.
+            new SqlCommand("UPDATE tblMergedAvailability SET UnavailableTo = '2027-02-05 00:00:00', IsModified = 1 WHERE RefNo = 'W0001'", con).ExecuteNonQuery();
+            new SqlCommand("INSERT INTO tblMergedAvailability VALUES ('W0000', 'P0001', 'Web Booking', '2027-03-01 00:00:00', '2027-03-08 00:00:00', 0, 0, 1, 'Web', '2026-12-01 00:00:00', NULL, NULL)", con).ExecuteNonQuery();
         }
+        Screens.Run(() => Call("VELVATO.WebBookingSync", "Pull", false));
+        Assert.Empty(Screens.Messages);
+        Assert.Equal("4|Active", TestDb.Scalar("SELECT TotalNights || '|' || UnavailabilityStatus FROM tblAvailabilities WHERE RefNo = 'W0001'"));
     }
 
     [Fact]
