@@ -1,6 +1,6 @@
 /*
  * The start of MiveTor, the Holiday Manager database configurator, and the parts of Program that the
- * upgrade and restore steps share: MessageToShow, Log, DBConnenctionString, ExecuteChunkByChunk,
+ * upgrade and restore steps share: MessageToShow, Log, DBConnectionString, ExecuteChunkByChunk,
  * DeleteDatabase and the two repairs the upgrade runs. Main offers the choice of setting up,
  * upgrading, backing up or restoring HPLDB; "MiveTor.exe /Backup", which the main program's settings
  * screen runs, backs up to the default backup folder without asking. Each job reports its outcome only
@@ -23,7 +23,7 @@ namespace MiveTor
         static string MessageToShow = "";
         static readonly ILog Log = LogManager.GetLogger(typeof(Program));
         /// <summary>The server, without a database: each job selects HPLDB itself once it exists.</summary>
-        static string DBConnenctionString = @"Data Source=.\HPLSQLSRV;Integrated Security=True";
+        static string DBConnectionString = @"Data Source=.\HPLSQLSRV;Integrated Security=True";
         const string ChunkMarker = "GO /* Run upto this */";
 
         [STAThread]
@@ -75,8 +75,8 @@ namespace MiveTor
             SqlConnection con = null;
             try
             {
-                SqlServerInstance.Create(DBConnenctionString);
-                con = new SqlConnection(DBConnenctionString);
+                SqlServerInstance.Create(DBConnectionString);
+                con = new SqlConnection(DBConnectionString);
                 con.Open();
                 try
                 {
@@ -132,7 +132,7 @@ namespace MiveTor
             SqlConnection con = null;
             try
             {
-                con = new SqlConnection(DBConnenctionString);
+                con = new SqlConnection(DBConnectionString);
                 con.Open();
                 con.ChangeDatabase("HPLDB");
                 SqlCommand cmd = new SqlCommand("Select SystemKeyValue from tblSystemSetups Where SystemKeyName='DATABASE_VERSION'", con);
@@ -202,7 +202,7 @@ namespace MiveTor
             SqlConnection con = null;
             try
             {
-                con = new SqlConnection(DBConnenctionString);
+                con = new SqlConnection(DBConnectionString);
                 con.Open();
                 new SqlCommand(DBScript.DELETE_DB, con).ExecuteNonQuery();
             }

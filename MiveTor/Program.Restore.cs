@@ -1,6 +1,6 @@
 /*
  * Rebuilds the HPLDB database on SQL Server from a text backup file whose first line names the
- * schema version it was taken at. RestoreDatabase first checks the server with DBConnenctionString
+ * schema version it was taken at. RestoreDatabase first checks the server with DBConnectionString
  * and stops if it cannot connect. If HPLDB can already be selected, it asks the user before
  * calling DeleteDatabase. It then runs CREATE_DB, builds tables up to the backup's version, hands
  * the rest of the file to ExecuteChunkByChunk, runs the later table and data upgrades up to
@@ -64,7 +64,7 @@ namespace MiveTor
             {
                 // This first connection is only a probe. It uses the same connection string as the
                 // restore connection opened further down.
-                dbConn = new System.Data.SqlClient.SqlConnection(DBConnenctionString);
+                dbConn = new System.Data.SqlClient.SqlConnection(DBConnectionString);
                 dbConn.Open();
                 // Set only after Open returns, so true means the server accepted a connection. It
                 // says nothing yet about whether HPLDB itself exists.
@@ -156,7 +156,7 @@ namespace MiveTor
                 string BackupVersion = sr.ReadLine();
 
                 //Connect to Database Server
-                dbConn = new System.Data.SqlClient.SqlConnection(DBConnenctionString);
+                dbConn = new System.Data.SqlClient.SqlConnection(DBConnectionString);
                 // This connection starts on the server's default database, because HPLDB must be
                 // created by CREATE_DB before it can be selected.
                 dbConn.Open();

@@ -1,7 +1,7 @@
 /*
  * Brings the HPLDB database up to schema version 32. UpgradeDatabase reads the stored version
  * label and runs, in order, the script fragments for every later version. It opens a connection
- * from DBConnenctionString, switches to HPLDB and reads DATABASE_VERSION from tblSystemSetups. A
+ * from DBConnectionString, switches to HPLDB and reads DATABASE_VERSION from tblSystemSetups. A
  * switch on that exact string picks which DBScript fragments to join, and for labels 16.0 to 31.0
  * it first calls FixPkErrorOfv16, plus FixBandPricesErrorByV19 from 19.0, through the same
  * command. The joined text is cut at a marker comment into batches, which are sent one at a time
@@ -25,7 +25,7 @@ namespace MiveTor
         /// <summary>
         /// Takes no input and returns nothing. Its results are the changes made to HPLDB and the
         /// text left in MessageToShow. Being static in a static partial class, it shares
-        /// MessageToShow, Log and DBConnenctionString with the other parts of Program.
+        /// MessageToShow, Log and DBConnectionString with the other parts of Program.
         /// </summary>
         static private void UpgradeDatabase()
         {
@@ -44,10 +44,10 @@ namespace MiveTor
             // because all of them go through the server.
             try
             {
-                // The connection string comes from the shared DBConnenctionString and settles
+                // The connection string comes from the shared DBConnectionString and settles
                 // server and login. Whatever database it names is replaced by the ChangeDatabase
                 // call that follows, before any command is created.
-                con = new SqlConnection(DBConnenctionString);
+                con = new SqlConnection(DBConnectionString);
                 // Open must succeed before ChangeDatabase and every command below. A server that
                 // cannot be reached or a rejected login raises SqlException here, so the run
                 // reports failure before any query or script has been sent.
@@ -926,7 +926,7 @@ namespace MiveTor
                 // different spacing, stays in the text and is sent to the server.
                 // RemoveEmptyEntries drops zero-length pieces, such as the one after a trailing
                 // marker; pieces holding only whitespace are kept.
-                foreach (string script in createScript.Split(new string[] { "GO /* Run upto this */" }, StringSplitOptions.RemoveEmptyEntries))
+                foreach (string script in createScript.Split(new string[] { ChunkMarker }, StringSplitOptions.RemoveEmptyEntries))
                 {
                     // A new command per batch on the same open connection keeps HPLDB as the
                     // current database. It also replaces the version-query command held in cmd, so
