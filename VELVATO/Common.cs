@@ -55,7 +55,7 @@ namespace VELVATO
 
         public static string GetBlankImage()
         {
-            string fileserver = ((DataRow)SystemSetups.FindBySystemKeyName("FILE_SERVER"))["SystemKeyValue"].ToString();
+            string fileserver = SystemSetups.FindBySystemKeyName("FILE_SERVER")["SystemKeyValue"].ToString();
             DirectoryInfo di = new DirectoryInfo(fileserver);
             if (!di.Exists)
             {
@@ -95,7 +95,7 @@ namespace VELVATO
             // test one value.
             if (string.IsNullOrEmpty(fileName))
                 return "";
-            string fileserver = ((DataRow)SystemSetups.FindBySystemKeyName("FILE_SERVER"))["SystemKeyValue"].ToString();
+            string fileserver = SystemSetups.FindBySystemKeyName("FILE_SERVER")["SystemKeyValue"].ToString();
             string destFilePath = fileserver + fileName;
             if (File.Exists(destFilePath))
                 return destFilePath;
@@ -106,15 +106,14 @@ namespace VELVATO
         {
             // Unlike GetFileLocation this neither checks existence nor rejects empty input; a null
             // name returns the server folder itself.
-            string fileserver = ((DataRow)SystemSetups.FindBySystemKeyName("FILE_SERVER"))["SystemKeyValue"].ToString();
-            string destFilePath = fileserver + fileName;
-            return destFilePath;
+            string fileserver = SystemSetups.FindBySystemKeyName("FILE_SERVER")["SystemKeyValue"].ToString();
+            return fileserver + fileName;
         }
         public static string SetFileLocation(string fileName)
         {
             try
             {
-                string fileserver = ((DataRow)SystemSetups.FindBySystemKeyName("FILE_SERVER"))["SystemKeyValue"].ToString();
+                string fileserver = SystemSetups.FindBySystemKeyName("FILE_SERVER")["SystemKeyValue"].ToString();
 
                 DirectoryInfo di = new DirectoryInfo(fileserver);
                 if (!di.Exists)
@@ -174,7 +173,7 @@ namespace VELVATO
         {
             if (string.IsNullOrEmpty(fileName))
                 return "";
-            string fileserver = ((DataRow)SystemSetups.FindBySystemKeyName("FILE_SERVER"))["SystemKeyValue"].ToString();
+            string fileserver = SystemSetups.FindBySystemKeyName("FILE_SERVER")["SystemKeyValue"].ToString();
             // Same lookup as GetFileLocation, but under the "Letters" subfolder of the file
             // server.
             string destFilePath = (fileserver + "Letters\\" + fileName).Replace('\\', Path.DirectorySeparatorChar);
@@ -185,9 +184,8 @@ namespace VELVATO
         }
         public static string GetLetterFileLocationNoCheck(string fileName)
         {
-            string fileserver = ((DataRow)SystemSetups.FindBySystemKeyName("FILE_SERVER"))["SystemKeyValue"].ToString();
-            string destFilePath = (fileserver + "Letters\\" + fileName).Replace('\\', Path.DirectorySeparatorChar);
-            return destFilePath;
+            string fileserver = SystemSetups.FindBySystemKeyName("FILE_SERVER")["SystemKeyValue"].ToString();
+            return (fileserver + "Letters\\" + fileName).Replace('\\', Path.DirectorySeparatorChar);
         }
 
         public static DialogResult MBox(string value)

@@ -255,7 +255,7 @@ namespace Lorrizo.Utility
                     XWindow xWindow = ((XTextDocument)Document).getCurrentController().getFrame().getContainerWindow();
                     // Asks the container window's peer for its native Win32 handle; the Any holds
                     // an integer, which Convert.ToInt64 widens before wrapping it as IntPtr.
-                    wHandle = new IntPtr(Convert.ToInt64(((XSystemDependentWindowPeer)xWindow).getWindowHandle(null, (short)unoidl.com.sun.star.lang.SystemDependent.SYSTEM_WIN32).Value));
+                    wHandle = new IntPtr(Convert.ToInt64(((XSystemDependentWindowPeer)xWindow).getWindowHandle(null, unoidl.com.sun.star.lang.SystemDependent.SYSTEM_WIN32).Value));
                 }
                 catch (Exception)
                 {
@@ -583,10 +583,10 @@ namespace Lorrizo.Utility
                 xImageProps.setPropertyValue("Height", new Any(height));
                 // Placing relative to the whole page frame at top-left, instead of the header
                 // area, puts the image in the page corner whatever the margins are.
-                xImageProps.setPropertyValue("VertOrientRelation", new Any((short)RelOrientation.PAGE_FRAME));
-                xImageProps.setPropertyValue("VertOrient", new Any((short)VertOrientation.TOP));
-                xImageProps.setPropertyValue("HoriOrientRelation", new Any((short)RelOrientation.PAGE_FRAME));
-                xImageProps.setPropertyValue("HoriOrient", new Any((short)HoriOrientation.LEFT));
+                xImageProps.setPropertyValue("VertOrientRelation", new Any(RelOrientation.PAGE_FRAME));
+                xImageProps.setPropertyValue("VertOrient", new Any(VertOrientation.TOP));
+                xImageProps.setPropertyValue("HoriOrientRelation", new Any(RelOrientation.PAGE_FRAME));
+                xImageProps.setPropertyValue("HoriOrient", new Any(HoriOrientation.LEFT));
                 // A fresh cursor on the header text places the anchor inside the header; the image
                 // is not absorbed into that text.
                 header.insertTextContent(header.createTextCursor(), xImage, false);
@@ -679,12 +679,12 @@ namespace Lorrizo.Utility
                 xImageProps.setPropertyValue("AnchorType", new Any(typeof(TextContentAnchorType), TextContentAnchorType.AT_CHARACTER));
                 xImageProps.setPropertyValue("Width", new Any(width));
                 xImageProps.setPropertyValue("Height", new Any(height));
-                xImageProps.setPropertyValue("VertOrientRelation", new Any((short)RelOrientation.PAGE_FRAME));
+                xImageProps.setPropertyValue("VertOrientRelation", new Any(RelOrientation.PAGE_FRAME));
                 // Bottom orientation against the page frame puts the image's lower edge on the
                 // page edge.
-                xImageProps.setPropertyValue("VertOrient", new Any((short)VertOrientation.BOTTOM));
-                xImageProps.setPropertyValue("HoriOrientRelation", new Any((short)RelOrientation.PAGE_FRAME));
-                xImageProps.setPropertyValue("HoriOrient", new Any((short)HoriOrientation.LEFT));
+                xImageProps.setPropertyValue("VertOrient", new Any(VertOrientation.BOTTOM));
+                xImageProps.setPropertyValue("HoriOrientRelation", new Any(RelOrientation.PAGE_FRAME));
+                xImageProps.setPropertyValue("HoriOrient", new Any(HoriOrientation.LEFT));
                 footer.insertTextContent(footer.createTextCursor(), xImage, false);
             }
             catch (Exception ex)

@@ -1,6 +1,6 @@
 /*
  * The adapter fields of TableAdapterManager, whose members are in TableAdapterManager.Designer.cs and
- * Database1.Designer_19.cs (the two hold different members, so both stay in the build).
+ * TableAdapterManager.InsertedRows.cs (the two hold different members, so both stay in the build).
  */
 namespace VELVATO.DBTableAdapters {
     public partial class TableAdapterManager {
