@@ -90,7 +90,7 @@ namespace VELVATO
         /// Runs on every close. Doubling single quotes turns a reference like AB'1 into AB''1, so
         /// it stays inside the Select string literal; a null reference is treated as empty.
         /// </summary>
-        private void FormRptBookingPreviewR2_FormClosing(object sender, FormClosingEventArgs e)
+        private void FormReportBookingPreview_FormClosing(object sender, FormClosingEventArgs e)
         {
             string filterRefNo = (RefNo ?? "").Replace("'", "''");
             try

@@ -64,7 +64,7 @@ namespace VELVATO
             this.Name = "FormReportBookingPreviewFPages";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Holiday Manager: Booking Report";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormRptBookingPreviewR2_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormReportBookingPreviewFPages_FormClosing);
             this.Load += new System.EventHandler(this.FormReportBookingPreviewFPages_Load);
             ((System.ComponentModel.ISupportInitialize)(this.RptBookingPreviewR2BindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.DBProc)).EndInit();

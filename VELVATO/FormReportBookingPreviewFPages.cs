@@ -86,7 +86,7 @@ namespace VELVATO
         /// Quotes are doubled so the reference can sit inside the filter literals below; null
         /// becomes an empty filter value.
         /// </summary>
-        private void FormRptBookingPreviewR2_FormClosing(object sender, FormClosingEventArgs e)
+        private void FormReportBookingPreviewFPages_FormClosing(object sender, FormClosingEventArgs e)
         {
             string filterRefNo = (RefNo ?? "").Replace("'", "''");
             try

@@ -109,7 +109,7 @@ namespace VELVATO
         /// Handles every close. Single quotes are doubled so AB'1 filters as AB''1 inside the
         /// Select literal, and a null reference is treated as empty.
         /// </summary>
-        private void FormRptBookingPreviewR2_FormClosing(object sender, FormClosingEventArgs e)
+        private void FormReportBookingPreviewHF_FormClosing(object sender, FormClosingEventArgs e)
         {
             string filterRefNo = (RefNo ?? "").Replace("'", "''");
             try

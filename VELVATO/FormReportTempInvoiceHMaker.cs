@@ -28,7 +28,7 @@ namespace VELVATO
 
         public static log4net.ILog Log = log4net.LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
 
-        private void FormReportTempInvoice_Load(object sender, EventArgs e)
+        private void FormReportTempInvoiceHMaker_Load(object sender, EventArgs e)
         {
             
             if (LogoLink == "")
@@ -42,7 +42,7 @@ namespace VELVATO
                 reportViewer1.LocalReport.EnableExternalImages = true;
                 this.RptTempInvoiceHolidayMakerTableAdapter.Fill(this.DBProc.RptTempInvoiceHolidayMaker, InvoiceNo, InvFor);
 
-                ReportParameter rptParamFileLocation = new ReportParameter("FileLocation", ((DataRow)Common.SystemSetups.FindBySystemKeyName("FILE_SERVER"))["SystemKeyValue"].ToString());
+                ReportParameter rptParamFileLocation = new ReportParameter("FileLocation", Common.SystemSetups.FindBySystemKeyName("FILE_SERVER")["SystemKeyValue"].ToString());
                 ReportParameter rptParamlogoLink = new ReportParameter("logoLink", LogoLink);
                 this.reportViewer1.LocalReport.SetParameters(new ReportParameter[] { rptParamFileLocation, rptParamlogoLink });
 
@@ -56,7 +56,7 @@ namespace VELVATO
 
         }
 
-        private void FormReportTempInvoice_FormClosing(object sender, FormClosingEventArgs e)
+        private void FormReportTempInvoiceHMaker_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {
@@ -148,8 +148,8 @@ namespace VELVATO
             this.Name = "FormReportTempInvoice";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Holiday Manager :  Invoice Report";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormReportTempInvoice_FormClosing);
-            this.Load += new System.EventHandler(this.FormReportTempInvoice_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormReportTempInvoiceHMaker_FormClosing);
+            this.Load += new System.EventHandler(this.FormReportTempInvoiceHMaker_Load);
             ((System.ComponentModel.ISupportInitialize)(this.DBProc)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.RptTempInvoiceHolidayMakerBindingSource)).EndInit();
             this.ResumeLayout(false);

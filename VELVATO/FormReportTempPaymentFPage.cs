@@ -46,7 +46,7 @@ namespace VELVATO
                 reportViewer1.LocalReport.EnableExternalImages = true;
                 this.RptTempPaymentTableAdapter.Fill(this.DBProc.RptTempPayment, StatementNo, PaymentTo);
 
-                ReportParameter rptParamFileLocation = new ReportParameter("FileLocation", ((DataRow)Common.SystemSetups.FindBySystemKeyName("FILE_SERVER"))["SystemKeyValue"].ToString());
+                ReportParameter rptParamFileLocation = new ReportParameter("FileLocation", Common.SystemSetups.FindBySystemKeyName("FILE_SERVER")["SystemKeyValue"].ToString());
                 ReportParameter rptParamlogoLink = new ReportParameter("LogoLink", LogoLink);
                 this.reportViewer1.LocalReport.SetParameters(new ReportParameter[] { rptParamFileLocation,rptParamlogoLink });
 

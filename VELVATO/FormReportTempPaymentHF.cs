@@ -55,7 +55,7 @@ namespace VELVATO
                 reportViewer1.LocalReport.EnableExternalImages = true;
                 this.RptTempPaymentTableAdapter.Fill(this.DBProc.RptTempPayment, StatementNo, PaymentTo);
 
-                ReportParameter rptParamFileLocation = new ReportParameter("FileLocation", ((DataRow)Common.SystemSetups.FindBySystemKeyName("FILE_SERVER"))["SystemKeyValue"].ToString());
+                ReportParameter rptParamFileLocation = new ReportParameter("FileLocation", Common.SystemSetups.FindBySystemKeyName("FILE_SERVER")["SystemKeyValue"].ToString());
                 ReportParameter rptParamHLogoLink = new ReportParameter("HeaderLogoLink", HeaderLogoLink);
                 ReportParameter rptParamFLogoLink = new ReportParameter("FooterLogoLink", FooterLogoLink);
                 ReportParameter rptParamLogo = new ReportParameter("ShowLogo", ShowPage);

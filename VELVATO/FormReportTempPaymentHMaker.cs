@@ -71,8 +71,8 @@ namespace VELVATO
                 // renders; ClearBeforeFill empties the table first, so only this statement's rows
                 // are shown.
                 this.RptTempPaymentHMakerTableAdapter.Fill(this.DBProc.RptTempPaymentHMaker, StatementNo, PaymentTo);
-                ReportParameter p1 = new ReportParameter("FileLocation", ((DB.tblSystemSetupsRow)Common.SystemSetups.
-                    FindBySystemKeyName("FILE_SERVER"))["SystemKeyValue"].ToString());
+                ReportParameter p1 = new ReportParameter("FileLocation", Common.SystemSetups.
+                    FindBySystemKeyName("FILE_SERVER")["SystemKeyValue"].ToString());
                 ReportParameter p2 = new ReportParameter("logoLink", LogoLink);
                 // SetParameters fails for a name the .rdlc file does not declare, so these names
                 // must match the report definition exactly, including case.

@@ -80,8 +80,8 @@ namespace VELVATO
                 // this statement's rows; ClearBeforeFill discards any rows left from an earlier
                 // fill.
                 this.RptTempPaymentHMakerTableAdapter.Fill(this.DBProc.RptTempPaymentHMaker, StatementNo, PaymentTo);
-                ReportParameter p1 = new ReportParameter("FileLocation", ((DB.tblSystemSetupsRow)Common.SystemSetups.
-                    FindBySystemKeyName("FILE_SERVER"))["SystemKeyValue"].ToString());
+                ReportParameter p1 = new ReportParameter("FileLocation", Common.SystemSetups.
+                    FindBySystemKeyName("FILE_SERVER")["SystemKeyValue"].ToString());
                 ReportParameter p2 = new ReportParameter("HeaderLogoLink", HeaderLogoLink);
                 ReportParameter p3 = new ReportParameter("FooterLogoLink", FooterLogoLink);
                 ReportParameter p4 = new ReportParameter("ShowLogo", ShowPage);

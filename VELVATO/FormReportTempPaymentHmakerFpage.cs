@@ -70,8 +70,8 @@ namespace VELVATO
                 this.RptTempPaymentHMakerTableAdapter.Fill(this.DBProc.RptTempPaymentHMaker, StatementNo, PaymentTo);
                 // The FILE_SERVER row of the system setup supplies the FileLocation parameter, and
                 // a missing row raises an exception that the catch handles.
-                ReportParameter p1 = new ReportParameter("FileLocation", ((DB.tblSystemSetupsRow)Common.SystemSetups.
-                    FindBySystemKeyName("FILE_SERVER"))["SystemKeyValue"].ToString());
+                ReportParameter p1 = new ReportParameter("FileLocation", Common.SystemSetups.
+                    FindBySystemKeyName("FILE_SERVER")["SystemKeyValue"].ToString());
                 ReportParameter p2 = new ReportParameter("LogoLink", LogoLink);
                 // The names FileLocation and LogoLink must match the parameters declared in
                 // RptTempPaymenHMakerFPage.rdlc, or SetParameters throws.

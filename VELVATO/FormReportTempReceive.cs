@@ -66,8 +66,8 @@ namespace VELVATO
                 // Fill must precede RefreshReport so the receipt renders with data;
                 // ClearBeforeFill empties the table first.
                 this.RptTempReceiptTableAdapter.Fill(this.DBProc.RptTempReceipt, ReceiptNo, ReceivedFrom);
-                ReportParameter p1 = new ReportParameter("FileLocation", ((DB.tblSystemSetupsRow)Common.SystemSetups.
-                    FindBySystemKeyName("FILE_SERVER"))["SystemKeyValue"].ToString());
+                ReportParameter p1 = new ReportParameter("FileLocation", Common.SystemSetups.
+                    FindBySystemKeyName("FILE_SERVER")["SystemKeyValue"].ToString());
                 ReportParameter p2 = new ReportParameter("LogoLink", LogoLink);
                 // Parameter names must match those declared in ReportTempReceipt.rdlc, or
                 // SetParameters throws.

@@ -50,7 +50,7 @@ namespace VELVATO
 
                 this.RptTempInvoiceTableAdapter.Fill(this.DBProc.RptTempInvoice, InvoiceNo, InvFor);
                 
-                ReportParameter p1 = new ReportParameter("FileLocation", ((DataRow)Common.SystemSetups.FindBySystemKeyName("FILE_SERVER"))["SystemKeyValue"].ToString());
+                ReportParameter p1 = new ReportParameter("FileLocation", Common.SystemSetups.FindBySystemKeyName("FILE_SERVER")["SystemKeyValue"].ToString());
                 ReportParameter p2 = new ReportParameter("HeaderLogoLink", HeaderLogoLink);
                 ReportParameter p3 = new ReportParameter("FooterLogoLink", FooterLogoLink);
                 ReportParameter p4 = new ReportParameter("ShowLogo", ShowPage);

@@ -28,7 +28,7 @@ namespace VELVATO
             this.LogoLink = logoLink;
         }
 
-        private void FormRptTempInvoiceFPage_Load(object sender, EventArgs e)
+        private void FormRptTempInvoiceHMakerFPage_Load(object sender, EventArgs e)
         {
             if(LogoLink == "")
             {
@@ -41,7 +41,7 @@ namespace VELVATO
 
                 this.RptTempInvoiceHolidayMakerTableAdapter.Fill(this.DBProc.RptTempInvoiceHolidayMaker, InvoiceNo, InvFor);
 
-                ReportParameter p1 = new ReportParameter("FileLocation", ((DataRow)Common.SystemSetups.FindBySystemKeyName("FILE_SERVER"))["SystemKeyValue"].ToString());
+                ReportParameter p1 = new ReportParameter("FileLocation", Common.SystemSetups.FindBySystemKeyName("FILE_SERVER")["SystemKeyValue"].ToString());
                 ReportParameter p2 = new ReportParameter("logoLink", LogoLink);
                                 
                 this.reportViewer1.LocalReport.SetParameters(new ReportParameter[] { p1, p2});
@@ -54,7 +54,7 @@ namespace VELVATO
             }
         }
                 
-        private void FormRptTempInvoiceFPage_FormClosing(object sender, FormClosingEventArgs e)
+        private void FormRptTempInvoiceHMakerFPage_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {
@@ -151,8 +151,8 @@ namespace VELVATO
             this.Name = "FormRptTempInvoiceFPage";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Holiday Manager :  Invoice Report";
-            this.FormClosing += new FormClosingEventHandler(this.FormRptTempInvoiceFPage_FormClosing);
-            this.Load += new EventHandler(this.FormRptTempInvoiceFPage_Load);
+            this.FormClosing += new FormClosingEventHandler(this.FormRptTempInvoiceHMakerFPage_FormClosing);
+            this.Load += new EventHandler(this.FormRptTempInvoiceHMakerFPage_Load);
             ((System.ComponentModel.ISupportInitialize)(this.DBProc)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.RptTempInvoiceHolidayMakerBindingSource)).EndInit();
             this.ResumeLayout(false);

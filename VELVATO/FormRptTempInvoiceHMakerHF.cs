@@ -33,7 +33,7 @@ namespace VELVATO
             this.ShowPage = page;
         }
         
-        private void FormRptTempInvoiceHF_Load(object sender, EventArgs e)
+        private void FormRptTempInvoiceHMakerHF_Load(object sender, EventArgs e)
         {
             if(HeaderLogoLink == "")
             {
@@ -50,7 +50,7 @@ namespace VELVATO
 
                 this.RptTempInvoiceHolidayMakerTableAdapter.Fill(this.DBProc.RptTempInvoiceHolidayMaker, InvoiceNo, InvFor);
 
-                ReportParameter p1 = new ReportParameter("FileLocation", ((DataRow)Common.SystemSetups.FindBySystemKeyName("FILE_SERVER"))["SystemKeyValue"].ToString());
+                ReportParameter p1 = new ReportParameter("FileLocation", Common.SystemSetups.FindBySystemKeyName("FILE_SERVER")["SystemKeyValue"].ToString());
                 ReportParameter p2 = new ReportParameter("HeaderLogoLink", HeaderLogoLink);
                 ReportParameter p3 = new ReportParameter("FooterLogoLink", FooterLogoLink);
                 ReportParameter p4 = new ReportParameter("ShowLogo", ShowPage);
@@ -65,7 +65,7 @@ namespace VELVATO
             }
         }
 
-        private void FormRptTempInvoiceHF_FormClosing(object sender, FormClosingEventArgs e)
+        private void FormRptTempInvoiceHMakerHF_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {
@@ -163,8 +163,8 @@ namespace VELVATO
             this.Name = "FormRptTempInvoiceHF";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Holiday Manager :  Invoice Report";
-            this.FormClosing += new FormClosingEventHandler(this.FormRptTempInvoiceHF_FormClosing);
-            this.Load += new EventHandler(this.FormRptTempInvoiceHF_Load);
+            this.FormClosing += new FormClosingEventHandler(this.FormRptTempInvoiceHMakerHF_FormClosing);
+            this.Load += new EventHandler(this.FormRptTempInvoiceHMakerHF_Load);
             ((System.ComponentModel.ISupportInitialize)(this.DBProc)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.RptTempInvoiceHolidayMakerBindingSource)).EndInit();
             this.ResumeLayout(false);

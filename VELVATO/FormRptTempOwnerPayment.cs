@@ -36,7 +36,7 @@ namespace VELVATO
                 this.reportViewer1.LocalReport.ReportPath = AppDomain.CurrentDomain.BaseDirectory + "\\Reports\\RptTempOwner.rdlc";
                 this.reportViewer1.LocalReport.EnableExternalImages = true;
 
-                ReportParameter p1 = new ReportParameter("FileLocation", ((DataRow)Common.SystemSetups.FindBySystemKeyName("FILE_SERVER"))["SystemKeyValue"].ToString());
+                ReportParameter p1 = new ReportParameter("FileLocation", Common.SystemSetups.FindBySystemKeyName("FILE_SERVER")["SystemKeyValue"].ToString());
                 ReportParameter p2 = new ReportParameter("logoLink", LogoLink);
                 this.reportViewer1.LocalReport.SetParameters(new ReportParameter[] { p1, p2});
                 

@@ -79,8 +79,8 @@ namespace VELVATO
             this.Name = "FormRptTempReceiveFPage";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Holiday Manager : Receive Report";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormRptTempReceiveFPage_FormClosing);
-            this.Load += new System.EventHandler(this.FormRptTempReceiveFPage_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormRptTempReceiveHMakerFPage_FormClosing);
+            this.Load += new System.EventHandler(this.FormRptTempReceiveHMakerFPage_Load);
             ((System.ComponentModel.ISupportInitialize)(this.DBProc)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.RptTempReceiptHolidayMakerBindingSource)).EndInit();
             this.ResumeLayout(false);

@@ -23,7 +23,7 @@ namespace VELVATO
             this.LogoLink = logoLink;
         }
 
-        private void FormRptTempReceiveFPage_Load(object sender, EventArgs e)
+        private void FormRptTempReceiveHMakerFPage_Load(object sender, EventArgs e)
         {
             if (LogoLink == "")
             {
@@ -49,7 +49,7 @@ namespace VELVATO
             }
         }
 
-        private void FormRptTempReceiveFPage_FormClosing(object sender, FormClosingEventArgs e)
+        private void FormRptTempReceiveHMakerFPage_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {

@@ -79,8 +79,8 @@ namespace VELVATO
             this.Name = "FormRptTempReceiveHF";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Holiday Manager :  Receive Report";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormRptTempReceiveHF_FormClosing);
-            this.Load += new System.EventHandler(this.FormRptTempReceiveHF_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormRptTempReceiveHMakerHF_FormClosing);
+            this.Load += new System.EventHandler(this.FormRptTempReceiveHMakerHF_Load);
             ((System.ComponentModel.ISupportInitialize)(this.DBProc)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.RptTempReceiptHolidayMakerBindingSource)).EndInit();
             this.ResumeLayout(false);

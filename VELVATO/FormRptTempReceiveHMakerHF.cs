@@ -27,7 +27,7 @@ namespace VELVATO
             this.ShowPage = page;
         }
 
-        private void FormRptTempReceiveHF_Load(object sender, EventArgs e)
+        private void FormRptTempReceiveHMakerHF_Load(object sender, EventArgs e)
         {
             if (HeaderLogoLink == "")
             {
@@ -61,7 +61,7 @@ namespace VELVATO
             }
         }
 
-        private void FormRptTempReceiveHF_FormClosing(object sender, FormClosingEventArgs e)
+        private void FormRptTempReceiveHMakerHF_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {
