@@ -532,23 +532,23 @@ namespace VELVATO
             System.IO.Directory.CreateDirectory(folderPath);
 
             string filePath = folderPath + "\\Holiday Invoice.pdf";
-            System.IO.FileStream fileStreamWave = null;
+            System.IO.FileStream fileStream = null;
             try
             {
-                Microsoft.Reporting.WinForms.Warning[] winforms;
+                Microsoft.Reporting.WinForms.Warning[] warnings;
                 string[] streams;
                 string mimeType, encoding, extension;
                 byte[] reportBytesBill = null;
 
                 if (filePath.Substring(filePath.LastIndexOf(".") + 1, 3).ToUpper() == "PDF")
                 {
-                    reportBytesBill = report.Render("PDF", null, out mimeType, out encoding, out extension, out streams, out winforms);
+                    reportBytesBill = report.Render("PDF", null, out mimeType, out encoding, out extension, out streams, out warnings);
                 }
 
                 if (reportBytesBill != null)
                 {
-                    fileStreamWave = System.IO.File.Create(filePath);
-                    fileStreamWave.Write(reportBytesBill, 0, reportBytesBill.Length);
+                    fileStream = System.IO.File.Create(filePath);
+                    fileStream.Write(reportBytesBill, 0, reportBytesBill.Length);
                 }
             }
             catch(Exception ex1)
@@ -560,8 +560,8 @@ namespace VELVATO
             }
             finally
             {
-                if (fileStreamWave != null)
-                    fileStreamWave.Close();
+                if (fileStream != null)
+                    fileStream.Close();
             }
 
             string strReportName = "Holiday Invoice.pdf";

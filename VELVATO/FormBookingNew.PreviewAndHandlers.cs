@@ -25,10 +25,7 @@ namespace VELVATO{
                 return;
 
             }
-            var frompreview = bookingFromDateTimePicker.Value;
-            var topreview = bookingToDateTimePicker.Value;
-            var previewdate = frompreview;
-            if ((previewdate < DateTime.Now.Date))
+            if ((bookingFromDateTimePicker.Value < DateTime.Now.Date))
             {
                 if ((MessageBox.Show("You are trying to book in the past. Are you wishing to continue with this booking?", "Holiday Manager", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes))
                 {
@@ -109,8 +106,8 @@ namespace VELVATO{
                 tempBookingDetails["LineType"] = "RENT";
                 tempBookingDetails["LineUOM"] = "All";
                 tempBookingDetails["AdditionalDiscount"] = txtDiscount.Text;
-                if (((DataRow)Program.SystemSetups.FindBySystemKeyName("APPLY_VAT"))["SystemKeyValue"].ToString() == "Yes") {
-                    tempBookingDetails["Vat"] = Convert.ToDecimal(((DataRow)Program.SystemSetups.FindBySystemKeyName("VATRATE"))["SystemKeyValue"]) * (Convert.ToDecimal(txtRentSummary.Text) - Convert.ToDecimal(txtDiscount.Text)) / 100;
+                if (Program.SystemSetups.FindBySystemKeyName("APPLY_VAT")["SystemKeyValue"].ToString() == "Yes") {
+                    tempBookingDetails["Vat"] = Convert.ToDecimal(Program.SystemSetups.FindBySystemKeyName("VATRATE")["SystemKeyValue"]) * (Convert.ToDecimal(txtRentSummary.Text) - Convert.ToDecimal(txtDiscount.Text)) / 100;
                 } else {
                     tempBookingDetails["Vat"] = 0;
                 }
@@ -260,36 +257,36 @@ namespace VELVATO{
             var bookingInfo = new DB.tblBookingInfoDataTable();
             booking.Fill(bookingInfo);
 
-            DataRow enq = null;
+            DataRow bookingInfoRow = null;
             if ((Convert.ToDecimal(depositofTextBox.Text) > 0)){
-                enq = bookingInfo.NewRow();
+                bookingInfoRow = bookingInfo.NewRow();
 
-                enq["BookingRefNo"] = bookingRefNoTextBox.Text;
-                enq["LineItem"] = "Deposit";
-                enq["Wording"] = lblPerDeposit.Text;
-                enq["Price"] = txtPerHolidayCost.Text;
-                enq["Extra"] = txtExtraDeposit.Text;
-                enq["Surcharge"] = txtCardSurChargeDeposit.Text;
-                enq["VAT"] = txtVATDeposit.Text;
-                enq["Total"] = depositofTextBox.Text;
-                enq["InvoiceDate"] = depositofDueDateDateTimePicker.Value.Date;
-                enq["IsOverride"] = chkPerHoliCost.Checked ? 1 : 0;
-                bookingInfo.Rows.Add(enq);
+                bookingInfoRow["BookingRefNo"] = bookingRefNoTextBox.Text;
+                bookingInfoRow["LineItem"] = "Deposit";
+                bookingInfoRow["Wording"] = lblPerDeposit.Text;
+                bookingInfoRow["Price"] = txtPerHolidayCost.Text;
+                bookingInfoRow["Extra"] = txtExtraDeposit.Text;
+                bookingInfoRow["Surcharge"] = txtCardSurChargeDeposit.Text;
+                bookingInfoRow["VAT"] = txtVATDeposit.Text;
+                bookingInfoRow["Total"] = depositofTextBox.Text;
+                bookingInfoRow["InvoiceDate"] = depositofDueDateDateTimePicker.Value.Date;
+                bookingInfoRow["IsOverride"] = chkPerHoliCost.Checked ? 1 : 0;
+                bookingInfo.Rows.Add(bookingInfoRow);
             }
 
             if ((Convert.ToDecimal(balanceofTextBox.Text) > 0)){
-                enq = bookingInfo.NewRow();
+                bookingInfoRow = bookingInfo.NewRow();
 
-                enq["BookingRefNo"] = bookingRefNoTextBox.Text;
-                enq["LineItem"] = "Balance";
-                enq["Wording"] = "Balance of Holiday Cost";
-                enq["Price"] = txtBalancHolidayCost.Text;
-                enq["Extra"] = txtExtraBalance.Text;
-                enq["Surcharge"] = txtCardSurchargeBalance.Text;
-                enq["VAT"] = txtVATBalance.Text;
-                enq["Total"] = balanceofTextBox.Text;
-                enq["InvoiceDate"] = balanceofDueDateDateTimePicker.Value.Date;
-                bookingInfo.Rows.Add(enq);
+                bookingInfoRow["BookingRefNo"] = bookingRefNoTextBox.Text;
+                bookingInfoRow["LineItem"] = "Balance";
+                bookingInfoRow["Wording"] = "Balance of Holiday Cost";
+                bookingInfoRow["Price"] = txtBalancHolidayCost.Text;
+                bookingInfoRow["Extra"] = txtExtraBalance.Text;
+                bookingInfoRow["Surcharge"] = txtCardSurchargeBalance.Text;
+                bookingInfoRow["VAT"] = txtVATBalance.Text;
+                bookingInfoRow["Total"] = balanceofTextBox.Text;
+                bookingInfoRow["InvoiceDate"] = balanceofDueDateDateTimePicker.Value.Date;
+                bookingInfo.Rows.Add(bookingInfoRow);
             }
 
             

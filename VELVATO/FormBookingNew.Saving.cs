@@ -69,9 +69,8 @@ namespace VELVATO
 
             DateTime bfrom = bookingFromDateTimePicker.Value;
             DateTime bTo = bookingToDateTimePicker.Value;
-            DateTime bCDate = bfrom;
 
-            if (bCDate < Convert.ToDateTime(DateTime.Now).Date)
+            if (bfrom < DateTime.Now.Date)
             {
                 if (MessageBox.Show("The dates selected for this booking are in the past, do you wish to continue with this booking?", "Holiday Manager", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                     return;
@@ -460,8 +459,8 @@ namespace VELVATO
 
             SystemEvents.NewEvents("New Appointment", propertyRefNoTextBox.Text, txtHolidayMaker.Text, lnkHolidayMakerRefNo.Text, PropertyOwner, OwnerRefNo, null, null, bookingRefNoTextBox.Text, null);
 
-            VELVATO.DBProcTableAdapters.QueriesTableAdapter driver = new VELVATO.DBProcTableAdapters.QueriesTableAdapter();
-            driver.EmailHistoryR2(lnkHolidayMakerRefNo.Text, OwnerRefNo, null, propertyRefNoTextBox.Text, bookingRefNoTextBox.Text, null, null, "New holiday booking", null, Program.UserID, DateTime.Now, null);
+            VELVATO.DBProcTableAdapters.QueriesTableAdapter queries = new VELVATO.DBProcTableAdapters.QueriesTableAdapter();
+            queries.EmailHistoryR2(lnkHolidayMakerRefNo.Text, OwnerRefNo, null, propertyRefNoTextBox.Text, bookingRefNoTextBox.Text, null, null, "New holiday booking", null, Program.UserID, DateTime.Now, null);
 
 
             //----
@@ -479,25 +478,25 @@ namespace VELVATO
 
             //handle report depending on document settings
             //*****New Documents Settings****//
-            string DocType, ImageNmae, ImageLink, headerLink, footerlink;
-            DocType = ""; ImageNmae = ""; ImageLink = ""; headerLink = ""; footerlink = "";
+            string DocType, ImageName, ImageLink, headerLink, footerlink;
+            DocType = ""; ImageName = ""; ImageLink = ""; headerLink = ""; footerlink = "";
 
             DataRow[] DocumentSettings = dB.tblDocumentations.Select("AccountsType='Booking'");
             if (DocumentSettings.Length != 0)
             {
                 DocType = DocumentSettings[0]["Pages"].ToString();
-                ImageNmae = DocumentSettings[0]["ImageName"].ToString();
+                ImageName = DocumentSettings[0]["ImageName"].ToString();
                 ImageLink = DocumentSettings[0]["ImageLink"].ToString();
                 headerLink = DocumentSettings[0]["HeaderLink"].ToString();
                 footerlink = DocumentSettings[0]["footerLink"].ToString();
             }
 
-            if (ImageNmae != "" & DocType == "Page 1")
+            if (ImageName != "" & DocType == "Page 1")
             {
                 FormReportBookingPrintFPage pagereports = new FormReportBookingPrintFPage(resultt, depositofTextBox.Text, ImageLink);
                 pagereports.ShowDialog();
             }
-            else if (ImageNmae != "" & DocType == "Every Page")
+            else if (ImageName != "" & DocType == "Every Page")
             {
                 FormReportBookingPrint Alreports = new FormReportBookingPrint(resultt, depositofTextBox.Text, ImageLink);
                 Alreports.ShowDialog();

@@ -43,7 +43,7 @@ namespace VELVATO
                     Price = 0;
                     if (row.Cells["IsHolidayCost"].Value.ToString() == "Y")
                     {
-                        VATRate = Convert.ToDecimal(((DataRow)(Program.SystemSetups.FindBySystemKeyName("VATRATE")))["SystemKeyValue"]);
+                        VATRate = Convert.ToDecimal(Program.SystemSetups.FindBySystemKeyName("VATRATE")["SystemKeyValue"]);
 
                         if ((row.Cells["SetAmountFee"].Value != DBNull.Value) && (Convert.ToDecimal(row.Cells["SetAmountFee"].Value) > 0))
                         {
@@ -109,7 +109,7 @@ namespace VELVATO
                     }
                     else
                     {
-                        VATRate = Convert.ToDecimal(((DataRow)(Program.SystemSetups.FindBySystemKeyName("VATRATE")))["SystemKeyValue"]);
+                        VATRate = Convert.ToDecimal(Program.SystemSetups.FindBySystemKeyName("VATRATE")["SystemKeyValue"]);
 
                         if ((row.Cells["SetAmountFee"].Value != DBNull.Value) && (Convert.ToDecimal(row.Cells["SetAmountFee"].Value) > 0))
                         {
@@ -276,8 +276,8 @@ namespace VELVATO
             TimeSpan ts = bookingToDateTimePicker.Value - dtStart;
             int diff = ts.Days;
             
-            VATRate = Convert.ToDecimal(((DataRow)(Program.SystemSetups.FindBySystemKeyName("VATRATE")))["SystemKeyValue"]);
-            IsApplyVat = ((DataRow)(Program.SystemSetups.FindBySystemKeyName("APPLY_VAT")))["SystemKeyValue"].ToString();
+            VATRate = Convert.ToDecimal(Program.SystemSetups.FindBySystemKeyName("VATRATE")["SystemKeyValue"]);
+            IsApplyVat = Program.SystemSetups.FindBySystemKeyName("APPLY_VAT")["SystemKeyValue"].ToString();
 
             foreach (DataGridViewRow row in tblBookingDetailsDataGridViewSummary.Rows)
             {
@@ -336,7 +336,7 @@ namespace VELVATO
             if (paymentMethodComboBox.SelectedIndex != -1)
             {
                 string paymentMethod = paymentMethodComboBox.Text;
-                foreach (DataRow row in ((DataTable)dB.tblEnumCardTypes).Select("Description='" + paymentMethod.Replace("'", "''") + "'"))
+                foreach (DataRow row in dB.tblEnumCardTypes.Select("Description='" + paymentMethod.Replace("'", "''") + "'"))
                 {
                     if (row["PerSurcharge"].ToString() == "0.0000")
                     {

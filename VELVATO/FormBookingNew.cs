@@ -347,19 +347,19 @@ namespace VELVATO
 
             if (
                 !string.IsNullOrEmpty(
-                    ((DataRow)Program.SystemSetups.FindBySystemKeyName("BOOKING_STATUS_1"))["SystemKeyValue"]
+                    Program.SystemSetups.FindBySystemKeyName("BOOKING_STATUS_1")["SystemKeyValue"]
                         .ToString()))
             {
                 this.cmbStatus.Items.Add(
-                    ((DataRow)Program.SystemSetups.FindBySystemKeyName("BOOKING_STATUS_1"))["SystemKeyValue"]);
+                    Program.SystemSetups.FindBySystemKeyName("BOOKING_STATUS_1")["SystemKeyValue"]);
             }
             if (
                 !string.IsNullOrEmpty(
-                    ((DataRow)Program.SystemSetups.FindBySystemKeyName("BOOKING_STATUS_2"))["SystemKeyValue"]
+                    Program.SystemSetups.FindBySystemKeyName("BOOKING_STATUS_2")["SystemKeyValue"]
                         .ToString()))
             {
                 this.cmbStatus.Items.Add(
-                    ((DataRow)Program.SystemSetups.FindBySystemKeyName("BOOKING_STATUS_2"))["SystemKeyValue"]);
+                    Program.SystemSetups.FindBySystemKeyName("BOOKING_STATUS_2")["SystemKeyValue"]);
             }
 
             this.tblBookingDetailsDataGridView.CellEndEdit += new DataGridViewCellEventHandler(tblBookingDetailsDataGridView_CellEndEdit);
@@ -387,16 +387,16 @@ namespace VELVATO
                 this.btnGuestInformation.Enabled = true;
             }
 
-            if (!string.IsNullOrEmpty(((DataRow)Program.SystemSetups.FindBySystemKeyName("BOOKING_PER_DEPOSITE"))["SystemKeyValue"].ToString()) &&
-                ((DataRow)Program.SystemSetups.FindBySystemKeyName("BOOKING_PER_DEPOSITE"))["SystemKeyValue"].ToString() != "0.00")
+            if (!string.IsNullOrEmpty(Program.SystemSetups.FindBySystemKeyName("BOOKING_PER_DEPOSITE")["SystemKeyValue"].ToString()) &&
+                Program.SystemSetups.FindBySystemKeyName("BOOKING_PER_DEPOSITE")["SystemKeyValue"].ToString() != "0.00")
             {
-                PerHoliCost = Convert.ToDecimal(((DataRow)Program.SystemSetups.FindBySystemKeyName("BOOKING_PER_DEPOSITE"))["SystemKeyValue"]);
+                PerHoliCost = Convert.ToDecimal(Program.SystemSetups.FindBySystemKeyName("BOOKING_PER_DEPOSITE")["SystemKeyValue"]);
                 lblPerDeposit.Text = PerHoliCost.ToString("0") + "% of Holiday Cost";
             }
-            else if (!string.IsNullOrEmpty(((DataRow)Program.SystemSetups.FindBySystemKeyName("BOOKING_PER_FIXED_AMOUNT"))["SystemKeyValue"].ToString()) &&
-                ((DataRow)Program.SystemSetups.FindBySystemKeyName("BOOKING_PER_FIXED_AMOUNT"))["SystemKeyValue"].ToString() != "0.00")
+            else if (!string.IsNullOrEmpty(Program.SystemSetups.FindBySystemKeyName("BOOKING_PER_FIXED_AMOUNT")["SystemKeyValue"].ToString()) &&
+                Program.SystemSetups.FindBySystemKeyName("BOOKING_PER_FIXED_AMOUNT")["SystemKeyValue"].ToString() != "0.00")
             {
-                PerFixAmount = Convert.ToDecimal(((DataRow)Program.SystemSetups.FindBySystemKeyName("BOOKING_PER_FIXED_AMOUNT"))["SystemKeyValue"]);
+                PerFixAmount = Convert.ToDecimal(Program.SystemSetups.FindBySystemKeyName("BOOKING_PER_FIXED_AMOUNT")["SystemKeyValue"]);
                 lblPerDeposit.Text = "Deposit of Holiday Cost";
             }
             else
@@ -408,12 +408,12 @@ namespace VELVATO
 
             try
             {
-                if (((DataRow)Program.SystemSetups.FindBySystemKeyName("ROUNDFIGURE_ONE"))["SystemKeyValue"].ToString() == "Yes")
+                if (Program.SystemSetups.FindBySystemKeyName("ROUNDFIGURE_ONE")["SystemKeyValue"].ToString() == "Yes")
                 {
                     this.RoundFigure = 1.0m;
                 }
 
-                if (((DataRow)Program.SystemSetups.FindBySystemKeyName("ROUNDFIGURE_TEN"))["SystemKeyValue"].ToString() == "Yes")
+                if (Program.SystemSetups.FindBySystemKeyName("ROUNDFIGURE_TEN")["SystemKeyValue"].ToString() == "Yes")
                 {
                     this.RoundFigure = 10.0m;
                 }
@@ -478,11 +478,11 @@ namespace VELVATO
 
             int oldDate;
 
-            String FullPaidDays = ((DataRow)Program.SystemSetups.FindBySystemKeyName("DEPOSIT_OF_DAYS"))["SystemKeyValue"].ToString();
+            String depositOfDays = Program.SystemSetups.FindBySystemKeyName("DEPOSIT_OF_DAYS")["SystemKeyValue"].ToString();
 
-            if (String.IsNullOrEmpty(FullPaidDays))
+            if (String.IsNullOrEmpty(depositOfDays))
             {
-                FullPaidDays = "-1";
+                depositOfDays = "-1";
             }
 
             if (this.bookingFromDateTimePicker.Value != ScheduleDate)
@@ -495,7 +495,7 @@ namespace VELVATO
                 oldDate = 0;
             }
 
-            var depositDate = DateTime.Today.AddDays(Convert.ToDouble(FullPaidDays));
+            var depositDate = DateTime.Today.AddDays(Convert.ToDouble(depositOfDays));
             if (depositDate < DateTime.Today)
             {
                 depositofDueDateDateTimePicker.Value = DateTime.Today;
@@ -509,11 +509,11 @@ namespace VELVATO
 
             }
 
-            var DepositOfDays =
-                ((DataRow)Program.SystemSetups.FindBySystemKeyName("FULL_PAID_DAYS"))["SystemKeyValue"].ToString();
+            var fullPaidDays =
+                Program.SystemSetups.FindBySystemKeyName("FULL_PAID_DAYS")["SystemKeyValue"].ToString();
 
             var balMakerDate =
-                (this.bookingFromDateTimePicker.Value.Date).AddDays(-Convert.ToDouble(DepositOfDays));
+                (this.bookingFromDateTimePicker.Value.Date).AddDays(-Convert.ToDouble(fullPaidDays));
 
             if (balMakerDate < DateTime.Today)
             {
@@ -598,7 +598,7 @@ namespace VELVATO
                 var prop = new DB.tblPropertiesDataTable();
                 propertyAd.Fill(prop, this.propertyRefNoTextBox.Text);
 
-                var rows = ((DataTable)prop).Select("RefNo='" + this.propertyRefNoTextBox.Text + "'");
+                var rows = prop.Select("RefNo='" + this.propertyRefNoTextBox.Text + "'");
 
                 var priceBand = rows[0]["PriceBand"].ToString();
 
@@ -606,7 +606,7 @@ namespace VELVATO
                 var shortBreak = new DBProc.GetShortBreaksDataTable();
 
                 shortBreakAdapter.Fill(shortBreak, priceBand, from, to);
-                var rows2 = ((DataTable)shortBreak).Select();
+                var rows2 = shortBreak.Select();
                 if (rows2.Length != 0)
                 {
                     Int32 totalRows = Convert.ToInt32(rows2[0]["TotalRows"].ToString());

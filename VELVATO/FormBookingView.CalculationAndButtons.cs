@@ -653,8 +653,8 @@ namespace VELVATO
         #endregion
         private void LoadExtra()
         {
-            string blanknam = "";
-            string blanknam1 = "";
+            string isSurcharge = "";
+            string totalQuantity = "";
             string name = "";
             string cost = "";
             string desc = "";
@@ -671,8 +671,8 @@ namespace VELVATO
                     if (extraDataRow[i]["RefNo"].ToString() != "")
                     {
                         name = extraDataRow[i]["ItemDescription"].ToString();
-                        blanknam1 = extraDataRow[i]["BookingQty"].ToString();
-                        blanknam = extraDataRow[i]["Surcharge"].ToString();
+                        totalQuantity = extraDataRow[i]["BookingQty"].ToString();
+                        isSurcharge = extraDataRow[i]["Surcharge"].ToString();
                         cost = extraDataRow[i]["SellPricePrice"].ToString();
                         hiddenExtra = extraDataRow[i]["HiddenExtra"].ToString();
                     }
@@ -680,9 +680,9 @@ namespace VELVATO
                     {
                         name = extraDataRow[i]["ExtraName"].ToString();
                         desc = extraDataRow[i]["ExtraDesc"].ToString();
-                        blanknam1 = extraDataRow[i]["Quantity"].ToString();
+                        totalQuantity = extraDataRow[i]["Quantity"].ToString();
                         cost = extraDataRow[i]["SetAmountFee"].ToString();
-                        blanknam = extraDataRow[i]["IsSurcharge"].ToString();
+                        isSurcharge = extraDataRow[i]["IsSurcharge"].ToString();
                         hiddenExtra = extraDataRow[i]["IsHolidayCost"].ToString();
                     }
                     string refNo = extraDataRow[i]["ID"].ToString();
@@ -725,7 +725,7 @@ namespace VELVATO
                     tblBookingDetailsDataGridView.Rows[i].Cells["Include"].Value = include;
                     tblBookingDetailsDataGridView.Rows[i].Cells["IsHolidayCost"].Value = hiddenExtra;
                     tblBookingDetailsDataGridView.Rows[i].Cells["Price"].Value = Convert.ToDecimal(cost).ToString("0.00");
-                    tblBookingDetailsDataGridView.Rows[i].Cells["TotalQuantity"].Value = Convert.ToDecimal(blanknam1).ToString("0.00");
+                    tblBookingDetailsDataGridView.Rows[i].Cells["TotalQuantity"].Value = Convert.ToDecimal(totalQuantity).ToString("0.00");
                     tblBookingDetailsDataGridView.Rows[i].Cells["AdditionalDiscount"].Value = Convert.ToDecimal(additionalDiscount).ToString("0.00");
                     tblBookingDetailsDataGridView.Rows[i].Cells["VatAmount"].Value = vatAmount;
                     tblBookingDetailsDataGridView.Rows[i].Cells["Total"].Value = Convert.ToDecimal(cost).ToString("0.00");
@@ -735,7 +735,7 @@ namespace VELVATO
                     tblBookingDetailsDataGridView.Rows[i].Cells["PerNightFee"].Value = Convert.ToDecimal(perNightFee).ToString("0.00");
                     tblBookingDetailsDataGridView.Rows[i].Cells["PerWeekFee"].Value = Convert.ToDecimal(perWeekFee).ToString("0.00");
                     tblBookingDetailsDataGridView.Rows[i].Cells["PercentOfHolidayFee"].Value = Convert.ToDecimal(percentHolidayFee).ToString("0.00");
-                    tblBookingDetailsDataGridView.Rows[i].Cells["IsSurcharge"].Value = blanknam;
+                    tblBookingDetailsDataGridView.Rows[i].Cells["IsSurcharge"].Value = isSurcharge;
                     tblBookingDetailsDataGridView.Rows[i].Cells["IsMoneyToHMakerDep"].Value = surcharge;
                 }
                 tblBookingDetailsDataGridView.Columns["TotalQuantity"].ReadOnly = true;

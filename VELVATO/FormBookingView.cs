@@ -317,7 +317,7 @@ namespace VELVATO
 
             try
             {
-                if (((DB.tblBookingsDataTable)dB.tblBookings).Select("RefNo='" + BookingRefNo + "'")[0]["IsOverride"].ToString() == "Yes")
+                if (dB.tblBookings.Select("RefNo='" + BookingRefNo + "'")[0]["IsOverride"].ToString() == "Yes")
                 {
                     chkRentOverride.Checked = true;
                 }
@@ -325,7 +325,7 @@ namespace VELVATO
                 {
                     chkRentOverride.Checked = false;
                 }
-                foreach (DataRow row in ((DB.tblBookingDetailsDataTable)dB.tblBookingDetails).Select("BookingRefNo='" + BookingRefNo + "' AND LineType = 'RENT' AND Status='Active'"))
+                foreach (DataRow row in dB.tblBookingDetails.Select("BookingRefNo='" + BookingRefNo + "' AND LineType = 'RENT' AND Status='Active'"))
                 {
                     rent += Convert.ToDecimal(row["SellPricePrice"]) * Convert.ToDecimal(row["Quantity"]);
                     RentalVat += Convert.ToDecimal(row["VAT"]);
@@ -341,7 +341,7 @@ namespace VELVATO
 
             try
             {
-                if (((DB.tblBookingsDataTable)dB.tblBookings).Select("RefNo='" + BookingRefNo + "'")[0]["IsOverrideDiscount"].ToString() == "Yes")
+                if (dB.tblBookings.Select("RefNo='" + BookingRefNo + "'")[0]["IsOverrideDiscount"].ToString() == "Yes")
                 {
                     chkDisOverride.Checked = true;
                 }
@@ -349,7 +349,7 @@ namespace VELVATO
                 {
                     chkDisOverride.Checked = false;
                 }
-                DataRow[] drDiscount = ((DB.tblBookingDetailsDataTable)dB.tblBookingDetails).Select("BookingRefNo='" + BookingRefNo + "'And LineType='Discount'");
+                DataRow[] drDiscount = dB.tblBookingDetails.Select("BookingRefNo='" + BookingRefNo + "'And LineType='Discount'");
                 txtDiscount.Text = (-Convert.ToDecimal(drDiscount[0]["SellPricePrice"]) * Convert.ToDecimal(drDiscount[0]["Quantity"])).ToString("0.00");
             }
             catch
@@ -401,7 +401,7 @@ namespace VELVATO
             CalculateDetails();
             tblBookingInfoBindingSource.Filter = "LineItem='Deposit' AND BookingRefNo='" + BookingRefNo + "'";
             tblBookingInfoTableAdapter.Fill(dB.tblBookingInfo);
-            DataRow[] drs = ((DB.tblBookingInfoDataTable)dB.tblBookingInfo).Select("LineItem='Balance' AND BookingRefNo='" + BookingRefNo + "'");
+            DataRow[] drs = dB.tblBookingInfo.Select("LineItem='Balance' AND BookingRefNo='" + BookingRefNo + "'");
             if (drs.Length != 0)
             {
                 txtBalancHolidayCost.Text = drs[0]["Price"].ToString();
@@ -421,7 +421,7 @@ namespace VELVATO
 
         private void tblBookingDetailsDataGridView_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
-            foreach (DataRow drDetails in ((DB.tblBookingDetailsDataTable)dB.tblBookingDetails).Select("BookingRefNo='" + BookingRefNo + "' AND LineType = 'Extra' AND [Status] <> 'Inactive' "))
+            foreach (DataRow drDetails in dB.tblBookingDetails.Select("BookingRefNo='" + BookingRefNo + "' AND LineType = 'Extra' AND [Status] <> 'Inactive' "))
             {
                 foreach (DataGridViewRow dgrow in tblBookingDetailsDataGridView.Rows)
                 {
@@ -524,9 +524,9 @@ namespace VELVATO
             txtHmakerExtra.Text = (extraVat + totalExtra).ToString("0.00");
             decimal decTotalIncome = rentSummary + totalExtra;
             txtVAT.Text = (RentalVat + extraVat).ToString("0.00");
-            decimal totalHealth = decTotalIncome - discount + RentalVat + extraVat;
+            decimal totalBeforeSurcharge = decTotalIncome - discount + RentalVat + extraVat;
 
-            DataRow[] drSurCharge = ((DB.tblBookingDetailsDataTable)dB.tblBookingDetails).Select("BookingRefNo='" + BookingRefNo + "'And LineItem='SURCHARGE'");
+            DataRow[] drSurCharge = dB.tblBookingDetails.Select("BookingRefNo='" + BookingRefNo + "'And LineItem='SURCHARGE'");
             if (drSurCharge.Length != 0)
             {
                 SurCharge = Convert.ToDecimal(drSurCharge[0]["SellPricePrice"]) * Convert.ToDecimal(drSurCharge[0]["Quantity"]);
@@ -537,7 +537,7 @@ namespace VELVATO
             }
 
             txtCardSurCharge.Text = SurCharge.ToString("0.00");
-            txtNetTotal.Text = (totalHealth + SurCharge).ToString("0.00");
+            txtNetTotal.Text = (totalBeforeSurcharge + SurCharge).ToString("0.00");
                         
         }
 

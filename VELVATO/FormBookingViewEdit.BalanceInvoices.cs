@@ -28,7 +28,7 @@ namespace VELVATO
             string IsMoneyToAgent = "";
             string ExtraRecipient = "";
             string ExtraRecipientID = "";
-            decimal ExtraInvoiceTutalAmount = 0;
+            decimal ExtraInvoiceTotalAmount = 0;
 
             string strExtra = "";
 
@@ -72,7 +72,7 @@ namespace VELVATO
                 tblInvoicesRow["InvDate"] = DateTime.Now.Date;
                 tblInvoicesRow["DueDate"] = DateTime.Now.Date;
                 tblInvoicesRow["IsUpdate"] = "Yes";
-                tblInvoicesRow["NetAmount"] = ExtraInvoiceTutalAmount;
+                tblInvoicesRow["NetAmount"] = ExtraInvoiceTotalAmount;
                 tblInvoicesRow["Received"] = 0;
                 tblInvoicesRow["CreatedBy"] = Program.UserID;
                 tblInvoicesRow["CreatedDate"] = DateTime.Now;
@@ -99,7 +99,7 @@ namespace VELVATO
                 tblInvoicesRow = tblInvoicesRows[0];
                 tblInvoicesRow["InvDate"] = DateTime.Now.Date;
                 tblInvoicesRow["DueDate"] = DateTime.Now.Date;
-                tblInvoicesRow["NetAmount"] = Convert.ToDecimal(tblInvoicesRow["NetAmount"]) + ExtraInvoiceTutalAmount;
+                tblInvoicesRow["NetAmount"] = Convert.ToDecimal(tblInvoicesRow["NetAmount"]) + ExtraInvoiceTotalAmount;
 
                 if (VatRent != rentalVat)
                 {
@@ -150,13 +150,13 @@ namespace VELVATO
                     {
                         TblInvDetailsRow["Vat"] = ((VATRate * (Convert.ToDecimal(txtRentSummary.Text) - Convert.ToDecimal(txtDiscount.Text)) / 100) - OldVat);
                         TblInvDetailsRow["NetAmount"] = (Convert.ToDecimal(txtRentSummary.Text) - OldRent - (Convert.ToDecimal(txtDiscount.Text) - OldDiscount)) + ((VATRate * (Convert.ToDecimal(txtRentSummary.Text) - Convert.ToDecimal(txtDiscount.Text)) / 100) - OldVat);
-                        ExtraInvoiceTutalAmount = Convert.ToDecimal(txtRentSummary.Text) - OldRent - (Convert.ToDecimal(txtDiscount.Text) - OldDiscount) + (VATRate * (Convert.ToDecimal(txtRentSummary.Text) - Convert.ToDecimal(txtDiscount.Text)) / 100) - OldVat;
+                        ExtraInvoiceTotalAmount = Convert.ToDecimal(txtRentSummary.Text) - OldRent - (Convert.ToDecimal(txtDiscount.Text) - OldDiscount) + (VATRate * (Convert.ToDecimal(txtRentSummary.Text) - Convert.ToDecimal(txtDiscount.Text)) / 100) - OldVat;
                     }
                     else
                     {
                         TblInvDetailsRow["Vat"] = 0;
                         TblInvDetailsRow["NetAmount"] = (Convert.ToDecimal(txtRentSummary.Text) - OldRent - (Convert.ToDecimal(txtDiscount.Text) - OldDiscount));
-                        ExtraInvoiceTutalAmount = Convert.ToDecimal(txtRentSummary.Text) - OldRent - (Convert.ToDecimal(txtDiscount.Text) - OldDiscount);
+                        ExtraInvoiceTotalAmount = Convert.ToDecimal(txtRentSummary.Text) - OldRent - (Convert.ToDecimal(txtDiscount.Text) - OldDiscount);
                     }
 
                     TblInvDetailsRow["HiddenExtra"] = "";
@@ -180,13 +180,13 @@ namespace VELVATO
                     {
                         TblInvDetailsRow["Vat"] = ((VATRate * (Convert.ToDecimal(txtRentSummary.Text) - Convert.ToDecimal(txtDiscount.Text)) / 100) - OldVat);
                         TblInvDetailsRow["NetAmount"] = (Convert.ToDecimal(txtRentSummary.Text) - OldRent - (Convert.ToDecimal(txtDiscount.Text) - OldDiscount)) + ((VATRate * (Convert.ToDecimal(txtRentSummary.Text) - Convert.ToDecimal(txtDiscount.Text)) / 100) - OldVat);
-                        ExtraInvoiceTutalAmount = Convert.ToDecimal(txtRentSummary.Text) - OldRent - (Convert.ToDecimal(txtDiscount.Text) - OldDiscount) + (VATRate * (Convert.ToDecimal(txtRentSummary.Text) - Convert.ToDecimal(txtDiscount.Text)) / 100) - OldVat;
+                        ExtraInvoiceTotalAmount = Convert.ToDecimal(txtRentSummary.Text) - OldRent - (Convert.ToDecimal(txtDiscount.Text) - OldDiscount) + (VATRate * (Convert.ToDecimal(txtRentSummary.Text) - Convert.ToDecimal(txtDiscount.Text)) / 100) - OldVat;
                     }
                     else
                     {
                         TblInvDetailsRow["Vat"] = 0;
                         TblInvDetailsRow["NetAmount"] = (Convert.ToDecimal(txtRentSummary.Text) - OldRent - (Convert.ToDecimal(txtDiscount.Text) - OldDiscount));
-                        ExtraInvoiceTutalAmount = Convert.ToDecimal(txtRentSummary.Text) - OldRent - (Convert.ToDecimal(txtDiscount.Text) - OldDiscount);
+                        ExtraInvoiceTotalAmount = Convert.ToDecimal(txtRentSummary.Text) - OldRent - (Convert.ToDecimal(txtDiscount.Text) - OldDiscount);
                     }
 
                     TblInvDetailsRow["HiddenExtra"] = "";
@@ -199,10 +199,10 @@ namespace VELVATO
 
             if ((Convert.ToDecimal(txtRentSummary.Text) != Rent) && (rentalVat != VatRent))
             {
-                ExtraInvoiceTutalAmount = ExtraInvoiceTutalAmount + (rentalVat - VatRent);
+                ExtraInvoiceTotalAmount = ExtraInvoiceTotalAmount + (rentalVat - VatRent);
 
-                new VELVATO.DBProcTableAdapters.QueriesTableAdapter().UpdateRegisterFromInvoiceDetails(BInvoiceNo, "Adjustment of Holiday Cost Vat", 0, ExtraInvoiceTutalAmount);
-                new VELVATO.DBProcTableAdapters.QueriesTableAdapter().SaveVAT(BookingRefNo, BInvoiceNo, ExtraInvoiceTutalAmount, "Holiday Cost");
+                new VELVATO.DBProcTableAdapters.QueriesTableAdapter().UpdateRegisterFromInvoiceDetails(BInvoiceNo, "Adjustment of Holiday Cost Vat", 0, ExtraInvoiceTotalAmount);
+                new VELVATO.DBProcTableAdapters.QueriesTableAdapter().SaveVAT(BookingRefNo, BInvoiceNo, ExtraInvoiceTotalAmount, "Holiday Cost");
             }
 
             foreach (DataGridViewRow selectedRow in tblBookingDetailsDataGridViewSummary.Rows)
@@ -275,7 +275,7 @@ namespace VELVATO
                         {
                             TblInvDetails.Rows.Add(TblInvDetailsRow);
                             TblInvDetailsAdapter.Update(TblInvDetails);
-                            ExtraInvoiceTutalAmount = ExtraInvoiceTutalAmount + Convert.ToDecimal(selectedRow.Cells["SellPrice"].Value) * Convert.ToDecimal(selectedRow.Cells["Quantity"].Value) - Convert.ToDecimal(selectedRow.Cells["AdditionalDiscountSummary"].Value) + Convert.ToDecimal(selectedRow.Cells["VATSummary"].Value);
+                            ExtraInvoiceTotalAmount = ExtraInvoiceTotalAmount + Convert.ToDecimal(selectedRow.Cells["SellPrice"].Value) * Convert.ToDecimal(selectedRow.Cells["Quantity"].Value) - Convert.ToDecimal(selectedRow.Cells["AdditionalDiscountSummary"].Value) + Convert.ToDecimal(selectedRow.Cells["VATSummary"].Value);
 
                             new VELVATO.DBProcTableAdapters.QueriesTableAdapter().Register_FullPaidInvoice(BInvoiceNo, selectedRow.Cells["ItemDescription"].Value.ToString());
                         }
@@ -521,7 +521,7 @@ namespace VELVATO
                     TblInvDetailsRow["Total"] = (depositSurcharge - Convert.ToDecimal(txtCardSurChargeDeposit.Text));
                     TblInvDetailsRow["Vat"] = "0.00";
                     TblInvDetailsRow["NetAmount"] = (depositSurcharge - Convert.ToDecimal(txtCardSurChargeDeposit.Text));
-                    ExtraInvoiceTutalAmount +=  depositSurcharge - Convert.ToDecimal(txtCardSurChargeDeposit.Text);
+                    ExtraInvoiceTotalAmount +=  depositSurcharge - Convert.ToDecimal(txtCardSurChargeDeposit.Text);
                     TblInvDetailsRow["HiddenExtra"] = "N";
                     TblInvDetailsRow["LineType"] = "Surcharge";
                     TblInvDetailsRow["CreatedBy"] = Program.UserID;
@@ -534,13 +534,13 @@ namespace VELVATO
                 }
                 else
                 {
-                    decimal SurchangeChangedAmount = 0;
+                    decimal SurchargeChangedAmount = 0;
                     TblInvDetailsRow = tblInvDetailsRows[0];
                     TblInvDetailsRow["Price"] = Convert.ToDecimal(txtCardSurChargeDeposit.Text);
                     TblInvDetailsRow["Discount"] = "0.00";
                     TblInvDetailsRow["Total"] = Convert.ToDecimal(txtCardSurChargeDeposit.Text);
                     TblInvDetailsRow["Vat"] = "0.00";
-                    SurchangeChangedAmount = depositSurcharge - Convert.ToDecimal(txtCardSurChargeDeposit.Text);
+                    SurchargeChangedAmount = depositSurcharge - Convert.ToDecimal(txtCardSurChargeDeposit.Text);
                     TblInvDetailsRow["NetAmount"] = Convert.ToDecimal(txtCardSurChargeDeposit.Text);
                     TblInvDetailsRow["HiddenExtra"] = "N";
                     TblInvDetailsRow["LineType"] = "Surcharge";
@@ -548,7 +548,7 @@ namespace VELVATO
                     TblInvDetailsRow["ModifiedDate"] = DateTime.Now;
                     TblInvDetailsAdapter.Update(TblInvDetails);
 
-                    new VELVATO.DBProcTableAdapters.QueriesTableAdapter().Register_Surcharge(txtDepositInvRefNo.Text, "Card Surcharge", SurchangeChangedAmount);
+                    new VELVATO.DBProcTableAdapters.QueriesTableAdapter().Register_Surcharge(txtDepositInvRefNo.Text, "Card Surcharge", SurchargeChangedAmount);
                 }
             }
             
@@ -569,7 +569,7 @@ namespace VELVATO
                     TblInvDetailsRow["Total"] = (balanceSurcharge - Convert.ToDecimal(txtCardSurchargeBalance.Text));
                     TblInvDetailsRow["Vat"] = "0.00";
                     TblInvDetailsRow["NetAmount"] = (balanceSurcharge - Convert.ToDecimal(txtCardSurchargeBalance.Text));
-                    ExtraInvoiceTutalAmount += balanceSurcharge - Convert.ToDecimal(txtCardSurchargeBalance.Text);
+                    ExtraInvoiceTotalAmount += balanceSurcharge - Convert.ToDecimal(txtCardSurchargeBalance.Text);
                     TblInvDetailsRow["HiddenExtra"] = "N";
                     TblInvDetailsRow["LineType"] = "Surcharge";
                     TblInvDetailsRow["CreatedBy"] = Program.UserID;
@@ -582,13 +582,13 @@ namespace VELVATO
                 }
                 else
                 {
-                    decimal SurchangeChangedAmount = 0;
+                    decimal SurchargeChangedAmount = 0;
                     TblInvDetailsRow = tblInvDetailsRows[0];
                     TblInvDetailsRow["Price"] = Convert.ToDecimal(txtCardSurchargeBalance.Text);
                     TblInvDetailsRow["Discount"] = "0.00";
                     TblInvDetailsRow["Total"] = Convert.ToDecimal(txtCardSurchargeBalance.Text);
                     TblInvDetailsRow["Vat"] = "0.00";
-                    SurchangeChangedAmount = balanceSurcharge - Convert.ToDecimal(txtCardSurchargeBalance.Text);
+                    SurchargeChangedAmount = balanceSurcharge - Convert.ToDecimal(txtCardSurchargeBalance.Text);
                     TblInvDetailsRow["NetAmount"] = Convert.ToDecimal(txtCardSurchargeBalance.Text);
                     TblInvDetailsRow["HiddenExtra"] = "N";
                     TblInvDetailsRow["LineType"] = "Surcharge";
@@ -596,7 +596,7 @@ namespace VELVATO
                     TblInvDetailsRow["ModifiedDate"] = DateTime.Now;
                     TblInvDetailsAdapter.Update(TblInvDetails);
 
-                    new VELVATO.DBProcTableAdapters.QueriesTableAdapter().Register_Surcharge(BInvoiceNo, "Card Surcharge", SurchangeChangedAmount);
+                    new VELVATO.DBProcTableAdapters.QueriesTableAdapter().Register_Surcharge(BInvoiceNo, "Card Surcharge", SurchargeChangedAmount);
                 }
             }
             
@@ -606,7 +606,7 @@ namespace VELVATO
             DataRow[] tblInvoicesRows1 = tblInvoices.Select("InvoiceNo='" + BInvoiceNo + "'");
             foreach (DataRow tblInvoicesRow1 in tblInvoicesRows1)
             {
-                tblInvoicesRow1["NetAmount"] = Convert.ToDecimal(tblInvoicesRow1["NetAmount"]) + ExtraInvoiceTutalAmount;
+                tblInvoicesRow1["NetAmount"] = Convert.ToDecimal(tblInvoicesRow1["NetAmount"]) + ExtraInvoiceTotalAmount;
 
                 if ((VatRent != rentalVat) && (tblInvoicesRows.Length == 0))
                 {

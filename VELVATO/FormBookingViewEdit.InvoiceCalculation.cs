@@ -538,20 +538,20 @@ namespace VELVATO
 
                 if (RefNo.StartsWith("REC"))
                 {
-                    FormReceiveView Dd = new FormReceiveView(RefNo);
-                    Dd.ShowDialog();
+                    FormReceiveView formReceive = new FormReceiveView(RefNo);
+                    formReceive.ShowDialog();
                 }
                
                 else if (RefNo.StartsWith("INV"))
                 {
-                    FormInvoiceView Ll = new FormInvoiceView(RefNo);
-                    Ll.ShowDialog();
+                    FormInvoiceView formInvoice = new FormInvoiceView(RefNo);
+                    formInvoice.ShowDialog();
                 }
                
                 else
                 {
-                    FormPaymentViewEdit Pm = new FormPaymentViewEdit("", RefNo);
-                    Pm.ShowDialog();
+                    FormPaymentViewEdit formPayment = new FormPaymentViewEdit("", RefNo);
+                    formPayment.ShowDialog();
                 }
             }
         }

@@ -57,12 +57,12 @@ namespace VELVATO
             tblInvoiceDetailsAdapter.Fill(tblInvoiceDetailsTable);
 
             this.tblBookingDetailsTableAdapter.Fill(this.dB.tblBookingDetails);
-            DataRow[] foundTaxBlk = dB.tblBookingDetails.Select("BookingRefNo='" + bookingRefNoTextBox.Text + "' AND ItemDescription = 'Rent Adjustment'");
+            DataRow[] rentAdjustmentRows = dB.tblBookingDetails.Select("BookingRefNo='" + bookingRefNoTextBox.Text + "' AND ItemDescription = 'Rent Adjustment'");
 
-            if (foundTaxBlk.Length > 0)
+            if (rentAdjustmentRows.Length > 0)
             {
-                selPrice = Convert.ToDecimal(foundTaxBlk[0]["SellPricePrice"].ToString());
-                rentAdjustmentVat = Convert.ToDecimal(foundTaxBlk[0]["VAT"].ToString());
+                selPrice = Convert.ToDecimal(rentAdjustmentRows[0]["SellPricePrice"].ToString());
+                rentAdjustmentVat = Convert.ToDecimal(rentAdjustmentRows[0]["VAT"].ToString());
             }
             #endregion
 

@@ -264,15 +264,13 @@ namespace VELVATO
                 {
                     var note = new DBProcTableAdapters.QueriesTableAdapter().GetPropertyNote1(PropRefNo);
 
-                    string f2 = note.ToString();
-                    txtPropertyNotes.Text = f2;
+                    txtPropertyNotes.Text = note.ToString();
                 }
                 else
                 {
                     var note = new DBProcTableAdapters.QueriesTableAdapter().GetPropertyNote1(Property["RefNo"]);
                     
-                    string f2 = note.ToString();
-                    txtPropertyNotes.Text = f2;
+                    txtPropertyNotes.Text = note.ToString();
                 }
             }
             catch(Exception ex)

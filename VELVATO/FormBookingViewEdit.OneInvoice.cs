@@ -135,7 +135,7 @@ namespace VELVATO
             {
                 tblInvoiceDetailsRow = tblInvoiceDetailsDataTable.NewRow();
                 tblInvoiceDetailsRow["InvoiceNo"] = BInvoiceNo;
-                tblInvoiceDetailsRow["Recipient"] = ((DataRow)Program.SystemSetups.FindBySystemKeyName("COMPANY_NAME"))["SystemKeyValue"].ToString();
+                tblInvoiceDetailsRow["Recipient"] = Program.SystemSetups.FindBySystemKeyName("COMPANY_NAME")["SystemKeyValue"].ToString();
                 tblInvoiceDetailsRow["InvDescription"] = "Holiday Cost";
                 tblInvoiceDetailsRow["Qty"] = 1;
                 tblInvoiceDetailsRow["Price"] = Convert.ToDecimal(txtRentSummary.Text) + RentAdjusmentTotal;
@@ -195,7 +195,7 @@ namespace VELVATO
                 {
                     tblInvoiceDetailsRow = tblInvoiceDetailsDataTable.NewRow();
                     tblInvoiceDetailsRow["InvoiceNo"] = BInvoiceNo;
-                    tblInvoiceDetailsRow["Recipient"] = ((DataRow)Program.SystemSetups.FindBySystemKeyName("COMPANY_NAME"))["SystemKeyValue"].ToString();
+                    tblInvoiceDetailsRow["Recipient"] = Program.SystemSetups.FindBySystemKeyName("COMPANY_NAME")["SystemKeyValue"].ToString();
                     tblInvoiceDetailsRow["InvDescription"] = tblBookingDetailsDataGridViewRow.Cells["ItemDescription"].Value.ToString();
                     tblInvoiceDetailsRow["Qty"] = tblBookingDetailsDataGridViewRow.Cells["Quantity"].Value.ToString();
                     tblInvoiceDetailsRow["Price"] = tblBookingDetailsDataGridViewRow.Cells["SellPrice"].Value.ToString();
@@ -312,7 +312,7 @@ namespace VELVATO
                 {
                     tblInvoiceDetailsRow = tblInvoiceDetailsDataTable.NewRow();
                     tblInvoiceDetailsRow["InvoiceNo"] = BInvoiceNo;
-                    tblInvoiceDetailsRow["Recipient"] = ((DataRow)Program.SystemSetups.FindBySystemKeyName("COMPANY_NAME"))["SystemKeyValue"].ToString();
+                    tblInvoiceDetailsRow["Recipient"] = Program.SystemSetups.FindBySystemKeyName("COMPANY_NAME")["SystemKeyValue"].ToString();
                     tblInvoiceDetailsRow["InvDescription"] = "Card Surcharge";
                     tblInvoiceDetailsRow["Qty"] = 1;
                     tblInvoiceDetailsRow["Price"] = (txtCardSurchargeBalance.Text);

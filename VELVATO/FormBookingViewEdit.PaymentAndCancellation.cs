@@ -272,14 +272,14 @@ namespace VELVATO
             tblRegisterTableAdapter d = new tblRegisterTableAdapter();
             VELVATO.DB.tblRegisterDataTable registertable = new DB.tblRegisterDataTable();
             d.Fill(registertable);
-            string Dispersal = "";
+            string dispersedInvoiceNo = "";
             DataRow[] registerrows = registertable.Select("BookingRefNo='" + BookingRefNo + "' and InvoiceNo like '%S%'");
             foreach (DataRow rrow in registerrows)
             {
-                Dispersal = rrow["InvoiceNo"].ToString();
+                dispersedInvoiceNo = rrow["InvoiceNo"].ToString();
 
             }
-            if (Dispersal != "")
+            if (dispersedInvoiceNo != "")
             {
                 MessageBox.Show("Money already dispersed.", "Holiday Manager");
                 btnCancelBooking.Enabled = false;

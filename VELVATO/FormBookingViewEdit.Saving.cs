@@ -70,20 +70,20 @@ namespace VELVATO
             string BookingRefNo = bookingRefNoTextBox.Text;
             string BPropRefNo = propertyRefNoTextBox.Text;
             #region Check ALREADY BOOKING
-            bool SystemSettings = Convert.ToBoolean(Program.SystemSetups.FindBySystemKeyName("WEBBOOKING_ISOVERWRITE")["SystemKeyValue"]);
-            if (!SystemSettings)
+            bool webBookingOverwrite = Convert.ToBoolean(Program.SystemSetups.FindBySystemKeyName("WEBBOOKING_ISOVERWRITE")["SystemKeyValue"]);
+            if (!webBookingOverwrite)
             {
                 getAvailabilityTableAdapter.Fill(dbProc.GetAvailability, BPropRefNo, fromDate, toDate);
-                bool _boa = false;
-                foreach (DataRow r in ((DataTable)dbProc.GetAvailability).Rows)
+                bool alreadyBooked = false;
+                foreach (DataRow r in dbProc.GetAvailability.Rows)
                 {
                     if (r["RefNo"].ToString() != BookingRefNo && r["IsBooking"].ToString().ToUpper() != "CANCELLED")
                     {
-                        _boa = true;
+                        alreadyBooked = true;
                         break;
                     }
                 }
-                if (_boa)
+                if (alreadyBooked)
                 {
                     MessageBox.Show("Already Booked.", "Holiday Manager");
                     return;
@@ -94,7 +94,7 @@ namespace VELVATO
             tblBookingsBindingSource.EndEdit();            
             //UPDATE to tblBookings RECORD
 
-            DataRow[] drUpdateRecord = ((DataTable)dB.tblBookings).Select("RefNo='" + this.BookingRefNo + "'");
+            DataRow[] drUpdateRecord = dB.tblBookings.Select("RefNo='" + this.BookingRefNo + "'");
             foreach (DataRow dr in drUpdateRecord)
             {
                 try
@@ -171,11 +171,11 @@ namespace VELVATO
             #region UPDATE BOOKING DETAILS Discount
             QueriesTableAdapter ta = new QueriesTableAdapter();
 
-            DataRow[] dForUpdateDiscount = ((DataTable)(dB.tblBookingDetails)).Select("BookingRefNo='" + BookingRefNo + "' AND LineItem='DISCOUNT'");
+            DataRow[] dForUpdateDiscount = dB.tblBookingDetails.Select("BookingRefNo='" + BookingRefNo + "' AND LineItem='DISCOUNT'");
             DataRow drUpdateDiscount = null;
             if (dForUpdateDiscount.Length == 0)
             {
-                drUpdateDiscount = ((DataTable)(dB.tblBookingDetails)).NewRow();
+                drUpdateDiscount = dB.tblBookingDetails.NewRow();
                 drUpdateDiscount["BookingRefNo"] = BookingRefNo;
                 drUpdateDiscount["LineType"] = "DISCOUNT";
                 drUpdateDiscount["LineItem"] = "DISCOUNT";
@@ -184,7 +184,7 @@ namespace VELVATO
                 drUpdateDiscount["CreatedBy"] = Program.UserID;
                 drUpdateDiscount["CreatedDate"] = DateTime.Now;
                 drUpdateDiscount["ItemDescription"] = "Discount";
-                ((DataTable)(dB.tblBookingDetails)).Rows.Add(drUpdateDiscount);
+                dB.tblBookingDetails.Rows.Add(drUpdateDiscount);
             }
             else
             {
@@ -198,12 +198,12 @@ namespace VELVATO
             #endregion
 
             #region UPDATE BOOKING DETAILS Surcharge
-            DataRow[] dForUpdateSurcharge = ((DataTable)(dB.tblBookingDetails)).Select("BookingRefNo='" + BookingRefNo + "' AND LineItem='Surcharge'");
+            DataRow[] dForUpdateSurcharge = dB.tblBookingDetails.Select("BookingRefNo='" + BookingRefNo + "' AND LineItem='Surcharge'");
             if (dForUpdateSurcharge.Length == 0)
             {
                 if (paymentMethodComboBox.SelectedIndex != -1)
                 {
-                    DataRow drAddSurcharge = ((DataTable)(dB.tblBookingDetails)).NewRow();
+                    DataRow drAddSurcharge = dB.tblBookingDetails.NewRow();
                     drAddSurcharge["BookingRefNo"] = BookingRefNo;
                     drAddSurcharge["LineType"] = "SURCHARGE";
                     drAddSurcharge["LineItem"] = "SURCHARGE";
@@ -231,7 +231,7 @@ namespace VELVATO
                     drAddSurcharge["Status"] = "Active";
                     drAddSurcharge["HiddenExtra"] = "";
 
-                    ((DataTable)(dB.tblBookingDetails)).Rows.Add(drAddSurcharge);
+                    dB.tblBookingDetails.Rows.Add(drAddSurcharge);
                 }
             }
             else
@@ -271,11 +271,11 @@ namespace VELVATO
             #endregion
 
             #region UPDATE BOOKING DETAILS VAT
-            DataRow[] dForUpdateVAT = ((DataTable)(dB.tblBookingDetails)).Select("BookingRefNo='" + BookingRefNo + "' AND LineItem='VAT'");
+            DataRow[] dForUpdateVAT = dB.tblBookingDetails.Select("BookingRefNo='" + BookingRefNo + "' AND LineItem='VAT'");
             DataRow drUpdateVAT = null;
             if (dForUpdateVAT.Length == 0)
             {
-                drUpdateVAT = ((DataTable)(dB.tblBookingDetails)).NewRow();
+                drUpdateVAT = dB.tblBookingDetails.NewRow();
                 drUpdateVAT["BookingRefNo"] = BookingRefNo;
                 drUpdateVAT["LineType"] = "VAT";
                 drUpdateVAT["LineItem"] = "VAT";
@@ -284,7 +284,7 @@ namespace VELVATO
                 drUpdateVAT["CreatedBy"] = Program.UserID;
                 drUpdateVAT["CreatedDate"] = DateTime.Now;
                 drUpdateVAT["ItemDescription"] = "VAT";
-                ((DataTable)(dB.tblBookingDetails)).Rows.Add(drUpdateVAT);
+                dB.tblBookingDetails.Rows.Add(drUpdateVAT);
             }
             else
             {
@@ -304,7 +304,7 @@ namespace VELVATO
 
                 if (Convert.ToDecimal(txtRentSummary.Text) != this.Rent)
                 {
-                    foreach (DataRow r2 in ((DataTable)dB.tblBookingDetails).Select("BookingRefNo='" + BookingRefNo + "' AND LineType='RENT' AND Status='Active'"))
+                    foreach (DataRow r2 in dB.tblBookingDetails.Select("BookingRefNo='" + BookingRefNo + "' AND LineType='RENT' AND Status='Active'"))
                     {
                         r2["LineItem"] = Guid.NewGuid();
                         r2["Status"] = "Inactive";
@@ -321,26 +321,26 @@ namespace VELVATO
             {
                 DataRow drUpdate = null;
                 DataRow[] drSelect =
-                    ((DataTable)(dB.tblBookingDetails)).Select(
+                    dB.tblBookingDetails.Select(
                         "BookingRefNo='" + BookingRefNo + "' AND LineType='RENT' AND Status='Active'");
 
                 #region Check Rent Record
                 if (drSelect.Length > 1)
                 {
-                    foreach (DataRow r2 in ((DataTable)(dB.tblBookingDetails)).Select("BookingRefNo='" + BookingRefNo + "' AND LineType='RENT' AND Status='Active'"))
+                    foreach (DataRow r2 in dB.tblBookingDetails.Select("BookingRefNo='" + BookingRefNo + "' AND LineType='RENT' AND Status='Active'"))
                     {
                         r2.Delete();
                     }
 
                     tblBookingDetailsTableAdapter.Update(dB.tblBookingDetails);
 
-                    drUpdate = ((DataTable)(dB.tblBookingDetails)).NewRow();
+                    drUpdate = dB.tblBookingDetails.NewRow();
                     drUpdate["CreatedBy"] = Program.UserID;
                     drUpdate["CreatedDate"] = DateTime.Now;
                 }
                 else if (drSelect.Length == 0)
                 {
-                    drUpdate = ((DataTable)(dB.tblBookingDetails)).NewRow();
+                    drUpdate = dB.tblBookingDetails.NewRow();
                     drUpdate["CreatedBy"] = Program.UserID;
                     drUpdate["CreatedDate"] = DateTime.Now;
                 }
@@ -407,7 +407,7 @@ namespace VELVATO
                 drUpdate["HiddenExtra"] = "";
                 drUpdate["ModifiedBy"] = Program.UserID;
                 drUpdate["ModifiedDate"] = DateTime.Now;
-                ((DataTable)(dB.tblBookingDetails)).Rows.Add(drUpdate);
+                dB.tblBookingDetails.Rows.Add(drUpdate);
 
             skip:;
                 {
@@ -417,7 +417,7 @@ namespace VELVATO
                     string hiddenextra = "";
                     DataRow drAddInclude = null;
                     #region CHECK INCLUDED EXTRAS
-                    foreach (DataRow dr in ((DataTable)dB.tblBookingDetails).Select("BookingRefNo='" + bookingRefNoTextBox.Text + "' AND LineItem <> 'Include Extra' AND HiddenExtra = 'Y'"))
+                    foreach (DataRow dr in dB.tblBookingDetails.Select("BookingRefNo='" + bookingRefNoTextBox.Text + "' AND LineItem <> 'Include Extra' AND HiddenExtra = 'Y'"))
                     {
 
                         sellPriceSum += Convert.ToDecimal(dr["SellPricePrice"].ToString());
@@ -430,7 +430,7 @@ namespace VELVATO
                     if (hiddenextra == "Y")
                     {
                         DataRow[] drSelectHiddenExtra =
-                          ((DataTable)(dB.tblBookingDetails)).Select(
+                          dB.tblBookingDetails.Select(
                           "BookingRefNo='" + bookingRefNoTextBox.Text + "' AND LineItem = 'Include Extra'");
                         if (drSelectHiddenExtra.Length != 0)
                         {
@@ -443,7 +443,7 @@ namespace VELVATO
                         }
                         else
                         {
-                            drAddInclude = ((DataTable)(dB.tblBookingDetails)).NewRow();
+                            drAddInclude = dB.tblBookingDetails.NewRow();
                             drAddInclude["BookingRefNo"] = BookingRefNo;
                             drAddInclude["LineItem"] = "Include Extra";
                             drAddInclude["ItemDescription"] = "Rent Adjustment";
@@ -458,7 +458,7 @@ namespace VELVATO
 
                             drAddInclude["HiddenExtra"] = "Y";
 
-                            ((DataTable)(dB.tblBookingDetails)).Rows.Add(drAddInclude);
+                            dB.tblBookingDetails.Rows.Add(drAddInclude);
                         }
                     }
                     tblBookingDetailsTableAdapter.Update(dB.tblBookingDetails);
@@ -482,26 +482,26 @@ namespace VELVATO
                 {
                     DataRow drUpdate = null;
                     DataRow[] drSelect =
-                        ((DataTable)(dB.tblBookingDetails)).Select(
+                        dB.tblBookingDetails.Select(
                             "BookingRefNo='" + BookingRefNo + "' AND LineType='RENT' AND Status='Active'");
 
                     #region Check Rent Record
                     if (drSelect.Length > 1)
                     {
-                        foreach (DataRow r2 in ((DataTable)(dB.tblBookingDetails)).Select("BookingRefNo='" + BookingRefNo + "' AND LineType='RENT' AND Status='Active'"))
+                        foreach (DataRow r2 in dB.tblBookingDetails.Select("BookingRefNo='" + BookingRefNo + "' AND LineType='RENT' AND Status='Active'"))
                         {
                             r2.Delete();
                         }
 
                         tblBookingDetailsTableAdapter.Update(dB.tblBookingDetails);
 
-                        drUpdate = ((DataTable)(dB.tblBookingDetails)).NewRow();
+                        drUpdate = dB.tblBookingDetails.NewRow();
                         drUpdate["CreatedBy"] = Program.UserID;
                         drUpdate["CreatedDate"] = DateTime.Now;
                     }
                     else if (drSelect.Length == 0)
                     {
-                        drUpdate = ((DataTable)(dB.tblBookingDetails)).NewRow();
+                        drUpdate = dB.tblBookingDetails.NewRow();
                         drUpdate["CreatedBy"] = Program.UserID;
                         drUpdate["CreatedDate"] = DateTime.Now;
                     }
@@ -569,7 +569,7 @@ namespace VELVATO
                     drUpdate["HiddenExtra"] = "";
                     drUpdate["ModifiedBy"] = Program.UserID;
                     drUpdate["ModifiedDate"] = DateTime.Now;
-                    ((DataTable)(dB.tblBookingDetails)).Rows.Add(drUpdate);
+                    dB.tblBookingDetails.Rows.Add(drUpdate);
 
                 skip:;
                     {
@@ -579,7 +579,7 @@ namespace VELVATO
                         string hiddenextra = "";
                         DataRow drAddInclude = null;
                         #region CHECK INCLUDED EXTRAS
-                        foreach (DataRow dr in ((DataTable)dB.tblBookingDetails).Select("BookingRefNo='" + bookingRefNoTextBox.Text + "' AND LineItem <> 'Include Extra' AND HiddenExtra = 'Y'"))
+                        foreach (DataRow dr in dB.tblBookingDetails.Select("BookingRefNo='" + bookingRefNoTextBox.Text + "' AND LineItem <> 'Include Extra' AND HiddenExtra = 'Y'"))
                         {
 
                             sellPriceSum += Convert.ToDecimal(dr["SellPricePrice"].ToString());
@@ -592,7 +592,7 @@ namespace VELVATO
                         if (hiddenextra == "Y")
                         {
                             DataRow[] drSelectHiddenExtra =
-                              ((DataTable)(dB.tblBookingDetails)).Select(
+                              dB.tblBookingDetails.Select(
                               "BookingRefNo='" + bookingRefNoTextBox.Text + "' AND LineItem = 'Include Extra'");
                             if (drSelectHiddenExtra.Length != 0)
                             {
@@ -605,7 +605,7 @@ namespace VELVATO
                             }
                             else
                             {
-                                drAddInclude = ((DataTable)(dB.tblBookingDetails)).NewRow();
+                                drAddInclude = dB.tblBookingDetails.NewRow();
                                 drAddInclude["BookingRefNo"] = BookingRefNo;
                                 drAddInclude["LineItem"] = "Include Extra";
                                 drAddInclude["ItemDescription"] = "Rent Adjustment";
@@ -620,7 +620,7 @@ namespace VELVATO
 
                                 drAddInclude["HiddenExtra"] = "Y";
 
-                                ((DataTable)(dB.tblBookingDetails)).Rows.Add(drAddInclude);
+                                dB.tblBookingDetails.Rows.Add(drAddInclude);
                             }
                         }
                         tblBookingDetailsTableAdapter.Update(dB.tblBookingDetails);
