@@ -64,7 +64,7 @@ namespace VELVATO
             this.label2 = new System.Windows.Forms.Label();
             this.txtPaidAmount = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
-            this.txtTotalRecievable = new System.Windows.Forms.TextBox();
+            this.txtTotalReceivable = new System.Windows.Forms.TextBox();
             this.txtPropertyName = new System.Windows.Forms.TextBox();
             this.txtPropertyRefNo = new System.Windows.Forms.TextBox();
             this.label3 = new System.Windows.Forms.Label();
@@ -581,14 +581,14 @@ namespace VELVATO
             this.label1.TabIndex = 3;
             this.label1.Text = "Total receivable";
             // 
-            // txtTotalRecievable
+            // txtTotalReceivable
             // 
-            this.txtTotalRecievable.Location = new System.Drawing.Point(119, 47);
-            this.txtTotalRecievable.Name = "txtTotalRecievable";
-            this.txtTotalRecievable.ReadOnly = true;
-            this.txtTotalRecievable.Size = new System.Drawing.Size(100, 22);
-            this.txtTotalRecievable.TabIndex = 4;
-            this.txtTotalRecievable.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtTotalReceivable.Location = new System.Drawing.Point(119, 47);
+            this.txtTotalReceivable.Name = "txtTotalReceivable";
+            this.txtTotalReceivable.ReadOnly = true;
+            this.txtTotalReceivable.Size = new System.Drawing.Size(100, 22);
+            this.txtTotalReceivable.TabIndex = 4;
+            this.txtTotalReceivable.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtPropertyName
             // 
@@ -677,7 +677,7 @@ namespace VELVATO
             this.Controls.Add(label5);
             this.Controls.Add(label4);
             this.Controls.Add(this.label1);
-            this.Controls.Add(this.txtTotalRecievable);
+            this.Controls.Add(this.txtTotalReceivable);
             this.Controls.Add(this.label6);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.txtDue);
@@ -745,7 +745,7 @@ namespace VELVATO
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.TextBox txtPaidAmount;
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.TextBox txtTotalRecievable;
+        private System.Windows.Forms.TextBox txtTotalReceivable;
         private System.Windows.Forms.TextBox txtPropertyName;
         private System.Windows.Forms.TextBox txtPropertyRefNo;
         private System.Windows.Forms.Label label3;

@@ -43,7 +43,7 @@ namespace VELVATO
                 txtPropertyName.Text = new DBProcTableAdapters.QueriesTableAdapter().GetPropertyNameJobSheet(txtPropertyRefNo.Text).ToString();
                 decimal TotalReceivable = Convert.ToDecimal(job["NetAmount"]);
                 decimal PaidAmount = new DBTableAdapters.tblTransactionsTableAdapter().GetData().Select("PaymentType='JOBSHEET_PAYMENT' AND JobRefNo='" + jobRefNoTextBox.Text + "'").Sum(r => Convert.ToDecimal(r["Amount"]));
-                txtTotalRecievable.Text = TotalReceivable.ToString("0.00");
+                txtTotalReceivable.Text = TotalReceivable.ToString("0.00");
                 txtPaidAmount.Text = PaidAmount.ToString("0.00");
                 txtDue.Text = (TotalReceivable - PaidAmount).ToString("0.00");
             }
@@ -58,13 +58,13 @@ namespace VELVATO
                     btnSelectJobSheetRefNo.Focus();
                     return;
                 }
-                if (!Program.IsNumeric(txtTotalRecievable.Text))
+                if (!Program.IsNumeric(txtTotalReceivable.Text))
                 {
                     MessageBox.Show("please enter numeric value.", "Holiday Manager");
-                    txtTotalRecievable.Focus();
+                    txtTotalReceivable.Focus();
                     return;
                 }
-                double TotalReceivable = Convert.ToDouble(txtTotalRecievable.Text);
+                double TotalReceivable = Convert.ToDouble(txtTotalReceivable.Text);
                 double TotalPaid = Convert.ToDouble(txtPaidAmount.Text);
                 double CurrentPayment = Convert.ToDouble(amountTextBox.Text);
 
@@ -195,17 +195,17 @@ namespace VELVATO
                 {
                     if (cardValidFromDateTimePicker.Checked)
                     {
-                        ((DataTable)dB.tblTransactions).Rows[0]["CardValidFrom"] = cardValidFromDateTimePicker.Value;
+                        dB.tblTransactions.Rows[0]["CardValidFrom"] = cardValidFromDateTimePicker.Value;
                     }
                     if (cardValidToDateTimePicker.Checked)
                     {
-                        ((DataTable)dB.tblTransactions).Rows[0]["CardValidTo"] = cardValidToDateTimePicker.Value;
+                        dB.tblTransactions.Rows[0]["CardValidTo"] = cardValidToDateTimePicker.Value;
                     }
                 }
-                ((DataTable)dB.tblTransactions).Rows[0]["RefNo"] = refno;
-                ((DataTable)dB.tblTransactions).Rows[0]["CreatedDate"] = DateTime.Now;
-                ((DataTable)dB.tblTransactions).Rows[0]["CreatedBy"] = Program.UserID;
-                ((DataTable)dB.tblTransactions).Rows[0]["PaymentType"] = "JOBSHEET_PAYMENT";
+                dB.tblTransactions.Rows[0]["RefNo"] = refno;
+                dB.tblTransactions.Rows[0]["CreatedDate"] = DateTime.Now;
+                dB.tblTransactions.Rows[0]["CreatedBy"] = Program.UserID;
+                dB.tblTransactions.Rows[0]["PaymentType"] = "JOBSHEET_PAYMENT";
 
                 if (tblTransactionsTableAdapter.Update(dB.tblTransactions) > 0)
                 {
@@ -217,13 +217,13 @@ namespace VELVATO
                     Program.MBox("Saved Successfully.");
                     // Clear previous items
                     amountTextBox.Text = "";
-                    txtTotalRecievable.Text = "";
+                    txtTotalReceivable.Text = "";
                     txtPaidAmount.Text = "";
                     txtPropertyRefNo.Text = "";
                     txtPropertyName.Text = "";
                     txtMaintenanceProviderName.Text = "";
                     txtDue.Text = "";
-                    ((DataTable)dB.tblTransactions).Rows.Clear();
+                    dB.tblTransactions.Rows.Clear();
                     // add new
                     tblTransactionsBindingSource.AddNew();
                     cardValidFromDateTimePicker.Checked = true;

@@ -153,7 +153,7 @@ namespace VELVATO
             Save();
         }
 
-        private void btnCancle_Click(object sender, EventArgs e)
+        private void btnCancel_Click(object sender, EventArgs e)
         {
             Close();
         }
@@ -633,16 +633,16 @@ namespace VELVATO
                 }
                 else if (refNo.StartsWith("J"))
                 {
-                    FormPropertyMaintenanceView frmPropertiesMaitenanceView = new FormPropertyMaintenanceView(refNo);
-                    frmPropertiesMaitenanceView.Show();
+                    FormPropertyMaintenanceView frmPropertyMaintenanceView = new FormPropertyMaintenanceView(refNo);
+                    frmPropertyMaintenanceView.Show();
                     return;
                 }
                 else if (refNo.StartsWith("U"))
                 {
                     VELVATO.DBTableAdapters.tblAvailabilitiesTableAdapter tblAvailable = new VELVATO.DBTableAdapters.tblAvailabilitiesTableAdapter();
-                    DB.tblAvailabilitiesDataTable tblAvalablelTable = new DB.tblAvailabilitiesDataTable();
-                    tblAvailable.Fill(tblAvalablelTable);
-                    string propertyRefNo = tblAvalablelTable.Select("MaintenRefNo='" + StrRefno + "'")[0]["PropertyRefNo"].ToString();
+                    DB.tblAvailabilitiesDataTable availabilities = new DB.tblAvailabilitiesDataTable();
+                    tblAvailable.Fill(availabilities);
+                    string propertyRefNo = availabilities.Select("MaintenRefNo='" + StrRefno + "'")[0]["PropertyRefNo"].ToString();
                     FormUnavailableViewEdit FrmUnavailableViewEdit = new FormUnavailableViewEdit(refNo, propertyRefNo);
                     FrmUnavailableViewEdit.Show();
                     return;

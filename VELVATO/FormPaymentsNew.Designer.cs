@@ -71,7 +71,7 @@ namespace VELVATO
             this.statementDateDateTimePicker = new System.Windows.Forms.DateTimePicker();
             this.referenceTextBox = new System.Windows.Forms.TextBox();
             this.toalPaymentTextBox = new System.Windows.Forms.TextBox();
-            this.withhelsMoniesTextBox = new System.Windows.Forms.TextBox();
+            this.withheldMoniesTextBox = new System.Windows.Forms.TextBox();
             this.statementTotalTextBox = new System.Windows.Forms.TextBox();
             this.refNoTextBox = new System.Windows.Forms.TextBox();
             this.statementNoTextBox = new System.Windows.Forms.TextBox();
@@ -322,7 +322,7 @@ namespace VELVATO
             this.groupBox1.Controls.Add(this.statementDateDateTimePicker);
             this.groupBox1.Controls.Add(this.referenceTextBox);
             this.groupBox1.Controls.Add(this.toalPaymentTextBox);
-            this.groupBox1.Controls.Add(this.withhelsMoniesTextBox);
+            this.groupBox1.Controls.Add(this.withheldMoniesTextBox);
             this.groupBox1.Controls.Add(this.statementTotalTextBox);
             this.groupBox1.Controls.Add(label8);
             this.groupBox1.Controls.Add(this.refNoTextBox);
@@ -570,15 +570,15 @@ namespace VELVATO
             this.toalPaymentTextBox.TabIndex = 19;
             this.toalPaymentTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // withhelsMoniesTextBox
+            // withheldMoniesTextBox
             // 
-            this.withhelsMoniesTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblPaymentStatementsBindingSource, "WithheldMonies", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
-            this.withhelsMoniesTextBox.Location = new System.Drawing.Point(392, 117);
-            this.withhelsMoniesTextBox.Name = "withhelsMoniesTextBox";
-            this.withhelsMoniesTextBox.Size = new System.Drawing.Size(120, 22);
-            this.withhelsMoniesTextBox.TabIndex = 19;
-            this.withhelsMoniesTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.withhelsMoniesTextBox.Leave += new System.EventHandler(this.withhelsMoniesTextBox_Leave);
+            this.withheldMoniesTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblPaymentStatementsBindingSource, "WithheldMonies", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
+            this.withheldMoniesTextBox.Location = new System.Drawing.Point(392, 117);
+            this.withheldMoniesTextBox.Name = "withheldMoniesTextBox";
+            this.withheldMoniesTextBox.Size = new System.Drawing.Size(120, 22);
+            this.withheldMoniesTextBox.TabIndex = 19;
+            this.withheldMoniesTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.withheldMoniesTextBox.Leave += new System.EventHandler(this.withheldMoniesTextBox_Leave);
             // 
             // statementTotalTextBox
             // 
@@ -1341,7 +1341,7 @@ namespace VELVATO
         private System.Windows.Forms.TextBox addressTextBox;
         private System.Windows.Forms.TextBox statementNoTextBox;
         private System.Windows.Forms.TextBox toalPaymentTextBox;
-        private System.Windows.Forms.TextBox withhelsMoniesTextBox;
+        private System.Windows.Forms.TextBox withheldMoniesTextBox;
         private System.Windows.Forms.TextBox statementTotalTextBox;
         private System.Windows.Forms.TextBox statementNotestTextBox;
         private System.Windows.Forms.DateTimePicker statementDateDateTimePicker;

@@ -192,7 +192,7 @@ namespace VELVATO
             cmbPaymentTo.SelectedIndexChanged += cmbPaymentTo_SelectedIndexChanged;
             propNameCheckedListBox.ItemCheck += propNameCheckedListBox_ItemCheck;
             tblDocumentationsTableAdapter.Fill(dB.tblDocumentations);
-            DataRow[] drDoc = (dB.tblDocumentations as DataTable).Select("AccountsType='Statement'");
+            DataRow[] drDoc = dB.tblDocumentations.Select("AccountsType='Statement'");
             if (drDoc.Length > 0)
             {
                 Pages = drDoc[0]["Pages"].ToString();
@@ -232,7 +232,7 @@ namespace VELVATO
 
             int indUncheck = e.Index;
             string s = ((DataRowView)propNameCheckedListBox.Items[indUncheck])[0].ToString();
-            int totalCheked = 0;
+            int totalChecked = 0;
 
             string febSQL = "PropertyRefNo IN (";
             DataRowView view = null;
@@ -248,14 +248,14 @@ namespace VELVATO
                     if (e.CurrentValue == CheckState.Unchecked)
                     {
                         febSQL = febSQL + "'" + refNo + "',";
-                        totalCheked++;
+                        totalChecked++;
 
                     }
                 }
                 else
                 {
                     febSQL = febSQL + "'" + refNo + "',";
-                    totalCheked++;
+                    totalChecked++;
                     PropertyNo = PropertyNo + refNo + ",";
                     PropertyName = PropertyName + pname + ",";
                 }
@@ -265,7 +265,7 @@ namespace VELVATO
             if (e.NewValue == CheckState.Checked)
             {
                 febSQL = febSQL + "'" + s + "',";
-                totalCheked++;
+                totalChecked++;
                 PropertyNo = PropertyNo + s + ",";
                 PropertyName = PropertyName + ((DataRowView)propNameCheckedListBox.Items[indUncheck])[1].ToString() + ",";
             }
@@ -275,7 +275,7 @@ namespace VELVATO
             PropertyNo = PropertyNo.TrimEnd(',') ?? "";
             PropertyName = PropertyName.TrimEnd(',') ?? "";
 
-            if (totalCheked > 0)
+            if (totalChecked > 0)
             {
                 tblIncomeBindingSource.Filter = "RefNo ='" + refNoTextBox.Text + "' and CrAccount <> '0.00' and " + febSQL;
                 tblExpenditureBindingSource.Filter = "RefNo ='" + refNoTextBox.Text + "' and DrAccount <> '0.00' and " + febSQL;
@@ -440,9 +440,9 @@ namespace VELVATO
                 statementTotalTextBox.Text = "0.00";
             }
 
-            if (withhelsMoniesTextBox.Text == "")
+            if (withheldMoniesTextBox.Text == "")
             {
-                withhelsMoniesTextBox.Text = "0.00";
+                withheldMoniesTextBox.Text = "0.00";
             }
 
             if (toalIncomeTextBox.Text == "")
@@ -461,15 +461,15 @@ namespace VELVATO
             {
                 txtMoniesDue.Text = total.ToString("0.00");
                 statementTotalTextBox.Text = total.ToString("0.00");
-                toalPayment = Convert.ToDecimal(statementTotalTextBox.Text) - Convert.ToDecimal(withhelsMoniesTextBox.Text);
+                toalPayment = Convert.ToDecimal(statementTotalTextBox.Text) - Convert.ToDecimal(withheldMoniesTextBox.Text);
                 toalPaymentTextBox.Text = toalPayment.ToString("0.00");
                 lblDue.Visible = true;
                 txtMoniesDue.Visible = true;
             }
-            else if (Convert.ToDecimal(withhelsMoniesTextBox.Text) >= 0)
+            else if (Convert.ToDecimal(withheldMoniesTextBox.Text) >= 0)
             {
                 statementTotalTextBox.Text = total.ToString("0.00");
-                toalPayment = Convert.ToDecimal(statementTotalTextBox.Text) - Convert.ToDecimal(withhelsMoniesTextBox.Text);
+                toalPayment = Convert.ToDecimal(statementTotalTextBox.Text) - Convert.ToDecimal(withheldMoniesTextBox.Text);
                 toalPaymentTextBox.Text = toalPayment.ToString("0.00");
                 lblDue.Visible = false;
                 txtMoniesDue.Visible = false;
@@ -538,46 +538,46 @@ namespace VELVATO
                     string nextInvoiceNumber = new DBProcTableAdapters.QueriesTableAdapter().GetNextStatementNo(prefix).ToString();
                     StNo = prefix + nextInvoiceNumber;
 
-                    (dB.tblPaymentStatements as DataTable).Rows[0]["StatementNo"] = StNo;
+                    dB.tblPaymentStatements.Rows[0]["StatementNo"] = StNo;
 
                 }
 
               
-                (dB.tblPaymentStatements as DataTable).Rows[0]["PaymentTo"] = cmbPaymentTo.Text;
+                dB.tblPaymentStatements.Rows[0]["PaymentTo"] = cmbPaymentTo.Text;
 
                 if (IncomeDataGridView.Rows.Count > 0)
                 {
-                    (dB.tblPaymentStatements as DataTable).Rows[0]["PropertyName"] = IncomeDataGridView.Rows[0].Cells["propNameDataColumn"].Value.ToString();
-                    (dB.tblPaymentStatements as DataTable).Rows[0]["PropertyRefNo"] = IncomeDataGridView.Rows[0].Cells["propRefDataColumn"].Value.ToString();
+                    dB.tblPaymentStatements.Rows[0]["PropertyName"] = IncomeDataGridView.Rows[0].Cells["propNameDataColumn"].Value.ToString();
+                    dB.tblPaymentStatements.Rows[0]["PropertyRefNo"] = IncomeDataGridView.Rows[0].Cells["propRefDataColumn"].Value.ToString();
                 }
 
                 if (ExpenditureDataGridView.Rows.Count > 0)
                 {
-                    (dB.tblPaymentStatements as DataTable).Rows[0]["PropertyName"] = ExpenditureDataGridView.Rows[0].Cells["PropertyNameView"].Value.ToString();
-                    (dB.tblPaymentStatements as DataTable).Rows[0]["PropertyRefNo"] = ExpenditureDataGridView.Rows[0].Cells["PropertyRefNo"].Value.ToString();
+                    dB.tblPaymentStatements.Rows[0]["PropertyName"] = ExpenditureDataGridView.Rows[0].Cells["PropertyNameView"].Value.ToString();
+                    dB.tblPaymentStatements.Rows[0]["PropertyRefNo"] = ExpenditureDataGridView.Rows[0].Cells["PropertyRefNo"].Value.ToString();
                 }
                 if(cmbPaymentTo.Text=="Owner")
                 {
                     if(propNameCheckedListBox.CheckedItems.Count > 1)
                     {
-                        (dB.tblPaymentStatements as DataTable).Rows[0]["Include"] = "Yes";
+                        dB.tblPaymentStatements.Rows[0]["Include"] = "Yes";
                     }
                     else
                     {
-                        (dB.tblPaymentStatements as DataTable).Rows[0]["Include"] = "No";
+                        dB.tblPaymentStatements.Rows[0]["Include"] = "No";
                     }
                 }
                 else
                 {
-                    (dB.tblPaymentStatements as DataTable).Rows[0]["Include"] = "Yes";
+                    dB.tblPaymentStatements.Rows[0]["Include"] = "Yes";
                 }
 
-                (dB.tblPaymentStatements as DataTable).Rows[0]["CreatedDate"] = DateTime.Now;
-                (dB.tblPaymentStatements as DataTable).Rows[0]["CreatedBy"] = Program.UserID;
-                (dB.tblPaymentStatements as DataTable).Rows[0]["IsUpdate"] = "No";
+                dB.tblPaymentStatements.Rows[0]["CreatedDate"] = DateTime.Now;
+                dB.tblPaymentStatements.Rows[0]["CreatedBy"] = Program.UserID;
+                dB.tblPaymentStatements.Rows[0]["IsUpdate"] = "No";
 
-                (dB.tblPaymentStatements as DataTable).Rows[0]["Recipient"] = cmbPaymentTo.Text;
-                (dB.tblPaymentStatements as DataTable).Rows[0]["RecipientID"] = RefNo;
+                dB.tblPaymentStatements.Rows[0]["Recipient"] = cmbPaymentTo.Text;
+                dB.tblPaymentStatements.Rows[0]["RecipientID"] = RefNo;
                 tblPaymentStatementsTableAdapter.Update(dB.tblPaymentStatements);
             }
             catch (Exception ex)
@@ -600,18 +600,18 @@ namespace VELVATO
                     if (Convert.ToBoolean(rw.Cells["Include"].Value))
                     {
                         DataRow tblStatementDetails;
-                        tblStatementDetails = (dB.tblStatementDetails as DataTable).NewRow();
+                        tblStatementDetails = dB.tblStatementDetails.NewRow();
                         tblStatementDetails["StatementNo"] = StNo;
 
                         tblStatementDetails["StDate"] = rw.Cells["ReceiveDate"].Value;
                         tblStatementDetails["IncomeRefNo"] = rw.Cells["BookingRefNo"].Value.ToString();//BookingRefNo
                         string BookingNo = rw.Cells["BookingRefNo"].Value.ToString();
 
-                        string abc=tblStatementDetails["IncomeRefNo"].ToString();
+                        string incomeRefNo=tblStatementDetails["IncomeRefNo"].ToString();
 
-                        if(!bookingNo.Contains(abc))
+                        if(!bookingNo.Contains(incomeRefNo))
                         {
-                            bookingNo = bookingNo + abc + ",";
+                            bookingNo = bookingNo + incomeRefNo + ",";
                         }
 
                         tblStatementDetails["PropRefNo"] = rw.Cells["propRefDataColumn"].Value.ToString();
@@ -647,7 +647,7 @@ namespace VELVATO
                             tblBookingDetailsAdapter.Fill(tblBookingDetails);
 
 
-                            foreach (DataRow dr in (tblBookingDetails as DataTable).Select("BookingRefNo='" + BookingNo + "'and HiddenExtra='Y'"))
+                            foreach (DataRow dr in tblBookingDetails.Select("BookingRefNo='" + BookingNo + "'and HiddenExtra='Y'"))
                             {
                                 if (Convert.ToDecimal(dr["SellPricePrice"].ToString()) > 0)
                                 {
@@ -666,7 +666,7 @@ namespace VELVATO
                                 tblBookingDetailsAdapter.Fill(tblBookingDetails);
 
 
-                                foreach (DataRow dr in (tblBookingDetails as DataTable).Select("BookingRefNo='" + BookingNo + "'and HiddenExtra='Y'"))
+                                foreach (DataRow dr in tblBookingDetails.Select("BookingRefNo='" + BookingNo + "'and HiddenExtra='Y'"))
                                 {
                                     if (Convert.ToDecimal(dr["SellPricePrice"].ToString()) > 0)
                                     {
@@ -702,7 +702,7 @@ namespace VELVATO
                         AdapterBooking.Fill(tblBooking);
                         try
                         {
-                            DataRow[] drBkg = (tblBooking as DataTable).Select("RefNo='" + BookingNo + "'");
+                            DataRow[] drBkg = tblBooking.Select("RefNo='" + BookingNo + "'");
                             if (drBkg.Length > 0)
                             {
                                 string DepositInvNo = drBkg[0]["DepositInvRefNo"].ToString();
@@ -743,7 +743,7 @@ namespace VELVATO
 
                         serialNo++;
 
-                        (dB.tblStatementDetails as DataTable).Rows.Add(tblStatementDetails);
+                        dB.tblStatementDetails.Rows.Add(tblStatementDetails);
                     }
 
                 }
@@ -759,7 +759,7 @@ namespace VELVATO
                     if (Convert.ToBoolean(rw.Cells["IncludeExpenditure"].Value))
                     {
                         DataRow tblStatementDetails;
-                        tblStatementDetails = (dB.tblStatementDetails as DataTable).NewRow();
+                        tblStatementDetails = dB.tblStatementDetails.NewRow();
                         tblStatementDetails["StatementNo"] = StNo;
                         if (string.IsNullOrEmpty(rw.Cells["ReceiveDateView"].Value.ToString()))
                         {
@@ -803,7 +803,7 @@ namespace VELVATO
                             tblBookingDetailsAdapter.Fill(tblBookingDetails);
 
 
-                            foreach (DataRow dr in (tblBookingDetails as DataTable).Select("BookingRefNo='" + BookingNo + "'and HiddenExtra='Y'"))
+                            foreach (DataRow dr in tblBookingDetails.Select("BookingRefNo='" + BookingNo + "'and HiddenExtra='Y'"))
                             {
                                 if (Convert.ToDecimal(dr["SellPricePrice"].ToString()) > 0)
                                 {
@@ -822,7 +822,7 @@ namespace VELVATO
                                 tblBookingDetailsAdapter.Fill(tblBookingDetails);
 
 
-                                foreach (DataRow dr in (tblBookingDetails as DataTable).Select("BookingRefNo='" + BookingNo + "'and HiddenExtra='Y'"))
+                                foreach (DataRow dr in tblBookingDetails.Select("BookingRefNo='" + BookingNo + "'and HiddenExtra='Y'"))
                                 {
                                     if (Convert.ToDecimal(dr["SellPricePrice"].ToString()) > 0)
                                     {
@@ -856,7 +856,7 @@ namespace VELVATO
                         AdapterBooking.Fill(tblBooking);
                         try
                         {
-                            DataRow[] drBkg = (tblBooking as DataTable).Select("RefNo='" + rw.Cells["JobsheeteRefNo"].Value.ToString() + "'");
+                            DataRow[] drBkg = tblBooking.Select("RefNo='" + rw.Cells["JobsheeteRefNo"].Value.ToString() + "'");
                             if (drBkg.Length > 0)
                             {
                                 string DepositInvNo = drBkg[0]["DepositInvRefNo"].ToString();
@@ -915,7 +915,7 @@ namespace VELVATO
                             return;
                         }
                         serialNo++;
-                        (dB.tblStatementDetails as DataTable).Rows.Add(tblStatementDetails);
+                        dB.tblStatementDetails.Rows.Add(tblStatementDetails);
                     }
 
                 }
@@ -1033,7 +1033,7 @@ namespace VELVATO
                 string nextInvoiceNumber = new DBProcTableAdapters.QueriesTableAdapter().GetNextStatementNo(prefix).ToString();
                 StNo = prefix + nextInvoiceNumber.PadLeft(3, '0');
 
-                foreach (DataRow rw in (dB.tblPaymentStatements as DataTable).Select("StatementNo='" + no + "'"))
+                foreach (DataRow rw in dB.tblPaymentStatements.Select("StatementNo='" + no + "'"))
                 {
                     rw["ModifiedDate"] = DateTime.Now;
                     rw["ModifiedBy"] = Program.UserID;
@@ -1066,7 +1066,7 @@ namespace VELVATO
 
                         string InvoiceNo = row.Cells["InvoiceNo"].Value.ToString();
                         rcvitems = row.Cells["IsNegativeAmountGrid"].Value.ToString();
-                        foreach (DataRow r in (tblInv as DataTable).Select("InvoiceNo='" + InvoiceNo + "'"))
+                        foreach (DataRow r in tblInv.Select("InvoiceNo='" + InvoiceNo + "'"))
                         {
                             if (!invItems.Contains(InvoiceNo))
                             {
@@ -1080,7 +1080,7 @@ namespace VELVATO
                                         r["Received"] = r["NetAmount"];
                                         invAdapter.Update(tblInv);
 
-                                        foreach (DataRow r1 in (dB.tblRegister as DataTable).Select("InvoiceNo = '" + InvoiceNo + "'"))
+                                        foreach (DataRow r1 in dB.tblRegister.Select("InvoiceNo = '" + InvoiceNo + "'"))
                                         {
                                             r1["ReceiveDate"] = statementDateDateTimePicker.Value.Date;
                                         }
@@ -1118,7 +1118,7 @@ namespace VELVATO
 
             foreach (DataGridViewRow rw in IncomeDataGridView.Rows)
             {
-                DataRow[] drReg = (dB.tblRegister as DataTable).Select("ID =" + rw.Cells["ID"].Value);
+                DataRow[] drReg = dB.tblRegister.Select("ID =" + rw.Cells["ID"].Value);
                 if (Convert.ToBoolean(rw.Cells["Include"].Value) && drReg.Length == 1)
                 {
                     DataRow r1 = null;
@@ -1134,7 +1134,7 @@ namespace VELVATO
 
             foreach (DataGridViewRow rw in ExpenditureDataGridView.Rows)
             {
-                DataRow[] drReg = (dB.tblRegister as DataTable).Select("ID =" + rw.Cells["IdExpenditure"].Value);
+                DataRow[] drReg = dB.tblRegister.Select("ID =" + rw.Cells["IdExpenditure"].Value);
                 if (Convert.ToBoolean(rw.Cells["IncludeExpenditure"].Value) && drReg.Length == 1)
                 {
                     DataRow r1 = null;
@@ -1201,11 +1201,11 @@ namespace VELVATO
 
             string prefix = "INV";
             string nextInvoiceNumber = new DBProcTableAdapters.QueriesTableAdapter().GetNextInvoiceNo(prefix).ToString();
-            string newInoiceNo = prefix + nextInvoiceNumber.PadLeft(5, '0');
+            string newInvoiceNo = prefix + nextInvoiceNumber.PadLeft(5, '0');
             //Create Invoice// Invoice For T0 Be Owner
             DataRow tblInv1;
-            tblInv1 = (tblInv as DataTable).NewRow();
-            tblInv1["InvoiceNo"] = newInoiceNo;
+            tblInv1 = tblInv.NewRow();
+            tblInv1["InvoiceNo"] = newInvoiceNo;
             tblInv1["InvFor"] = "Owner";
             tblInv1["RefNo"] = refNoTextBox.Text;//ownerRef
             tblInv1["InvDate"] = DateTime.Now.Date;
@@ -1224,14 +1224,14 @@ namespace VELVATO
             tblInv1["ModifiedBy"] = Program.UserID;
             tblInv1["ModifiedDate"] = DateTime.Now;
 
-            (tblInv as DataTable).Rows.Add(tblInv1);
+            tblInv.Rows.Add(tblInv1);
             invAdapter.Update(tblInv);
 
 
             //tblInvoiceDetails
             DataRow tblInvDetails1;
-            tblInvDetails1 = (tblInvDetails as DataTable).NewRow();
-            tblInvDetails1["InvoiceNo"] = newInoiceNo;
+            tblInvDetails1 = tblInvDetails.NewRow();
+            tblInvDetails1["InvoiceNo"] = newInvoiceNo;
             tblInvDetails1["InvDescription"] = "Fees";
             tblInvDetails1["Qty"] = 1;
             decimal priceamount = 0;
@@ -1258,11 +1258,11 @@ namespace VELVATO
             tblInvDetails1["CreatedDate"] = DateTime.Now;
             tblInvDetails1["ModifiedBy"] = Program.UserID;
             tblInvDetails1["ModifiedDate"] = DateTime.Now;
-            (tblInvDetails as DataTable).Rows.Add(tblInvDetails1);
+            tblInvDetails.Rows.Add(tblInvDetails1);
             detAdapter.Update(tblInvDetails);
 
 
-            return newInoiceNo;
+            return newInvoiceNo;
         }
 
         private bool isNumeric(string str)
@@ -1288,7 +1288,7 @@ namespace VELVATO
             string tempStatementNumber = Guid.NewGuid().ToString();
 
             DataRow tblTempPaymentStatements;
-            tblTempPaymentStatements = (dB.tblTempPaymentStatements as DataTable).NewRow();
+            tblTempPaymentStatements = dB.tblTempPaymentStatements.NewRow();
             tblTempPaymentStatements["StatementNo"] = tempStatementNumber;
             tblTempPaymentStatements["PaymentTo"] = cmbPaymentTo.Text;
             tblTempPaymentStatements["RefNo"] = refNoTextBox.Text;
@@ -1323,12 +1323,12 @@ namespace VELVATO
                 }
                 else
                 {
-                    tblTempPaymentStatements["WithheldMonies"] = withhelsMoniesTextBox.Text;
+                    tblTempPaymentStatements["WithheldMonies"] = withheldMoniesTextBox.Text;
                 }
             }
             else
             {
-                tblTempPaymentStatements["WithheldMonies"] = withhelsMoniesTextBox.Text;
+                tblTempPaymentStatements["WithheldMonies"] = withheldMoniesTextBox.Text;
             }
             
             tblTempPaymentStatements["TotalPayment"] = toalPaymentTextBox.Text;
@@ -1338,7 +1338,7 @@ namespace VELVATO
             tblTempPaymentStatements["IsUpdate"] = "No";
             tblTempPaymentStatements["CreatedBy"] = Program.UserID;
             tblTempPaymentStatements["CreatedDate"] = DateTime.Now;
-            (dB.tblTempPaymentStatements as DataTable).Rows.Add(tblTempPaymentStatements);
+            dB.tblTempPaymentStatements.Rows.Add(tblTempPaymentStatements);
             DBTableAdapters.tblTempPaymentStatementsTableAdapter tblTempPaymentStatementsTableAdapter = new DBTableAdapters.tblTempPaymentStatementsTableAdapter();
             tblTempPaymentStatementsTableAdapter.Update(dB.tblTempPaymentStatements);
 
@@ -1357,7 +1357,7 @@ namespace VELVATO
                     if (Convert.ToBoolean(rw.Cells["Include"].Value))
                     {
                         DataRow tblTempStatementDetails;
-                        tblTempStatementDetails = (dB.tblTempStatementDetails as DataTable).NewRow();
+                        tblTempStatementDetails = dB.tblTempStatementDetails.NewRow();
                         tblTempStatementDetails["StatementNo"] = tempStatementNumber;
                         if (!string.IsNullOrEmpty(rw.Cells["ReceiveDate"].Value.ToString()))
                         {
@@ -1393,7 +1393,7 @@ namespace VELVATO
                             tblBookingDetailsAdapter.Fill(tblBookingDetails);
 
 
-                            foreach (DataRow dr in (tblBookingDetails as DataTable).Select("BookingRefNo='" + BookingNo + "'and HiddenExtra='Y'"))
+                            foreach (DataRow dr in tblBookingDetails.Select("BookingRefNo='" + BookingNo + "'and HiddenExtra='Y'"))
                             {
                                 if (Convert.ToDecimal(dr["SellPricePrice"].ToString()) > 0)
                                 {
@@ -1413,7 +1413,7 @@ namespace VELVATO
                                 tblBookingDetailsAdapter.Fill(tblBookingDetails);
 
 
-                                foreach (DataRow dr in (tblBookingDetails as DataTable).Select("BookingRefNo='" + BookingNo + "'and HiddenExtra='Y'"))
+                                foreach (DataRow dr in tblBookingDetails.Select("BookingRefNo='" + BookingNo + "'and HiddenExtra='Y'"))
                                 {
                                     if (Convert.ToDecimal(dr["SellPricePrice"].ToString()) > 0)
                                     {
@@ -1447,7 +1447,7 @@ namespace VELVATO
                         DBTableAdapters.tblBookingsTableAdapter AdapterBooking = new DBTableAdapters.tblBookingsTableAdapter();
                         DB.tblBookingsDataTable tblBooking = new DB.tblBookingsDataTable();
                         AdapterBooking.Fill(tblBooking);
-                        DataRow[] drBkg = (tblBooking as DataTable).Select("RefNo='" + BookingNo + "'");
+                        DataRow[] drBkg = tblBooking.Select("RefNo='" + BookingNo + "'");
 
                         if (drBkg.Length > 0)
                         {
@@ -1479,7 +1479,7 @@ namespace VELVATO
                         serialNo++;
 
 
-                        (dB.tblTempStatementDetails as DataTable).Rows.Add(tblTempStatementDetails);
+                        dB.tblTempStatementDetails.Rows.Add(tblTempStatementDetails);
 
 
                     }
@@ -1497,7 +1497,7 @@ namespace VELVATO
                     if (Convert.ToBoolean(rw.Cells["IncludeExpenditure"].Value))
                     {
                         DataRow tblTempStatementDetails;
-                        tblTempStatementDetails = (dB.tblTempStatementDetails as DataTable).NewRow();
+                        tblTempStatementDetails = dB.tblTempStatementDetails.NewRow();
                         tblTempStatementDetails["StatementNo"] = tempStatementNumber;
                         if (string.IsNullOrEmpty(rw.Cells["ReceiveDateView"].Value.ToString()))
                         {
@@ -1537,7 +1537,7 @@ namespace VELVATO
                             tblBookingDetailsAdapter.Fill(tblBookingDetails);
 
 
-                            foreach (DataRow dr in (tblBookingDetails as DataTable).Select("BookingRefNo='" + BookingNo + "'and HiddenExtra='Y'"))
+                            foreach (DataRow dr in tblBookingDetails.Select("BookingRefNo='" + BookingNo + "'and HiddenExtra='Y'"))
                             {
                                 if (Convert.ToDecimal(dr["SellPricePrice"].ToString()) > 0)
                                 {
@@ -1556,7 +1556,7 @@ namespace VELVATO
                                 tblBookingDetailsAdapter.Fill(tblBookingDetails);
 
 
-                                foreach (DataRow dr in (tblBookingDetails as DataTable).Select("BookingRefNo='" + BookingNo + "'and HiddenExtra='Y'"))
+                                foreach (DataRow dr in tblBookingDetails.Select("BookingRefNo='" + BookingNo + "'and HiddenExtra='Y'"))
                                 {
                                     if (Convert.ToDecimal(dr["SellPricePrice"].ToString()) > 0)
                                     {
@@ -1591,7 +1591,7 @@ namespace VELVATO
                         AdapterBooking.Fill(tblBooking);
 
 
-                        DataRow[] drBkg = (tblBooking as DataTable).Select("RefNo='" + rw.Cells["JobsheeteRefNo"].Value.ToString() + "'");
+                        DataRow[] drBkg = tblBooking.Select("RefNo='" + rw.Cells["JobsheeteRefNo"].Value.ToString() + "'");
                         if (drBkg.Length > 0)
                         {
                             string DepositInvNo = drBkg[0]["DepositInvRefNo"].ToString();
@@ -1637,7 +1637,7 @@ namespace VELVATO
                             }
                         }
                         serialNo++;
-                        (dB.tblTempStatementDetails as DataTable).Rows.Add(tblTempStatementDetails);
+                        dB.tblTempStatementDetails.Rows.Add(tblTempStatementDetails);
 
 
                     }
@@ -1647,8 +1647,8 @@ namespace VELVATO
 
 
 
-                DBTableAdapters.tblTempStatementDetailsTableAdapter tblTemStatementDetailsdapter = new DBTableAdapters.tblTempStatementDetailsTableAdapter();
-                tblTemStatementDetailsdapter.Update(dB.tblTempStatementDetails);
+                DBTableAdapters.tblTempStatementDetailsTableAdapter tempStatementDetailsAdapter = new DBTableAdapters.tblTempStatementDetailsTableAdapter();
+                tempStatementDetailsAdapter.Update(dB.tblTempStatementDetails);
             }
             catch (Exception ex)
             {
@@ -1881,17 +1881,17 @@ namespace VELVATO
 
         }
 
-        private void withhelsMoniesTextBox_Leave(object sender, EventArgs e)
+        private void withheldMoniesTextBox_Leave(object sender, EventArgs e)
         {
-            if (!isNumeric(withhelsMoniesTextBox.Text))
+            if (!isNumeric(withheldMoniesTextBox.Text))
             {
                 MessageBox.Show("Please enter valid value in the witheld money field.", "Holiday Manager");
-                withhelsMoniesTextBox.Text = "0.00";
-                withhelsMoniesTextBox.Focus();
+                withheldMoniesTextBox.Text = "0.00";
+                withheldMoniesTextBox.Focus();
                 return;
             }
             //calculample statement total, Witheld amount and get total amount.
-            decimal withheld = Convert.ToDecimal(withhelsMoniesTextBox.Text);
+            decimal withheld = Convert.ToDecimal(withheldMoniesTextBox.Text);
             decimal stmentTotal = Convert.ToDecimal(statementTotalTextBox.Text);
             CalculateTotal();
         }

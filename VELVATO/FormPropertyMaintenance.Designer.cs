@@ -61,7 +61,7 @@ namespace VELVATO
         private TextBox txtInvoiceNo;
         private ComboBox cmbInvoiceFor;
         private DateTimePicker dateTimePickerInvoiceDate;
-        private TextBox txtInvocieDescription;
+        private TextBox txtInvoiceDescription;
         private TextBox txtInvoiceReference;
         private TextBox txtInvoiceName;
         private TextBox txtInvoiceAmount;
@@ -181,7 +181,7 @@ namespace VELVATO
             this.cmbInvoiceFor = new ComboBox();
             this.btnInvoice = new BulletButton();
             this.dateTimePickerInvoiceDate = new DateTimePicker();
-            this.txtInvocieDescription = new TextBox();
+            this.txtInvoiceDescription = new TextBox();
             this.txtInvoiceReference = new TextBox();
             this.txtInvoiceName = new TextBox();
             this.txtInvoiceAmount = new TextBox();
@@ -835,7 +835,7 @@ namespace VELVATO
             this.gbInvoice.Controls.Add(this.dateTimePickerInvoiceDate);
             this.gbInvoice.Controls.Add(label19);
             this.gbInvoice.Controls.Add(label20);
-            this.gbInvoice.Controls.Add(this.txtInvocieDescription);
+            this.gbInvoice.Controls.Add(this.txtInvoiceDescription);
             this.gbInvoice.Controls.Add(label23);
             this.gbInvoice.Controls.Add(this.txtInvoiceReference);
             this.gbInvoice.Controls.Add(label22);
@@ -890,12 +890,12 @@ namespace VELVATO
             this.dateTimePickerInvoiceDate.ShowCheckBox = true;
             this.dateTimePickerInvoiceDate.Size = new Size(0x79, 0x16);
             this.dateTimePickerInvoiceDate.TabIndex = 5;
-            this.txtInvocieDescription.DataBindings.Add(new Binding("Text", this.tblMaintenanceTasksBindingSource, "InvDescription", true));
-            this.txtInvocieDescription.Location = new Point(0x5e, 0x97);
-            this.txtInvocieDescription.MaxLength = 150;
-            this.txtInvocieDescription.Name = "txtInvocieDescription";
-            this.txtInvocieDescription.Size = new Size(0x17a, 0x16);
-            this.txtInvocieDescription.TabIndex = 12;
+            this.txtInvoiceDescription.DataBindings.Add(new Binding("Text", this.tblMaintenanceTasksBindingSource, "InvDescription", true));
+            this.txtInvoiceDescription.Location = new Point(0x5e, 0x97);
+            this.txtInvoiceDescription.MaxLength = 150;
+            this.txtInvoiceDescription.Name = "txtInvoiceDescription";
+            this.txtInvoiceDescription.Size = new Size(0x17a, 0x16);
+            this.txtInvoiceDescription.TabIndex = 12;
             this.txtInvoiceReference.Location = new Point(0x5e, 0x7e);
             this.txtInvoiceReference.MaxLength = 50;
             this.txtInvoiceReference.Name = "txtInvoiceReference";

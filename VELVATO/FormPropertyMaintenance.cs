@@ -22,7 +22,7 @@ namespace VELVATO
         private string Ownermobile = "";
         private string Owneremail = "";
         private string OwnerRef = "";
-        private string RecipentID;
+        private string RecipientID;
         private int counter;
 
         public static log4net.ILog Log = log4net.LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
@@ -60,21 +60,17 @@ namespace VELVATO
                     this.getOwnerPropertyTableAdapter.Fill(this.dBProc.GetOwnerProperty);
                     this.getNameNEmailTableAdapter.Fill(this.dBProc.GetNameNEmail, MainProvider["RefNo"]);
 
-                    foreach (DataRow dataRow in ((DataTable)this.dBProc.GetNameNEmail).Select())
+                    foreach (DataRow dataRow in this.dBProc.GetNameNEmail.Select())
                     {
-                        string str = dataRow["Name"].ToString();
-                        this.txtContactName.Text = str;
-                        string str2 = dataRow["MobileNo"].ToString();
-                        this.txtCompMobileNo.Text = str2;
-                        string str3 = dataRow["Email"].ToString();
-                        this.txtCompEmail1.Text = str3;
+                        this.txtContactName.Text = dataRow["Name"].ToString();
+                        this.txtCompMobileNo.Text = dataRow["MobileNo"].ToString();
+                        this.txtCompEmail1.Text = dataRow["Email"].ToString();
                     }
                     this.cmbTrade.Text = MainProvider["Trade"];
                     this.txtPropertyRefNo.Text = PropertyRefNo;
-                    string str4 = new VELVATO.DBProcTableAdapters.QueriesTableAdapter().GetPropertyNameJobSheet(this.txtPropertyRefNo.Text).ToString();
-                    this.txtPropertyName.Text = str4;
+                    this.txtPropertyName.Text = new VELVATO.DBProcTableAdapters.QueriesTableAdapter().GetPropertyNameJobSheet(this.txtPropertyRefNo.Text).ToString();
                     this.txtPropertyNotes.Text = MainProvider["Notes"];
-                    foreach (DataRow dataRow2 in ((DataTable)this.dBProc.GetOwnerProperty).Select("RefNo='" + this.txtPropertyRefNo.Text + "'"))
+                    foreach (DataRow dataRow2 in this.dBProc.GetOwnerProperty.Select("RefNo='" + this.txtPropertyRefNo.Text + "'"))
                     {
                         if (this.counter == 0)
                         {
@@ -113,7 +109,7 @@ namespace VELVATO
                 dateTimePickerInvoiceDate.Enabled = false;
                 txtInvoiceAmount.Enabled = false;
                 txtInvoiceReference.Enabled = false;
-                txtInvocieDescription.Enabled = false;
+                txtInvoiceDescription.Enabled = false;
                 btnAddNotes.Enabled = false;
                 btnPreview.Enabled = false;
                 IsDirty = false;
@@ -134,7 +130,7 @@ namespace VELVATO
             else if (this.cmbInvoiceFor.SelectedIndex == 2)
             {
                 this.txtInvoiceName.Text = this.txtOwnerName.Text;
-                this.RecipentID = this.txtOwnerRefNo.Text;
+                this.RecipientID = this.txtOwnerRefNo.Text;
             }
             else if (this.cmbInvoiceFor.SelectedIndex == 1)
             {
@@ -142,7 +138,7 @@ namespace VELVATO
                 if (maker.Count > 0)
                 {
                     this.txtInvoiceName.Text = maker["HolidayMakerName"];
-                    this.RecipentID = maker["RefNo"].ToString();
+                    this.RecipientID = maker["RefNo"].ToString();
                 }
             }
             IsDirty = true;
@@ -220,10 +216,10 @@ namespace VELVATO
                         this.txtInvoiceReference.Focus();
                         return;
                     }
-                    else if (this.txtInvocieDescription.Text == "")
+                    else if (this.txtInvoiceDescription.Text == "")
                     {
                         MessageBox.Show("Please enter invoice description.", "Holiday Manager");
-                        this.txtInvocieDescription.Focus();
+                        this.txtInvoiceDescription.Focus();
                         return;
                     }
                 }
@@ -238,16 +234,16 @@ namespace VELVATO
               
                 Validate();
                 string task = "J" + DateTime.Now.ToString("yyyy") + "/";
-                string str2 = new VELVATO.DBProcTableAdapters.QueriesTableAdapter().GetNextJobSheetID(task).ToString();
+                string nextJobSheetID = new VELVATO.DBProcTableAdapters.QueriesTableAdapter().GetNextJobSheetID(task).ToString();
 
-                string str4 = task + str2.PadLeft(4, '0');
-                this.txtTaskID.Text = str4;
+                string taskID = task + nextJobSheetID.PadLeft(4, '0');
+                this.txtTaskID.Text = taskID;
 
                 if (this.txtInvoiceAmount.Text != "0.00")
                 {
                     if (this.cmbInvoiceFor.Text == "Owner")
                     {
-                        foreach (DataRow dataRow in ((DataTable)this.dBProc.GetOwnerProperty).Select("RefNo='" + this.txtPropertyRefNo.Text + "'"))
+                        foreach (DataRow dataRow in this.dBProc.GetOwnerProperty.Select("RefNo='" + this.txtPropertyRefNo.Text + "'"))
                         {
                             decimal num = (Convert.ToDecimal(dataRow["PercentOwn"].ToString()) * Convert.ToDecimal(this.txtInvoiceAmount.Text)) / new decimal(100);
                             this.CreateInvoice(dataRow["OwnerRefNo"].ToString(), num);
@@ -255,37 +251,37 @@ namespace VELVATO
                     }
                     else
                     {
-                        this.CreateInvoice(this.RecipentID, Convert.ToDecimal(this.txtInvoiceAmount.Text));
+                        this.CreateInvoice(this.RecipientID, Convert.ToDecimal(this.txtInvoiceAmount.Text));
                     }
                     if (this.cmbInvoiceFor.Text == "Owner")
                     {
-                        new VELVATO.DBProcTableAdapters.QueriesTableAdapter().EmailHistoryR2(null, this.RecipentID, null, null, this.txtTaskID.Text, null, "Invoice Raised", this.txtInvocieDescription.Text, null, Program.UserID, DateTime.Now, null);
+                        new VELVATO.DBProcTableAdapters.QueriesTableAdapter().EmailHistoryR2(null, this.RecipientID, null, null, this.txtTaskID.Text, null, "Invoice Raised", this.txtInvoiceDescription.Text, null, Program.UserID, DateTime.Now, null);
                     }
                     else
                     {
-                        new VELVATO.DBProcTableAdapters.QueriesTableAdapter().EmailHistoryR2(this.RecipentID, null, null, null, this.txtTaskID.Text, null, "Invoice Raised", this.txtInvocieDescription.Text, null, Program.UserID, DateTime.Now, null);
+                        new VELVATO.DBProcTableAdapters.QueriesTableAdapter().EmailHistoryR2(this.RecipientID, null, null, null, this.txtTaskID.Text, null, "Invoice Raised", this.txtInvoiceDescription.Text, null, Program.UserID, DateTime.Now, null);
                     }
                 }
                 foreach (Binding b in BindingContext[tblMaintenanceTasksBindingSource].Bindings) try { b.WriteValue(); } catch (ArgumentException) { } // as .NET's EndEdit does (Mono's takes no values from the controls); one that does not parse stays, as with .NET's formatting
                 this.tblMaintenanceTasksBindingSource.EndEdit();
-                ((DataRow)this.dB.tblMaintenanceTasks[0])["MainRefNo"] = this.refNoCompTextBox.Text;
-                ((DataRow)this.dB.tblMaintenanceTasks[0])["CompanyName"] = this.txtCompanyName.Text;
-                ((DataRow)this.dB.tblMaintenanceTasks[0])["Trade"] = this.cmbTrade.Text;
+                this.dB.tblMaintenanceTasks[0]["MainRefNo"] = this.refNoCompTextBox.Text;
+                this.dB.tblMaintenanceTasks[0]["CompanyName"] = this.txtCompanyName.Text;
+                this.dB.tblMaintenanceTasks[0]["Trade"] = this.cmbTrade.Text;
 
                 
                 if (this.dateTimePickerTaskCompleteDate.Checked)
                 {
-                    ((DataRow)this.dB.tblMaintenanceTasks[0])["CompletedDate"] = this.dateTimePickerTaskCompleteDate.Value.Date;
+                    this.dB.tblMaintenanceTasks[0]["CompletedDate"] = this.dateTimePickerTaskCompleteDate.Value.Date;
                 }
-                ((DataRow)this.dB.tblMaintenanceTasks[0])["CreatedDate"] = DateTime.Now;
-                ((DataRow)this.dB.tblMaintenanceTasks[0])["CreatedBy"] = Program.UserID;
+                this.dB.tblMaintenanceTasks[0]["CreatedDate"] = DateTime.Now;
+                this.dB.tblMaintenanceTasks[0]["CreatedBy"] = Program.UserID;
                 if (this.txtInvoiceNo.Text != "")
                 {
-                    ((DataRow)this.dB.tblMaintenanceTasks[0])["IsInvoice"] = "Yes";
+                    this.dB.tblMaintenanceTasks[0]["IsInvoice"] = "Yes";
                 }
                 else
                 {
-                    ((DataRow)this.dB.tblMaintenanceTasks[0])["IsInvoice"] = "No";
+                    this.dB.tblMaintenanceTasks[0]["IsInvoice"] = "No";
                 }
                 this.tblMaintenanceTasksTableAdapter.Update(this.dB.tblMaintenanceTasks);
                 this.tblMaintenanceTasksBindingSource.Filter = "JobTaskID='" + this.txtTaskID.Text + "'";
@@ -309,15 +305,15 @@ namespace VELVATO
         private void CreateInvoice(string recipientID, decimal netAmount)
         {
             string prefix = "INV";
-            string str2 = new VELVATO.DBProcTableAdapters.QueriesTableAdapter().GetNextInvoiceNo(prefix).ToString();
-            string str3 = prefix + str2.PadLeft(5, '0');
-            this.txtInvoiceNo.Text = str3;
+            string nextInvoiceNo = new VELVATO.DBProcTableAdapters.QueriesTableAdapter().GetNextInvoiceNo(prefix).ToString();
+            string invoiceNo = prefix + nextInvoiceNo.PadLeft(5, '0');
+            this.txtInvoiceNo.Text = invoiceNo;
             VELVATO.DBTableAdapters.tblInvoicesTableAdapter adapter = new VELVATO.DBTableAdapters.tblInvoicesTableAdapter();
             DB.tblInvoicesDataTable invoicess = new DB.tblInvoicesDataTable();
             adapter.Fill(invoicess);
             DataRow row = null;
             row = invoicess.NewRow();
-            row["InvoiceNo"] = str3;
+            row["InvoiceNo"] = invoiceNo;
             row["InvFor"] = this.cmbInvoiceFor.Text;
             row["RefNo"] = recipientID;
             row["BookingRefNo"] = this.txtTaskID.Text;
@@ -341,9 +337,9 @@ namespace VELVATO
             adapter2.Fill(table);
             DataRow row2 = null;
             row2 = table.NewRow();
-            row2["InvoiceNo"] = str3;
+            row2["InvoiceNo"] = invoiceNo;
             row2["Recipient"] = this.txtContactName.Text;
-            row2["InvDescription"] = this.txtInvocieDescription.Text;
+            row2["InvDescription"] = this.txtInvoiceDescription.Text;
             row2["Qty"] = 1;
             row2["Price"] = netAmount;
             row2["Discount"] = 0;
@@ -404,7 +400,7 @@ namespace VELVATO
             this.Ownermobile = "";
             this.Owneremail = "";
             this.counter = 0;
-            foreach (DataRow row in ((DataTable)this.dBProc.GetOwnerProperty).Select("RefNo='" + this.txtPropertyRefNo.Text + "'"))
+            foreach (DataRow row in this.dBProc.GetOwnerProperty.Select("RefNo='" + this.txtPropertyRefNo.Text + "'"))
             {
                 if (this.counter == 0)
                 {
@@ -479,7 +475,7 @@ namespace VELVATO
             report.DataSources.Add(new ReportDataSource("DBProc_rptJobsheets", (DataTable)table));
             
             String ServerFilePath;
-            string serverPath = ((DataRow)Program.SystemSetups.FindBySystemKeyName("FILE_SERVER"))["SystemKeyValue"].ToString();
+            string serverPath = Program.SystemSetups.FindBySystemKeyName("FILE_SERVER")["SystemKeyValue"].ToString();
             ServerFilePath = serverPath + "AccountReports";
             DirectoryInfo NetworkFolder = new DirectoryInfo(ServerFilePath);
             if (!NetworkFolder.Exists)
@@ -608,7 +604,7 @@ namespace VELVATO
                 this.dateTimePickerInvoiceDate.Enabled = true;
                 this.txtInvoiceAmount.Enabled = true;
                 this.txtInvoiceReference.Enabled = true;
-                this.txtInvocieDescription.Enabled = true;
+                this.txtInvoiceDescription.Enabled = true;
                 IsDirty = true;
             }
             else

@@ -111,7 +111,7 @@ namespace VELVATO
             this.cmbInvoiceFor = new System.Windows.Forms.ComboBox();
             this.txtInvoiceNo = new System.Windows.Forms.TextBox();
             this.dateTimePickerInvoiceDate = new System.Windows.Forms.DateTimePicker();
-            this.txtInvocieDescription = new System.Windows.Forms.TextBox();
+            this.txtInvoiceDescription = new System.Windows.Forms.TextBox();
             this.txtInvoiceReference = new System.Windows.Forms.TextBox();
             this.txtInvoiceName = new System.Windows.Forms.TextBox();
             this.txtInvoiceAmount = new System.Windows.Forms.TextBox();
@@ -1023,7 +1023,7 @@ namespace VELVATO
             this.gbInvoice.Controls.Add(this.dateTimePickerInvoiceDate);
             this.gbInvoice.Controls.Add(label19);
             this.gbInvoice.Controls.Add(label20);
-            this.gbInvoice.Controls.Add(this.txtInvocieDescription);
+            this.gbInvoice.Controls.Add(this.txtInvoiceDescription);
             this.gbInvoice.Controls.Add(label23);
             this.gbInvoice.Controls.Add(this.txtInvoiceReference);
             this.gbInvoice.Controls.Add(label22);
@@ -1070,15 +1070,15 @@ namespace VELVATO
             this.dateTimePickerInvoiceDate.Size = new System.Drawing.Size(121, 22);
             this.dateTimePickerInvoiceDate.TabIndex = 5;
             // 
-            // txtInvocieDescription
+            // txtInvoiceDescription
             // 
-            this.txtInvocieDescription.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblMaintenanceTasksBindingSource, "InvDescription", true));
-            this.txtInvocieDescription.Location = new System.Drawing.Point(92, 149);
-            this.txtInvocieDescription.MaxLength = 50;
-            this.txtInvocieDescription.Name = "txtInvocieDescription";
-            this.txtInvocieDescription.Size = new System.Drawing.Size(378, 22);
-            this.txtInvocieDescription.TabIndex = 12;
-            this.txtInvocieDescription.TextChanged += new System.EventHandler(this.txtInvoiceAmount_TextChanged);
+            this.txtInvoiceDescription.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblMaintenanceTasksBindingSource, "InvDescription", true));
+            this.txtInvoiceDescription.Location = new System.Drawing.Point(92, 149);
+            this.txtInvoiceDescription.MaxLength = 50;
+            this.txtInvoiceDescription.Name = "txtInvoiceDescription";
+            this.txtInvoiceDescription.Size = new System.Drawing.Size(378, 22);
+            this.txtInvoiceDescription.TabIndex = 12;
+            this.txtInvoiceDescription.TextChanged += new System.EventHandler(this.txtInvoiceAmount_TextChanged);
             // 
             // txtInvoiceReference
             // 
@@ -1404,7 +1404,7 @@ namespace VELVATO
         private System.Windows.Forms.ComboBox cmbInvoiceFor;
         private System.Windows.Forms.TextBox txtInvoiceNo;
         private System.Windows.Forms.DateTimePicker dateTimePickerInvoiceDate;
-        private System.Windows.Forms.TextBox txtInvocieDescription;
+        private System.Windows.Forms.TextBox txtInvoiceDescription;
         private System.Windows.Forms.TextBox txtInvoiceReference;
         private System.Windows.Forms.TextBox txtInvoiceName;
         private System.Windows.Forms.TextBox txtInvoiceAmount;

@@ -14,7 +14,7 @@ namespace VELVATO
         bool IsDirty = false;
         string ownerRefNo="";
         string JobRefNo = "";
-        string RecipentID;
+        string RecipientID;
         string OwnerName = "";
         string Ownermobile = "";
         string Owneremail = "";
@@ -93,13 +93,10 @@ namespace VELVATO
                 getNameNEmailTableAdapter.Fill(dBProc.GetNameNEmail, RefNo);
                 foreach (DataRow view in dBProc.GetNameNEmail.Select())
                 {
-                    string name = view["Name"].ToString();
-                    txtContactName.Text = name;
+                    txtContactName.Text = view["Name"].ToString();
                     MainContactName = txtContactName.Text;
-                    string mobileno = view["MobileNo"].ToString();
-                    txtCompMobileNo.Text = mobileno;
-                    string emailno = view["Email"].ToString();
-                    txtCompEmail1.Text = emailno;
+                    txtCompMobileNo.Text = view["MobileNo"].ToString();
+                    txtCompEmail1.Text = view["Email"].ToString();
                 }
 
                 foreach (DataRow view in this.dBProc.GetOwnerProperty.Select("RefNo='" + txtPropertyRefNo.Text + "'"))
@@ -139,7 +136,7 @@ namespace VELVATO
                 dateTimePickerInvoiceDate.Enabled = false;
                 txtInvoiceAmount.Enabled = false;
                 txtInvoiceReference.Enabled = false;
-                txtInvocieDescription.Enabled = false;
+                txtInvoiceDescription.Enabled = false;
                 IsDirty = false;
             }
             catch (Exception ex)
@@ -288,11 +285,11 @@ namespace VELVATO
                         txtInvoiceReference.Focus();
                         return;
                     }
-                    if (txtInvocieDescription.Text == "")
+                    if (txtInvoiceDescription.Text == "")
                     {
-                        txtInvocieDescription.Enabled = true;
+                        txtInvoiceDescription.Enabled = true;
                         MessageBox.Show("Please enter invoice description.", "Holiday Manager");
-                        txtInvocieDescription.Focus();
+                        txtInvoiceDescription.Focus();
                         return;
                     }
                 }
@@ -340,7 +337,7 @@ namespace VELVATO
                     }
                     else
                     {
-                        ModifyInvoice(RecipentID, Convert.ToDecimal(txtInvoiceAmount.Text));
+                        ModifyInvoice(RecipientID, Convert.ToDecimal(txtInvoiceAmount.Text));
                     }
                 }
 
@@ -349,7 +346,7 @@ namespace VELVATO
                 foreach (DataRow view in this.dB.tblMaintenanceTasks.Select("JobTaskID='" + txtTaskID.Text + "'"))
                 {
                     view["InvoiceFor"] = txtInvoiceName.Text;
-                    view["InvDescription"] = txtInvocieDescription.Text;
+                    view["InvDescription"] = txtInvoiceDescription.Text;
                     view["MainRefNo"] = refNoCompTextBox.Text;
                     view["CompanyName"] = txtCompanyName.Text;
                     view["Trade"] = cmbTrade.Text;
@@ -455,7 +452,7 @@ namespace VELVATO
                 DetailRow = datDetail.NewRow();
                 DetailRow["InvoiceNo"] = invoiceNo;
                 DetailRow["Recipient"] = txtContactName.Text;
-                DetailRow["InvDescription"] = txtInvocieDescription.Text;
+                DetailRow["InvDescription"] = txtInvoiceDescription.Text;
                 DetailRow["Qty"] = 1;
                 DetailRow["Price"] = netAmount;
                 DetailRow["Discount"] = 0;
@@ -473,11 +470,11 @@ namespace VELVATO
 
                 if (cmbInvoiceFor.Text == "Owner")
                 {
-                 new DBProcTableAdapters.QueriesTableAdapter().EmailHistoryR2(null, RecipentID, null, null, txtTaskID.Text,null, "Invoice Raised", txtInvocieDescription.Text, null, Program.UserID, DateTime.Now, null);
+                 new DBProcTableAdapters.QueriesTableAdapter().EmailHistoryR2(null, RecipientID, null, null, txtTaskID.Text,null, "Invoice Raised", txtInvoiceDescription.Text, null, Program.UserID, DateTime.Now, null);
                 }
                 else
                 {
-                 new DBProcTableAdapters.QueriesTableAdapter().EmailHistoryR2( RecipentID, null, null, null, txtTaskID.Text,null, "Invoice Raised", txtInvocieDescription.Text, null, Program.UserID, DateTime.Now, null);
+                 new DBProcTableAdapters.QueriesTableAdapter().EmailHistoryR2( RecipientID, null, null, null, txtTaskID.Text,null, "Invoice Raised", txtInvoiceDescription.Text, null, Program.UserID, DateTime.Now, null);
                 }
 
 
@@ -506,7 +503,7 @@ namespace VELVATO
                 
                 DetailRow = datDetail.Select("InvoiceNo='" + txtInvoiceNo.Text + "'")[0];
                  DetailRow["Recipient"] = txtContactName.Text;
-                DetailRow["InvDescription"] = txtInvocieDescription.Text;
+                DetailRow["InvDescription"] = txtInvoiceDescription.Text;
                 DetailRow["Qty"] = 1;
                 DetailRow["Price"] = netAmount;
                 DetailRow["Discount"] = 0;
@@ -542,7 +539,7 @@ namespace VELVATO
             if (cmbInvoiceFor.SelectedIndex == 2)
             {
                 txtInvoiceName.Text = txtOwnerName.Text;
-                this.RecipentID = txtOwnerRefNo.Text;
+                this.RecipientID = txtOwnerRefNo.Text;
             }
             else if (cmbInvoiceFor.SelectedIndex == 1)
             {
@@ -550,7 +547,7 @@ namespace VELVATO
                 if (rel.Count > 0)
                 {
                     txtInvoiceName.Text = rel["HolidayMakerName"] + " " + rel["SurName"];
-                    this.RecipentID = (string)rel["RefNo"].ToString();
+                    this.RecipientID = rel["RefNo"].ToString();
                 }
             }
             IsDirty = true;
@@ -734,7 +731,7 @@ namespace VELVATO
             dateTimePickerInvoiceDate.Enabled = true;
             txtInvoiceAmount.Enabled = true;
             txtInvoiceReference.Enabled = true;
-            txtInvocieDescription.Enabled = false;
+            txtInvoiceDescription.Enabled = false;
             IsDirty = true;
         }
 
@@ -783,7 +780,7 @@ namespace VELVATO
             gbInvoice.Enabled = false;
             cmbStatus.Enabled = false;
             btnSave.Enabled = false;
-            txtInvocieDescription.Enabled = false;
+            txtInvoiceDescription.Enabled = false;
             btnClose.Text = "&Close";
            
         }

@@ -90,7 +90,6 @@ namespace VELVATO
         private void SurchargeDelete()
         {
             decimal dblBalance = 0;
-            var strReceiptType = cmbPaymentType.Text;
 
             var tblbookingdetails = new tblBookingDetailsTableAdapter();
             var tblbookingdetailsData = new DB.tblBookingDetailsDataTable();

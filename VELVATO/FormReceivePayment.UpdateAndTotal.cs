@@ -165,11 +165,11 @@ namespace VELVATO
                     {
                         if (item.EndsWith("Cost") || item.StartsWith("Rent"))
                         {
-                            DataRow[] foundTion = dB.tblBookings.Select("RefNo='" + BookingRefNo + "'");
-                            if (foundTion.Length >= 1)
+                            DataRow[] bookingRows = dB.tblBookings.Select("RefNo='" + BookingRefNo + "'");
+                            if (bookingRows.Length >= 1)
                             {
-                                BDepositInvRefNo = foundTion[0]["DepositInvRefNo"].ToString();
-                                BBalanceInvRefNo = foundTion[0]["BalanceInvRefNo"].ToString();
+                                BDepositInvRefNo = bookingRows[0]["DepositInvRefNo"].ToString();
+                                BBalanceInvRefNo = bookingRows[0]["BalanceInvRefNo"].ToString();
                                 if (!string.IsNullOrEmpty(BDepositInvRefNo) && !string.IsNullOrEmpty(BBalanceInvRefNo))
                                 {
                                     if (InvoiceNo == BDepositInvRefNo)

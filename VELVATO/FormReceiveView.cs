@@ -55,8 +55,8 @@ namespace VELVATO
         {
             tblDocumentationsTableAdapter.Fill(dB.tblDocumentations);
             tblReceivePaymentTableAdapter.Fill(dB.tblReceivePayment);
-            var dr123v123 = ((dB.tblReceivePayment.Select("ReversedID='" + strReceiptNo + "'")));
-            if (dr123v123.Length > 0)
+            var reversals = ((dB.tblReceivePayment.Select("ReversedID='" + strReceiptNo + "'")));
+            if (reversals.Length > 0)
             {
                 lblReversed.Visible = true;
             }
@@ -73,8 +73,8 @@ namespace VELVATO
                 var tq1 = new DBProcTableAdapters.SearchInvoiceTableAdapter();
                 var tds1 = new DBProc.SearchInvoiceDataTable();
                 tq1.Fill(tds1, txtInvoiceNo.Text, null, null, null, null, null, "Cancelled");
-                ReceiverName = ((DataRow)tds1.Rows[0])["OwnerName"].ToString();
-                Address = ((DataRow)tds1.Rows[0])["OwnerAddress"].ToString();
+                ReceiverName = tds1.Rows[0]["OwnerName"].ToString();
+                Address = tds1.Rows[0]["OwnerAddress"].ToString();
 
             }
             else
@@ -82,8 +82,8 @@ namespace VELVATO
                 var tq1 = new DBProcTableAdapters.SearchInvoiceTableAdapter();
                 var tds1 = new DBProc.SearchInvoiceDataTable();
                 tq1.Fill(tds1, txtInvoiceNo.Text, null, null, null, null, null, "Yes");
-                ReceiverName = ((DataRow)tds1.Rows[0])["OwnerName"].ToString();
-                Address = ((DataRow)tds1.Rows[0])["OwnerAddress"].ToString();
+                ReceiverName = tds1.Rows[0]["OwnerName"].ToString();
+                Address = tds1.Rows[0]["OwnerAddress"].ToString();
             }
             txtAddress.Text = ReceiverName + "\r\n" + Address;
             tblDocumentationsTableAdapter.Fill(dB.tblDocumentations);
@@ -99,8 +99,8 @@ namespace VELVATO
             var tq = new DBTableAdapters.tblRegisterTableAdapter();
             DB.tblRegisterDataTable tds = new DB.tblRegisterDataTable();
             tq.Fill(tds);
-            var dr123 = (tds.Select("InvoiceNo='" + strReceiptNo + "'And IsReversedByAnother='Yes'"));
-            if (dr123v123.Length > 0 || dr123.Length > 0 || (Convert.ToDecimal(txtTotalReceive.Text) < 0))
+            var reversedEntries = (tds.Select("InvoiceNo='" + strReceiptNo + "'And IsReversedByAnother='Yes'"));
+            if (reversals.Length > 0 || reversedEntries.Length > 0 || (Convert.ToDecimal(txtTotalReceive.Text) < 0))
             {
                 btnReverse.Visible = false;
             }
@@ -131,28 +131,28 @@ namespace VELVATO
         /// </summary>
         private void btnPrint_Click(object sender, System.EventArgs e)
         {
-            String RecievedFrom = cmbReceivedFrom.Text;
-            string recieptNo = txtReceiptNumber.Text;
-            if (RecievedFrom == "Holiday Maker")
+            String receivedFrom = cmbReceivedFrom.Text;
+            string receiptNo = txtReceiptNumber.Text;
+            if (receivedFrom == "Holiday Maker")
             {
                 if ((LogoName != "") & (Pages == "Page 1"))
                 {
-                    FormRptReceiptHMakerFPage newForm = new FormRptReceiptHMakerFPage(recieptNo, RecievedFrom, LogoLinkReport);
+                    FormRptReceiptHMakerFPage newForm = new FormRptReceiptHMakerFPage(receiptNo, receivedFrom, LogoLinkReport);
                     newForm.Show();
                 }
                 else if ((LogoName != "") & (Pages == "Every Page"))
                 {
-                    FormRptReceiptHMaker newForm = new FormRptReceiptHMaker(recieptNo, RecievedFrom, LogoLinkReport);
+                    FormRptReceiptHMaker newForm = new FormRptReceiptHMaker(receiptNo, receivedFrom, LogoLinkReport);
                     newForm.Show();
                 }
                 else if (Pages == "Every Page")
                 {
-                    FormRptReceiveHMakerHF newForm = new FormRptReceiveHMakerHF(recieptNo, RecievedFrom, HeaderLink, FooterLink, Pages);
+                    FormRptReceiveHMakerHF newForm = new FormRptReceiveHMakerHF(receiptNo, receivedFrom, HeaderLink, FooterLink, Pages);
                     newForm.Show();
                 }
                 else
                 {
-                    FormRptReceiveHMakerHF newForm = new FormRptReceiveHMakerHF(recieptNo, RecievedFrom, HeaderLink, FooterLink, Pages);
+                    FormRptReceiveHMakerHF newForm = new FormRptReceiveHMakerHF(receiptNo, receivedFrom, HeaderLink, FooterLink, Pages);
                     newForm.Show();
                 }
             }
@@ -160,22 +160,22 @@ namespace VELVATO
             {
                 if ((LogoName != "") & (Pages == "Page 1"))
                 {
-                    FormRptReceiptFPage newForm = new FormRptReceiptFPage(recieptNo, RecievedFrom, LogoLinkReport);
+                    FormRptReceiptFPage newForm = new FormRptReceiptFPage(receiptNo, receivedFrom, LogoLinkReport);
                     newForm.Show();
                 }
                 else if ((LogoName != "") & (Pages == "Every Page"))
                 {
-                    FormRptReceipt newForm = new FormRptReceipt(recieptNo, RecievedFrom, LogoLinkReport);
+                    FormRptReceipt newForm = new FormRptReceipt(receiptNo, receivedFrom, LogoLinkReport);
                     newForm.Show();
                 }
                 else if (Pages == "Every Page")
                 {
-                    FormRptReceiveHF newForm = new FormRptReceiveHF(recieptNo, RecievedFrom, HeaderLink, FooterLink, Pages);
+                    FormRptReceiveHF newForm = new FormRptReceiveHF(receiptNo, receivedFrom, HeaderLink, FooterLink, Pages);
                     newForm.Show();
                 }
                 else
                 {
-                    FormRptReceiveHF newForm = new FormRptReceiveHF(recieptNo, RecievedFrom, HeaderLink, FooterLink, Pages);
+                    FormRptReceiveHF newForm = new FormRptReceiveHF(receiptNo, receivedFrom, HeaderLink, FooterLink, Pages);
                     newForm.Show();
                 }
             }
@@ -194,7 +194,7 @@ namespace VELVATO
         {
             LocalReport rpt = new LocalReport();
             rpt.EnableExternalImages = true;
-            String RecievedFrom = cmbReceivedFrom.Text;
+            String receivedFrom = cmbReceivedFrom.Text;
             if ((LogoName != "") & (Pages == "Page 1"))
             {
                 rpt.ReportPath = AppDomain.CurrentDomain.BaseDirectory + @"\Reports\RptReceiveFPage.rdlc";
@@ -226,7 +226,7 @@ namespace VELVATO
                 }
                 rpt.SetParameters(new ReportParameter[] { p5, p6, p61,p7 });
             }
-            if (RecievedFrom == "Holiday Maker")
+            if (receivedFrom == "Holiday Maker")
             {
                 var ta4 = new DBProcTableAdapters.RptReceiptHolidayMakerTableAdapter();
                 DBProc.RptReceiptHolidayMakerDataTable tds4 = new DBProc.RptReceiptHolidayMakerDataTable();
@@ -294,7 +294,7 @@ namespace VELVATO
             var tq = new DBProcTableAdapters.GetNameNEmailTableAdapter();
             var tds = new DBProc.GetNameNEmailDataTable();
             tq.Fill(tds, txtRefNo.Text);
-            string toEmail = ((DataRow)tds.Rows[0])["Email"].ToString();
+            string toEmail = tds.Rows[0]["Email"].ToString();
             String pdfName = "Receive.pdf";
             String pdfPath = "AccountReports" + "\\" + GUID + "\\" + "Receive.pdf";
             var data = new Dictionary<string, string>();
@@ -366,7 +366,7 @@ namespace VELVATO
                 var NextNo = new DBProcTableAdapters.QueriesTableAdapter().GetNextReceiptNo(Prefix).ToString();
                 var rid = Prefix + NextNo.PadLeft(5, '0');
                 decimal totalamount = 0;
-                string naration = "";
+                string narration = "";
                 string bookingno = "";
                 string refno = "";
                 string pid = "";
@@ -385,8 +385,8 @@ namespace VELVATO
                     {
                         totalamount += Convert.ToDecimal(dr.Cells["Apportion"].Value);
                         decimal tp = Convert.ToDecimal(dr.Cells["Apportion"].Value);
-                        naration = dr.Cells["itemDescriptionTextBoxColumn"].Value.ToString();
-                        new DBProcTableAdapters.QueriesTableAdapter().ReversedReceiptDetails(txtReceiptNumber.Text, rid, naration, tp);
+                        narration = dr.Cells["itemDescriptionTextBoxColumn"].Value.ToString();
+                        new DBProcTableAdapters.QueriesTableAdapter().ReversedReceiptDetails(txtReceiptNumber.Text, rid, narration, tp);
                     }
                 }
                 new DBProcTableAdapters.QueriesTableAdapter().CalculateReversedReceived(txtReceiptNumber.Text, rid);

@@ -213,7 +213,7 @@ public class MaintenanceJobTests
         Type(form, "dateTimePickerInvoiceDate", yesterday);
         Type(form, "txtInvoiceAmount", "80.00");
         Type(form, "txtInvoiceReference", "Tap");
-        Type(form, "txtInvocieDescription", "Tap repair");
+        Type(form, "txtInvoiceDescription", "Tap repair");
         Screens.Click(form, "btnSave");
         Assert.Equal(new[] { "Saved successfully." }, Screens.Messages);
         string invoiceNo = (string)TestDb.Scalar("SELECT InvoiceNo FROM tblInvoices WHERE LineItem = 'Job' AND RefNo = 'O1'");
@@ -246,7 +246,7 @@ public class MaintenanceJobTests
         Type(view, "dateTimePickerInvoiceDate", yesterday);
         Type(view, "txtInvoiceAmount", "80.00");
         Type(view, "txtInvoiceReference", "Sink");
-        Type(view, "txtInvocieDescription", "Sink repair");
+        Type(view, "txtInvoiceDescription", "Sink repair");
         Screens.Click(view, "btnSave");
         Assert.Equal("Saved successfully.", Screens.Messages.Last());
         Assert.Equal("O1 40,O2 40", TestDb.Scalar("SELECT GROUP_CONCAT(x) FROM (SELECT RefNo || ' ' || CAST(NetAmount AS INT) AS x FROM tblInvoices WHERE BookingRefNo = 'J2020/0002' ORDER BY RefNo)"));
@@ -263,7 +263,7 @@ public class MaintenanceJobTests
         Form form = Opened<FormJobSheetPayment>();
         Screens.Dialog = f => { if (f is FormSearchJobSheet) Screens.Find<Button>(f, "btnSelect").PerformClick(); };
         Screens.Click(form, "btnSelectJobSheetRefNo");
-        Assert.Equal("J2020/0001 " + Company + " Drip Ltd P1 House P1 200.00 50.00 150.00", string.Join(" ", new[] { "jobRefNoTextBox", "mainProviderRefNoTextBox", "txtMaintenanceProviderName", "txtPropertyRefNo", "txtPropertyName", "txtTotalRecievable", "txtPaidAmount", "txtDue" }.Select(n => Screens.Find<TextBox>(form, n).Text)));
+        Assert.Equal("J2020/0001 " + Company + " Drip Ltd P1 House P1 200.00 50.00 150.00", string.Join(" ", new[] { "jobRefNoTextBox", "mainProviderRefNoTextBox", "txtMaintenanceProviderName", "txtPropertyRefNo", "txtPropertyName", "txtTotalReceivable", "txtPaidAmount", "txtDue" }.Select(n => Screens.Find<TextBox>(form, n).Text)));
         return form;
     }
 

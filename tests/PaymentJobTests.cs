@@ -136,8 +136,8 @@ public class PaymentJobTests
         OwnerWithAccount();
         TestKit.Exec("UPDATE tblProperties SET CommisionRate = 100"); // the fee takes all the income: the statement comes to nothing
         Form form = NewOwnerPayment();
-        Screens.Run(() => OwnerJobTests.Type(form, "withhelsMoniesTextBox", "ten"));
-        Assert.Equal("0.00", Text(form, "withhelsMoniesTextBox"));
+        Screens.Run(() => OwnerJobTests.Type(form, "withheldMoniesTextBox", "ten"));
+        Assert.Equal("0.00", Text(form, "withheldMoniesTextBox"));
         Screens.Click(form, "btnUpdate");
         Screens.Find<DateTimePicker>(form, "statementDateDateTimePicker").Checked = true;
         Screens.Find<ComboBox>(form, "cmbPaymentMethod").SelectedIndex = 3;
