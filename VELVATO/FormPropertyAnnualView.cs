@@ -196,8 +196,7 @@ namespace VELVATO
                         // Both values go through ToString, so a DBNull reference or name becomes
                         // empty text rather than failing.
                         string propertyRefNo = inventory[ctr]["RefNo"].ToString();
-                        string propName = inventory[ctr]["PropName"].ToString();                  
-                        dgvAnnualView.Rows[ctr].Cells["PropertyName"].Value = propName;                   
+                        dgvAnnualView.Rows[ctr].Cells["PropertyName"].Value = inventory[ctr]["PropName"].ToString();                   
                         dgvAnnualView.Rows[ctr].Cells["PropertyRefNo"].Value = propertyRefNo;  
                         rowCount++;
                     }

@@ -86,7 +86,7 @@ namespace VELVATO
                 String status = Dr.Cells["UnavailabilityStatus"].Value.ToString();
                 if (status == "Active")
                 {
-                    Dr.DefaultCellStyle.BackColor = System.Drawing.Color.FromName(((DataRow)Program.SystemSetups.FindBySystemKeyName("UNAVAILABLE_COLOR"))["SystemKeyValue"].ToString());
+                    Dr.DefaultCellStyle.BackColor = System.Drawing.Color.FromName(Program.SystemSetups.FindBySystemKeyName("UNAVAILABLE_COLOR")["SystemKeyValue"].ToString());
                 }
             }
         }
@@ -95,18 +95,18 @@ namespace VELVATO
         {
             string bc2;
             string bc1;
-            if (!string.IsNullOrEmpty(((DataRow)Program.SystemSetups.FindBySystemKeyName("BOOKING_STATUS_1"))["SystemKeyValue"].ToString()))
+            if (!string.IsNullOrEmpty(Program.SystemSetups.FindBySystemKeyName("BOOKING_STATUS_1")["SystemKeyValue"].ToString()))
             {
-                bc1 = ((DataRow)Program.SystemSetups.FindBySystemKeyName("BOOKING_STATUS_1"))["SystemKeyValue"].ToString();
+                bc1 = Program.SystemSetups.FindBySystemKeyName("BOOKING_STATUS_1")["SystemKeyValue"].ToString();
             }
             else
             {
                 bc1 = "";
             }
 
-            if (!string.IsNullOrEmpty(((DataRow)Program.SystemSetups.FindBySystemKeyName("BOOKING_STATUS_2"))["SystemKeyValue"].ToString()))
+            if (!string.IsNullOrEmpty(Program.SystemSetups.FindBySystemKeyName("BOOKING_STATUS_2")["SystemKeyValue"].ToString()))
             {
-                bc2 = ((DataRow)Program.SystemSetups.FindBySystemKeyName("BOOKING_STATUS_2"))["SystemKeyValue"].ToString();
+                bc2 = Program.SystemSetups.FindBySystemKeyName("BOOKING_STATUS_2")["SystemKeyValue"].ToString();
             }
             else
             {
@@ -120,26 +120,26 @@ namespace VELVATO
                 switch (Dr.Cells["BookingStatus"].Value.ToString())
                 {
                     case "Provisional Booking":
-                        Dr.DefaultCellStyle.BackColor = System.Drawing.Color.FromName(((DataRow)Program.SystemSetups.FindBySystemKeyName("PROVISIONAL_COLOR"))["SystemKeyValue"].ToString());
+                        Dr.DefaultCellStyle.BackColor = System.Drawing.Color.FromName(Program.SystemSetups.FindBySystemKeyName("PROVISIONAL_COLOR")["SystemKeyValue"].ToString());
                         break;
                     case "Deposit Received":
-                        Dr.DefaultCellStyle.BackColor = System.Drawing.Color.FromName(((DataRow)Program.SystemSetups.FindBySystemKeyName("DEPOSIT_COLOR"))["SystemKeyValue"].ToString());
+                        Dr.DefaultCellStyle.BackColor = System.Drawing.Color.FromName(Program.SystemSetups.FindBySystemKeyName("DEPOSIT_COLOR")["SystemKeyValue"].ToString());
                         break;
                     case "Full Paid":
-                        Dr.DefaultCellStyle.BackColor = System.Drawing.Color.FromName(((DataRow)Program.SystemSetups.FindBySystemKeyName("FULLPAID_COLOR"))["SystemKeyValue"].ToString());
+                        Dr.DefaultCellStyle.BackColor = System.Drawing.Color.FromName(Program.SystemSetups.FindBySystemKeyName("FULLPAID_COLOR")["SystemKeyValue"].ToString());
                         break;
                     case "Cancelled":
-                        Dr.DefaultCellStyle.BackColor = System.Drawing.Color.FromName(((DataRow)Program.SystemSetups.FindBySystemKeyName("CANCEL_COLOR"))["SystemKeyValue"].ToString());
+                        Dr.DefaultCellStyle.BackColor = System.Drawing.Color.FromName(Program.SystemSetups.FindBySystemKeyName("CANCEL_COLOR")["SystemKeyValue"].ToString());
                         break;
                 }
 
                 if (Dr.Cells["BookingStatus"].Value.ToString()== bc1)
                 {                    
-                    Dr.DefaultCellStyle.BackColor = System.Drawing.Color.FromName(((DataRow)Program.SystemSetups.FindBySystemKeyName("BOOKING_COLOR_1"))["SystemKeyValue"].ToString());
+                    Dr.DefaultCellStyle.BackColor = System.Drawing.Color.FromName(Program.SystemSetups.FindBySystemKeyName("BOOKING_COLOR_1")["SystemKeyValue"].ToString());
                 }
                 else if(Dr.Cells["BookingStatus"].Value.ToString() == bc2)
                 {
-                    Dr.DefaultCellStyle.BackColor = System.Drawing.Color.FromName(((DataRow)Program.SystemSetups.FindBySystemKeyName("BOOKING_COLOR_2"))["SystemKeyValue"].ToString());
+                    Dr.DefaultCellStyle.BackColor = System.Drawing.Color.FromName(Program.SystemSetups.FindBySystemKeyName("BOOKING_COLOR_2")["SystemKeyValue"].ToString());
                 }
             }
         }

@@ -736,17 +736,17 @@ namespace VELVATO
                 var mobileAndMessage = recipientMobile + "," + smsMessage;
 
                 //-- Get sms provider
-                string smsProviderMobileVision001 = "";
+                string smsProviderName = "";
                 VELVATO.DBTableAdapters.tblSmsProviderTableAdapter TblSmsProviderTA = new VELVATO.DBTableAdapters.tblSmsProviderTableAdapter();
                 DB.tblSmsProviderDataTable TblSmsProviderTD = new DB.tblSmsProviderDataTable();
                 TblSmsProviderTA.Fill(TblSmsProviderTD);
                 foreach (DataRow TblSmsProviderTDR in TblSmsProviderTD.Select("IsDefaultProvider=" + true + ""))
                 {
-                    smsProviderMobileVision001 = TblSmsProviderTDR["ProviderName"].ToString();
+                    smsProviderName = TblSmsProviderTDR["ProviderName"].ToString();
                 }
-                if (!String.IsNullOrEmpty(smsProviderMobileVision001))
+                if (!String.IsNullOrEmpty(smsProviderName))
                 {
-                    if (MergeCodes.SendSms(smsProviderMobileVision001, mobileAndMessage) > 0)
+                    if (MergeCodes.SendSms(smsProviderName, mobileAndMessage) > 0)
                     {
                         MessageBox.Show("SMS sent successfully.", "Holiday Manager");
                         string smsHistoryId = MergeCodes.SaveSMS(recipientMobile, smsMessage, smsSize);
@@ -755,8 +755,8 @@ namespace VELVATO
                             var dgvRow = tblPropertyOwnershipsDataGridView.Rows[i];
                             string dgvRowOwnerRefNo = dgvRow.Cells[1].Value.ToString();
                             string dgvRowOwnerName = dgvRow.Cells[2].Value.ToString();
-                            var options = new VELVATO.DBProcTableAdapters.QueriesTableAdapter();
-                            options.EmailHistoryR2(null, dgvRowOwnerRefNo, null, refNoTextBox.Text, "System Event", smsId, smsTemplate, dgvRowOwnerName + "(" + recipientMobile + ")", "SMS", Program.UserID, DateTime.Now, smsHistoryId);
+                            var queries = new VELVATO.DBProcTableAdapters.QueriesTableAdapter();
+                            queries.EmailHistoryR2(null, dgvRowOwnerRefNo, null, refNoTextBox.Text, "System Event", smsId, smsTemplate, dgvRowOwnerName + "(" + recipientMobile + ")", "SMS", Program.UserID, DateTime.Now, smsHistoryId);
                         }
                     }
                     else

@@ -631,11 +631,11 @@ namespace VELVATO
 
         private void btnNew_Click(object sender, EventArgs e)
         {
-            ((DataTable)dB.tblProperties).Rows.Clear();
-            ((DataTable)dB.tblImages).Rows.Clear();
-            ((DataTable)dB.tblUploads).Rows.Clear();
-            ((DataTable)dB.tblKeys).Rows.Clear();
-            ((DataTable)dB.tblPropertyMaintenance).Rows.Clear();
+            dB.tblProperties.Rows.Clear();
+            dB.tblImages.Rows.Clear();
+            dB.tblUploads.Rows.Clear();
+            dB.tblKeys.Rows.Clear();
+            dB.tblPropertyMaintenance.Rows.Clear();
             tblPropertiesBindingSource.AddNew();
             ddlPropertyType.SelectedIndex = -1;
             photoPictureBox.ImageLocation = null;

@@ -16,7 +16,7 @@ namespace VELVATO
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormPropertyScheduleView));
-            this.tblPropertisGridView = new System.Windows.Forms.DataGridView();
+            this.tblPropertiesGridView = new System.Windows.Forms.DataGridView();
             this.lblMonthFrom = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.lblUnAvailable = new System.Windows.Forms.Label();
@@ -37,26 +37,26 @@ namespace VELVATO
             this.btnPrint = new TECHBD.UI.Forms.ImageButton();
             this.pnlPrint = new System.Windows.Forms.Panel();
             this.btnAnnualView = new TECHBD.UI.Forms.ImageButton();
-            this.btnQuaterlyView = new TECHBD.UI.Forms.ImageButton();
+            this.btnQuarterlyView = new TECHBD.UI.Forms.ImageButton();
             this.btnSend = new TECHBD.UI.Forms.ImageButton();
             this.btnExport = new TECHBD.UI.Forms.ImageButton();
-            ((System.ComponentModel.ISupportInitialize)(this.tblPropertisGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tblPropertiesGridView)).BeginInit();
             this.gbColoursDef.SuspendLayout();
             this.pnlPrint.SuspendLayout();
             this.SuspendLayout();
             // 
-            // tblPropertisGridView
+            // tblPropertiesGridView
             // 
-            this.tblPropertisGridView.AllowUserToAddRows = false;
-            this.tblPropertisGridView.AllowUserToDeleteRows = false;
-            this.tblPropertisGridView.BackgroundColor = System.Drawing.Color.White;
-            this.tblPropertisGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.tblPropertisGridView.Location = new System.Drawing.Point(39, 59);
-            this.tblPropertisGridView.Name = "tblPropertisGridView";
-            this.tblPropertisGridView.ReadOnly = true;
-            this.tblPropertisGridView.RowHeadersVisible = false;
-            this.tblPropertisGridView.Size = new System.Drawing.Size(914, 486);
-            this.tblPropertisGridView.TabIndex = 1;
+            this.tblPropertiesGridView.AllowUserToAddRows = false;
+            this.tblPropertiesGridView.AllowUserToDeleteRows = false;
+            this.tblPropertiesGridView.BackgroundColor = System.Drawing.Color.White;
+            this.tblPropertiesGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.tblPropertiesGridView.Location = new System.Drawing.Point(39, 59);
+            this.tblPropertiesGridView.Name = "tblPropertiesGridView";
+            this.tblPropertiesGridView.ReadOnly = true;
+            this.tblPropertiesGridView.RowHeadersVisible = false;
+            this.tblPropertiesGridView.Size = new System.Drawing.Size(914, 486);
+            this.tblPropertiesGridView.TabIndex = 1;
             // 
             // lblMonthFrom
             // 
@@ -262,7 +262,7 @@ namespace VELVATO
             | System.Windows.Forms.AnchorStyles.Right)));
             this.pnlPrint.BackColor = System.Drawing.Color.Transparent;
             this.pnlPrint.Controls.Add(this.dtpStartFrom);
-            this.pnlPrint.Controls.Add(this.tblPropertisGridView);
+            this.pnlPrint.Controls.Add(this.tblPropertiesGridView);
             this.pnlPrint.Controls.Add(this.lblMonthFrom);
             this.pnlPrint.Controls.Add(this.gbColoursDef);
             this.pnlPrint.Location = new System.Drawing.Point(0, 0);
@@ -294,29 +294,29 @@ namespace VELVATO
             this.btnAnnualView.UseVisualStyleBackColor = false;
             this.btnAnnualView.Click += new System.EventHandler(this.btnAnnualView_Click);
             // 
-            // btnQuaterlyView
+            // btnQuarterlyView
             // 
-            this.btnQuaterlyView.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.btnQuarterlyView.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnQuaterlyView.BackColor = System.Drawing.Color.Transparent;
-            this.btnQuaterlyView.BackgroundImage = global::VELVATO.Properties.Resources.Standard_large_button;
-            this.btnQuaterlyView.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.btnQuaterlyView.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnQuaterlyView.FlatAppearance.BorderColor = System.Drawing.Color.White;
-            this.btnQuaterlyView.FlatAppearance.BorderSize = 0;
-            this.btnQuaterlyView.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.btnQuaterlyView.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnQuaterlyView.HotColor = System.Drawing.Color.Black;
-            this.btnQuaterlyView.HotImage = global::VELVATO.Properties.Resources.mouseover_large_button;
-            this.btnQuaterlyView.Image = global::VELVATO.Properties.Resources.Standard_large_button;
-            this.btnQuaterlyView.Location = new System.Drawing.Point(684, 671);
-            this.btnQuaterlyView.Name = "btnQuaterlyView";
-            this.btnQuaterlyView.Size = new System.Drawing.Size(99, 27);
-            this.btnQuaterlyView.TabIndex = 23;
-            this.btnQuaterlyView.Text = "&Quarterly View";
-            this.btnQuaterlyView.UseVisualStyleBackColor = false;
-            this.btnQuaterlyView.Click += new System.EventHandler(this.btnQuaterlyView_Click);
+            this.btnQuarterlyView.BackColor = System.Drawing.Color.Transparent;
+            this.btnQuarterlyView.BackgroundImage = global::VELVATO.Properties.Resources.Standard_large_button;
+            this.btnQuarterlyView.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.btnQuarterlyView.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnQuarterlyView.FlatAppearance.BorderColor = System.Drawing.Color.White;
+            this.btnQuarterlyView.FlatAppearance.BorderSize = 0;
+            this.btnQuarterlyView.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.btnQuarterlyView.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnQuarterlyView.HotColor = System.Drawing.Color.Black;
+            this.btnQuarterlyView.HotImage = global::VELVATO.Properties.Resources.mouseover_large_button;
+            this.btnQuarterlyView.Image = global::VELVATO.Properties.Resources.Standard_large_button;
+            this.btnQuarterlyView.Location = new System.Drawing.Point(684, 671);
+            this.btnQuarterlyView.Name = "btnQuarterlyView";
+            this.btnQuarterlyView.Size = new System.Drawing.Size(99, 27);
+            this.btnQuarterlyView.TabIndex = 23;
+            this.btnQuarterlyView.Text = "&Quarterly View";
+            this.btnQuarterlyView.UseVisualStyleBackColor = false;
+            this.btnQuarterlyView.Click += new System.EventHandler(this.btnQuarterlyView_Click);
             // 
             // btnSend
             // 
@@ -369,7 +369,7 @@ namespace VELVATO
             this.ClientSize = new System.Drawing.Size(984, 711);
             this.Controls.Add(this.btnExport);
             this.Controls.Add(this.btnSend);
-            this.Controls.Add(this.btnQuaterlyView);
+            this.Controls.Add(this.btnQuarterlyView);
             this.Controls.Add(this.btnAnnualView);
             this.Controls.Add(this.pnlPrint);
             this.Controls.Add(this.btnPrint);
@@ -381,14 +381,14 @@ namespace VELVATO
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Property Schedule View";
             this.Load += new System.EventHandler(this.FormPropertyScheduleView_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.tblPropertisGridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tblPropertiesGridView)).EndInit();
             this.gbColoursDef.ResumeLayout(false);
             this.gbColoursDef.PerformLayout();
             this.pnlPrint.ResumeLayout(false);
             this.ResumeLayout(false);
         }
 
-        private System.Windows.Forms.DataGridView tblPropertisGridView;
+        private System.Windows.Forms.DataGridView tblPropertiesGridView;
         private System.Windows.Forms.Label lblMonthFrom;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label lblUnAvailable;
@@ -409,7 +409,7 @@ namespace VELVATO
         private TECHBD.UI.Forms.ImageButton btnPrint;
         private System.Windows.Forms.Panel pnlPrint;
         private TECHBD.UI.Forms.ImageButton btnAnnualView;
-        private TECHBD.UI.Forms.ImageButton btnQuaterlyView;
+        private TECHBD.UI.Forms.ImageButton btnQuarterlyView;
         private TECHBD.UI.Forms.ImageButton btnSend;
         private TECHBD.UI.Forms.ImageButton btnExport;
     }

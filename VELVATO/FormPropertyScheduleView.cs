@@ -94,20 +94,19 @@ namespace VELVATO
             try
             {
                 DataRow[] dr = DTProperty.Select();
-                tblPropertisGridView.Columns.Add("PropertyName", "Name");
-                tblPropertisGridView.Columns.Add("PropertyRefNo", "");
+                tblPropertiesGridView.Columns.Add("PropertyName", "Name");
+                tblPropertiesGridView.Columns.Add("PropertyRefNo", "");
                 if (DTProperty.Rows.Count > 0)
                 {
                     // All rows are added in one call and then filled by index, so grid row i holds
                     // the property in table row i.
-                    tblPropertisGridView.Rows.Add(DTProperty.Rows.Count);
+                    tblPropertiesGridView.Rows.Add(DTProperty.Rows.Count);
                     int j = 0;
                     for (int i = 0; i < DTProperty.Rows.Count; i++)
                     {
                         string iPropRefNo = dr[i]["RefNo"].ToString();
-                        string iPorpName = dr[i]["PropName"].ToString();
-                        tblPropertisGridView.Rows[i].Cells["PropertyName"].Value = iPorpName;
-                        tblPropertisGridView.Rows[i].Cells["PropertyRefNo"].Value = iPropRefNo;
+                        tblPropertiesGridView.Rows[i].Cells["PropertyName"].Value = dr[i]["PropName"].ToString();
+                        tblPropertiesGridView.Rows[i].Cells["PropertyRefNo"].Value = iPropRefNo;
                         j++;
                     }
                 }
@@ -142,10 +141,10 @@ namespace VELVATO
                             countColumn = 1;
                         }
                         String iColumnTextName = countColumn.ToString();
-                        tblPropertisGridView.Columns.Add(iColumnTextName, iColumnTextName);
+                        tblPropertiesGridView.Columns.Add(iColumnTextName, iColumnTextName);
                         // i + 2 skips the name and reference columns. Fill sizing shares the
                         // grid's width among the day columns.
-                        tblPropertisGridView.Columns[i + 2].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                        tblPropertiesGridView.Columns[i + 2].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                         countColumn++;
                     }
                 }
@@ -186,8 +185,8 @@ namespace VELVATO
                             }
                         }
                         String iColumnTextName = countColumn.ToString();
-                        tblPropertisGridView.Columns.Add(iColumnTextName, iColumnTextName);
-                        tblPropertisGridView.Columns[i + 2].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                        tblPropertiesGridView.Columns.Add(iColumnTextName, iColumnTextName);
+                        tblPropertiesGridView.Columns[i + 2].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                         countColumn++;
                     }
                 }
@@ -206,8 +205,8 @@ namespace VELVATO
                                 countColumn = 1;
                             }
                             String iColumnTextName = countColumn.ToString();
-                            tblPropertisGridView.Columns.Add(iColumnTextName, iColumnTextName);
-                            tblPropertisGridView.Columns[i + 2].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                            tblPropertiesGridView.Columns.Add(iColumnTextName, iColumnTextName);
+                            tblPropertiesGridView.Columns[i + 2].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                             countColumn++;
                         }
                     }
@@ -222,16 +221,16 @@ namespace VELVATO
                                 countColumn = 1;
                             }
                             String iColumnTextName = countColumn.ToString();
-                            tblPropertisGridView.Columns.Add(iColumnTextName, iColumnTextName);
-                            tblPropertisGridView.Columns[i + 2].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                            tblPropertiesGridView.Columns.Add(iColumnTextName, iColumnTextName);
+                            tblPropertiesGridView.Columns[i + 2].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                             countColumn++;
                         }
                     }
                 }
-                this.tblPropertisGridView.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.BottomCenter;
+                this.tblPropertiesGridView.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.BottomCenter;
                 // The reference column is hidden but keeps its values, which AddColor reads for
                 // every row.
-                tblPropertisGridView.Columns[1].Visible = false;
+                tblPropertiesGridView.Columns[1].Visible = false;
             }
             catch (Exception ex)
             {
@@ -280,11 +279,11 @@ namespace VELVATO
             ShowAvailabilityTableAdapter DALChangeColor = new ShowAvailabilityTableAdapter();
             DBProc.ShowAvailabilityDataTable DTShowAvailability = new DBProc.ShowAvailabilityDataTable();
             
-            for (int i = 0; i < tblPropertisGridView.Rows.Count; i++)
+            for (int i = 0; i < tblPropertiesGridView.Rows.Count; i++)
             {
                 // The reference comes from hidden column 1 of grid row i, and the same i is passed
                 // on as the row ShowColor paints.
-                string iPropRefNo = tblPropertisGridView.Rows[i].Cells["PropertyRefNo"].Value.ToString();
+                string iPropRefNo = tblPropertiesGridView.Rows[i].Cells["PropertyRefNo"].Value.ToString();
                 DALChangeColor.Fill(DTShowAvailability, iPropRefNo, Convert.ToDateTime(iStartDate), Convert.ToDateTime(iEndDate));
                 foreach (DataRow dr in DTShowAvailability.Rows)
                 {
@@ -392,39 +391,39 @@ namespace VELVATO
                 // returned decides.
                 if (bookingStatus == "Deposit Received")
                 {
-                    tblPropertisGridView.Rows[rowCount].Cells[iColCount].Style.BackColor = Color.FromName(Program.SystemSetups.FindBySystemKeyName("DEPOSIT_COLOR")["SystemKeyValue"].ToString());
+                    tblPropertiesGridView.Rows[rowCount].Cells[iColCount].Style.BackColor = Color.FromName(Program.SystemSetups.FindBySystemKeyName("DEPOSIT_COLOR")["SystemKeyValue"].ToString());
                 }
                 else if (bookingStatus == "Full Paid")
                 {
-                    tblPropertisGridView.Rows[rowCount].Cells[iColCount].Style.BackColor = Color.FromName(Program.SystemSetups.FindBySystemKeyName("FULLPAID_COLOR")["SystemKeyValue"].ToString());
+                    tblPropertiesGridView.Rows[rowCount].Cells[iColCount].Style.BackColor = Color.FromName(Program.SystemSetups.FindBySystemKeyName("FULLPAID_COLOR")["SystemKeyValue"].ToString());
                 }
                 else if (bookingStatus == "Unavailable")
                 {
-                    tblPropertisGridView.Rows[rowCount].Cells[iColCount].Style.BackColor = Color.FromName(Program.SystemSetups.FindBySystemKeyName("UNAVAILABLE_COLOR")["SystemKeyValue"].ToString());
+                    tblPropertiesGridView.Rows[rowCount].Cells[iColCount].Style.BackColor = Color.FromName(Program.SystemSetups.FindBySystemKeyName("UNAVAILABLE_COLOR")["SystemKeyValue"].ToString());
                 }
                 else if (bookingStatus == "Provisional Booking")
                 {
-                    tblPropertisGridView.Rows[rowCount].Cells[iColCount].Style.BackColor = Color.FromName(Program.SystemSetups.FindBySystemKeyName("PROVISIONAL_COLOR")["SystemKeyValue"].ToString());
+                    tblPropertiesGridView.Rows[rowCount].Cells[iColCount].Style.BackColor = Color.FromName(Program.SystemSetups.FindBySystemKeyName("PROVISIONAL_COLOR")["SystemKeyValue"].ToString());
                 }
                 else if (bookingStatus == "Completed")
                 {
-                    tblPropertisGridView.Rows[rowCount].Cells[iColCount].Style.BackColor = Color.FromName(Program.SystemSetups.FindBySystemKeyName("COMPLETE_COLOR")["SystemKeyValue"].ToString());
+                    tblPropertiesGridView.Rows[rowCount].Cells[iColCount].Style.BackColor = Color.FromName(Program.SystemSetups.FindBySystemKeyName("COMPLETE_COLOR")["SystemKeyValue"].ToString());
                 }
                 else if (bookingStatus == "Cancelled")
                 {
-                    tblPropertisGridView.Rows[rowCount].Cells[iColCount].Style.BackColor = Color.FromName(Program.SystemSetups.FindBySystemKeyName("CANCEL_COLOR")["SystemKeyValue"].ToString());
+                    tblPropertiesGridView.Rows[rowCount].Cells[iColCount].Style.BackColor = Color.FromName(Program.SystemSetups.FindBySystemKeyName("CANCEL_COLOR")["SystemKeyValue"].ToString());
                 }
                 else if (bookingStatus == iBookingStatus1)
                 {
-                    tblPropertisGridView.Rows[rowCount].Cells[iColCount].Style.BackColor = Color.FromName(Program.SystemSetups.FindBySystemKeyName("BOOKING_COLOR_1")["SystemKeyValue"].ToString());
+                    tblPropertiesGridView.Rows[rowCount].Cells[iColCount].Style.BackColor = Color.FromName(Program.SystemSetups.FindBySystemKeyName("BOOKING_COLOR_1")["SystemKeyValue"].ToString());
                 }
                 else if (bookingStatus == iBookingStatus2)
                 {
-                    tblPropertisGridView.Rows[rowCount].Cells[iColCount].Style.BackColor = Color.FromName(Program.SystemSetups.FindBySystemKeyName("BOOKING_COLOR_2")["SystemKeyValue"].ToString());
+                    tblPropertiesGridView.Rows[rowCount].Cells[iColCount].Style.BackColor = Color.FromName(Program.SystemSetups.FindBySystemKeyName("BOOKING_COLOR_2")["SystemKeyValue"].ToString());
                 }
                 else if (bookingStatus == "Web Booking")
                 {
-                    tblPropertisGridView.Rows[rowCount].Cells[iColCount].Style.BackColor = Color.FromName(Program.SystemSetups.FindBySystemKeyName("WEBBOOKING_COLOR")["SystemKeyValue"].ToString());
+                    tblPropertiesGridView.Rows[rowCount].Cells[iColCount].Style.BackColor = Color.FromName(Program.SystemSetups.FindBySystemKeyName("WEBBOOKING_COLOR")["SystemKeyValue"].ToString());
                 }
                 iColCount++;
             }
@@ -439,8 +438,8 @@ namespace VELVATO
             StartDate = dtpStartFrom.Value.Date.Day;
             StartMonth = dtpStartFrom.Value.Month;
             StartYear = dtpStartFrom.Value.Year;
-            tblPropertisGridView.Rows.Clear();
-            tblPropertisGridView.Columns.Clear();            
+            tblPropertiesGridView.Rows.Clear();
+            tblPropertiesGridView.Columns.Clear();            
             AddProperty();
             int CountColumns = dtpStartFrom.Value.Date.Day;
             AddColumn(CountColumns);
@@ -479,8 +478,8 @@ namespace VELVATO
             // Scales the capture to the full page width and keeps its aspect ratio; the product is
             // computed in integers before the division. Example: a 984 x 646 panel on an 850-wide
             // page gets 850 * 646 / 984 = 558 high.
-            Rectangle rectanlge = new Rectangle(e.PageBounds.X, e.PageBounds.Y, e.PageBounds.Width, Convert.ToInt32(e.PageBounds.Width * bitmap.Height / bitmap.Width));
-            e.Graphics.DrawImage(bitmap, rectanlge, printPanel.ClientRectangle, GraphicsUnit.Pixel);
+            Rectangle rectangle = new Rectangle(e.PageBounds.X, e.PageBounds.Y, e.PageBounds.Width, Convert.ToInt32(e.PageBounds.Width * bitmap.Height / bitmap.Width));
+            e.Graphics.DrawImage(bitmap, rectangle, printPanel.ClientRectangle, GraphicsUnit.Pixel);
             bitmap.Dispose();
             pnlPrint.BackColor = Color.Transparent;
 
@@ -494,7 +493,7 @@ namespace VELVATO
             frm.ShowDialog();
         }
 
-        private void btnQuaterlyView_Click(object sender, EventArgs e)
+        private void btnQuarterlyView_Click(object sender, EventArgs e)
         {
             FormPropertyAnnualView frm = new FormPropertyAnnualView("Quarter");
             frm.ShowDialog();
@@ -548,7 +547,7 @@ namespace VELVATO
 
             if (sfdSaveFile.ShowDialog() == DialogResult.OK)
             {
-                ToCsV(tblPropertisGridView, sfdSaveFile.FileName);
+                ToCsV(tblPropertiesGridView, sfdSaveFile.FileName);
             }
         }
     }

@@ -328,14 +328,14 @@ namespace VELVATO
 
         private static readonly System.Drawing.Font titleFont = new System.Drawing.Font("Tahoma", 9, System.Drawing.FontStyle.Bold);
 
-        private void FindAndChangeFont(RichTextBox richProMain, string dr)
+        private void FindAndChangeFont(RichTextBox richProMain, string text)
         {
             try
             {
                 if (richProMain != null)
                 {
-                    int index = richProMain.Find(dr);
-                    int length = dr.Length;
+                    int index = richProMain.Find(text);
+                    int length = text.Length;
                     richProMain.Select(index, length);
                     richProMain.SelectionFont = titleFont;
                 }

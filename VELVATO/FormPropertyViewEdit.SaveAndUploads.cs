@@ -460,12 +460,11 @@ namespace VELVATO
 
                 lblName.Text = PropName;
                 propNameTextBox.Text = PropName;
-                DBProcTableAdapters.QueriesTableAdapter _ADoIt = new DBProcTableAdapters.QueriesTableAdapter();
-                _ADoIt.GetMaintenaceInfo(RefNo);
+                new DBProcTableAdapters.QueriesTableAdapter().GetMaintenaceInfo(RefNo);
                 IsDirty = false;
 
                 int webUpdated = 0, webImgSync = 0;
-                if (Convert.ToBoolean(((DataRow)Program.SystemSetups.FindBySystemKeyName("IS_SAVE_WEB"))["SystemKeyValue"]))
+                if (Convert.ToBoolean(Program.SystemSetups.FindBySystemKeyName("IS_SAVE_WEB")["SystemKeyValue"]))
                 {
                     webUpdated = Program.SaveToWeb_tblProperty(RefNo);
                     webImgSync = Program.SaveToWeb_tblImages(RefNo);

@@ -33,7 +33,7 @@ namespace VELVATO
             this.searchPropertyBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.dBProc = new VELVATO.DBProc();
             this.lblSearchProperty = new System.Windows.Forms.Label();
-            this.lblSeachOption = new System.Windows.Forms.Label();
+            this.lblSearchOption = new System.Windows.Forms.Label();
             this.lblRefNo = new System.Windows.Forms.Label();
             this.txtRefNo = new System.Windows.Forms.TextBox();
             this.lblPropertyName = new System.Windows.Forms.Label();
@@ -221,15 +221,15 @@ namespace VELVATO
             this.lblSearchProperty.TabIndex = 31;
             this.lblSearchProperty.Text = "Search Result";
             // 
-            // lblSeachOption
+            // lblSearchOption
             // 
-            this.lblSeachOption.AutoSize = true;
-            this.lblSeachOption.BackColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
-            this.lblSeachOption.Location = new System.Drawing.Point(89, 109);
-            this.lblSeachOption.Name = "lblSeachOption";
-            this.lblSeachOption.Size = new System.Drawing.Size(84, 14);
-            this.lblSeachOption.TabIndex = 1;
-            this.lblSeachOption.Text = "Search Option";
+            this.lblSearchOption.AutoSize = true;
+            this.lblSearchOption.BackColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.lblSearchOption.Location = new System.Drawing.Point(89, 109);
+            this.lblSearchOption.Name = "lblSearchOption";
+            this.lblSearchOption.Size = new System.Drawing.Size(84, 14);
+            this.lblSearchOption.TabIndex = 1;
+            this.lblSearchOption.Text = "Search Option";
             // 
             // lblRefNo
             // 
@@ -584,7 +584,7 @@ namespace VELVATO
             this.Controls.Add(this.lblPropertyName);
             this.Controls.Add(this.txtRefNo);
             this.Controls.Add(this.lblRefNo);
-            this.Controls.Add(this.lblSeachOption);
+            this.Controls.Add(this.lblSearchOption);
             this.Controls.Add(this.lblSearchProperty);
             this.Controls.Add(this.dgvsearchproperty);
             this.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -608,7 +608,7 @@ namespace VELVATO
         private System.Windows.Forms.BindingSource searchPropertyBindingSource;
         private DBProc dBProc;
         private VELVATO.DBProcTableAdapters.SearchPropertyTableAdapter searchPropertyTableAdapter;
-        private System.Windows.Forms.Label lblSeachOption;
+        private System.Windows.Forms.Label lblSearchOption;
         private System.Windows.Forms.Label lblRefNo;
         private System.Windows.Forms.TextBox txtRefNo;
         private System.Windows.Forms.Label lblPropertyName;

@@ -54,7 +54,7 @@ namespace VELVATO
                 try { toBeds = Convert.ToInt32(txtBedsTo.Text); }
                 catch { toBeds = null; }
 
-                var status = chkArchived.Checked ? (string)null : "Active";
+                var status = chkArchived.Checked ? null : "Active";
 
                 searchPropertyTableAdapter.Fill(dBProc.SearchProperty, txtRefNo.Text, txtPropertyName.Text,
                                                 txtStreetName.Text, txtLocality.Text, txtTown.Text, txtPostCode.Text,
@@ -270,7 +270,7 @@ namespace VELVATO
             this.searchPropertyBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.dBProc = new VELVATO.DBProc();
             this.lblSearchProperty = new System.Windows.Forms.Label();
-            this.lblSeachOption = new System.Windows.Forms.Label();
+            this.lblSearchOption = new System.Windows.Forms.Label();
             this.lblRefNo = new System.Windows.Forms.Label();
             this.txtRefNo = new System.Windows.Forms.TextBox();
             this.lblPropertyName = new System.Windows.Forms.Label();
@@ -484,15 +484,15 @@ namespace VELVATO
             this.lblSearchProperty.TabIndex = 31;
             this.lblSearchProperty.Text = "Search Result";
             // 
-            // lblSeachOption
+            // lblSearchOption
             // 
-            this.lblSeachOption.AutoSize = true;
-            this.lblSeachOption.BackColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
-            this.lblSeachOption.Location = new System.Drawing.Point(85, 102);
-            this.lblSeachOption.Name = "lblSeachOption";
-            this.lblSeachOption.Size = new System.Drawing.Size(84, 14);
-            this.lblSeachOption.TabIndex = 1;
-            this.lblSeachOption.Text = "Search Option";
+            this.lblSearchOption.AutoSize = true;
+            this.lblSearchOption.BackColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.lblSearchOption.Location = new System.Drawing.Point(85, 102);
+            this.lblSearchOption.Name = "lblSearchOption";
+            this.lblSearchOption.Size = new System.Drawing.Size(84, 14);
+            this.lblSearchOption.TabIndex = 1;
+            this.lblSearchOption.Text = "Search Option";
             // 
             // lblRefNo
             // 
@@ -877,7 +877,7 @@ namespace VELVATO
             this.Controls.Add(this.lblPropertyName);
             this.Controls.Add(this.txtRefNo);
             this.Controls.Add(this.lblRefNo);
-            this.Controls.Add(this.lblSeachOption);
+            this.Controls.Add(this.lblSearchOption);
             this.Controls.Add(this.lblSearchProperty);
             this.Controls.Add(this.dgvsearchpropertyforEmail);
             this.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -901,7 +901,7 @@ namespace VELVATO
 
         #region UI elements
 
-        private Label lblSeachOption;
+        private Label lblSearchOption;
         private Label lblRefNo;
         private TextBox txtRefNo;
         private Label lblPropertyName;

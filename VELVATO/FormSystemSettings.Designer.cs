@@ -311,7 +311,7 @@ namespace VELVATO
             this.tblSystemEventsBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.tblSystemEventsDataGridView = new System.Windows.Forms.DataGridView();
             this.tblSystemEventsTableAdapter = new VELVATO.DBTableAdapters.tblSystemEventsTableAdapter();
-            this.tblSystemSettings = new TECHBD.UI.Forms.FlatTab();
+            this.flatTabSystemSettings = new TECHBD.UI.Forms.FlatTab();
             this.tblTradesBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.tblTradesDataGridView = new System.Windows.Forms.DataGridView();
             this.tblTradesTableAdapter = new VELVATO.DBTableAdapters.tblTradesTableAdapter();
@@ -681,7 +681,7 @@ namespace VELVATO
             this.tabPageHolidayMaker.SuspendLayout();
             this.tabPageMaintenanceProvider.SuspendLayout();
             this.tabPagePaymentType.SuspendLayout();
-            this.tblSystemSettings.SuspendLayout();
+            this.flatTabSystemSettings.SuspendLayout();
             this.tabPageProperty.SuspendLayout();
             this.tabPageMarketing.SuspendLayout();
             this.tabPageBooking.SuspendLayout();
@@ -1805,22 +1805,22 @@ namespace VELVATO
             this.tblSystemEventsDataGridView.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.tblSystemEventsDataGridView_DataError);
             // tblSystemEventsTableAdapter
             this.tblSystemEventsTableAdapter.ClearBeforeFill = true;
-            // tblSystemSettings
-            this.tblSystemSettings.Controls.Add(this.tabPageGeneralSet);
-            this.tblSystemSettings.Controls.Add(this.tabPageHolidayMaker);
-            this.tblSystemSettings.Controls.Add(this.tabPageProperty);
-            this.tblSystemSettings.Controls.Add(this.tabPageMarketing);
-            this.tblSystemSettings.Controls.Add(this.tabPageBooking);
-            this.tblSystemSettings.Controls.Add(this.tabPageExtra);
-            this.tblSystemSettings.Controls.Add(this.tabPageDiscountCode);
-            this.tblSystemSettings.Controls.Add(this.tabPageMaintenanceProvider);
-            this.tblSystemSettings.Controls.Add(this.tabPagePaymentType);
-            this.tblSystemSettings.Controls.Add(this.tabPageDocuments);
-            this.tblSystemSettings.Controls.Add(this.tabPageSystemEvents);
-            this.tblSystemSettings.Location = new System.Drawing.Point(8, 8);
-            this.tblSystemSettings.Name = "tblSystemSettings";
-            this.tblSystemSettings.Size = new System.Drawing.Size(964, 590);
-            this.tblSystemSettings.SelectedIndex = 0;
+            // flatTabSystemSettings
+            this.flatTabSystemSettings.Controls.Add(this.tabPageGeneralSet);
+            this.flatTabSystemSettings.Controls.Add(this.tabPageHolidayMaker);
+            this.flatTabSystemSettings.Controls.Add(this.tabPageProperty);
+            this.flatTabSystemSettings.Controls.Add(this.tabPageMarketing);
+            this.flatTabSystemSettings.Controls.Add(this.tabPageBooking);
+            this.flatTabSystemSettings.Controls.Add(this.tabPageExtra);
+            this.flatTabSystemSettings.Controls.Add(this.tabPageDiscountCode);
+            this.flatTabSystemSettings.Controls.Add(this.tabPageMaintenanceProvider);
+            this.flatTabSystemSettings.Controls.Add(this.tabPagePaymentType);
+            this.flatTabSystemSettings.Controls.Add(this.tabPageDocuments);
+            this.flatTabSystemSettings.Controls.Add(this.tabPageSystemEvents);
+            this.flatTabSystemSettings.Location = new System.Drawing.Point(8, 8);
+            this.flatTabSystemSettings.Name = "flatTabSystemSettings";
+            this.flatTabSystemSettings.Size = new System.Drawing.Size(964, 590);
+            this.flatTabSystemSettings.SelectedIndex = 0;
             // tblTradesBindingSource
             this.tblTradesBindingSource.DataMember = "tblTrades";
             this.tblTradesBindingSource.DataSource = this.dB;
@@ -3564,7 +3564,7 @@ namespace VELVATO
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(980, 641);
-            this.Controls.Add(this.tblSystemSettings);
+            this.Controls.Add(this.flatTabSystemSettings);
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.btnCancel);
             this.Name = "FormSystemSettings";
@@ -3639,7 +3639,7 @@ namespace VELVATO
             this.tabPageMaintenanceProvider.PerformLayout();
             this.tabPagePaymentType.ResumeLayout(false);
             this.tabPagePaymentType.PerformLayout();
-            this.tblSystemSettings.ResumeLayout(false);
+            this.flatTabSystemSettings.ResumeLayout(false);
             this.tabPageProperty.ResumeLayout(false);
             this.tabPageProperty.PerformLayout();
             this.tabPageMarketing.ResumeLayout(false);
@@ -3826,7 +3826,7 @@ namespace VELVATO
         private System.Windows.Forms.BindingSource tblSystemEventsBindingSource;
         private System.Windows.Forms.DataGridView tblSystemEventsDataGridView;
         private VELVATO.DBTableAdapters.tblSystemEventsTableAdapter tblSystemEventsTableAdapter;
-        private TECHBD.UI.Forms.FlatTab tblSystemSettings;
+        private TECHBD.UI.Forms.FlatTab flatTabSystemSettings;
         private System.Windows.Forms.BindingSource tblTradesBindingSource;
         private System.Windows.Forms.DataGridView tblTradesDataGridView;
         private VELVATO.DBTableAdapters.tblTradesTableAdapter tblTradesTableAdapter;

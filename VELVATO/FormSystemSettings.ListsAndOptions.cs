@@ -33,12 +33,12 @@ namespace VELVATO
 
             if (!string.IsNullOrEmpty(bandName))
             {
-                DataRowView drvWaym = (DataRowView)tblPriceBandsBindingSource.AddNew();
-                drvWaym.Row["BandID"] = Guid.NewGuid().ToString();
-                drvWaym.Row["BandName"] = bandName;
-                drvWaym.Row["CreatedBy"] = Program.UserID;
-                drvWaym.Row["CreatedDate"] = DateTime.Now;
-                drvWaym.EndEdit(); // the new band into the table, whichever row the list has current
+                DataRowView drvBand = (DataRowView)tblPriceBandsBindingSource.AddNew();
+                drvBand.Row["BandID"] = Guid.NewGuid().ToString();
+                drvBand.Row["BandName"] = bandName;
+                drvBand.Row["CreatedBy"] = Program.UserID;
+                drvBand.Row["CreatedDate"] = DateTime.Now;
+                drvBand.EndEdit(); // the new band into the table, whichever row the list has current
                 tblPriceBandsBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
             }
             tblPriceBandsBindingSource.EndEdit();
@@ -293,28 +293,28 @@ namespace VELVATO
             if (discountCodeTextBox.Text == "")
             {
                 MessageBox.Show("Please enter Discount Code.", "Holiday Manager");
-                tblSystemSettings.SelectedTab = tabPageDiscountCode;
+                flatTabSystemSettings.SelectedTab = tabPageDiscountCode;
                 discountCodeTextBox.Focus();
                 return;
             }
             if (dB.tblDiscountCodes.FindByDiscountCode(discountCodeTextBox.Text) != null)
             {
                 MessageBox.Show("Duplicate discount code.", "Holiday Manager");
-                tblSystemSettings.SelectedTab = tabPageDiscountCode;
+                flatTabSystemSettings.SelectedTab = tabPageDiscountCode;
                 discountCodeTextBox.Focus();
                 return;
             }
             if (descriptionTextBox.Text == "")
             {
                 MessageBox.Show("Please enter Name.", "Holiday Manager");
-                tblSystemSettings.SelectedTab = tabPageDiscountCode;
+                flatTabSystemSettings.SelectedTab = tabPageDiscountCode;
                 descriptionTextBox.Focus();
                 return;
             }
             if (discountRateNumericUpDown.Value == 0 && numericUpDownFixedAmount.Value == 0)
             {
                 MessageBox.Show("Please enter amount.", "Holiday Manager");
-                tblSystemSettings.SelectedTab = tabPageDiscountCode;
+                flatTabSystemSettings.SelectedTab = tabPageDiscountCode;
                 discountRateNumericUpDown.Focus();
                 return;
             }
@@ -579,7 +579,7 @@ namespace VELVATO
             if (txtCardPerSurCharge.Text.Trim() == "0.00" && txtCardFixedAmount.Text.Trim() == "0.00")
             {
                 MessageBox.Show("Please enter % of surcharge or fixed surcharge.", "Holiday Manager");
-                tblSystemSettings.SelectedTab = tabPageHolidayMaker;
+                flatTabSystemSettings.SelectedTab = tabPageHolidayMaker;
                 txtCardPerSurCharge.Focus();
                 return;
             }

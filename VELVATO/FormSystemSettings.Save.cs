@@ -20,7 +20,7 @@ namespace VELVATO
                 if (String.IsNullOrEmpty(UProvider.Cells["iDDataGridViewTextBoxColumn"].Value.ToString()))
                 {
                     MessageBox.Show("Utility Providers can not be blank.", "Holiday Manager");
-                    tblSystemSettings.SelectedTab = tabPageGeneralSet;
+                    flatTabSystemSettings.SelectedTab = tabPageGeneralSet;
                     tblUtilityProvidersDataGridView.Focus();
                     return;
                 }
@@ -31,7 +31,7 @@ namespace VELVATO
                 if (String.IsNullOrEmpty(tblTrad.Cells["iddataGridViewTextBoxColumn7"].Value.ToString()))
                 {
                     MessageBox.Show("Trade can not be blank.", "Holiday Manager");
-                    tblSystemSettings.SelectedTab = tabPageMaintenanceProvider;
+                    flatTabSystemSettings.SelectedTab = tabPageMaintenanceProvider;
                     tblTradesDataGridView.Focus();
                     return;
                 }
@@ -42,7 +42,7 @@ namespace VELVATO
                 if (String.IsNullOrEmpty(tblExtra.Cells["ExtraName"].Value.ToString()))
                 {
                     MessageBox.Show("Extra Name can not be blank.", "Holiday Manager");
-                    tblSystemSettings.SelectedTab = tabPageExtra;
+                    flatTabSystemSettings.SelectedTab = tabPageExtra;
                     tblExtraSystemSettingsDataGridView.Focus();
                     return;
                 }
@@ -326,7 +326,7 @@ namespace VELVATO
                             if (cmbInvLogo.Text == "")
                             {
                                 MessageBox.Show("Please select Logo for Invoice .", "Holiday Manager.");
-                                tblSystemSettings.SelectedTab = tabPagePaymentType;
+                                flatTabSystemSettings.SelectedTab = tabPagePaymentType;
                                 Program.HideProgress();
                                 return;
                             }
@@ -334,7 +334,7 @@ namespace VELVATO
                         else
                         {
                             MessageBox.Show("Please select Logo for Invoice .", "Holiday Manager.");
-                            tblSystemSettings.SelectedTab = tabPagePaymentType;
+                            flatTabSystemSettings.SelectedTab = tabPagePaymentType;
                             Program.HideProgress();
                             return;
                         }
@@ -344,7 +344,7 @@ namespace VELVATO
                         if (cmbInvHLogo.Text == "" && cmbInvFLogo.Text == "")
                         {
                             MessageBox.Show("Please select Logo for Invoice .", "Holiday Manager.");
-                            tblSystemSettings.SelectedTab = tabPagePaymentType;
+                            flatTabSystemSettings.SelectedTab = tabPagePaymentType;
                             Program.HideProgress();
                             return;
                         }
@@ -352,7 +352,7 @@ namespace VELVATO
                     else
                     {
                         MessageBox.Show("Please select Logo for Invoice .", "Holiday Manager.");
-                        tblSystemSettings.SelectedTab = tabPagePaymentType;
+                        flatTabSystemSettings.SelectedTab = tabPagePaymentType;
                         Program.HideProgress();
                         return;
                     }
@@ -366,7 +366,7 @@ namespace VELVATO
                             if (cmbRecLogo.Text == "")
                             {
                                 MessageBox.Show("Please select Logo for Receipt .", "Holiday Manager.");
-                                tblSystemSettings.SelectedTab = tabPagePaymentType;
+                                flatTabSystemSettings.SelectedTab = tabPagePaymentType;
                                 Program.HideProgress();
                                 return;
                             }
@@ -374,7 +374,7 @@ namespace VELVATO
                         else
                         {
                             MessageBox.Show("Please select Logo for Receipt .", "Holiday Manager.");
-                            tblSystemSettings.SelectedTab = tabPagePaymentType;
+                            flatTabSystemSettings.SelectedTab = tabPagePaymentType;
                             Program.HideProgress();
                             return;
                         }
@@ -384,7 +384,7 @@ namespace VELVATO
                         if (cmbRecHLogo.Text == "" && cmbRecFLogo.Text == "")
                         {
                             MessageBox.Show("Please select Logo for Receipt .", "Holiday Manager.");
-                            tblSystemSettings.SelectedTab = tabPagePaymentType;
+                            flatTabSystemSettings.SelectedTab = tabPagePaymentType;
                             Program.HideProgress();
                             return;
                         }
@@ -392,7 +392,7 @@ namespace VELVATO
                     else
                     {
                         MessageBox.Show("Please select Logo for Receipt .", "Holiday Manager.");
-                        tblSystemSettings.SelectedTab = tabPagePaymentType;
+                        flatTabSystemSettings.SelectedTab = tabPagePaymentType;
                         Program.HideProgress();
                         return;
                     }
@@ -406,7 +406,7 @@ namespace VELVATO
                             if (cmbStateLogo.Text == "")
                             {
                                 MessageBox.Show("Please select Logo for Statement .", "Holiday Manager.");
-                                tblSystemSettings.SelectedTab = tabPagePaymentType;
+                                flatTabSystemSettings.SelectedTab = tabPagePaymentType;
                                 Program.HideProgress();
                                 return;
                             }
@@ -414,7 +414,7 @@ namespace VELVATO
                         else
                         {
                             MessageBox.Show("Please select Logo for Statement .", "Holiday Manager.");
-                            tblSystemSettings.SelectedTab = tabPagePaymentType;
+                            flatTabSystemSettings.SelectedTab = tabPagePaymentType;
                             Program.HideProgress();
                             return;
                         }
@@ -424,7 +424,7 @@ namespace VELVATO
                         if (cmbStateHLogo.Text == "" && cmbStateFLogo.Text == "")
                         {
                             MessageBox.Show("Please select Logo for Statement .", "Holiday Manager.");
-                            tblSystemSettings.SelectedTab = tabPagePaymentType;
+                            flatTabSystemSettings.SelectedTab = tabPagePaymentType;
                             Program.HideProgress();
                             return;
                         }
@@ -432,7 +432,7 @@ namespace VELVATO
                     else
                     {
                         MessageBox.Show("Please select Logo for Statement .", "Holiday Manager.");
-                        tblSystemSettings.SelectedTab = tabPagePaymentType;
+                        flatTabSystemSettings.SelectedTab = tabPagePaymentType;
                         Program.HideProgress();
                         return;
                     }
@@ -446,7 +446,7 @@ namespace VELVATO
                             if (cmbBookLogo.Text == "")
                             {
                                 MessageBox.Show("Please select Logo for Booking .", "Holiday Manager.");
-                                tblSystemSettings.SelectedTab = tabPagePaymentType;
+                                flatTabSystemSettings.SelectedTab = tabPagePaymentType;
                                 Program.HideProgress();
                                 return;
                             }
@@ -454,7 +454,7 @@ namespace VELVATO
                         else
                         {
                             MessageBox.Show("Please select Logo for Booking .", "Holiday Manager.");
-                            tblSystemSettings.SelectedTab = tabPagePaymentType;
+                            flatTabSystemSettings.SelectedTab = tabPagePaymentType;
                             Program.HideProgress();
                             return;
                         }
@@ -464,7 +464,7 @@ namespace VELVATO
                         if (cmbBookHLogo.Text == "" && cmbBookFLogo.Text == "")
                         {
                             MessageBox.Show("Please select Logo for Booking .", "Holiday Manager.");
-                            tblSystemSettings.SelectedTab = tabPagePaymentType;
+                            flatTabSystemSettings.SelectedTab = tabPagePaymentType;
                             Program.HideProgress();
                             return;
                         }
@@ -472,7 +472,7 @@ namespace VELVATO
                     else
                     {
                         MessageBox.Show("Please select Logo for Booking .", "Holiday Manager.");
-                        tblSystemSettings.SelectedTab = tabPagePaymentType;
+                        flatTabSystemSettings.SelectedTab = tabPagePaymentType;
                         Program.HideProgress();
                         return;
                     }

@@ -80,12 +80,12 @@ namespace VELVATO
 
             if (cmbUnavailableFor.SelectedIndex == 2)
             {
-                if (((DataTable)dBProc.GetOwnerProperty).Select(@"RefNo='" + PropRefNo + "'").Length > 1)
+                if (dBProc.GetOwnerProperty.Select(@"RefNo='" + PropRefNo + "'").Length > 1)
                 {
                     getOwnerPropertyBindingSource.Filter = "RefNo='" + PropRefNo + "'";
                     cmbOwners.Visible = true;
 
-                    foreach (DataRow dr in ((DataTable)dBProc.GetOwnerProperty).Select(@"OwnerRefNo='" + cmbOwners.SelectedValue + "'"))
+                    foreach (DataRow dr in dBProc.GetOwnerProperty.Select(@"OwnerRefNo='" + cmbOwners.SelectedValue + "'"))
                     {
                         OwnerRefNo = dr["OwnerRefNo"].ToString();
                         OwnerName = dr["OwnerName"].ToString();
@@ -94,7 +94,7 @@ namespace VELVATO
                 }
                 else
                 {
-                    foreach (DataRow dr in ((DataTable)dBProc.GetOwnerProperty).Select(@"RefNo='" + PropRefNo + "'"))
+                    foreach (DataRow dr in dBProc.GetOwnerProperty.Select(@"RefNo='" + PropRefNo + "'"))
                     {
                         OwnerRefNo = dr["OwnerRefNo"].ToString();
                         OwnerName = dr["OwnerName"].ToString();
@@ -157,13 +157,13 @@ namespace VELVATO
                 WebBookingSync.Pull(false);
             }
 
-            if (System.Convert.ToBoolean(((DataRow)Program.SystemSetups.FindBySystemKeyName("WEBBOOKING_ISOVERWRITE"))["SystemKeyValue"]) == false)
+            if (System.Convert.ToBoolean(Program.SystemSetups.FindBySystemKeyName("WEBBOOKING_ISOVERWRITE")["SystemKeyValue"]) == false)
             {
                 // query for checking current bookings
                 this.getAvailabilityTableAdapter.Fill(dBProc.GetAvailability, PropRefNo, dateFrom, dateTo);
-                if (((DataTable)dBProc.GetAvailability).Rows.Count > 0)
+                if (dBProc.GetAvailability.Rows.Count > 0)
                 {
-                    if (((DataTable)dBProc.GetAvailability).Rows[0]["IsBooking"].ToString().ToUpper() != "CANCELLED")
+                    if (dBProc.GetAvailability.Rows[0]["IsBooking"].ToString().ToUpper() != "CANCELLED")
                     {
                         MessageBox.Show("The property cannot be set unavailable in the given timespan", "Holiday Manager");
                         return;
@@ -217,7 +217,7 @@ namespace VELVATO
                 }
             }
 
-            foreach (DataRow dR in ((DataTable)dB.tblAvailabilities).Rows)
+            foreach (DataRow dR in dB.tblAvailabilities.Rows)
             {
                 if (cmbUnavailableFor.SelectedIndex == 1)
                 {
@@ -260,7 +260,7 @@ namespace VELVATO
                 availabilityRefNo, Program.UserID, DateTime.Now, null);
             }
 
-            if (Convert.ToBoolean(((DataRow)Program.SystemSetups.FindBySystemKeyName("IS_SAVE_WEB"))["SystemKeyValue"]))
+            if (Convert.ToBoolean(Program.SystemSetups.FindBySystemKeyName("IS_SAVE_WEB")["SystemKeyValue"]))
             {
                 ok = Program.SaveToWeb_tblAvailability(availabilityRefNo);
             }
@@ -354,12 +354,12 @@ namespace VELVATO
 
         private void cmbOwners_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (((DataTable)dBProc.GetOwnerProperty).Select(@"RefNo='" + PropRefNo + "'").Length > 1)
+            if (dBProc.GetOwnerProperty.Select(@"RefNo='" + PropRefNo + "'").Length > 1)
             {
                 getOwnerPropertyBindingSource.Filter = "RefNo='" + PropRefNo + "'";
                 cmbOwners.Visible = true;
 
-                foreach (DataRow dr in ((DataTable)dBProc.GetOwnerProperty).Select(@"OwnerRefNo='" + cmbOwners.SelectedValue + "'"))
+                foreach (DataRow dr in dBProc.GetOwnerProperty.Select(@"OwnerRefNo='" + cmbOwners.SelectedValue + "'"))
                 {
                     OwnerRefNo = dr["OwnerRefNo"].ToString();
                     OwnerName = dr["OwnerName"].ToString();

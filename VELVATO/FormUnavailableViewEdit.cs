@@ -21,7 +21,7 @@ public class FormUnavailableViewEdit : System.Windows.Forms.Form
 	private TextBox descriptionTextBox1;
 	private DateTimePicker unAvailableToDateTimePicker;
 	private DateTimePicker unAvailableFromDateTimePicker;
-	private TECHBD.UI.Forms.ImageButton btlUnavailabilityCancel;
+	private TECHBD.UI.Forms.ImageButton btnUnavailabilityCancel;
 	private TECHBD.UI.Forms.ImageButton btnClose;
 	private TECHBD.UI.Forms.ImageButton btnUnavailabilitySave;
 
@@ -79,8 +79,7 @@ public class FormUnavailableViewEdit : System.Windows.Forms.Form
 				VELVATO.DBProcTableAdapters.GetNameNEmailTableAdapter nameemail = new VELVATO.DBProcTableAdapters.GetNameNEmailTableAdapter();
 				DBProc.GetNameNEmailDataTable hName = new DBProc.GetNameNEmailDataTable();
 				nameemail.Fill(hName, this.txtRefNoforUnavailable.Text);
-				string extname = ((DataRow)hName[0])["Name"].ToString();
-				this.txtNameforUnavailable.Text = extname;
+				this.txtNameforUnavailable.Text = hName[0]["Name"].ToString();
 			}
 			else
 			{
@@ -141,10 +140,10 @@ public class FormUnavailableViewEdit : System.Windows.Forms.Form
 
 		private void btnUnavailabilitySave_Click(object sender, EventArgs e)
 		{
-			this.SaveUnavailibility();
+			this.SaveUnavailability();
 		}
 
-		private void SaveUnavailibility()
+		private void SaveUnavailability()
 		{
 			this.Validate();
 			DateTime unavailableFrom = this.unAvailableFromDateTimePicker.Value;
@@ -176,7 +175,7 @@ public class FormUnavailableViewEdit : System.Windows.Forms.Form
 			string refid = this.txtUnavailabilityRefNoEdit.Text;
 			bool exist = false;
 
-			if (!Convert.ToBoolean(((DataRow)Program.SystemSetups.FindBySystemKeyName("WEBBOOKING_ISOVERWRITE"))["SystemKeyValue"]))
+			if (!Convert.ToBoolean(Program.SystemSetups.FindBySystemKeyName("WEBBOOKING_ISOVERWRITE")["SystemKeyValue"]))
 			{
 				this.getAvailabilityTableAdapter.Fill(this.dBProc.GetAvailability, this.PropertyRefNo, unavailableFrom, unavailableTo);
 				foreach (DataRow dr in this.dBProc.GetAvailability.Rows)
@@ -232,7 +231,7 @@ public class FormUnavailableViewEdit : System.Windows.Forms.Form
 				}
 			}
 
-            if (Convert.ToBoolean(((DataRow)Program.SystemSetups.FindBySystemKeyName("WEBBOOKING_SYNC_ENABLED"))["SystemKeyValue"]))
+            if (Convert.ToBoolean(Program.SystemSetups.FindBySystemKeyName("WEBBOOKING_SYNC_ENABLED")["SystemKeyValue"]))
             {
                 DB.tblAvailabilitiesRow newAvailability = (DB.tblAvailabilitiesRow)this.dB.tblAvailabilities.Select("RefNo='" + RefNo + "'")[0];
                 WebBookingSync.Push(newAvailability.RefNo, newAvailability.PropertyRefNo, newAvailability.UnAvailableFrom, newAvailability.UnAvailableTo, false, true, false);
@@ -240,7 +239,7 @@ public class FormUnavailableViewEdit : System.Windows.Forms.Form
 
 			int rtr = this.tblAvailabilitiesTableAdapter.Update(this.dB.tblAvailabilities);
             int result = 0;
-			if (Convert.ToBoolean(((DataRow)Program.SystemSetups.FindBySystemKeyName("IS_SAVE_WEB"))["SystemKeyValue"]))
+			if (Convert.ToBoolean(Program.SystemSetups.FindBySystemKeyName("IS_SAVE_WEB")["SystemKeyValue"]))
 			{
 				result = Program.SaveToWeb_tblAvailability(refid);
 			}
@@ -261,7 +260,7 @@ public class FormUnavailableViewEdit : System.Windows.Forms.Form
 			this.Close();
 		}
 
-		private void btlUnavailabilityCancel_Click(object sender, EventArgs e)
+		private void btnUnavailabilityCancel_Click(object sender, EventArgs e)
 		{
 			this.tblAvailabilitiesBindingSource.CancelEdit();
 			foreach (DataRow row in this.dB.tblAvailabilities.Select("RefNo='" + this.RefNo + "'"))
@@ -271,7 +270,7 @@ public class FormUnavailableViewEdit : System.Windows.Forms.Form
 			this.tblAvailabilitiesBindingSource.EndEdit();
 			this.tblAvailabilitiesTableAdapter.Update(this.dB.tblAvailabilities);
             int result = 0;
-			if (Convert.ToBoolean(((DataRow)Program.SystemSetups.FindBySystemKeyName("IS_SAVE_WEB"))["SystemKeyValue"]))
+			if (Convert.ToBoolean(Program.SystemSetups.FindBySystemKeyName("IS_SAVE_WEB")["SystemKeyValue"]))
 			{
 				result = Program.SaveToWeb_tblAvailability(RefNo);
 			}
@@ -280,7 +279,7 @@ public class FormUnavailableViewEdit : System.Windows.Forms.Form
 				result = 1;
 			}
 
-            if (Convert.ToBoolean(((DataRow)Program.SystemSetups.FindBySystemKeyName("WEBBOOKING_SYNC_ENABLED"))["SystemKeyValue"]))
+            if (Convert.ToBoolean(Program.SystemSetups.FindBySystemKeyName("WEBBOOKING_SYNC_ENABLED")["SystemKeyValue"]))
             {
                 DB.tblAvailabilitiesRow cancelAvailability = (DB.tblAvailabilitiesRow)this.dB.tblAvailabilities.Select("RefNo='" + RefNo + "'")[0];
                 WebBookingSync.Push(cancelAvailability.RefNo, cancelAvailability.PropertyRefNo, cancelAvailability.UnAvailableFrom, cancelAvailability.UnAvailableTo, false, false, false);
@@ -353,7 +352,7 @@ public class FormUnavailableViewEdit : System.Windows.Forms.Form
         this.descriptionTextBox1 = new System.Windows.Forms.TextBox();
         this.unAvailableToDateTimePicker = new System.Windows.Forms.DateTimePicker();
         this.unAvailableFromDateTimePicker = new System.Windows.Forms.DateTimePicker();
-        this.btlUnavailabilityCancel = new TECHBD.UI.Forms.ImageButton();
+        this.btnUnavailabilityCancel = new TECHBD.UI.Forms.ImageButton();
         this.btnClose = new TECHBD.UI.Forms.ImageButton();
         this.btnUnavailabilitySave = new TECHBD.UI.Forms.ImageButton();
         this.tblAvailabilitiesTableAdapter = new VELVATO.DBTableAdapters.tblAvailabilitiesTableAdapter();
@@ -519,26 +518,26 @@ public class FormUnavailableViewEdit : System.Windows.Forms.Form
         this.unAvailableFromDateTimePicker.TabIndex = 27;
         this.unAvailableFromDateTimePicker.ValueChanged += new System.EventHandler(this.unAvailableFromDateTimePicker_ValueChanged);
         // 
-        // btlUnavailabilityCancel
+        // btnUnavailabilityCancel
         // 
-        this.btlUnavailabilityCancel.BackColor = System.Drawing.Color.Transparent;
-        this.btlUnavailabilityCancel.BackgroundImage = global::VELVATO.Properties.Resources.Standard_button_Un;
-        this.btlUnavailabilityCancel.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-        this.btlUnavailabilityCancel.Cursor = System.Windows.Forms.Cursors.Hand;
-        this.btlUnavailabilityCancel.FlatAppearance.BorderColor = System.Drawing.Color.White;
-        this.btlUnavailabilityCancel.FlatAppearance.BorderSize = 0;
-        this.btlUnavailabilityCancel.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-        this.btlUnavailabilityCancel.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-        this.btlUnavailabilityCancel.HotColor = System.Drawing.Color.Black;
-        this.btlUnavailabilityCancel.HotImage = global::VELVATO.Properties.Resources.mouseover_button_Un;
-        this.btlUnavailabilityCancel.Image = global::VELVATO.Properties.Resources.Standard_button_Un;
-        this.btlUnavailabilityCancel.Location = new System.Drawing.Point(449, 519);
-        this.btlUnavailabilityCancel.Name = "btlUnavailabilityCancel";
-        this.btlUnavailabilityCancel.Size = new System.Drawing.Size(133, 36);
-        this.btlUnavailabilityCancel.TabIndex = 35;
-        this.btlUnavailabilityCancel.Text = "Cancel Unavailability";
-        this.btlUnavailabilityCancel.UseVisualStyleBackColor = true;
-        this.btlUnavailabilityCancel.Click += new System.EventHandler(this.btlUnavailabilityCancel_Click);
+        this.btnUnavailabilityCancel.BackColor = System.Drawing.Color.Transparent;
+        this.btnUnavailabilityCancel.BackgroundImage = global::VELVATO.Properties.Resources.Standard_button_Un;
+        this.btnUnavailabilityCancel.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+        this.btnUnavailabilityCancel.Cursor = System.Windows.Forms.Cursors.Hand;
+        this.btnUnavailabilityCancel.FlatAppearance.BorderColor = System.Drawing.Color.White;
+        this.btnUnavailabilityCancel.FlatAppearance.BorderSize = 0;
+        this.btnUnavailabilityCancel.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+        this.btnUnavailabilityCancel.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.btnUnavailabilityCancel.HotColor = System.Drawing.Color.Black;
+        this.btnUnavailabilityCancel.HotImage = global::VELVATO.Properties.Resources.mouseover_button_Un;
+        this.btnUnavailabilityCancel.Image = global::VELVATO.Properties.Resources.Standard_button_Un;
+        this.btnUnavailabilityCancel.Location = new System.Drawing.Point(449, 519);
+        this.btnUnavailabilityCancel.Name = "btnUnavailabilityCancel";
+        this.btnUnavailabilityCancel.Size = new System.Drawing.Size(133, 36);
+        this.btnUnavailabilityCancel.TabIndex = 35;
+        this.btnUnavailabilityCancel.Text = "Cancel Unavailability";
+        this.btnUnavailabilityCancel.UseVisualStyleBackColor = true;
+        this.btnUnavailabilityCancel.Click += new System.EventHandler(this.btnUnavailabilityCancel_Click);
         // 
         // btnClose
         // 
@@ -681,7 +680,7 @@ public class FormUnavailableViewEdit : System.Windows.Forms.Form
         this.Controls.Add(label3);
         this.Controls.Add(unAvailableFromLabel);
         this.Controls.Add(this.unAvailableFromDateTimePicker);
-        this.Controls.Add(this.btlUnavailabilityCancel);
+        this.Controls.Add(this.btnUnavailabilityCancel);
         this.Controls.Add(this.btnClose);
         this.Controls.Add(this.btnUnavailabilitySave);
         this.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

@@ -176,7 +176,7 @@ public class PropertyJobTests : IDisposable
         Screens.Click(main, "btnSystemSettings");
         main.Dispose();
         var settings = Opened<FormSystemSettings>();
-        Screens.Run(() => { Find<TabControl>(settings, "tblSystemSettings").SelectedTab = Find<TabPage>(settings, "tabPageProperty"); Application.DoEvents(); });
+        Screens.Run(() => { Find<TabControl>(settings, "flatTabSystemSettings").SelectedTab = Find<TabPage>(settings, "tabPageProperty"); Application.DoEvents(); });
         string name = "Peak";
         Dialogs(f => { f.Controls.OfType<TextBox>().First().Text = name; f.DialogResult = DialogResult.OK; });
         Screens.Click(settings, "btnAdd");
@@ -274,7 +274,7 @@ public class PropertyJobTests : IDisposable
         var launcher = Screens.Open(new FormSelectViewEdit());
         Screens.Click(launcher, "btnPropertySchedule");
         var schedule = Opened<FormPropertyScheduleView>();
-        var row = Find<DataGridView>(schedule, "tblPropertisGridView").Rows[0];
+        var row = Find<DataGridView>(schedule, "tblPropertiesGridView").Rows[0];
         Color unavailable = Color.FromName(Common.SystemSetups.FindBySystemKeyName("UNAVAILABLE_COLOR")["SystemKeyValue"].ToString());
         Assert.Equal("P1", row.Cells["PropertyRefNo"].Value);
         Assert.Equal(new[] { 4, 5, 6, 7 }, row.Cells.Cast<DataGridViewCell>().Where(c => c.Style.BackColor == unavailable).Select(c => c.ColumnIndex));
@@ -330,7 +330,7 @@ public class PropertyJobTests : IDisposable
         var view = Opened<FormUnavailableViewEdit>();
         Screens.Run(() => Application.DoEvents());
         Assert.Equal(june6, Find<DateTimePicker>(view, "unAvailableFromDateTimePicker").Value.Date);
-        Screens.Click(view, "btlUnavailabilityCancel");
+        Screens.Click(view, "btnUnavailabilityCancel");
         Assert.Contains("Your Unavailability Cancelled.", Screens.Messages);
         Assert.Equal("cancelled", TestDb.Scalar("SELECT UnavailabilityStatus FROM tblAvailabilities"));
         Unavailability(june6, 7);

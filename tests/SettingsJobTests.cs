@@ -134,7 +134,7 @@ public class SettingsJobTests
     {
         Fresh();
         var settings = OpenSettings();
-        OwnerJobTests.Tab(settings, "tblSystemSettings", "tabPageExtra");
+        OwnerJobTests.Tab(settings, "flatTabSystemSettings", "tabPageExtra");
         foreach (string name in new[] { "Linen", "Towels" })
         {
             Screens.Find<TextBox>(settings, "txtExtraName").Text = name;
@@ -167,7 +167,7 @@ public class SettingsJobTests
             string[] l = list.Split(' ');
             Control page = Screens.Find<Button>(settings, l[0]);
             while (!(page is TabPage)) page = page.Parent;
-            OwnerJobTests.Tab(settings, "tblSystemSettings", page.Name);
+            OwnerJobTests.Tab(settings, "flatTabSystemSettings", page.Name);
             foreach (string entry in new[] { "Zed1", "Zed2" })
             {
                 name = entry;
