@@ -455,13 +455,13 @@ namespace VELVATO
             {
                 if (FileName == "")
                 {
-                    string messyShit = "<?xml:namespace prefix = o ns = \"urn:schemas-microsoft-com:office:office\" />";
-                    LetterBody = LetterBody.Replace(messyShit, "");
+                    string officeNamespaceTag = "<?xml:namespace prefix = o ns = \"urn:schemas-microsoft-com:office:office\" />";
+                    LetterBody = LetterBody.Replace(officeNamespaceTag, "");
 
 
 
-                    messyShit = "<?xml:namespace prefix = o />";
-                    LetterBody = LetterBody.Replace(messyShit, "");
+                    officeNamespaceTag = "<?xml:namespace prefix = o />";
+                    LetterBody = LetterBody.Replace(officeNamespaceTag, "");
 
                     Lorrizo.Utility.OOEditor Editor = new Lorrizo.Utility.OOEditor();
 

@@ -11,7 +11,7 @@ namespace VELVATO
     {
         private string HolidayMakerRefNo;
         private string BookingRefNo;
-        private DateTime GuestAge;
+        private DateTime GuestDOB;
         public static log4net.ILog Log = log4net.LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
 
         public FormAdditionalGuestInfoNew(string holidayMakerRefNo, string bookingRefNo)
@@ -40,11 +40,11 @@ namespace VELVATO
                 {
                     if (row.Cells["DOB"].Value.ToString() != "")
                     {
-                        GuestAge = Convert.ToDateTime(row.Cells["DOB"].Value);
-                        int Gestage;
-                        Gestage = DateTime.Now.Year - GuestAge.Year;
-                        if (GuestAge.Date > DateTime.Today.AddYears(-Gestage)) Gestage--;
-                        row.Cells["AgeTextBox"].Value = Gestage;
+                        GuestDOB = Convert.ToDateTime(row.Cells["DOB"].Value);
+                        int age;
+                        age = DateTime.Now.Year - GuestDOB.Year;
+                        if (GuestDOB.Date > DateTime.Today.AddYears(-age)) age--;
+                        row.Cells["AgeTextBox"].Value = age;
                     }
                 }
             }

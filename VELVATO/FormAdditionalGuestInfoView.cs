@@ -8,7 +8,7 @@ namespace VELVATO
     {
         private String HolidayMakerRefNo;
         private String BookingRefNo;
-        private DateTime GuestAge;
+        private DateTime GuestDOB;
 
         public static log4net.ILog Log = log4net.LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
 
@@ -35,9 +35,9 @@ namespace VELVATO
                 {
                     if (dataGridViewRow.Cells["DOB"].Value.ToString() != "")
                     {
-                        GuestAge = Convert.ToDateTime(dataGridViewRow.Cells["DOB"].Value);
-                        int age = DateTime.Now.Year - GuestAge.Year;
-                        if (GuestAge.Date > DateTime.Now.Date.AddYears(-age)) age--;
+                        GuestDOB = Convert.ToDateTime(dataGridViewRow.Cells["DOB"].Value);
+                        int age = DateTime.Now.Year - GuestDOB.Year;
+                        if (GuestDOB.Date > DateTime.Now.Date.AddYears(-age)) age--;
                         dataGridViewRow.Cells["AgeTextBox"].Value = age;
                     }
                 }

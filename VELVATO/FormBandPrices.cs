@@ -44,8 +44,7 @@ namespace VELVATO
         private void LoadMasterData()
         {
             DataRow[] dr = dB.tblPriceBands.Select("BandID='" + BandID + "'");
-            string bandName = dr[0]["BandName"].ToString();
-            txtBandName.Text = bandName;
+            txtBandName.Text = dr[0]["BandName"].ToString();
             string year = dr[0]["BandYear"].ToString();
             cmbYear.Text =year;
             SelectedYear = year;

@@ -18,7 +18,7 @@ namespace VELVATO
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.TextBox txtWebServerName;
         private System.Windows.Forms.TextBox txtWebCompanyDb;
-        private System.Windows.Forms.TextBox txtWeblLoginName;
+        private System.Windows.Forms.TextBox txtWebLoginName;
         private System.Windows.Forms.TextBox txtWebPassword;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.CheckBox chkSaveWeb;
@@ -63,7 +63,7 @@ namespace VELVATO
             Dictionary<string, string> User = FormUsersList.SelectOne();
             if (User.Count > 0)
             {
-                txtWeblLoginName.Text = User["RefNo"];
+                txtWebLoginName.Text = User["RefNo"];
                 txtWebPassword.Text = User["Password"];
                 IsDirty = true;
             }
@@ -128,7 +128,7 @@ namespace VELVATO
 
             (Program.SystemSetups.FindBySystemKeyName("SERVER_NAME"))["SystemKeyValue"] = txtWebServerName.Text;
             (Program.SystemSetups.FindBySystemKeyName("COMPANY_DB"))["SystemKeyValue"] = txtWebCompanyDb.Text;
-            (Program.SystemSetups.FindBySystemKeyName("LOGIN_NAME"))["SystemKeyValue"] = txtWeblLoginName.Text;
+            (Program.SystemSetups.FindBySystemKeyName("LOGIN_NAME"))["SystemKeyValue"] = txtWebLoginName.Text;
             (Program.SystemSetups.FindBySystemKeyName("PASSWORD"))["SystemKeyValue"] = txtWebPassword.Text;
             (Program.SystemSetups.FindBySystemKeyName("IS_SAVE_WEB"))["SystemKeyValue"] = chkSaveWeb.Checked;
             
@@ -161,7 +161,7 @@ namespace VELVATO
             {
                 txtWebServerName.Text = (Program.SystemSetups.FindBySystemKeyName("SERVER_NAME"))["SystemKeyValue"].ToString();
                 txtWebCompanyDb.Text = (Program.SystemSetups.FindBySystemKeyName("COMPANY_DB"))["SystemKeyValue"].ToString();
-                txtWeblLoginName.Text = (Program.SystemSetups.FindBySystemKeyName("LOGIN_NAME"))["SystemKeyValue"].ToString();
+                txtWebLoginName.Text = (Program.SystemSetups.FindBySystemKeyName("LOGIN_NAME"))["SystemKeyValue"].ToString();
                 txtWebPassword.Text = (Program.SystemSetups.FindBySystemKeyName("PASSWORD"))["SystemKeyValue"].ToString();
                 chkSaveWeb.Checked = Convert.ToBoolean((Program.SystemSetups.FindBySystemKeyName("IS_SAVE_WEB"))["SystemKeyValue"]);
             }
@@ -223,7 +223,7 @@ namespace VELVATO
             this.label4 = new System.Windows.Forms.Label();
             this.txtWebServerName = new System.Windows.Forms.TextBox();
             this.txtWebCompanyDb = new System.Windows.Forms.TextBox();
-            this.txtWeblLoginName = new System.Windows.Forms.TextBox();
+            this.txtWebLoginName = new System.Windows.Forms.TextBox();
             this.txtWebPassword = new System.Windows.Forms.TextBox();
             this.label5 = new System.Windows.Forms.Label();
             this.chkSaveWeb = new System.Windows.Forms.CheckBox();
@@ -312,14 +312,14 @@ namespace VELVATO
             this.txtWebCompanyDb.TabIndex = 4;
             this.txtWebCompanyDb.TextChanged += new System.EventHandler(this.txtWebCompanyDb_TextChanged);
             // 
-            // txtWeblLoginName
+            // txtWebLoginName
             // 
-            this.txtWeblLoginName.Location = new System.Drawing.Point(231, 152);
-            this.txtWeblLoginName.MaxLength = 50;
-            this.txtWeblLoginName.Name = "txtWeblLoginName";
-            this.txtWeblLoginName.ReadOnly = true;
-            this.txtWeblLoginName.Size = new System.Drawing.Size(209, 22);
-            this.txtWeblLoginName.TabIndex = 6;
+            this.txtWebLoginName.Location = new System.Drawing.Point(231, 152);
+            this.txtWebLoginName.MaxLength = 50;
+            this.txtWebLoginName.Name = "txtWebLoginName";
+            this.txtWebLoginName.ReadOnly = true;
+            this.txtWebLoginName.Size = new System.Drawing.Size(209, 22);
+            this.txtWebLoginName.TabIndex = 6;
             // 
             // txtWebPassword
             // 
@@ -540,7 +540,7 @@ namespace VELVATO
             this.Controls.Add(this.chkSaveWeb);
             this.Controls.Add(this.label5);
             this.Controls.Add(this.txtWebPassword);
-            this.Controls.Add(this.txtWeblLoginName);
+            this.Controls.Add(this.txtWebLoginName);
             this.Controls.Add(this.txtWebCompanyDb);
             this.Controls.Add(this.txtWebServerName);
             this.Controls.Add(this.label4);

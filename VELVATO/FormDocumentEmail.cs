@@ -783,7 +783,7 @@ namespace VELVATO
                 drAccountsEmail["Subject"] = txtSubject.Text;
                 drAccountsEmail["CarbonCopy"] = txtCC.Text;
                 drAccountsEmail["Attachment"] = txtPath.Text;
-                drAccountsEmail["FooterImage"] = (string)cmbFooter.Text;
+                drAccountsEmail["FooterImage"] = cmbFooter.Text;
                 if (chkRecCopy.Checked)
                 {
                     drAccountsEmail["ReceiveCopy"] = "Yes";

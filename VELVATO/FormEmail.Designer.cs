@@ -29,7 +29,7 @@ namespace VELVATO
             this.label6 = new System.Windows.Forms.Label();
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.btnAttach = new TECHBD.UI.Forms.BulletButton();
-            this.emailSeletionComboBox = new System.Windows.Forms.ComboBox();
+            this.emailSelectionComboBox = new System.Windows.Forms.ComboBox();
             this.btnSend = new TECHBD.UI.Forms.ImageButton();
             this.txtName = new System.Windows.Forms.TextBox();
             this.txtUser = new System.Windows.Forms.TextBox();
@@ -165,22 +165,22 @@ namespace VELVATO
             this.btnAttach.UseVisualStyleBackColor = true;
             this.btnAttach.Click += new System.EventHandler(this.btnAttach_Click);
             // 
-            // emailSeletionComboBox
+            // emailSelectionComboBox
             // 
-            this.emailSeletionComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.emailSeletionComboBox.FormattingEnabled = true;
-            this.emailSeletionComboBox.Items.AddRange(new object[] {
+            this.emailSelectionComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.emailSelectionComboBox.FormattingEnabled = true;
+            this.emailSelectionComboBox.Items.AddRange(new object[] {
             "Select recipient(s)...",
             "Holiday Maker",
             "Maintenance Provider",
             "Property",
             "Others",
             "Owner"});
-            this.emailSeletionComboBox.Location = new System.Drawing.Point(425, 24);
-            this.emailSeletionComboBox.Name = "emailSeletionComboBox";
-            this.emailSeletionComboBox.Size = new System.Drawing.Size(145, 22);
-            this.emailSeletionComboBox.TabIndex = 4;
-            this.emailSeletionComboBox.SelectedIndexChanged += new System.EventHandler(this.emailSeletionComboBox_SelectedIndexChanged);
+            this.emailSelectionComboBox.Location = new System.Drawing.Point(425, 24);
+            this.emailSelectionComboBox.Name = "emailSelectionComboBox";
+            this.emailSelectionComboBox.Size = new System.Drawing.Size(145, 22);
+            this.emailSelectionComboBox.TabIndex = 4;
+            this.emailSelectionComboBox.SelectedIndexChanged += new System.EventHandler(this.emailSelectionComboBox_SelectedIndexChanged);
             // 
             // btnSend
             // 
@@ -266,7 +266,7 @@ namespace VELVATO
             this.Controls.Add(this.chkRecCopy);
             this.Controls.Add(this.txtName);
             this.Controls.Add(this.btnSend);
-            this.Controls.Add(this.emailSeletionComboBox);
+            this.Controls.Add(this.emailSelectionComboBox);
             this.Controls.Add(this.btnAttach);
             this.Controls.Add(this.lblPrompt);
             this.Controls.Add(this.txtBody);
@@ -306,7 +306,7 @@ namespace VELVATO
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
         private TECHBD.UI.Forms.BulletButton btnAttach;
-        private System.Windows.Forms.ComboBox emailSeletionComboBox;
+        private System.Windows.Forms.ComboBox emailSelectionComboBox;
         private TECHBD.UI.Forms.ImageButton btnSend;
         private System.Windows.Forms.TextBox txtName;
         private System.Windows.Forms.TextBox txtUser;

@@ -33,7 +33,7 @@ namespace VELVATO
             txtSubject.Text = subject;
             txtName.Text = name;
             this.RefNo = refNo;
-            this.emailSeletionComboBox.Visible = false;
+            this.emailSelectionComboBox.Visible = false;
         }
 
         public FormEmail(string to, string refNo, string attachment, string reportName)
@@ -43,7 +43,7 @@ namespace VELVATO
             txtTo.Text = to;
             this.txtPath.Text = reportName;
             this.ReportName = reportName;
-            this.emailSeletionComboBox.SelectedIndex = 0;
+            this.emailSelectionComboBox.SelectedIndex = 0;
             this.RefNo = refNo;
         }
 
@@ -333,12 +333,12 @@ namespace VELVATO
             }
         }
 
-        private void emailSeletionComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        private void emailSelectionComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             String EmailAddressOnly = "";
             String Salutation = "";
             RefNo = "";
-            if (emailSeletionComboBox.Text == "Holiday Maker")
+            if (emailSelectionComboBox.Text == "Holiday Maker")
             {
                 EmailAndSalutationSelectedAllTogether = FormSearchHolidayMakerForEmail.SelectOne();
                 if (EmailAndSalutationSelectedAllTogether.Count > 0)
@@ -366,7 +366,7 @@ namespace VELVATO
                     EmailAddressOnly = "";
                 }
             }
-            if (emailSeletionComboBox.Text == "Owner")
+            if (emailSelectionComboBox.Text == "Owner")
             {
                 EmailAndSalutationSelectedAllTogether = FormSearchOwnerForEmail.SelectOne();
                 if (EmailAndSalutationSelectedAllTogether.Count > 0)
@@ -394,7 +394,7 @@ namespace VELVATO
                     EmailAddressOnly = "";
                 }
             }
-            if (emailSeletionComboBox.Text == "Maintenance Provider")
+            if (emailSelectionComboBox.Text == "Maintenance Provider")
             {
                 EmailAndSalutationSelectedAllTogether = FormSearchMaintenanceProviderForEmail.SelectOne();
                 if (EmailAndSalutationSelectedAllTogether.Count > 0)
@@ -422,9 +422,9 @@ namespace VELVATO
                     EmailAddressOnly = "";
                 }
             }
-            if (emailSeletionComboBox.Text == "Property")
+            if (emailSelectionComboBox.Text == "Property")
             {
-                EmailAndSalutationSelectedAllTogether = FormSearchPropertyForEmail.SelectOne(emailSeletionComboBox.Text);
+                EmailAndSalutationSelectedAllTogether = FormSearchPropertyForEmail.SelectOne(emailSelectionComboBox.Text);
                 if (EmailAndSalutationSelectedAllTogether.Count > 0)
                 {
                     int Counter = 0;
@@ -450,7 +450,7 @@ namespace VELVATO
                     EmailAddressOnly = "";
                 }
             }
-            if (emailSeletionComboBox.Text == "Others")
+            if (emailSelectionComboBox.Text == "Others")
             {
                 EmailAndSalutationSelectedAllTogether = FormAddOtherEmails.SelectOne();
                 if (EmailAndSalutationSelectedAllTogether.Count > 0)
@@ -475,7 +475,7 @@ namespace VELVATO
                 }
             }
 
-            if (emailSeletionComboBox.SelectedIndex == 0)
+            if (emailSelectionComboBox.SelectedIndex == 0)
             {
                 EmailAddressOnly = txtTo.Text;
             }

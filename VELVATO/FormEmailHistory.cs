@@ -554,8 +554,7 @@ namespace VELVATO
               {
                 if (row.Cells["OwnerID"].Value.ToString().EndsWith("*"))
                 {
-                  string ownerid = row.Cells["OwnerID"].Value.ToString().Replace("*", "");
-                  recipientData.RefNo = ownerid;
+                  recipientData.RefNo = row.Cells["OwnerID"].Value.ToString().Replace("*", "");
                 }
                 else
                 {
@@ -566,8 +565,7 @@ namespace VELVATO
               {
                 if (row.Cells["MainCleanerID"].Value.ToString().EndsWith("*"))
                 {
-                  string cleanerid = row.Cells["MainCleanerID"].Value.ToString().Replace("*", "");
-                  recipientData.RefNo = cleanerid;
+                  recipientData.RefNo = row.Cells["MainCleanerID"].Value.ToString().Replace("*", "");
                 }
                 else
                 {
@@ -578,8 +576,7 @@ namespace VELVATO
               {
                 if (row.Cells["MaintenanceProviderID"].Value.ToString().EndsWith("*"))
                 {
-                  string mainprovidid = row.Cells["MaintenanceProviderID"].Value.ToString().Replace("*", "");
-                  recipientData.RefNo = mainprovidid;
+                  recipientData.RefNo = row.Cells["MaintenanceProviderID"].Value.ToString().Replace("*", "");
                 }
                 else
                 {
@@ -590,8 +587,7 @@ namespace VELVATO
               {
                 if (row.Cells["CareTakerID"].Value.ToString().EndsWith("*"))
                 {
-                  string careid = row.Cells["CareTakerID"].Value.ToString().Replace("*", "");
-                  recipientData.RefNo = careid;
+                  recipientData.RefNo = row.Cells["CareTakerID"].Value.ToString().Replace("*", "");
                 }
                 else
                 {

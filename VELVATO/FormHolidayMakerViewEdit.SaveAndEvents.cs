@@ -82,8 +82,7 @@ namespace VELVATO
 
 				if(status != cmbStatus.SelectedIndex)
 				{
-					var Remarks = "Change of Record Status";
-					SystemEvents.NewEvents(Remarks, null, fNameTextBox.Text, refNoTextBox.Text, null, null, null, null, null, DefaultEmail);
+					SystemEvents.NewEvents("Change of Record Status", null, fNameTextBox.Text, refNoTextBox.Text, null, null, null, null, null, DefaultEmail);
 				}
 
 				this.Validate();

@@ -386,7 +386,7 @@ namespace VELVATO
                 
 
                 //check card number if in encrypt or decription
-                foreach (DataRow _Row in ((DataTable)dB.tblCards).Select("HolidayMakersRefNo='" + HolidayMakerRefNo + "'"))
+                foreach (DataRow _Row in dB.tblCards.Select("HolidayMakersRefNo='" + HolidayMakerRefNo + "'"))
                 {
                     for (int i = 0; i < tblCardsDataGridView.Rows.Count; i++)
                     {
@@ -441,7 +441,7 @@ namespace VELVATO
             Save();
 
 
-            foreach (DataRow _Row in ((DataTable)dB.tblCards).Select("HolidayMakersRefNo='" + HolidayMakerRefNo + "'"))
+            foreach (DataRow _Row in dB.tblCards.Select("HolidayMakersRefNo='" + HolidayMakerRefNo + "'"))
             {
                 for (int i = 0; i < tblCardsDataGridView.Rows.Count; i++)
                 {

@@ -256,9 +256,9 @@ namespace VELVATO
                 //Hide Document Grid view ID Column
                 tblUploadsDataGridView.Columns[0].Visible = false;
 
-                lblNotes1Edit.Text = ((DataRow)Program.SystemSetups.FindBySystemKeyName("OWNER_NOTES_1"))["SystemKeyValue"].ToString();
-                lblNotes2Edit.Text = ((DataRow)Program.SystemSetups.FindBySystemKeyName("OWNER_NOTES_2"))["SystemKeyValue"].ToString();
-                DataRow[] rows = ((DataTable)dB.tblOwners).Select("RefNo='" + strRefno + "'");
+                lblNotes1Edit.Text = Program.SystemSetups.FindBySystemKeyName("OWNER_NOTES_1")["SystemKeyValue"].ToString();
+                lblNotes2Edit.Text = Program.SystemSetups.FindBySystemKeyName("OWNER_NOTES_2")["SystemKeyValue"].ToString();
+                DataRow[] rows = dB.tblOwners.Select("RefNo='" + strRefno + "'");
                 if (rows[0]["Source"].ToString() == "")
                 {
                     cmbSource.SelectedIndex = -1;
@@ -515,7 +515,7 @@ namespace VELVATO
                 this.Validate();
                 foreach (Binding b in BindingContext[tblOwnersBindingSource].Bindings) if (b.Control is TextBox) b.WriteValue(); // the boxes' values, set by the user or by the screen, as .NET's EndEdit takes them (Mono's takes none)
                 this.tblOwnersBindingSource.EndEdit();
-                foreach (DataRow row in ((DataTable)dB.tblOwners).Select("RefNo='" + strRefno + "'"))
+                foreach (DataRow row in dB.tblOwners.Select("RefNo='" + strRefno + "'"))
                 {
                     if (cmbStatus.Text == "LIVE")
                     {
@@ -544,7 +544,7 @@ namespace VELVATO
                 tblOwnersTableAdapter.Update(this.dB.tblOwners);
 
                 this.tblUploadsBindingSource.EndEdit();
-                foreach (DataRow row in ((DataTable)dB.tblUploads).Select("OwnerRefNo='" + strRefno + "'"))
+                foreach (DataRow row in dB.tblUploads.Select("OwnerRefNo='" + strRefno + "'"))
                 {
                     if (row.RowState == DataRowState.Added)
                     {
@@ -558,7 +558,7 @@ namespace VELVATO
                     }
                 }
                 this.tblPropertyMaintenanceBindingSource.EndEdit();
-                foreach (DataRow row in ((DataTable)dB.tblPropertyMaintenance).Select("OwnerRefNo='" + strRefno + "'"))
+                foreach (DataRow row in dB.tblPropertyMaintenance.Select("OwnerRefNo='" + strRefno + "'"))
                 {
                     if (row.RowState == DataRowState.Added)
                     {

@@ -54,31 +54,31 @@ namespace VELVATO
 
             foreach (DataRow mainData in foundRows)
             {
-                body = Regex.Replace(body, @"#c_name", ((DataRow)Common.SystemSetups.FindBySystemKeyName("COMPANY_NAME"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
-                body = Regex.Replace(body, @"#c_add1", ((DataRow)Common.SystemSetups.FindBySystemKeyName("COMPANY_ADDRESS_L1"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
-                body = Regex.Replace(body, @"#c_add2", ((DataRow)Common.SystemSetups.FindBySystemKeyName("COMPANY_ADDRESS_L2"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
-                body = Regex.Replace(body, @"#c_town", ((DataRow)Common.SystemSetups.FindBySystemKeyName("COMPANY_TOWN"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
-                body = Regex.Replace(body, @"#c_County", ((DataRow)Common.SystemSetups.FindBySystemKeyName("COMPANY_COUNTY"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
-                body = Regex.Replace(body, @"#c_Pcode", ((DataRow)Common.SystemSetups.FindBySystemKeyName("COMPANY_POST_CODE"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
-                body = Regex.Replace(body, @"#c_country", ((DataRow)Common.SystemSetups.FindBySystemKeyName("COMPANY_COUNTRY"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
-                body = Regex.Replace(body, @"#c_phone", ((DataRow)Common.SystemSetups.FindBySystemKeyName("COMPANY_TELEPHONE"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
-                body = Regex.Replace(body, @"#c_Fax", ((DataRow)Common.SystemSetups.FindBySystemKeyName("COMPANY_FAX"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
-                body = Regex.Replace(body, @"#c_email", ((DataRow)Common.SystemSetups.FindBySystemKeyName("COMPANY_EMAIL"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
-                body = Regex.Replace(body, @"#c_web", ((DataRow)Common.SystemSetups.FindBySystemKeyName("COMPANY_WEB"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
-                body = Regex.Replace(body, @"#c_accname", ((DataRow)Common.SystemSetups.FindBySystemKeyName("BANK_ACCOUNT_NAME"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
-                body = Regex.Replace(body, @"#c_accno", ((DataRow)Common.SystemSetups.FindBySystemKeyName("BANK_ACCOUNT_NO"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
-                body = Regex.Replace(body, @"#c_bankref", ((DataRow)Common.SystemSetups.FindBySystemKeyName("BANK_REF_NO"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
-                body = Regex.Replace(body, @"#c_scode", ((DataRow)Common.SystemSetups.FindBySystemKeyName("BANK_SORT_CODE"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
-                body = Regex.Replace(body, @"#c_bname", ((DataRow)Common.SystemSetups.FindBySystemKeyName("BANK_NAME"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
-                body = Regex.Replace(body, @"#c_bbranch", ((DataRow)Common.SystemSetups.FindBySystemKeyName("BANK_BRANCH"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
-                body = Regex.Replace(body, @"#c_badd1", ((DataRow)Common.SystemSetups.FindBySystemKeyName("BANK_ADDRESS_L1"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
-                body = Regex.Replace(body, @"#c_badd2", ((DataRow)Common.SystemSetups.FindBySystemKeyName("BANK_ADDRESS_L2"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
-                body = Regex.Replace(body, @"#c_btown", ((DataRow)Common.SystemSetups.FindBySystemKeyName("BANK_TOWN"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
-                body = Regex.Replace(body, @"#c_bcounty", ((DataRow)Common.SystemSetups.FindBySystemKeyName("BANK_COUNTY"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
-                body = Regex.Replace(body, @"#c_bpcode", ((DataRow)Common.SystemSetups.FindBySystemKeyName("BANK_POST_CODE"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
-                body = Regex.Replace(body, @"#c_bcountry", ((DataRow)Common.SystemSetups.FindBySystemKeyName("BANK_COUNTRY"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
-                body = Regex.Replace(body, @"#c_vatrate", ((DataRow)Common.SystemSetups.FindBySystemKeyName("VATRATE"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
-                body = Regex.Replace(body, @"#c_vat", ((DataRow)Common.SystemSetups.FindBySystemKeyName("VAT_NO"))["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
+                body = Regex.Replace(body, @"#c_name", Common.SystemSetups.FindBySystemKeyName("COMPANY_NAME")["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
+                body = Regex.Replace(body, @"#c_add1", Common.SystemSetups.FindBySystemKeyName("COMPANY_ADDRESS_L1")["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
+                body = Regex.Replace(body, @"#c_add2", Common.SystemSetups.FindBySystemKeyName("COMPANY_ADDRESS_L2")["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
+                body = Regex.Replace(body, @"#c_town", Common.SystemSetups.FindBySystemKeyName("COMPANY_TOWN")["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
+                body = Regex.Replace(body, @"#c_County", Common.SystemSetups.FindBySystemKeyName("COMPANY_COUNTY")["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
+                body = Regex.Replace(body, @"#c_Pcode", Common.SystemSetups.FindBySystemKeyName("COMPANY_POST_CODE")["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
+                body = Regex.Replace(body, @"#c_country", Common.SystemSetups.FindBySystemKeyName("COMPANY_COUNTRY")["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
+                body = Regex.Replace(body, @"#c_phone", Common.SystemSetups.FindBySystemKeyName("COMPANY_TELEPHONE")["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
+                body = Regex.Replace(body, @"#c_Fax", Common.SystemSetups.FindBySystemKeyName("COMPANY_FAX")["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
+                body = Regex.Replace(body, @"#c_email", Common.SystemSetups.FindBySystemKeyName("COMPANY_EMAIL")["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
+                body = Regex.Replace(body, @"#c_web", Common.SystemSetups.FindBySystemKeyName("COMPANY_WEB")["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
+                body = Regex.Replace(body, @"#c_accname", Common.SystemSetups.FindBySystemKeyName("BANK_ACCOUNT_NAME")["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
+                body = Regex.Replace(body, @"#c_accno", Common.SystemSetups.FindBySystemKeyName("BANK_ACCOUNT_NO")["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
+                body = Regex.Replace(body, @"#c_bankref", Common.SystemSetups.FindBySystemKeyName("BANK_REF_NO")["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
+                body = Regex.Replace(body, @"#c_scode", Common.SystemSetups.FindBySystemKeyName("BANK_SORT_CODE")["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
+                body = Regex.Replace(body, @"#c_bname", Common.SystemSetups.FindBySystemKeyName("BANK_NAME")["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
+                body = Regex.Replace(body, @"#c_bbranch", Common.SystemSetups.FindBySystemKeyName("BANK_BRANCH")["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
+                body = Regex.Replace(body, @"#c_badd1", Common.SystemSetups.FindBySystemKeyName("BANK_ADDRESS_L1")["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
+                body = Regex.Replace(body, @"#c_badd2", Common.SystemSetups.FindBySystemKeyName("BANK_ADDRESS_L2")["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
+                body = Regex.Replace(body, @"#c_btown", Common.SystemSetups.FindBySystemKeyName("BANK_TOWN")["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
+                body = Regex.Replace(body, @"#c_bcounty", Common.SystemSetups.FindBySystemKeyName("BANK_COUNTY")["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
+                body = Regex.Replace(body, @"#c_bpcode", Common.SystemSetups.FindBySystemKeyName("BANK_POST_CODE")["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
+                body = Regex.Replace(body, @"#c_bcountry", Common.SystemSetups.FindBySystemKeyName("BANK_COUNTRY")["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
+                body = Regex.Replace(body, @"#c_vatrate", Common.SystemSetups.FindBySystemKeyName("VATRATE")["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
+                body = Regex.Replace(body, @"#c_vat", Common.SystemSetups.FindBySystemKeyName("VAT_NO")["SystemKeyValue"].ToString(), RegexOptions.IgnoreCase);
                 body = Regex.Replace(body, @"#c_utitle", mainData["Title"].ToString(), RegexOptions.IgnoreCase);
                 body = Regex.Replace(body, @"#c_user", mainData["FName"].ToString(), RegexOptions.IgnoreCase);
                 body = Regex.Replace(body, @"#c_surname", mainData["Surname"].ToString(), RegexOptions.IgnoreCase);
@@ -414,7 +414,7 @@ namespace VELVATO
         {
             string propertyRefNo = "";
             string owner = "";
-            string occ = "";
+            string createLetterID = "";
             string body = BodyAndOthers;
             VELVATO.DBProcTableAdapters.SearchBookingForEmailTableAdapter dtBookingDB1 = new VELVATO.DBProcTableAdapters.SearchBookingForEmailTableAdapter();
             VELVATO.DBProc.SearchBookingForEmailDataTable dtBooking1 = new DBProc.SearchBookingForEmailDataTable();
@@ -627,7 +627,7 @@ namespace VELVATO
                 DataRow[] rowsPendingLetterID = dtPendingLettersDB.Select("PendingLetterID='" + EscapeFilter(letterID) + "'");
                 foreach (DataRow mainData in rowsPendingLetterID)
                 {
-                    occ = mainData["LetterID"].ToString();
+                    createLetterID = mainData["LetterID"].ToString();
                     owner = mainData["RecipientAdd"].ToString();
                 }
 
@@ -635,7 +635,7 @@ namespace VELVATO
                 VELVATO.DB.tblCreateLetterDataTable dtCreateLetterDB = new DB.tblCreateLetterDataTable();
                 dtCreateLetter.Fill(dtCreateLetterDB);
 
-                DataRow[] rowsCreateLetter = dtCreateLetterDB.Select("CreateLetterID='" + EscapeFilter(occ) + "'");
+                DataRow[] rowsCreateLetter = dtCreateLetterDB.Select("CreateLetterID='" + EscapeFilter(createLetterID) + "'");
                 foreach (DataRow mainData2 in rowsCreateLetter)
                 {
                     string letterRecipient = mainData2["RecipientAdd"].ToString();
@@ -1266,8 +1266,6 @@ namespace VELVATO
         /// </summary>
         public static int SendSms(string provider, string message)
         {
-            string prov = provider;
-            string body = message;
             string username = AllProviders.FindByProviderName(provider)["UserName"].ToString();
             string password = AllProviders.FindByProviderName(provider)["Password"].ToString();
             string mobile = AllProviders.FindByProviderName(provider)["MobilePhone"].ToString();
@@ -1277,14 +1275,13 @@ namespace VELVATO
             
 
             //if provider is ICETRAK
-            if (prov.ToUpper() == "ICETRAK")
+            if (provider.ToUpper() == "ICETRAK")
             {
                 if (!String.IsNullOrEmpty(username) && !String.IsNullOrEmpty(password))
                 {
                     //try to send message
                     try
                     {
-                        string m = message;
                         string smtpServer = "mail." + domain;
                         int port = 25;
                         bool sslRequired = false;
@@ -1301,7 +1298,7 @@ namespace VELVATO
                             to = new MailAddress("vdf@icetrak.com");
                             using (MailMessage email = new MailMessage(from, to))
                             {
-                                AlternateView plainText = AlternateView.CreateAlternateViewFromString(m, null, @"text/plain");
+                                AlternateView plainText = AlternateView.CreateAlternateViewFromString(message, null, @"text/plain");
                                 email.AlternateViews.Add(plainText);
                                 smtpClient.Send(email);
                             }
@@ -1324,7 +1321,7 @@ namespace VELVATO
             }
 
             //if provider is DYNMARK
-            else if (prov.ToUpper() == "DYNMARK")
+            else if (provider.ToUpper() == "DYNMARK")
             {
                 //Process Message
                 if (!String.IsNullOrEmpty(username) && !String.IsNullOrEmpty(password))
@@ -1414,7 +1411,7 @@ namespace VELVATO
             }
             System.IO.FileStream fstream = null;
 
-            string sPath = ((DataRow)Common.SystemSetups.FindBySystemKeyName("FILE_SERVER"))["SystemKeyValue"].ToString();
+            string sPath = Common.SystemSetups.FindBySystemKeyName("FILE_SERVER")["SystemKeyValue"].ToString();
             string mpath = sPath + "SMS";
             var dir = new System.IO.DirectoryInfo(mpath);
             if (!dir.Exists)

@@ -108,9 +108,9 @@ namespace VELVATO
                             defaultEmail);
                 }
 
-                string[] seperators = new string[] { "," };
+                string[] separators = new string[] { "," };
                 // LOOPING TO CREATE ALL THE LETTERS
-                foreach (string letter in letterId.Split(seperators, StringSplitOptions.RemoveEmptyEntries))
+                foreach (string letter in letterId.Split(separators, StringSplitOptions.RemoveEmptyEntries))
                 {
                     if (bookingRefNo != null && bookingRefNo.StartsWith("B"))
                     {
