@@ -17,7 +17,7 @@ namespace VELVATO
         #region calculation
         private void CalculateInvoice()
         {
-            decimal vat_r = 0, vat_e = 0, inclusive = 0, exclusive = 0, incTemp = 0, exclTemp = 0, vatTemp = 0;
+            decimal vat_r = 0, vat_e = 0, inclusive = 0, exclusive = 0, incTemp = 0, exclTemp = 0, vatTemp = RentalVat;
             decimal exclusive1 = 0;
 
             decimal balInc = 0;

@@ -416,6 +416,23 @@ public class BookingJobTests : IDisposable
         }
     }
 
+    /// <summary>With VAT applied to an overridden rent, the booking's view works out the rent's VAT in the deposit and the balance as the new booking did.</summary>
+    [Fact]
+    public void BookingViewSplitsTheRentVatBetweenDepositAndBalance()
+    {
+        Seed();
+        TestKit.Setting("APPLY_VAT", "Yes");
+        try
+        {
+            string refNo = Book(7, b => { Screens.Find<CheckBox>(b, "chkRentOverride").Checked = true; Screens.Find<TextBox>(b, "txtRentSummary").Text = "700"; });
+            TestKit.Exec("DELETE FROM tblBookingInfo WHERE LineItem = 'Balance'"); // a booking with no balance kept: the view works it out
+            var view = Screens.Open(new FormBookingView(refNo, new Dictionary<string, string> { { "RefNo", "P9001" }, { "PropName", "Sea View" } }));
+            Assert.Equal("35.00|105.00|" + Value("SELECT printf('%.2f', i.NetAmount) FROM tblBookings b JOIN tblInvoices i ON i.InvoiceNo = b.BalanceInvRefNo"),
+                Shown(view, "txtVATDeposit", "txtVATBalance", "balanceofTextBox"));
+        }
+        finally { TestKit.Setting("APPLY_VAT", "No"); }
+    }
+
     [Fact]
     public void PartPaymentLeavesTheRestOutstanding()
     {
