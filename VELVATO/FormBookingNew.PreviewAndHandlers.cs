@@ -466,6 +466,8 @@ namespace VELVATO{
                 {
                     strSource = strPropName;
                 }
+                if (string.IsNullOrEmpty(strSource))
+                    return;
                 
                 var rowPosition = tblEnumEnquirySourcesBindingSource.Find("Description", strSource);
 

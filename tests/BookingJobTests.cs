@@ -416,6 +416,27 @@ public class BookingJobTests : IDisposable
         }
     }
 
+    /// <summary>The new source's box closed without OK adds no source; a name given with OK is added and booked with.</summary>
+    [Fact]
+    public void NewSourceIsAddedOnlyWhenNamed()
+    {
+        Seed();
+        object sources = Value("SELECT COUNT(*) FROM tblEnumEnquirySources");
+        Book(7, b =>
+        {
+            Screens.Click(b, "btnBack");
+            OnDialog(f => { f.Controls.OfType<TextBox>().First().Text = "Radio"; f.Close(); });
+            Screens.Click(b, "btnAddNewSource");
+            Assert.Equal(sources, Value("SELECT COUNT(*) FROM tblEnumEnquirySources"));
+            OnDialog(f => { f.Controls.OfType<TextBox>().First().Text = "Radio"; f.Controls.OfType<Button>().First().PerformClick(); });
+            Screens.Click(b, "btnAddNewSource");
+            OnDialog(f => f.Close());
+            Screens.Click(b, "btnNext");
+        });
+        Assert.Equal("Radio|1", Value("SELECT BookingSource || '|' || (SELECT COUNT(*) FROM tblEnumEnquirySources WHERE Description = 'Radio') FROM tblBookings"));
+        Assert.Equal(0L, Value("SELECT COUNT(*) FROM tblEnumEnquirySources WHERE Description = ''"));
+    }
+
     /// <summary>With VAT applied to an overridden rent, the booking's view works out the rent's VAT in the deposit and the balance as the new booking did.</summary>
     [Fact]
     public void BookingViewSplitsTheRentVatBetweenDepositAndBalance()
