@@ -651,7 +651,9 @@ namespace VELVATO
 			catch (Exception exception)
 			{
 				Log.Error(exception.ToString());
+				MessageBox.Show("Error occurred.", "Holiday Manager");
 				Program.HideProgress();
+				return;
 			}
 			IsEdit = true;
 		}
