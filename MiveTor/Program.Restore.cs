@@ -14,6 +14,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Data.SqlClient;
 using System.Data;
+using System.Text.RegularExpressions;
 
 namespace MiveTor
 {
@@ -128,9 +129,17 @@ namespace MiveTor
                 // cancel branch.
                 if (MessageBox.Show("This will replace your existing data, are you sure?", "Holiday Manager", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                 {
-                    // Runs before the backup file is opened or its version line is read. Nothing
-                    // later in this method undoes what DeleteDatabase changes, even if the version
-                    // check or a script step then fails.
+                    // The backup's first line is read the same way as below and must be a version
+                    // marker the switch knows before DeleteDatabase runs, so an unknown or empty
+                    // file leaves the existing data. Nothing later in this method undoes what
+                    // DeleteDatabase changes, even if a script step then fails.
+                    string firstLine;
+                    using (StreamReader check = new StreamReader(BackupFilePath)) firstLine = check.ReadLine();
+                    if (!Regex.IsMatch(firstLine ?? "", @"^/\*DBVERSION([1-9]|[12][0-9]|3[0-2])\*/$"))
+                    {
+                        MessageToShow = "Error reading database version from backup file.";
+                        return;
+                    }
                     DeleteDatabase();
                 }
                 else
@@ -430,9 +439,9 @@ namespace MiveTor
                     // Reached for any unmatched or missing first line, including a null from an
                     // empty file.
                     default:
-                        // This return comes after CREATE_DB, and after DeleteDatabase if the user
-                        // confirmed. Those effects stay in place, and no tables are built by this
-                        // method.
+                        // This return comes after CREATE_DB, which stays in place, and no tables
+                        // are built by this method. A confirmed replacement never gets here: its
+                        // version line was checked before DeleteDatabase.
                         MessageToShow = "Error reading database version from backup file.";
                         return;
                 }

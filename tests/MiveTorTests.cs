@@ -78,6 +78,19 @@ public class MiveTorTests
     }
 
     [Fact]
+    public void RestoreOfAFileWithoutAVersionLineKeepsTheExistingData()
+    {
+        string root = TestDb.Fresh();
+        TestDb.Scalar("INSERT INTO tblSystemSetups (SystemKeyName, SystemKeyValue) VALUES ('TEST_KEY', 'kept')");
+        var before = Dump();
+        string file = Path.Combine(root, "notes.txt");
+        File.WriteAllText(file, "Owners to ring back\n");
+
+        Assert.Equal("Error reading database version from backup file.", Answering(file, () => TestDb.MiveTor("RestoreDatabase")));
+        Assert.Equal(before, Dump());
+    }
+
+    [Fact]
     public void RestoreWithNoServerSetUpSaysToSetUpFirst()
     {
         string root = TestDb.Empty();
