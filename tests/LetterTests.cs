@@ -165,6 +165,35 @@ public class LetterTests
     }
 
     [Fact]
+    public void TemplateWithAccentedAndNonLatinLettersKeepsThemInTheLetter()
+    {
+        TestDb.Fresh();
+        Common.UserID = "admin";
+        string files = TestKit.Folder("velvato-letters");
+        TestKit.Setting("FILE_SERVER", files + "/");
+        TestKit.Exec("INSERT INTO tblOwners (RefNo, Title, FName, Surname, Salutation, Status, CreatedDate) VALUES ('O9001', 'Mrs', 'Ann', 'Smith', 'Ann', 'Active', @p0)", DateTime.Now);
+        TestKit.Exec("INSERT INTO tblCreateLetter (CreateLetterID, Subject, RecipientAdd, Pages, LetterBody) VALUES ('CL0001', 'Bienvenue', 'Owner', 'Page 1', @p0)",
+            "<p>Chère #o_firstname, Château Zoë à Zürich costs £100 – 東京</p>");
+        try
+        {
+            Launch(Screens.Open(new FormSelectLetter()), "Letter to Owner", search =>
+            {
+                Screens.Click(search, "btnSearch");
+                search.GetType().GetMethod("dgvSearchOwner_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(search, new object[] { Screens.Find<DataGridView>(search, "dgvSearchOwner"), new DataGridViewCellEventArgs(0, 0) });
+            });
+            Form letters = Application.OpenForms.OfType<FormSearchLetter>().Single();
+            Screens.Find<TextBox>(letters, "txtSearch").Text = "Bienvenue";
+            Screens.Click(letters, "btnSelect");
+            Screens.Click(Application.OpenForms.OfType<FormLetter>().Single(), "btnPreview");
+
+            string text = System.Net.WebUtility.HtmlDecode(Text(Directory.GetFiles(Path.Combine(files, "Letters"), "Bienvenue.doc", SearchOption.AllDirectories).Single()));
+            Assert.Contains("Chère Ann, Château Zoë à Zürich costs £100 – 東京", text);
+        }
+        finally { CloseAll(); }
+    }
+
+    [Fact]
     public void DocumentEmailFromTheLauncherSendsTheChosenLetterToTheTickedHolidayMaker()
     {
         TestDb.Fresh();

@@ -324,9 +324,8 @@ namespace Lorrizo.Utility
             // Unlike CreateBlankDocument, nothing here catches errors, so a failed load reaches
             // the caller as the UNO exception.
             StartOpenOffice();
-            // ASCIIEncoding writes '?' in place of every character outside ASCII, so the HTML
-            // filter never sees those characters.
-            OOInputStream pStream = new OOInputStream(new ASCIIEncoding().GetBytes(htmlContent));
+            // The HTML filter reads the stream as UTF-8, so every character reaches it as written.
+            OOInputStream pStream = new OOInputStream(new UTF8Encoding().GetBytes(htmlContent));
            
 
             PropertyValue[] oPropVal = new PropertyValue[3];
