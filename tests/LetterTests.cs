@@ -194,6 +194,28 @@ public class LetterTests
     }
 
     [Fact]
+    public void LetterSavedOverExistingFilesIsWrittenEachTimeAndKeepsItsOwnLocation()
+    {
+        string dir = TestKit.Folder("velvato-letters");
+        var editor = new OOEditor();
+        editor.CreateDocumentFromHtml("<p>Dear Ann</p>", true);
+        var doc = velvato::OfficeStandIn.Office.Context.Components.Last();
+        string pdf = Path.Combine(dir, "Letter.pdf"), copy = Path.Combine(dir, "Letter.doc");
+
+        Assert.True(editor.SaveAsPDF(pdf));
+        Assert.True(editor.SaveAsDoc(copy));
+        editor.InsertText(" and Tom");
+        Assert.True(editor.SaveAsPDF(pdf));
+        Assert.True(editor.SaveAsDoc(copy));
+
+        Assert.Equal("", doc.getURL());
+        Assert.True(editor.IsModified);
+        Assert.Contains("Dear Ann and Tom", Text(pdf));
+        Assert.Contains("Dear Ann and Tom", Text(copy));
+        editor.CloseDocument();
+    }
+
+    [Fact]
     public void DocumentEmailFromTheLauncherSendsTheChosenLetterToTheTickedHolidayMaker()
     {
         TestDb.Fresh();

@@ -835,11 +835,12 @@ namespace Lorrizo.Utility
             storeProps[1] = new PropertyValue() { Name = "Overwrite", Value = new Any(true) };
             try
             {
-                // storeAsURL binds the open document to an existing file as its new location;
-                // storeToURL writes a copy and leaves the document's location as it was.
+                // storeToURL writes a copy and leaves the document's location as it was, over an
+                // existing file too; storeAsURL would rebind the document to the exported file and
+                // refuses export-only filters such as PDF.
                 if (System.IO.File.Exists(fileName))
                 {
-                    ((XStorable)Document).storeAsURL(FormatPath(fileName), storeProps);
+                    ((XStorable)Document).storeToURL(FormatPath(fileName), storeProps);
                 }
                 else
                 {

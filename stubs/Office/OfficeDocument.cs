@@ -401,7 +401,12 @@ namespace OfficeStandIn
             return new NamedObjects(new[] { new KeyValuePair<string, object>("PageStyles", pages) });
         }
 
-        public void storeAsURL(string url, PropertyValue[] args) { Store(url, args); Url = url; modified = false; }
+        /// <summary>As in the office, an export-only filter (PDF) cannot take the document's location.</summary>
+        public void storeAsURL(string url, PropertyValue[] args)
+        {
+            if (Equals(Office.Arg(args, "FilterName"), "writer_pdf_Export")) throw new unoidl.com.sun.star.uno.Exception("storeAsURL cannot use the export filter writer_pdf_Export");
+            Store(url, args); Url = url; modified = false;
+        }
         public void storeToURL(string url, PropertyValue[] args) { Store(url, args); }
         void Store(string url, PropertyValue[] args)
         {
