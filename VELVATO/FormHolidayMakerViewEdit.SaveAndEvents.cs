@@ -123,7 +123,7 @@ namespace VELVATO
 							{
 								try
 								{
-									dr["CardNo"] = Encryption.DESEncrypt(tblCardsDataGridView.Rows[i].Cells[0].Value.ToString());
+									dr["CardNo"] = Encryption.Encrypt(tblCardsDataGridView.Rows[i].Cells[0].Value.ToString());
 								}
 								catch (Exception e)
 								{
@@ -135,7 +135,7 @@ namespace VELVATO
 							{
 								try
 								{
-									dr["SecurityCode"] = Encryption.DESEncrypt(tblCardsDataGridView.Rows[i].Cells[9].Value.ToString());
+									dr["SecurityCode"] = Encryption.Encrypt(tblCardsDataGridView.Rows[i].Cells[9].Value.ToString());
 								}
 								catch (Exception e)
 								{
@@ -156,7 +156,7 @@ namespace VELVATO
 							{
 								try
 								{
-									dr["CardNo"] = Encryption.DESEncrypt(tblCardsDataGridView.Rows[i].Cells[0].Value.ToString());
+									dr["CardNo"] = Encryption.Encrypt(tblCardsDataGridView.Rows[i].Cells[0].Value.ToString());
 								}
 								catch (Exception e)
 								{
@@ -168,7 +168,7 @@ namespace VELVATO
 							{
 								try
 								{
-									dr["SecurityCode"] = Encryption.DESEncrypt(tblCardsDataGridView.Rows[i].Cells[9].Value.ToString());
+									dr["SecurityCode"] = Encryption.Encrypt(tblCardsDataGridView.Rows[i].Cells[9].Value.ToString());
 								}
 								catch (Exception e)
 								{

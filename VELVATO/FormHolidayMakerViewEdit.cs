@@ -395,7 +395,7 @@ namespace VELVATO
                         {
                             try
                             {
-                                tblCardsDataGridView.Rows[i].Cells[0].Value = Encryption.DESDecrypt(_Row["CardNo"].ToString());
+                                tblCardsDataGridView.Rows[i].Cells[0].Value = Encryption.Decrypt(_Row["CardNo"].ToString());
                             }
                             catch (Exception _Exception)
                             {
@@ -408,7 +408,7 @@ namespace VELVATO
                         {
                             try
                             {
-                                tblCardsDataGridView.Rows[i].Cells[9].Value = Encryption.DESDecrypt(_Row["SecurityCode"].ToString());
+                                tblCardsDataGridView.Rows[i].Cells[9].Value = Encryption.Decrypt(_Row["SecurityCode"].ToString());
                             }
                             catch (Exception _Exception)
                             {
@@ -450,7 +450,7 @@ namespace VELVATO
                     {
                         try
                         {
-                            tblCardsDataGridView.Rows[i].Cells[0].Value = Encryption.DESDecrypt(_Row["CardNo"].ToString());
+                            tblCardsDataGridView.Rows[i].Cells[0].Value = Encryption.Decrypt(_Row["CardNo"].ToString());
                         }
                         catch (Exception _Exception)
                         {
@@ -463,7 +463,7 @@ namespace VELVATO
                     {
                         try
                         {
-                            tblCardsDataGridView.Rows[i].Cells[9].Value = Encryption.DESDecrypt(_Row["SecurityCode"].ToString());
+                            tblCardsDataGridView.Rows[i].Cells[9].Value = Encryption.Decrypt(_Row["SecurityCode"].ToString());
                         }
                         catch (Exception _Exception)
                         {

@@ -277,6 +277,30 @@ public class OwnerJobTests
         view.Dispose();
     }
 
+    /// <summary>A card stored with the old cipher reads on the card tab; once its name on card is put right
+    /// and saved, it is stored with the new one, and reads on the next visit.</summary>
+    [Fact]
+    public void HolidayMakerCardStoredTheOldWay()
+    {
+        Fresh();
+        HolidayMaker("H1");
+        var des = typeof(FormHolidayMakerViewEdit).Assembly.GetType("VELVATO.Encryption").GetMethod("DESEncrypt", BindingFlags.Static | BindingFlags.NonPublic);
+        string oldCardNo = (string)des.Invoke(null, new object[] { "4111111111111111" });
+        Sql("INSERT INTO tblCards (HolidayMakersRefNo, CardNo, SecurityCode, CardType, NameOnCard) VALUES ('H1', @p0, @p1, 'Visa', 'H HILL')", oldCardNo, des.Invoke(null, new object[] { "123" }));
+        var view = OpenHolidayMaker();
+        Tab(view, "flatTabHolydayMakerViewEdit", "tabPagePayment");
+        PickRow(view, "tblCardsDataGridView");
+        Type(view, "nameOnCardTextBox", "HUGO HILL");
+        Screens.Click(view, "btnSave");
+        Screens.Click(view, "btnCancel");
+        Assert.NotEqual(oldCardNo, TestDb.Scalar("SELECT CardNo FROM tblCards"));
+        view = OpenHolidayMaker();
+        Tab(view, "flatTabHolydayMakerViewEdit", "tabPagePayment");
+        var card = Screens.Find<DataGridView>(view, "tblCardsDataGridView").Rows[0];
+        Assert.Equal("4111111111111111 123 HUGO HILL", card.Cells[0].Value + " " + card.Cells[9].Value + " " + card.Cells["nameOnCardDataGridViewTextBoxColumn"].Value);
+        Screens.Click(view, "btnCancel");
+    }
+
     /// <summary>Two documents chosen in the open-file dialog and added on one visit to the holiday maker's
     /// documentation tab, then saved.</summary>
     [Fact]
