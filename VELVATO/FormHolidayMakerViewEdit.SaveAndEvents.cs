@@ -119,6 +119,7 @@ namespace VELVATO
 					{
 						for (int i = 0; i < tblCardsDataGridView.Rows.Count; i++)
 						{
+							if (((DataRowView)tblCardsDataGridView.Rows[i].DataBoundItem).Row != dr) continue; // another card's row, which may show the same number or code
 							if (dr["CardNo"].ToString() == tblCardsDataGridView.Rows[i].Cells[0].Value.ToString())
 							{
 								try
@@ -152,6 +153,7 @@ namespace VELVATO
 					{
 						for (int i = 0; i < tblCardsDataGridView.Rows.Count; i++)
 						{
+							if (((DataRowView)tblCardsDataGridView.Rows[i].DataBoundItem).Row != dr) continue; // another card's row, which may show the same number or code
 							if (dr["CardNo"].ToString() == tblCardsDataGridView.Rows[i].Cells[0].Value.ToString())
 							{
 								try

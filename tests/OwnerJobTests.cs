@@ -301,6 +301,41 @@ public class OwnerJobTests
         Screens.Click(view, "btnCancel");
     }
 
+    /// <summary>Two stored cards with one security code, listed by name on card on a later visit, where the
+    /// second listed card's issuing bank is put in: on the next visit both cards' numbers and codes read.</summary>
+    [Fact]
+    public void HolidayMakerCardsListedByNameAndEdited()
+    {
+        Fresh();
+        HolidayMaker("H1");
+        var view = OpenHolidayMaker();
+        Tab(view, "flatTabHolydayMakerViewEdit", "tabPagePayment");
+        foreach (string card in new[] { "4111111111111111 H HILL", "5500000000000004 A HILL" })
+        {
+            Screens.Click(view, "btnNewCard");
+            Type(view, "cardNoTextBox", card.Substring(0, 16));
+            Screens.Find<ComboBox>(view, "cardTypeComboBox").SelectedIndex = 0;
+            Type(view, "nameOnCardTextBox", card.Substring(17));
+            Type(view, "securityCodeTextBox", "123");
+            Screens.Click(view, "btnNewCard");
+        }
+        Screens.Click(view, "btnSave");
+        Screens.Click(view, "btnCancel");
+        view = OpenHolidayMaker();
+        Tab(view, "flatTabHolydayMakerViewEdit", "tabPagePayment");
+        var grid = Screens.Find<DataGridView>(view, "tblCardsDataGridView");
+        typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(3, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)) }); // the name on card header clicked
+        grid.CurrentCell = grid.Rows[1].Cells[3];
+        Type(view, "issuingBankTextBox", "Lloyds");
+        Screens.Click(view, "btnSave");
+        Screens.Click(view, "btnCancel");
+        view = OpenHolidayMaker();
+        Tab(view, "flatTabHolydayMakerViewEdit", "tabPagePayment");
+        var cards = Screens.Find<DataGridView>(view, "tblCardsDataGridView").Rows.Cast<DataGridViewRow>();
+        Assert.Equal(new[] { "4111111111111111 123 H HILL Lloyds", "5500000000000004 123 A HILL " }, cards.Select(r => r.Cells[0].Value + " " + r.Cells[9].Value + " " + r.Cells[3].Value + " " + r.Cells[7].Value));
+        Screens.Click(view, "btnCancel");
+    }
+
     /// <summary>Two documents chosen in the open-file dialog and added on one visit to the holiday maker's
     /// documentation tab, then saved.</summary>
     [Fact]
