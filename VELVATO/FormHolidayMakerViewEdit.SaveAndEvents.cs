@@ -107,7 +107,7 @@ namespace VELVATO
                     else if (cmbStatus.Text == "ARCHIVE")
                         dr["Status"] = "Inactive";
                     else
-                        dB.tblHolidayMakers.Rows[0]["Status"] = "Blacklisted";
+                        dr["Status"] = "Blacklisted";
 				}
 				
 				tblHolidayMakersTableAdapter.Update(dB.tblHolidayMakers);

@@ -336,6 +336,21 @@ public class OwnerJobTests
         Screens.Click(view, "btnCancel");
     }
 
+    /// <summary>A holiday maker blacklisted on the view-and-edit screen, with another holiday maker stored
+    /// before: only the one on the screen is blacklisted.</summary>
+    [Fact]
+    public void HolidayMakerBlacklisted()
+    {
+        Fresh();
+        Sql("INSERT INTO tblHolidayMakers (RefNo, Title, FName, Surname, Status, CreatedDate) VALUES ('H0', 'Mrs', 'Ann', 'Ash', 'Active', @p0)", DateTime.Now);
+        HolidayMaker("H1");
+        var view = OpenHolidayMaker();
+        Type(view, "cmbStatus", "BLACKLISTED");
+        Screens.Click(view, "btnSave");
+        Screens.Click(view, "btnCancel");
+        Assert.Equal("H0 Active, H1 Blacklisted", TestDb.Scalar("SELECT group_concat(RefNo || ' ' || Status, ', ') FROM (SELECT RefNo, Status FROM tblHolidayMakers ORDER BY RefNo)"));
+    }
+
     /// <summary>Two documents chosen in the open-file dialog and added on one visit to the holiday maker's
     /// documentation tab, then saved.</summary>
     [Fact]
