@@ -62,7 +62,7 @@ namespace VELVATO
                 chkDefaultMarketing.Checked = false;
                 added.EndEdit(); // the new row into the table, whichever row the list has current
                 tblImagesBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
-                IsDirty = false;
+                IsDirty = true;
                 imgNo++;
             }
             catch (Exception exception)

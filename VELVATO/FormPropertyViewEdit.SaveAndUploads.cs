@@ -680,7 +680,7 @@ namespace VELVATO
 
                 added.EndEdit(); // the new row into the table, whichever row the list has current
                 this.tblImagesBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
-                IsDirty = false;
+                IsDirty = true;
             }
             catch (Exception ex)
             {

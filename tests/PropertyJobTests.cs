@@ -129,6 +129,31 @@ public class PropertyJobTests : IDisposable
         Assert.Equal("Property information saved successfully.", Screens.Messages.Last());
     }
 
+    /// <summary>A photo chosen and added on P1's photographs tab, then the screen closed: it asks to save, and
+    /// saves the photo; a new property's screen asks too.</summary>
+    [Fact]
+    public void PhotoAddedThenClosedAsksToSave()
+    {
+        Fresh();
+        Property();
+        string folder = Environment.GetEnvironmentVariable("VELVATO_SQLDATA");
+        using (var photo = new Bitmap(2, 2)) photo.Save(System.IO.Path.Combine(folder, "Front.png"));
+        Screens.Dialog = f => // the open-file dialog: the file's whole path typed and opened
+        {
+            f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox)).Text = System.IO.Path.Combine(folder, "Front.png");
+            f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+        };
+        foreach (Form form in new Form[] { Screens.Open(new FormPropertyViewEdit("P1")), Screens.Open(new FormPropertyNew()) })
+        {
+            Screens.Run(() => { Find<TabControl>(form, form is FormPropertyNew ? "flatTabProperty" : "flatTabPropertyViewEdit").SelectedTab = Find<TabPage>(form, "tabPagePhotographs"); Application.DoEvents(); });
+            Screens.Click(form, "btnBrowse");
+            Screens.Click(form, "btnAddPicture");
+            Screens.Run(form.Close);
+        }
+        Assert.Equal(new[] { "There are unsaved changes, do you want to save?", "Property information saved successfully.", "There are unsaved changes, do you want to save?", "Please enter Property name" }, Screens.Messages);
+        Assert.Equal("Front", TestDb.Scalar("SELECT ImageName FROM tblImages WHERE PropertyRefNo = 'P1'"));
+    }
+
     /// <summary>Two owners added to P1 (owned by O1) on one visit, each picked in the owner search (a search closed
     /// with none chosen adds no one), the shares typed in the grid, then saved.</summary>
     [Fact]
