@@ -190,6 +190,32 @@ public class PropertyJobTests : IDisposable
         Assert.Equal("O1 10.1,O2 74.2,O3 15.7", TestDb.Scalar("SELECT GROUP_CONCAT(x) FROM (SELECT OwnerRefNo || ' ' || PercentOwn AS x FROM tblPropertyOwnerships WHERE PropertyRefNo = 'P1' ORDER BY OwnerRefNo)"));
     }
 
+    /// <summary>A document chosen and added on P1's documentation tab, then the screen closed: it asks to save,
+    /// and saves the document; a new property's screen asks too.</summary>
+    [Fact]
+    public void DocumentAddedThenClosedAsksToSave()
+    {
+        Fresh();
+        Property();
+        string folder = Environment.GetEnvironmentVariable("VELVATO_SQLDATA");
+        System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "Lease.txt"), "Lease");
+        Screens.Dialog = f => // the open-file dialog: the file's whole path typed and opened
+        {
+            f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox)).Text = System.IO.Path.Combine(folder, "Lease.txt");
+            f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+        };
+        foreach (Form form in new Form[] { Screens.Open(new FormPropertyViewEdit("P1")), Screens.Open(new FormPropertyNew()) })
+        {
+            Screens.Run(() => { Find<TabControl>(form, form is FormPropertyNew ? "flatTabProperty" : "flatTabPropertyViewEdit").SelectedTab = Find<TabPage>(form, "tabPageDocumentation"); Application.DoEvents(); });
+            Screens.Click(form, "btnDocumentLocation");
+            Find<TextBox>(form, "txtDocumentName").Text = "Lease";
+            Screens.Click(form, "btnAddDocument");
+            Screens.Run(form.Close);
+        }
+        Assert.Equal(new[] { "There are unsaved changes, do you want to save?", "Property information saved successfully.", "There are unsaved changes, do you want to save?", "Please enter Property name" }, Screens.Messages);
+        Assert.Equal("Lease", TestDb.Scalar("SELECT UploadName FROM tblUploads WHERE PropertyRefNo = 'P1'"));
+    }
+
     /// <summary>Price bands on the system settings' owner and property tab (from the main window): one added by
     /// name, one duplicated from band A with its prices, one deleted unless a property uses it.</summary>
     [Fact]
