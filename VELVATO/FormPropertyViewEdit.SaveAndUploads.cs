@@ -803,7 +803,7 @@ namespace VELVATO
                 txtKeyNotes.Text = "";
                 added.EndEdit(); // the new row into the table, whichever row the list has current
                 this.tblKeysBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
-                IsDirty = false;
+                IsDirty = true;
             }
             catch (Exception ex)
             {

@@ -437,6 +437,25 @@ public class PropertyJobTests : IDisposable
         Assert.Equal("Back Office,Front Office", TestDb.Scalar("SELECT GROUP_CONCAT(x) FROM (SELECT KeyName || ' ' || Status AS x FROM tblKeys WHERE PropertyRefNo = 'P1' ORDER BY KeyName)"));
     }
 
+    /// <summary>A key added on P1's keys tab, then the screen closed: it asks to save, and saves the key; a new
+    /// property's screen asks too.</summary>
+    [Fact]
+    public void KeyAddedThenClosedAsksToSave()
+    {
+        Fresh();
+        Property();
+        foreach (Form form in new Form[] { Screens.Open(new FormPropertyViewEdit("P1")), Screens.Open(new FormPropertyNew()) })
+        {
+            Screens.Run(() => { Find<TabControl>(form, form is FormPropertyNew ? "flatTabProperty" : "flatTabPropertyViewEdit").SelectedTab = Find<TabPage>(form, "tabPageKeys"); Application.DoEvents(); });
+            foreach (string box in new[] { "txtKeyName", "txtKeyDescription", "txtKeyLocation", "txtKeyNotes" }) Find<TextBox>(form, box).Text = "Front";
+            Find<ComboBox>(form, "cmbKeyStatus").SelectedIndex = 2;
+            Screens.Click(form, form is FormPropertyNew ? "btnAddKeys" : "btnkeyAdd");
+            Screens.Run(form.Close);
+        }
+        Assert.Equal(new[] { "There are unsaved changes, do you want to save?", "Property information saved successfully.", "There are unsaved changes, do you want to save?", "Please enter Property name" }, Screens.Messages);
+        Assert.Equal("Front", TestDb.Scalar("SELECT KeyName FROM tblKeys WHERE PropertyRefNo = 'P1'"));
+    }
+
     /// <summary>Two maintenance companies chosen and added on P1's maintenance tab, then saved.</summary>
     [Fact]
     public void MaintenanceCompaniesAddedToProperty()
