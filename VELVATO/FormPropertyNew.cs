@@ -484,9 +484,11 @@ namespace VELVATO
                 tblPropertyMaintenanceTableAdapter.Update(dB.tblPropertyMaintenance);
 
                 new DBProcTableAdapters.QueriesTableAdapter().GetMaintenaceInfo(refNo);
-                if (rdbOwnerCommission.Checked)
+                tblExtraSystemSettingsTableAdapter extrata = new tblExtraSystemSettingsTableAdapter();
+                if (rdbOwnerCommission.Checked && extrata.Fill(dB.tblExtraSystemSettings) > 0)
                 {
                     dB.tblExtraSystemSettings.Rows[0]["IsMoneyToOwnerComm"] = "Yes";
+                    extrata.Update(dB.tblExtraSystemSettings);
                 }
             
                 ///////////after saving the data

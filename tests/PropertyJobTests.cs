@@ -103,6 +103,33 @@ public class PropertyJobTests : IDisposable
         Assert.Equal("O1 60,O2 40", TestDb.Scalar("SELECT GROUP_CONCAT(x) FROM (SELECT OwnerRefNo || ' ' || CAST(PercentOwn AS INT) AS x FROM tblPropertyOwnerships WHERE PropertyRefNo = '" + refNo + "' ORDER BY OwnerRefNo)"));
         }
 
+    /// <summary>New properties saved with the owner commission option chosen on their extras tab: one with no extras
+    /// set up, one with an extra set up, which then keeps the option.</summary>
+    [Fact]
+    public void PropertySavedWithOwnerCommissionChosen()
+    {
+        Fresh();
+        Dialogs(f => { if (f is FormSearchOwner) Pick(f, "dgvSearchOwner", 0); if (f is FormPropertyViewEdit) f.Close(); });
+        foreach (string name in new[] { "Sea View", "Hill Top" })
+        {
+            if (name == "Hill Top") TestKit.Exec("INSERT INTO tblExtraSystemSettings (ID, ExtraName, IsMoneyToOwnerComm) VALUES ('X0', 'Linen', 'N')");
+            var form = Screens.Open(new FormPropertyNew());
+            Find<TextBox>(form, "propNameTextBox").Text = name;
+            Find<TextBox>(form, "localityTextBox").Text = "Looe";
+            Find<TabControl>(form, "flatTabProperty").SelectedIndex = 1; // the marketing tab
+            Find<ComboBox>(form, "ddlPropertyType").Text = "Cottage";
+            Find<ComboBox>(form, "ddlPriceBand").SelectedValue = "B1";
+            Find<TabControl>(form, "flatTabProperty").SelectedIndex = 0;
+            Screens.Click(form, "bulletButton1");
+            SettingsJobTests.TypeCell(Find<DataGridView>(form, "tblPropertyOwnershipsDataGridView"), 0, "PercentOwn", "100");
+            Screens.Run(() => { Find<TabControl>(form, "flatTabProperty").SelectedTab = Find<TabPage>(form, "tabPageExtras"); Application.DoEvents(); });
+            Find<RadioButton>(form, "rdbOwnerCommission").PerformClick();
+            Screens.Click(form, "btnSave");
+        }
+        Assert.Equal(new[] { "Property information saved successfully.", "Property information saved successfully." }, Screens.Messages);
+        Assert.Equal("Yes", TestDb.Scalar("SELECT IsMoneyToOwnerComm FROM tblExtraSystemSettings WHERE ID = 'X0'"));
+    }
+
     /// <summary>Property P1 (band B1, owner O1 at 100%).</summary>
     static void Property()
     {
