@@ -833,6 +833,7 @@ namespace VELVATO
 
         private void flatTabPropertyViewEdit_SelectedIndexChanged(object sender, EventArgs e)
         {
+            bool dirty = IsDirty;
             if (flatTabPropertyViewEdit.SelectedTab == tabPageHistory)
             {
                 this.tblHistoriesTableAdapter.Fill(dB.tblHistories);
@@ -860,7 +861,7 @@ namespace VELVATO
                 btnAddNotes.Visible = false;
             }
 
-            IsDirty = false;
+            IsDirty = dirty;
         }
     }
 }

@@ -181,6 +181,20 @@ public class PropertyJobTests : IDisposable
         Assert.Equal("Front", TestDb.Scalar("SELECT ImageName FROM tblImages WHERE PropertyRefNo = 'P1'"));
     }
 
+    /// <summary>P1's locality changed, another tab looked at, then the screen closed: it asks to save, and saves the change.</summary>
+    [Fact]
+    public void ChangeKeptOverTabsAsksToSave()
+    {
+        Fresh();
+        Property();
+        var form = Screens.Open(new FormPropertyViewEdit("P1"));
+        Find<TextBox>(form, "localityTextBox").Text = "Polperro";
+        Screens.Run(() => { Find<TabControl>(form, "flatTabPropertyViewEdit").SelectedTab = Find<TabPage>(form, "tabPageKeys"); Application.DoEvents(); });
+        Screens.Run(form.Close);
+        Assert.Equal(new[] { "There are unsaved changes, do you want to save?", "Property information saved successfully." }, Screens.Messages);
+        Assert.Equal("Polperro", TestDb.Scalar("SELECT Locality FROM tblProperties WHERE RefNo = 'P1'"));
+    }
+
     /// <summary>Two owners added to P1 (owned by O1) on one visit, each picked in the owner search (a search closed
     /// with none chosen adds no one), the shares typed in the grid, then saved.</summary>
     [Fact]
