@@ -502,7 +502,6 @@ namespace VELVATO
             {
                 Program.HideProgress();
             }
-            IsDirty = false;
         }
         private void BookingInfo()
         {

@@ -469,4 +469,17 @@ public class BookingJobTests : IDisposable
         Assert.Equal("75.00", Screens.Find<TextBox>(Screens.Open(new FormInvoiceView(invoiceNo)), "txtOutstanding").Text);
         Assert.Equal("Provisional Booking", Value("SELECT BookingStatus FROM tblBookings"));
     }
+
+    /// <summary>An edit, then the booking mailed: closing still asks to save it, and Yes saves it.</summary>
+    [Fact]
+    public void EditedBookingMailedIsSavedOnClose()
+    {
+        Seed();
+        var edit = Screens.Open(new FormBookingViewEdit(Book(7)));
+        Screens.Find<TextBox>(edit, "txtAdults").Text = "2";
+        Screens.Click(edit, "btnSendMail");
+        Screens.Click(edit, "btnClose");
+        Assert.Contains("There are unsaved changes, do you want to save?", Screens.Messages);
+        Assert.Equal("2", Value("SELECT Adults FROM tblBookings"));
+    }
 }
