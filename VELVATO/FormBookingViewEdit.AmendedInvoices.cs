@@ -618,7 +618,7 @@ namespace VELVATO
                         if (InActiveTotalExtra.Contains(row.Cells["ItemDescription"].Value.ToString()))
                         {
                             queriesTableAdapter.UpdateInActiveExtraRegister(lnkHolidayMakerRefNo.Text, BookingRefNo
-                                , txtDepositInvRefNo.Text, strDesc
+                                , txtBalanceInvRefNo.Text, strDesc
                                 , RevertAmount, RevertTax);
                         }
                         //======================================================

@@ -482,4 +482,25 @@ public class BookingJobTests : IDisposable
         Assert.Contains("There are unsaved changes, do you want to save?", Screens.Messages);
         Assert.Equal("2", Value("SELECT Adults FROM tblBookings"));
     }
+
+    /// <summary>An extra on the deposit made inactive once the deposit is paid: its credit line and its register entry are on the balance invoice.</summary>
+    [Fact]
+    public void InactiveDepositExtraIsCreditedOnTheBalanceInvoice()
+    {
+        Seed();
+        Extra();
+        string refNo = Book(7, b =>
+        {
+            var summary = Screens.Find<DataGridView>(b, "tblBookingDetailsDataGridViewSummary");
+            Screens.Run(() => { summary.CurrentCell = summary.Rows[0].Cells["Select"]; summary.BeginEdit(true); ((DataGridViewCheckBoxCell)summary.CurrentCell).EditingCellFormattedValue = true; summary.EndEdit(); });
+        });
+        TestKit.Exec("UPDATE tblBookings SET BookingStatus = 'Deposit Received'; UPDATE tblInvoices SET Received = NetAmount WHERE InvoiceNo = (SELECT DepositInvRefNo FROM tblBookings)");
+        var edit = Screens.Open(new FormBookingViewEdit(refNo));
+        var extras = Screens.Find<DataGridView>(edit, "tblBookingDetailsDataGridView");
+        Screens.Run(() => { extras.CurrentCell = extras.Rows[0].Cells["Include"]; extras.BeginEdit(true); ((DataGridViewCheckBoxCell)extras.CurrentCell).EditingCellFormattedValue = false; extras.EndEdit(); });
+        Screens.Click(edit, "btnBook");
+        string balance = Value("SELECT BalanceInvRefNo FROM tblBookings").ToString();
+        Assert.Equal(balance + ":-30", Value("SELECT InvoiceNo || ':' || CAST(NetAmount AS INT) FROM tblInvoiceDetails WHERE InvDescription = 'Cleaning' AND NetAmount < 0"));
+        Assert.Equal(balance + ":-30", Value("SELECT InvoiceNo || ':' || CAST(NetAmount AS INT) FROM tblRegister WHERE ItemDescription = 'Cleaning' AND NetAmount < 0"));
+    }
 }
