@@ -383,7 +383,7 @@ namespace VELVATO
                         invoiceDetailsRow["Total"] = Convert.ToDecimal(txtBalancHolidayCost.Text) + lineDiscount;
                         if (this.IsApplyVat == "Yes")
                         {
-                            invoiceDetailsRow["Vat"] = ((VATRate * Convert.ToDecimal(txtBalancHolidayCost.Text)) / 100) + ((residual * lineTax) / 100);
+                            invoiceDetailsRow["Vat"] = ((VATRate * Convert.ToDecimal(txtBalancHolidayCost.Text)) / 100) + lineTax;
                             invoiceDetailsRow["NetAmount"] = Convert.ToDecimal(txtBalancHolidayCost.Text) + lineDiscount + ((VATRate * Convert.ToDecimal(txtBalancHolidayCost.Text)) / 100) + lineTax;
                         }
                         else

@@ -503,4 +503,29 @@ public class BookingJobTests : IDisposable
         Assert.Equal(balance + ":-30", Value("SELECT InvoiceNo || ':' || CAST(NetAmount AS INT) FROM tblInvoiceDetails WHERE InvDescription = 'Cleaning' AND NetAmount < 0"));
         Assert.Equal(balance + ":-30", Value("SELECT InvoiceNo || ':' || CAST(NetAmount AS INT) FROM tblRegister WHERE ItemDescription = 'Cleaning' AND NetAmount < 0"));
     }
+
+    /// <summary>VAT applied, an included extra's adjustment on the rent, part of the deposit paid and the deposit share changed: the new balance rent line's VAT and net amount agree.</summary>
+    [Fact]
+    public void NewBalanceRentLineCarriesTheVatItsNetAmountAdds()
+    {
+        Seed();
+        var setups = Common.SystemSetups;
+        setups.FindBySystemKeyName("APPLY_VAT").SystemKeyValue = "Yes";
+        try
+        {
+            string refNo = Book(7);
+            TestKit.Exec("INSERT INTO tblBookingDetails (BookingRefNo, LineItem, ItemDescription, SellPricePrice, Quantity, LineType, LineUOM, AdditionalDiscount, Vat, HiddenExtra) VALUES (@p0, 'Include Extra', 'Rent Adjustment', -30, 1, 'RENT', 'Week', 0, -6, 'Y')", refNo);
+            TestKit.Exec("UPDATE tblInvoices SET Received = 100 WHERE InvoiceNo = (SELECT DepositInvRefNo FROM tblBookings)");
+            setups.FindBySystemKeyName("BOOKING_PER_DEPOSITE").SystemKeyValue = "30";
+            var edit = Screens.Open(new FormBookingViewEdit(refNo));
+            Screens.Run(() => Screens.Find<DateTimePicker>(edit, "bookingToDateTimePicker").Value = Week1.AddDays(14));
+            Screens.Click(edit, "btnBook");
+            Assert.Equal(0m, Convert.ToDecimal(Value("SELECT Total + Vat - NetAmount FROM tblInvoiceDetails WHERE InvDescription = '70% of Holiday Cost'")));
+        }
+        finally
+        {
+            setups.FindBySystemKeyName("APPLY_VAT").SystemKeyValue = "No";
+            setups.FindBySystemKeyName("BOOKING_PER_DEPOSITE").SystemKeyValue = "25";
+        }
+    }
 }
