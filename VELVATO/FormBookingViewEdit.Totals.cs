@@ -489,6 +489,7 @@ namespace VELVATO
                 Rent = Rent + Surcharge + iExtHidden;
             }
 
+            txtNetTotal.Text = Rent.ToString("0.00");
             txtRentSummary.Text = txtRent.Text;
         }
 
