@@ -880,7 +880,6 @@ namespace VELVATO
             }
             if (e.ColumnIndex == 11 && e.RowIndex >= 0)
             {
-                tblSystemEventsBindingSource.EndEdit();
                 if ((bool)((DataGridViewCheckBoxCell)(tblSystemEventsDataGridView.Rows[e.RowIndex].Cells["TurnOnOff"])).EditedFormattedValue)
                 {
 
@@ -890,6 +889,7 @@ namespace VELVATO
                 {
                     tblSystemEventsDataGridView.Rows[e.RowIndex].Cells["TurnOnOff"].Value = "False";
                 }
+                tblSystemEventsBindingSource.EndEdit();
                 tblSystemEventsTableAdapter.Update(dB.tblSystemEvents);
             }
         }
