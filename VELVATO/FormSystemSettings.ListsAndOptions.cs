@@ -874,10 +874,6 @@ namespace VELVATO
                 }
 
             }
-            else
-            {
-                IsDirty = false;
-            }
             if (e.ColumnIndex == 11 && e.RowIndex >= 0)
             {
                 if ((bool)((DataGridViewCheckBoxCell)(tblSystemEventsDataGridView.Rows[e.RowIndex].Cells["TurnOnOff"])).EditedFormattedValue)
