@@ -585,7 +585,7 @@ namespace VELVATO
             }
             else if (e.ColumnIndex == 9 && e.RowIndex >= 0)
             {
-                tblPropMainDataGridView.Rows.RemoveAt(e.RowIndex);
+                tblPropertyMaintenanceBindingSource.RemoveAt(e.RowIndex); // the grid's row out of the bound list, and so out of the table
                 tblPropertyMaintenanceBindingSource.EndEdit();
                 IsDirty = false;
             }

@@ -121,6 +121,21 @@ public class OwnerJobTests
         view.Dispose(); launcher.Dispose();
     }
 
+    /// <summary>A maintenance provider's link removed from the owner and saved: it is gone.</summary>
+    [Fact]
+    public void OwnerMaintenanceLinksRemoved()
+    {
+        Fresh();
+        Owner("O1", "Owen", "Active");
+        Sql("INSERT INTO tblPropertyMaintenance (ID, MainProvRefNo, OwnerRefNo, CompanyName, Trade) VALUES ('1', 'M1', 'O1', 'Drip Ltd', 'Plumber'), ('2', 'M2', 'O1', 'Spark Ltd', 'Electrician')");
+        var view = OpenOwner("Owen");
+        Tab(view, "flatTabOwnerEdit", "tabMaintennce");
+        Screens.Run(() => CellClick(view, "tblPropMainDataGridView", 9, 0));
+        Screens.Click(view, "btnSave");
+        Assert.Equal(1L, TestDb.Scalar("SELECT COUNT(*) FROM tblPropertyMaintenance"));
+        view.Dispose();
+    }
+
     [Fact]
     public void OwnerSearchViewEdit()
     {
