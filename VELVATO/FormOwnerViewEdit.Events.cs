@@ -587,7 +587,7 @@ namespace VELVATO
             {
                 tblPropertyMaintenanceBindingSource.RemoveAt(e.RowIndex); // the grid's row out of the bound list, and so out of the table
                 tblPropertyMaintenanceBindingSource.EndEdit();
-                IsDirty = false;
+                IsDirty = true;
             }
         }
         private void tblPropMainDataGridView_CellMouseMove(object sender, DataGridViewCellMouseEventArgs e)

@@ -121,7 +121,7 @@ public class OwnerJobTests
         view.Dispose(); launcher.Dispose();
     }
 
-    /// <summary>A maintenance provider's link removed from the owner and saved: it is gone.</summary>
+    /// <summary>Maintenance providers' links removed from the owner: one saved with Save, then one with the window's close, which asks to save it.</summary>
     [Fact]
     public void OwnerMaintenanceLinksRemoved()
     {
@@ -133,7 +133,11 @@ public class OwnerJobTests
         Screens.Run(() => CellClick(view, "tblPropMainDataGridView", 9, 0));
         Screens.Click(view, "btnSave");
         Assert.Equal(1L, TestDb.Scalar("SELECT COUNT(*) FROM tblPropertyMaintenance"));
+        Screens.Run(() => CellClick(view, "tblPropMainDataGridView", 9, 0));
+        Screens.Run(() => view.Close());
         view.Dispose();
+        Assert.Equal(new[] { "Owner information saved successfully", "There are unsaved changes, do you want to save?", "Owner information saved successfully" }, Screens.Messages);
+        Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM tblPropertyMaintenance"));
     }
 
     [Fact]
