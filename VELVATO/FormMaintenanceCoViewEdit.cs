@@ -274,6 +274,7 @@ namespace VELVATO
                         row["Status"] = "Inactive";
                     }
 
+                    for (int i = 1; i <= 5; i++) row["CoverageArea" + i] = DBNull.Value; // the areas no longer checked cleared
                     for (int i = 0; i < chkCoverArea.CheckedItems.Count; i++)
                     {
                         if (i == 0)

@@ -77,6 +77,24 @@ public class MaintenanceJobTests
         PaymentJobTests.Close(form);
     }
 
+    /// <summary>A company's two coverage areas cut to one: the area unchecked is no longer saved.</summary>
+    [Fact]
+    public void CoverageAreaUncheckedIsNoLongerSaved()
+    {
+        Start();
+        TestKit.Exec("INSERT INTO tblCoverageArea (ID, CoverageArea) VALUES ('1', 'Looe'), ('2', 'Truro')");
+        TestKit.Exec("UPDATE tblMaintenanceProviders SET CoverageArea1 = 'Looe', CoverageArea2 = 'Truro'");
+        Screens.Dialog = PickCompany;
+        Screens.Click(PaymentJobTests.Launcher("SelectViewEditForm"), "btnMaintenanceCompany");
+        Form form = Opened<FormMaintenanceCoViewEdit>();
+        var areas = Screens.Find<CheckedListBox>(form, "chkCoverArea");
+        areas.SetItemChecked(areas.Items.IndexOf("Looe"), false);
+        Screens.Click(form, "btnSave");
+        Assert.Equal(new[] { "Maintenance Provider saved successfully" }, Screens.Messages);
+        Assert.Equal("Truro ", TestDb.Scalar("SELECT IFNULL(CoverageArea1, '') || ' ' || IFNULL(CoverageArea2, '') FROM tblMaintenanceProviders"));
+        PaymentJobTests.Close(form);
+    }
+
     [Fact]
     public void CompanyNeedsNameContactTradeAndMobile()
     {
