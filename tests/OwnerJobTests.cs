@@ -140,6 +140,35 @@ public class OwnerJobTests
         Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM tblPropertyMaintenance"));
     }
 
+    /// <summary>A maintenance provider linked to the owner and a document added, then the window closed: it asks to save, and both are kept.</summary>
+    [Fact]
+    public void OwnerMaintenanceLinkAndDocumentAddedAndClosed()
+    {
+        Fresh();
+        Owner("O1", "Owen", "Active");
+        Sql("INSERT INTO tblMaintenanceProviders (RefNo, CompanyName, ContactName, TradeSpecialty, MobileNumber1, Town, Status) VALUES ('M1', 'Drip Ltd', 'Dan', 'Plumber', '07700900000', 'Truro', 'Active')");
+        var view = OpenOwner("Owen");
+        Tab(view, "flatTabOwnerEdit", "tabMaintennce");
+        Screens.Dialog = f => { if (f is FormSearchMaintenanceProvider) Screens.Find<Button>(f, "btnSelect").PerformClick(); };
+        Screens.Click(view, "btnSelectMaintenanceProvider1");
+        Screens.Click(view, "btnAddMaintenance");
+        Tab(view, "flatTabOwnerEdit", "tabPageDocumentation");
+        string folder = Environment.GetEnvironmentVariable("VELVATO_SQLDATA");
+        System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "Deed.txt"), "Deed");
+        Screens.Dialog = f => // the open-file dialog: the file's folder typed and opened, then the file
+        {
+            var box = f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox));
+            foreach (string part in new[] { folder, "Deed.txt" }) { box.Text = part; f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick(); }
+        };
+        Screens.Click(view, "btnDocumentLocation");
+        Type(view, "txtDocumentName", "Deed");
+        Screens.Click(view, "btnAddDocument");
+        Screens.Run(() => view.Close());
+        view.Dispose();
+        Assert.Equal(new[] { "There are unsaved changes, do you want to save?", "Owner information saved successfully" }, Screens.Messages);
+        Assert.Equal("M1 Deed", TestDb.Scalar("SELECT (SELECT MainProvRefNo FROM tblPropertyMaintenance WHERE OwnerRefNo = 'O1') || ' ' || (SELECT UploadName FROM tblUploads WHERE OwnerRefNo = 'O1')"));
+    }
+
     [Fact]
     public void OwnerSearchViewEdit()
     {
