@@ -95,6 +95,30 @@ public class MaintenanceJobTests
         PaymentJobTests.Close(form);
     }
 
+    /// <summary>A document added to the company, then the window closed: it asks to save, and the document is kept.</summary>
+    [Fact]
+    public void DocumentAddedAndClosed()
+    {
+        Start();
+        Screens.Dialog = PickCompany;
+        Screens.Click(PaymentJobTests.Launcher("SelectViewEditForm"), "btnMaintenanceCompany");
+        Form form = Opened<FormMaintenanceCoViewEdit>();
+        OwnerJobTests.Tab(form, "flatTabMaintenanceEdit", "tabPageDocumentation");
+        string folder = Environment.GetEnvironmentVariable("VELVATO_SQLDATA");
+        System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "Insurance.txt"), "Insurance");
+        Screens.Dialog = f => // the open-file dialog: the file's folder typed and opened, then the file
+        {
+            var box = f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox));
+            foreach (string part in new[] { folder, "Insurance.txt" }) { box.Text = part; f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick(); }
+        };
+        Screens.Click(form, "btnDocumentLocation");
+        Type(form, "txtDocumentName", "Insurance");
+        Screens.Click(form, "btnAddDocument");
+        Screens.Run(form.Close);
+        Assert.Equal(new[] { "There are unsaved changes, do you want to save?", "Maintenance Provider saved successfully" }, Screens.Messages);
+        Assert.Equal("Insurance", TestDb.Scalar("SELECT UploadName FROM tblUploads WHERE MainProviderRefNo = '" + Company + "'"));
+    }
+
     [Fact]
     public void CompanyNeedsNameContactTradeAndMobile()
     {
