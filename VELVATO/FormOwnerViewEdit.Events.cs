@@ -189,7 +189,7 @@ namespace VELVATO
             else if (e.ColumnIndex == 7 && e.RowIndex > -1)
             {
 
-                tblUploadsDataGridView.Rows.RemoveAt(e.RowIndex);
+                tblUploadsBindingSource.RemoveAt(e.RowIndex); // the grid's row out of the bound list, and so out of the table
                 tblUploadsBindingSource.EndEdit();
                 // Marks the form dirty so closing prompts to save the removal.
                 IsDirty = true;

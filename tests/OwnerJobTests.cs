@@ -169,6 +169,21 @@ public class OwnerJobTests
         Assert.Equal("M1 Deed", TestDb.Scalar("SELECT (SELECT MainProvRefNo FROM tblPropertyMaintenance WHERE OwnerRefNo = 'O1') || ' ' || (SELECT UploadName FROM tblUploads WHERE OwnerRefNo = 'O1')"));
     }
 
+    /// <summary>A document removed from the owner and saved: it is gone.</summary>
+    [Fact]
+    public void OwnerDocumentRemoved()
+    {
+        Fresh();
+        Owner("O1", "Owen", "Active");
+        Sql("INSERT INTO tblUploads (ID, UploadName, UploadLink, OwnerRefNo) VALUES ('1', 'Deed', 'Deed.txt', 'O1')");
+        var view = OpenOwner("Owen");
+        Tab(view, "flatTabOwnerEdit", "tabPageDocumentation");
+        Screens.Run(() => CellClick(view, "tblUploadsDataGridView", 7, 0));
+        Screens.Click(view, "btnSave");
+        view.Dispose();
+        Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM tblUploads"));
+    }
+
     [Fact]
     public void OwnerSearchViewEdit()
     {
