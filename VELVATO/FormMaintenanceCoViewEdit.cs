@@ -449,7 +449,7 @@ namespace VELVATO
             }
             if (e.ColumnIndex == 7)//delete
             {
-                tblUploadsDataGridView.Rows.RemoveAt(e.RowIndex);
+                tblUploadsBindingSource.RemoveAt(e.RowIndex); // the grid's row out of the bound list, and so out of the table
                 tblUploadsBindingSource.EndEdit();
                 IsDirty = true;
             }

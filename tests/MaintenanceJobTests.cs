@@ -119,6 +119,22 @@ public class MaintenanceJobTests
         Assert.Equal("Insurance", TestDb.Scalar("SELECT UploadName FROM tblUploads WHERE MainProviderRefNo = '" + Company + "'"));
     }
 
+    /// <summary>A document removed from the company and saved: it is gone.</summary>
+    [Fact]
+    public void DocumentRemoved()
+    {
+        Start();
+        TestKit.Exec("INSERT INTO tblUploads (ID, UploadName, UploadLink, MainProviderRefNo) VALUES ('1', 'Insurance', 'Insurance.txt', @p0)", Company);
+        Screens.Dialog = PickCompany;
+        Screens.Click(PaymentJobTests.Launcher("SelectViewEditForm"), "btnMaintenanceCompany");
+        Form form = Opened<FormMaintenanceCoViewEdit>();
+        OwnerJobTests.Tab(form, "flatTabMaintenanceEdit", "tabPageDocumentation");
+        Screens.Run(() => OwnerJobTests.CellClick(form, "tblUploadsDataGridView", 7, 0));
+        Screens.Click(form, "btnSave");
+        Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM tblUploads"));
+        PaymentJobTests.Close(form);
+    }
+
     [Fact]
     public void CompanyNeedsNameContactTradeAndMobile()
     {
