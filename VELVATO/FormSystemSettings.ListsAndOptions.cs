@@ -342,7 +342,7 @@ namespace VELVATO
         {
             if (e.ColumnIndex == 2 && e.RowIndex >= 0)
             {
-                tblEnumPropertyTypesDataGridView.Rows.RemoveAt(e.RowIndex);
+                tblEnumPropertyTypesBindingSource.RemoveAt(e.RowIndex); // the grid's row out of the bound list, and so out of the table
                 tblEnumPropertyTypesBindingSource.EndEdit();
                 IsDirty = true;
             }
@@ -835,7 +835,7 @@ namespace VELVATO
         {
             if (e.ColumnIndex == 12 && e.RowIndex >= 0)
             {
-                tblSystemEventsDataGridView.Rows.RemoveAt(e.RowIndex);
+                tblSystemEventsBindingSource.RemoveAt(e.RowIndex); // the grid's row out of the bound list, and so out of the table
                 tblSystemEventsBindingSource.EndEdit();
                 tblSystemEventsTableAdapter.Update(dB.tblSystemEvents);
                 IsDirty = true;

@@ -183,4 +183,24 @@ public class SettingsJobTests
             Assert.Equal(g.Name + " " + ((BindingSource)g.DataSource).Count, g.Name + " " + g.Rows.Count); // each entry shown once
         settings.Dispose();
     }
+
+    /// <summary>A property type removed and the settings saved, and a system event removed: both are gone.</summary>
+    [Fact]
+    public void PropertyTypeAndSystemEventRemoved()
+    {
+        Fresh();
+        OwnerJobTests.Sql("INSERT INTO tblEnumPropertyTypes (Description) VALUES ('Zed')");
+        OwnerJobTests.Sql("INSERT INTO tblSystemEvents (SystemEvent, EventCategory, EventTag, TurnOnOff) VALUES ('Booking Amendment', 'Booking', 'OTHER_EVENT', 'True')");
+        long types = (long)TestDb.Scalar("SELECT COUNT(*) FROM tblEnumPropertyTypes");
+        var settings = OpenSettings();
+        OwnerJobTests.Tab(settings, "flatTabSystemSettings", "tabPageProperty");
+        var grid = Screens.Find<DataGridView>(settings, "tblEnumPropertyTypesDataGridView");
+        int zed = grid.Rows.Cast<DataGridViewRow>().Single(r => "Zed".Equals(r.Cells[1].Value)).Index;
+        Screens.Run(() => OwnerJobTests.CellClick(settings, grid.Name, 2, zed));
+        OwnerJobTests.Tab(settings, "flatTabSystemSettings", "tabPageSystemEvents");
+        Screens.Run(() => OwnerJobTests.CellClick(settings, "tblSystemEventsDataGridView", 12, 0));
+        Screens.Click(settings, "btnSave");
+        settings.Dispose();
+        Assert.Equal((types - 1) + " 0", TestDb.Scalar("SELECT (SELECT COUNT(*) FROM tblEnumPropertyTypes) || ' ' || (SELECT COUNT(*) FROM tblSystemEvents)"));
+    }
 }
