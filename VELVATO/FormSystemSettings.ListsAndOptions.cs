@@ -876,7 +876,7 @@ namespace VELVATO
             }
             if (e.ColumnIndex == 11 && e.RowIndex >= 0)
             {
-                if ((bool)((DataGridViewCheckBoxCell)(tblSystemEventsDataGridView.Rows[e.RowIndex].Cells["TurnOnOff"])).EditedFormattedValue)
+                if (Convert.ToString(tblSystemEventsDataGridView.Rows[e.RowIndex].Cells["TurnOnOff"].Value) != "True") // turned from the value before the click (Mono's check box cell only ever turns a text value on)
                 {
 
                     tblSystemEventsDataGridView.Rows[e.RowIndex].Cells["TurnOnOff"].Value = "True";
@@ -885,6 +885,7 @@ namespace VELVATO
                 {
                     tblSystemEventsDataGridView.Rows[e.RowIndex].Cells["TurnOnOff"].Value = "False";
                 }
+                tblSystemEventsDataGridView.CancelEdit(); // the box shows the value set, not the one Mono's cell turned
                 tblSystemEventsBindingSource.EndEdit();
                 tblSystemEventsTableAdapter.Update(dB.tblSystemEvents);
             }

@@ -203,4 +203,24 @@ public class SettingsJobTests
         settings.Dispose();
         Assert.Equal((types - 1) + " 0", TestDb.Scalar("SELECT (SELECT COUNT(*) FROM tblEnumPropertyTypes) || ' ' || (SELECT COUNT(*) FROM tblSystemEvents)"));
     }
+
+    /// <summary>A system event turned off and on again with clicks on its check box, each left after the click: each click is saved.</summary>
+    [Fact]
+    public void SystemEventTurnedOffAndOn()
+    {
+        Fresh();
+        OwnerJobTests.Sql("INSERT INTO tblSystemEvents (SystemEvent, EventCategory, EventTag, TurnOnOff) VALUES ('Booking Amendment', 'Booking', 'OTHER_EVENT', 'True')");
+        var settings = OpenSettings();
+        OwnerJobTests.Tab(settings, "flatTabSystemSettings", "tabPageSystemEvents");
+        var grid = Screens.Find<DataGridView>(settings, "tblSystemEventsDataGridView");
+        foreach (string turned in new[] { "False", "True" })
+        {
+            Screens.Run(() => { grid.CurrentCell = grid.Rows[0].Cells["TurnOnOff"]; OwnerJobTests.CellClick(settings, grid.Name, grid.CurrentCell.ColumnIndex, 0); });
+            Assert.Equal(turned, TestDb.Scalar("SELECT TurnOnOff FROM tblSystemEvents"));
+            Screens.Run(() => grid.CurrentCell = grid.Rows[0].Cells["SystemEvent"]); // the box left
+        }
+        Screens.Run(() => settings.Close());
+        settings.Dispose();
+        Assert.Equal("True", TestDb.Scalar("SELECT TurnOnOff FROM tblSystemEvents"));
+    }
 }
