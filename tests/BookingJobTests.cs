@@ -483,7 +483,7 @@ public class BookingJobTests : IDisposable
         Assert.Equal("2", Value("SELECT Adults FROM tblBookings"));
     }
 
-    /// <summary>An extra on the deposit made inactive once the deposit is paid: its credit line and its register entry are on the balance invoice.</summary>
+    /// <summary>An extra on the deposit made inactive once the deposit is paid: its credit line and its register entry are on the balance invoice, and the booking's total no longer counts it.</summary>
     [Fact]
     public void InactiveDepositExtraIsCreditedOnTheBalanceInvoice()
     {
@@ -502,6 +502,7 @@ public class BookingJobTests : IDisposable
         string balance = Value("SELECT BalanceInvRefNo FROM tblBookings").ToString();
         Assert.Equal(balance + ":-30", Value("SELECT InvoiceNo || ':' || CAST(NetAmount AS INT) FROM tblInvoiceDetails WHERE InvDescription = 'Cleaning' AND NetAmount < 0"));
         Assert.Equal(balance + ":-30", Value("SELECT InvoiceNo || ':' || CAST(NetAmount AS INT) FROM tblRegister WHERE ItemDescription = 'Cleaning' AND NetAmount < 0"));
+        Assert.Equal(700m, Total());
     }
 
     /// <summary>VAT applied, an included extra's adjustment on the rent, part of the deposit paid and the deposit share changed: the new balance rent line's VAT and net amount agree.</summary>

@@ -797,7 +797,7 @@ GO /* Run upto this */
 CREATE PROCEDURE SaveBookingFeeTotal @BookingRefNo varchar(50)
 AS
 UPDATE tblBookings SET TotalAmount = (SELECT COALESCE(SUM(d.SellPricePrice * d.Quantity), 0) FROM tblBookingDetails d
-    WHERE d.BookingRefNo = tblBookings.RefNo)
+    WHERE d.BookingRefNo = tblBookings.RefNo AND COALESCE(d.Status, '') <> 'Inactive')
 WHERE RefNo = @BookingRefNo
 GO /* Run upto this */
 CREATE PROCEDURE SaveBookingCancellation @BookingRefNo varchar(50)
