@@ -106,11 +106,7 @@ public class MaintenanceJobTests
         OwnerJobTests.Tab(form, "flatTabMaintenanceEdit", "tabPageDocumentation");
         string folder = Environment.GetEnvironmentVariable("VELVATO_SQLDATA");
         System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "Insurance.txt"), "Insurance");
-        Screens.Dialog = f => // the open-file dialog: the file's folder typed and opened, then the file
-        {
-            var box = f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox));
-            foreach (string part in new[] { folder, "Insurance.txt" }) { box.Text = part; f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick(); }
-        };
+        OwnerJobTests.PickFile(folder, "Insurance.txt");
         Screens.Click(form, "btnDocumentLocation");
         Type(form, "txtDocumentName", "Insurance");
         Screens.Click(form, "btnAddDocument");

@@ -53,6 +53,16 @@ public class OwnerJobTests
         Application.DoEvents();
     }
 
+    /// <summary>Answers the next open-file dialog as a user does: the file's folder typed and opened, then the file.</summary>
+    internal static void PickFile(string folder, string file)
+    {
+        Screens.Dialog = f =>
+        {
+            var box = f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox));
+            foreach (string part in new[] { folder, file }) { box.Text = part; f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick(); }
+        };
+    }
+
     internal static void Sql(string sql, params object[] values)
     {
         using (var con = new SqlConnection(TestDb.ConnectionString))
@@ -155,11 +165,7 @@ public class OwnerJobTests
         Tab(view, "flatTabOwnerEdit", "tabPageDocumentation");
         string folder = Environment.GetEnvironmentVariable("VELVATO_SQLDATA");
         System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "Deed.txt"), "Deed");
-        Screens.Dialog = f => // the open-file dialog: the file's folder typed and opened, then the file
-        {
-            var box = f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox));
-            foreach (string part in new[] { folder, "Deed.txt" }) { box.Text = part; f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick(); }
-        };
+        PickFile(folder, "Deed.txt");
         Screens.Click(view, "btnDocumentLocation");
         Type(view, "txtDocumentName", "Deed");
         Screens.Click(view, "btnAddDocument");
@@ -427,11 +433,7 @@ public class OwnerJobTests
         foreach (string name in new[] { "Passport", "Letter" })
         {
             System.IO.File.WriteAllText(System.IO.Path.Combine(folder, name + ".txt"), name);
-            Screens.Dialog = f => // the open-file dialog: the file's folder typed and opened, then the file
-            {
-                var box = f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox));
-                foreach (string part in new[] { folder, name + ".txt" }) { box.Text = part; f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick(); }
-            };
+            PickFile(folder, name + ".txt");
             Screens.Click(view, "btnDocumentLocation");
             Type(view, "txtDocumentName", name);
             Screens.Click(view, "btnAddDocument");

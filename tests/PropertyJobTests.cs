@@ -156,6 +156,16 @@ public class PropertyJobTests : IDisposable
         Assert.Equal("Property information saved successfully.", Screens.Messages.Last());
     }
 
+    /// <summary>Answers the next open-file dialog as a user does: the file's whole path typed and opened.</summary>
+    static void PickFile(string path)
+    {
+        Screens.Dialog = f =>
+        {
+            f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox)).Text = path;
+            f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+        };
+    }
+
     /// <summary>A photo chosen and added on P1's photographs tab, then the screen closed: it asks to save, and
     /// saves the photo; a new property's screen asks too.</summary>
     [Fact]
@@ -165,11 +175,7 @@ public class PropertyJobTests : IDisposable
         Property();
         string folder = Environment.GetEnvironmentVariable("VELVATO_SQLDATA");
         using (var photo = new Bitmap(2, 2)) photo.Save(System.IO.Path.Combine(folder, "Front.png"));
-        Screens.Dialog = f => // the open-file dialog: the file's whole path typed and opened
-        {
-            f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox)).Text = System.IO.Path.Combine(folder, "Front.png");
-            f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
-        };
+        PickFile(System.IO.Path.Combine(folder, "Front.png"));
         foreach (Form form in new Form[] { Screens.Open(new FormPropertyViewEdit("P1")), Screens.Open(new FormPropertyNew()) })
         {
             Screens.Run(() => { Find<TabControl>(form, form is FormPropertyNew ? "flatTabProperty" : "flatTabPropertyViewEdit").SelectedTab = Find<TabPage>(form, "tabPagePhotographs"); Application.DoEvents(); });
@@ -240,11 +246,7 @@ public class PropertyJobTests : IDisposable
         Property();
         string folder = Environment.GetEnvironmentVariable("VELVATO_SQLDATA");
         System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "Lease.txt"), "Lease");
-        Screens.Dialog = f => // the open-file dialog: the file's whole path typed and opened
-        {
-            f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox)).Text = System.IO.Path.Combine(folder, "Lease.txt");
-            f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
-        };
+        PickFile(System.IO.Path.Combine(folder, "Lease.txt"));
         foreach (Form form in new Form[] { Screens.Open(new FormPropertyViewEdit("P1")), Screens.Open(new FormPropertyNew()) })
         {
             Screens.Run(() => { Find<TabControl>(form, form is FormPropertyNew ? "flatTabProperty" : "flatTabPropertyViewEdit").SelectedTab = Find<TabPage>(form, "tabPageDocumentation"); Application.DoEvents(); });
