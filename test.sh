@@ -9,14 +9,14 @@ tests=tests/bin/Debug/net48/VELVATO.Tests.dll
 mkdir -p TestResults && rm -f TestResults/*.xml
 status=0
 # Each test class, and each of the main window's tests, runs in a process of its own. Mono's
-# libgdiplus now and then corrupts its heap and aborts the process; one that ends without
-# results is run once more.
+# libgdiplus now and then corrupts its heap and aborts the process, and now and then the process
+# cannot open Xvfb's display; one that ends without results, or without a display, is run once more.
 run() {
   local name=$1; shift
   for try in 1 2; do
     timeout 300 xvfb-run -a mono "$runner" $tests -noshadow -parallel none -xml TestResults/$name.xml "$@" && return 0
-    [ -s TestResults/$name.xml ] && return 1
-    echo "$name ended without results"
+    [ -s TestResults/$name.xml ] && ! grep -q "Could not open display" TestResults/$name.xml && return 1
+    echo "$name ended without results or without a display"
   done
   return 1
 }
