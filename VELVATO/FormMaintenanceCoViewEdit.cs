@@ -643,7 +643,7 @@ namespace VELVATO
                     VELVATO.DBTableAdapters.tblAvailabilitiesTableAdapter tblAvailable = new VELVATO.DBTableAdapters.tblAvailabilitiesTableAdapter();
                     DB.tblAvailabilitiesDataTable availabilities = new DB.tblAvailabilitiesDataTable();
                     tblAvailable.Fill(availabilities);
-                    string propertyRefNo = availabilities.Select("MaintenRefNo='" + StrRefno + "'")[0]["PropertyRefNo"].ToString();
+                    string propertyRefNo = availabilities.Select("RefNo='" + refNo + "'")[0]["PropertyRefNo"].ToString();
                     FormUnavailableViewEdit FrmUnavailableViewEdit = new FormUnavailableViewEdit(refNo, propertyRefNo);
                     FrmUnavailableViewEdit.Show();
                     return;

@@ -344,4 +344,33 @@ public class MaintenanceJobTests
         Assert.Equal("P" + DateTime.Now.Year + "/0001 20 J2020/0001 " + Company + " Cheque 100200 JOBSHEET_PAYMENT admin", TestDb.Scalar("SELECT RefNo || ' ' || Amount || ' ' || JobRefNo || ' ' || MainProviderRefNo || ' ' || PaymentMethod || ' ' || ChequeNumber || ' ' || PaymentType || ' ' || CreatedBy FROM tblTransactions WHERE Amount = 20"));
         PaymentJobTests.Close(form);
     }
+    /// <summary>The company's unavailable periods on two properties, and one since given to another company: each
+    /// history entry opens its own period, which cancelled raises its reminder for that period's property.</summary>
+    [Fact]
+    public void HistoryOpensEachUnavailablePeriodForItsOwnProperty()
+    {
+        Start();
+        DateTime from = DateTime.Today.AddDays(10);
+        TestKit.Exec("INSERT INTO tblSystemEvents (SystemEvent, Reminder, Assignedto, TaskTittle) VALUES ('Cancellation - Unavailability', '1', 'admin', 'Period cancelled')");
+        TestKit.Exec("INSERT INTO tblAvailabilities (RefNo, PropertyRefNo, MaintenRefNo, UnAvailableFor, UnAvailableFrom, UnAvailableTo, TotalNights, UnavailabilityStatus) VALUES ('U2020/0001', 'P3', 'M2020/0002', 'Maintenance', @p0, @p1, 7, 'Active'), ('U2020/0002', 'P1', @p2, 'Maintenance', @p0, @p1, 7, 'Active'), ('U2020/0003', 'P2', @p2, 'Maintenance', @p0, @p1, 7, 'Active')", from, from.AddDays(7), Company);
+        foreach (string u in new[] { "U2020/0002 P1", "U2020/0003 P2", "U2020/0001 P3" })
+            TestKit.Exec("INSERT INTO tblHistories (RelatedRefNo2, PropertyRefNo, EventType, EventBy, EventTime, Description, MaintenanceRefNo) VALUES (@p0, @p1, 'Unavailability', 'admin', @p2, 'New Unavailable period', @p3)", u.Split(' ')[0], u.Split(' ')[1], DateTime.Now, Company);
+        Screens.Dialog = PickCompany;
+        Screens.Click(PaymentJobTests.Launcher("SelectViewEditForm"), "btnMaintenanceCompany");
+        Form form = Opened<FormMaintenanceCoViewEdit>();
+        OwnerJobTests.Tab(form, "flatTabMaintenanceEdit", "tabPageHistory");
+        DataGridView grid = Screens.Find<DataGridView>(form, "tblHistoriesDataGridView");
+        Assert.Equal(new object[] { "U2020/0001", "U2020/0003", "U2020/0002" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+        for (int row = 0; row < 2; row++)
+        {
+            Screens.Run(() => OwnerJobTests.CellClick(form, "tblHistoriesDataGridView", 0, row));
+            Form period = Opened<FormUnavailableViewEdit>();
+            Assert.Equal(grid.Rows[row].Cells[0].Value, Screens.Find<TextBox>(period, "txtUnavailabilityRefNoEdit").Text);
+            Screens.Click(period, "btnUnavailabilityCancel");
+        }
+        Assert.Equal("Your Unavailability Cancelled.", Screens.Messages.First());
+        Assert.Equal("U2020/0001 cancelled,U2020/0003 cancelled", TestDb.Scalar("SELECT group_concat(RefNo || ' ' || UnavailabilityStatus) FROM (SELECT * FROM tblAvailabilities WHERE UnavailabilityStatus = 'cancelled' ORDER BY RefNo)"));
+        Assert.Equal("P2,P3", TestDb.Scalar("SELECT group_concat(PropertyRefNo) FROM (SELECT PropertyRefNo FROM tblTasks WHERE Title = 'Period cancelled' ORDER BY PropertyRefNo)"));
+        PaymentJobTests.Close(form);
+    }
 }
