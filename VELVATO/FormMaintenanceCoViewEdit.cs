@@ -447,7 +447,7 @@ namespace VELVATO
                 txtAdditionalNotes.Text = tblUploadsDataGridView.Rows[e.RowIndex].Cells["DocNotes"].Value.ToString();
                 Program.OpenFile(tblUploadsDataGridView.Rows[e.RowIndex].Cells[3].Value.ToString());
             }
-            if (e.ColumnIndex == 7)//delete
+            if (e.RowIndex > -1 && e.ColumnIndex == 7)//delete
             {
                 tblUploadsBindingSource.RemoveAt(e.RowIndex); // the grid's row out of the bound list, and so out of the table
                 tblUploadsBindingSource.EndEdit();
