@@ -512,6 +512,11 @@ namespace VELVATO
             var fullPaidDays =
                 Program.SystemSetups.FindBySystemKeyName("FULL_PAID_DAYS")["SystemKeyValue"].ToString();
 
+            if (String.IsNullOrEmpty(fullPaidDays))
+            {
+                fullPaidDays = "0";
+            }
+
             var balMakerDate =
                 (this.bookingFromDateTimePicker.Value.Date).AddDays(-Convert.ToDouble(fullPaidDays));
 

@@ -297,6 +297,8 @@ namespace VELVATO
             }
             //BalanceofDueDate
             var fullPad = Program.SystemSetups.FindBySystemKeyName("FULL_PAID_DAYS")["SystemKeyValue"].ToString();
+            if (string.IsNullOrEmpty(fullPad))
+            { fullPad = "0"; }
             DateTime fullPaid = bookingFromDateTimePicker.Value.Date.AddDays(-Convert.ToDouble(fullPad));
 
 

@@ -733,6 +733,10 @@ namespace VELVATO
                     }
 
                     string day2 = Program.SystemSetups.FindBySystemKeyName("FULL_PAID_DAYS")["SystemKeyValue"].ToString();
+                    if (string.IsNullOrEmpty(day2))
+                    {
+                        day2 = "0";
+                    }
                     DateTime date2 = bookingFromDateTimePicker.Value.Date.AddDays(-Convert.ToDouble(day2));
                     if (date2 < DateTime.Today)
                     {

@@ -316,6 +316,28 @@ public class BookingJobTests : IDisposable
         Assert.Equal(1500m, Convert.ToDecimal(Value("SELECT SUM(NetAmount) FROM tblInvoices")));
     }
 
+    /// <summary>With the full-paid days left empty in the settings, the balance falls due on the arrival day: in the new booking,
+    /// in its edit as its arrival moves, and in one opened with no deposit line.</summary>
+    [Fact]
+    public void EmptyFullPaidDaysMakesTheBalanceDueOnArrival()
+    {
+        Seed();
+        TestKit.Setting("FULL_PAID_DAYS", "");
+        try
+        {
+            string refNo = Book(7);
+            Assert.Equal(Week1, Convert.ToDateTime(Value("SELECT BalanceofDueDate FROM tblBookings")));
+            var edit = Screens.Open(new FormBookingViewEdit(refNo));
+            Screens.Find<DateTimePicker>(edit, "bookingFromDateTimePicker").Value = Week1.AddDays(7);
+            Assert.Equal(Week1.AddDays(7), Screens.Find<DateTimePicker>(edit, "balanceofDueDateDateTimePicker").Value.Date);
+            edit.Dispose();
+            TestKit.Exec("DELETE FROM tblBookingInfo WHERE LineItem = 'Deposit'"); // and its balance saved while the setting was 56
+            TestKit.Exec("UPDATE tblBookings SET BalanceofDueDate = @p0", Week1.AddDays(-56));
+            Assert.Equal(Week1, Screens.Find<DateTimePicker>(Screens.Open(new FormBookingViewEdit(refNo)), "balanceofDueDateDateTimePicker").Value.Date);
+        }
+        finally { TestKit.Setting("FULL_PAID_DAYS", "56"); }
+    }
+
     [Fact]
     public void DiscountCodeTakesItsRateOffTheHolidayCost()
     {
