@@ -68,6 +68,7 @@ namespace VELVATO
                         DB.tblOwnersDataTable dt = new DB.tblOwnersDataTable();
                         _tblOwnersAdapter.Fill(dt);
                         DataRow[] dropdownproperty = dt.Select("RefNo='" + ownerRef + "'");
+                        defaultemail = string.Empty;
                         foreach (DataRow row in dropdownproperty)
                         {
                             if (row["DefaultEmail"].ToString() == "1")

@@ -518,4 +518,23 @@ public class PropertyJobTests : IDisposable
         Assert.Equal(new[] { "Property information saved successfully." }, Screens.Messages);
         Assert.Equal("M1 Pipes Ltd Plumbing,M2 Sparks Ltd Electrics", TestDb.Scalar("SELECT GROUP_CONCAT(x) FROM (SELECT MainProvRefNo || ' ' || CompanyName || ' ' || Trade AS x FROM tblPropertyMaintenance WHERE PropertyRefNo = 'P1' ORDER BY MainProvRefNo)"));
     }
+
+    /// <summary>P1, owned by O1 (whose default email is the first) and O2 (with no default email), archived and
+    /// saved: each owner's status-change task carries that owner's own email, and O2's none.</summary>
+    [Fact]
+    public void StatusChangeTaskCarriesEachOwnersOwnEmail()
+    {
+        Fresh();
+        Property();
+        OwnerJobTests.Owner("O2", "Pike", "Active");
+        TestKit.Exec("UPDATE tblOwners SET Email1 = 'olga@owen.test', DefaultEmail = '1' WHERE RefNo = 'O1'");
+        TestKit.Exec("UPDATE tblPropertyOwnerships SET PercentOwn = 50");
+        TestKit.Exec("INSERT INTO tblPropertyOwnerships (PropertyRefNo, OwnerRefNo, PercentOwn) VALUES ('P1', 'O2', 50)");
+        TestKit.Exec("INSERT INTO tblSystemEvents (SystemEvent, Reminder, Assignedto, TaskTittle) VALUES ('Change of Record Status', '1', 'admin', 'Status changed')");
+        var form = Screens.Open(new FormPropertyViewEdit("P1"));
+        Find<ComboBox>(form, "statusComboBox").SelectedItem = "ARCHIVE";
+        Screens.Click(form, "btnSave");
+        Assert.Equal("Property information saved successfully.", Screens.Messages.Last());
+        Assert.Equal("O1 olga@owen.test,O2 -", TestDb.Scalar("SELECT GROUP_CONCAT(x) FROM (SELECT OwnerRefNo || ' ' || IFNULL(NULLIF(Description, ''), '-') AS x FROM tblTasks ORDER BY OwnerRefNo)"));
+    }
 }
