@@ -384,6 +384,7 @@ namespace VELVATO
 
         private void flatTabHolydayMakerViewEdit_SelectedIndexChanged(object sender, EventArgs e)
         {
+            bool dirty = IsDirty;
             if (flatTabHolydayMakerViewEdit.SelectedTab == tabPageHistory)
             {
                 vHistoriesBindingSource.Sort = "ID DESC";
@@ -402,7 +403,7 @@ namespace VELVATO
                 btnRefresh.Visible = false;
                 btnAddNotes.Visible = false;
             }
-            IsDirty = false;
+            IsDirty = dirty;
         }
 
         private void address1TextBox_Leave(object sender, EventArgs e)

@@ -420,6 +420,22 @@ public class OwnerJobTests
         Assert.Equal("H0 Active, H1 Blacklisted", TestDb.Scalar("SELECT group_concat(RefNo || ' ' || Status, ', ') FROM (SELECT RefNo, Status FROM tblHolidayMakers ORDER BY RefNo)"));
     }
 
+    /// <summary>Changes left unsaved on the holiday maker's screen, each on a visit of its own, then the window
+    /// closed: it asks to save, and the change is kept.</summary>
+    [Fact]
+    public void HolidayMakerChangesClosedUnsaved()
+    {
+        Fresh();
+        HolidayMaker("H1");
+        var view = OpenHolidayMaker(); // a field edited before another tab is shown
+        Type(view, "townTextBox", "Looe");
+        Tab(view, "flatTabHolydayMakerViewEdit", "tabPageAdditionalPartyMembers");
+        Screens.Run(() => view.Close());
+        Assert.Equal("Looe", TestDb.Scalar("SELECT Town FROM tblHolidayMakers WHERE RefNo='H1'"));
+        Assert.Equal(new[] { "There are unsaved changes, do you want to save?", "Holiday maker information saved successfully." }, Screens.Messages);
+        view.Dispose();
+    }
+
     /// <summary>Two documents chosen in the open-file dialog and added on one visit to the holiday maker's
     /// documentation tab, then saved.</summary>
     [Fact]
