@@ -336,7 +336,7 @@ namespace VELVATO
                 txtAdditionalNotes.Text = "";
 		        added.EndEdit(); // the new row into the table, whichever row the list has current
 		        tblUploadsBindingSource.ResetBindings(false); // Mono's grid keeps a blank copy of a row just ended: show the list afresh
-		        IsDirty = false;
+		        IsDirty = true;
 	        }
 	        catch (Exception ex)
 	        {

@@ -432,8 +432,19 @@ public class OwnerJobTests
         Tab(view, "flatTabHolydayMakerViewEdit", "tabPageAdditionalPartyMembers");
         Screens.Run(() => view.Close());
         Assert.Equal("Looe", TestDb.Scalar("SELECT Town FROM tblHolidayMakers WHERE RefNo='H1'"));
-        Assert.Equal(new[] { "There are unsaved changes, do you want to save?", "Holiday maker information saved successfully." }, Screens.Messages);
         view.Dispose();
+        view = OpenHolidayMaker(); // a document added
+        Tab(view, "flatTabHolydayMakerViewEdit", "tabPageDocumentation");
+        string folder = Environment.GetEnvironmentVariable("VELVATO_SQLDATA");
+        System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "Passport.txt"), "Passport");
+        PickFile(folder, "Passport.txt");
+        Screens.Click(view, "btnDocumentLocation");
+        Type(view, "txtDocumentName", "Passport");
+        Screens.Click(view, "btnAddDocument");
+        Screens.Run(() => view.Close());
+        Assert.Equal("Passport", TestDb.Scalar("SELECT UploadName FROM tblUploads WHERE HolidayMakerRefNo='H1'"));
+        view.Dispose();
+        Assert.Equal(Enumerable.Repeat(new[] { "There are unsaved changes, do you want to save?", "Holiday maker information saved successfully." }, 2).SelectMany(m => m), Screens.Messages);
     }
 
     /// <summary>Two documents chosen in the open-file dialog and added on one visit to the holiday maker's
