@@ -484,7 +484,7 @@ namespace VELVATO
 		        chkEmailList.Checked = false;
                 dtpDOB.Checked = false;
                 dtpDOB.Value = DateTime.Today;
-		        IsDirty = false;
+		        IsDirty = true;
 	        }
 	        catch (Exception ex)
 	        {

@@ -444,7 +444,14 @@ public class OwnerJobTests
         Screens.Run(() => view.Close());
         Assert.Equal("Passport", TestDb.Scalar("SELECT UploadName FROM tblUploads WHERE HolidayMakerRefNo='H1'"));
         view.Dispose();
-        Assert.Equal(Enumerable.Repeat(new[] { "There are unsaved changes, do you want to save?", "Holiday maker information saved successfully." }, 2).SelectMany(m => m), Screens.Messages);
+        view = OpenHolidayMaker(); // a party member added
+        Tab(view, "flatTabHolydayMakerViewEdit", "tabPageAdditionalPartyMembers");
+        Type(view, "nameTextBox", "Ada Hill");
+        Screens.Click(view, "btnAdd");
+        Screens.Run(() => view.Close());
+        Assert.Equal("Ada Hill", TestDb.Scalar("SELECT Name FROM tblAdditionalPartyMember WHERE RefNo='H1'"));
+        view.Dispose();
+        Assert.Equal(Enumerable.Repeat(new[] { "There are unsaved changes, do you want to save?", "Holiday maker information saved successfully." }, 3).SelectMany(m => m), Screens.Messages);
     }
 
     /// <summary>Two documents chosen in the open-file dialog and added on one visit to the holiday maker's
