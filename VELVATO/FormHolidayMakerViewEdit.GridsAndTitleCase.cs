@@ -22,7 +22,7 @@ namespace VELVATO
             {
                 if (e.RowIndex >= 0)
                 {
-                    tblAdditionalPartyMemberDataGridView.Rows.RemoveAt(e.RowIndex);
+                    tblAdditionalPartyMemberBindingSource.RemoveAt(e.RowIndex); // the grid's row out of the bound list, and so out of the table
                     tblAdditionalPartyMemberBindingSource.EndEdit();
                 }
             }

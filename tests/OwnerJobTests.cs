@@ -451,7 +451,13 @@ public class OwnerJobTests
         Screens.Run(() => view.Close());
         Assert.Equal("Ada Hill", TestDb.Scalar("SELECT Name FROM tblAdditionalPartyMember WHERE RefNo='H1'"));
         view.Dispose();
-        Assert.Equal(Enumerable.Repeat(new[] { "There are unsaved changes, do you want to save?", "Holiday maker information saved successfully." }, 3).SelectMany(m => m), Screens.Messages);
+        view = OpenHolidayMaker(); // the party member removed
+        Tab(view, "flatTabHolydayMakerViewEdit", "tabPageAdditionalPartyMembers");
+        Screens.Run(() => CellClick(view, "tblAdditionalPartyMemberDataGridView", 16, 0));
+        Screens.Click(view, "btnSave");
+        Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM tblAdditionalPartyMember"));
+        view.Dispose();
+        Assert.Equal(Enumerable.Repeat(new[] { "There are unsaved changes, do you want to save?", "Holiday maker information saved successfully." }, 3).SelectMany(m => m).Concat(new[] { "Holiday maker information saved successfully." }), Screens.Messages);
     }
 
     /// <summary>Two documents chosen in the open-file dialog and added on one visit to the holiday maker's
