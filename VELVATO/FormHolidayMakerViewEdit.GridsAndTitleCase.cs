@@ -24,6 +24,7 @@ namespace VELVATO
                 {
                     tblAdditionalPartyMemberBindingSource.RemoveAt(e.RowIndex); // the grid's row out of the bound list, and so out of the table
                     tblAdditionalPartyMemberBindingSource.EndEdit();
+                    IsDirty = true;
                 }
             }
         }

@@ -454,10 +454,10 @@ public class OwnerJobTests
         view = OpenHolidayMaker(); // the party member removed
         Tab(view, "flatTabHolydayMakerViewEdit", "tabPageAdditionalPartyMembers");
         Screens.Run(() => CellClick(view, "tblAdditionalPartyMemberDataGridView", 16, 0));
-        Screens.Click(view, "btnSave");
+        Screens.Run(() => view.Close());
         Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM tblAdditionalPartyMember"));
         view.Dispose();
-        Assert.Equal(Enumerable.Repeat(new[] { "There are unsaved changes, do you want to save?", "Holiday maker information saved successfully." }, 3).SelectMany(m => m).Concat(new[] { "Holiday maker information saved successfully." }), Screens.Messages);
+        Assert.Equal(Enumerable.Repeat(new[] { "There are unsaved changes, do you want to save?", "Holiday maker information saved successfully." }, 4).SelectMany(m => m), Screens.Messages);
     }
 
     /// <summary>Two documents chosen in the open-file dialog and added on one visit to the holiday maker's
