@@ -96,7 +96,7 @@ namespace VELVATO
             {
                 if (e.RowIndex >= 0)
                 {
-                    tblCardsDataGridView.Rows.RemoveAt(e.RowIndex);
+                    tblCardsBindingSource.RemoveAt(e.RowIndex); // the grid's row out of the bound list, and so out of the table
                     tblCardsBindingSource.EndEdit();
                     IsDirty = true;
                 }

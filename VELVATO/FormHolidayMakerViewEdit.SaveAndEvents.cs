@@ -373,7 +373,7 @@ namespace VELVATO
             }
             if (e.RowIndex > -1 && e.ColumnIndex == 7)
             {
-                tblUploadsDataGridView.Rows.RemoveAt(e.RowIndex);
+                tblUploadsBindingSource.RemoveAt(e.RowIndex); // the grid's row out of the bound list, and so out of the table
                 tblUploadsBindingSource.EndEdit();
                 IsDirty = true;
             }

@@ -451,11 +451,17 @@ public class OwnerJobTests
         Screens.Run(() => view.Close());
         Assert.Equal("Ada Hill", TestDb.Scalar("SELECT Name FROM tblAdditionalPartyMember WHERE RefNo='H1'"));
         view.Dispose();
-        view = OpenHolidayMaker(); // the party member removed
+        Sql("INSERT INTO tblCards (HolidayMakersRefNo, CardType, NameOnCard) VALUES ('H1', 'Visa', 'H HILL')");
+        view = OpenHolidayMaker(); // the party member, the document and the card removed
         Tab(view, "flatTabHolydayMakerViewEdit", "tabPageAdditionalPartyMembers");
         Screens.Run(() => CellClick(view, "tblAdditionalPartyMemberDataGridView", 16, 0));
+        Tab(view, "flatTabHolydayMakerViewEdit", "tabPageDocumentation");
+        Screens.Run(() => CellClick(view, "tblUploadsDataGridView", 7, 0));
+        Tab(view, "flatTabHolydayMakerViewEdit", "tabPagePayment");
+        Screens.Run(() => CellClick(view, "tblCardsDataGridView", 10, 0));
         Screens.Run(() => view.Close());
         Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM tblAdditionalPartyMember"));
+        Assert.Equal(0L, TestDb.Scalar("SELECT (SELECT COUNT(*) FROM tblUploads) + (SELECT COUNT(*) FROM tblCards)"));
         view.Dispose();
         Assert.Equal(Enumerable.Repeat(new[] { "There are unsaved changes, do you want to save?", "Holiday maker information saved successfully." }, 4).SelectMany(m => m), Screens.Messages);
     }
