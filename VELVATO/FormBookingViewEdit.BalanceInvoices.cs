@@ -521,7 +521,7 @@ namespace VELVATO
                     TblInvDetailsRow["Total"] = (depositSurcharge - Convert.ToDecimal(txtCardSurChargeDeposit.Text));
                     TblInvDetailsRow["Vat"] = "0.00";
                     TblInvDetailsRow["NetAmount"] = (depositSurcharge - Convert.ToDecimal(txtCardSurChargeDeposit.Text));
-                    ExtraInvoiceTotalAmount +=  depositSurcharge - Convert.ToDecimal(txtCardSurChargeDeposit.Text);
+                    foreach (DataRow depositInvoiceRow in tblInvoices.Select("InvoiceNo='" + txtDepositInvRefNo.Text + "'")) { depositInvoiceRow["NetAmount"] = Convert.ToDecimal(depositInvoiceRow["NetAmount"]) + depositSurcharge - Convert.ToDecimal(txtCardSurChargeDeposit.Text); }
                     TblInvDetailsRow["HiddenExtra"] = "N";
                     TblInvDetailsRow["LineType"] = "Surcharge";
                     TblInvDetailsRow["CreatedBy"] = Program.UserID;

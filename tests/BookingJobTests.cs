@@ -551,4 +551,19 @@ public class BookingJobTests : IDisposable
             setups.FindBySystemKeyName("BOOKING_PER_DEPOSITE").SystemKeyValue = "25";
         }
     }
+
+    /// <summary>A booking paid in full by a card then without surcharge, edited once the cards carry one: the deposit's new surcharge line counts on the deposit invoice, and the invoice raised for the change carries only its own lines.</summary>
+    [Fact]
+    public void CardChosenForAFullPaidBookingKeepsTheDepositSurchargeOnTheDepositInvoice()
+    {
+        Seed();
+        string refNo = Book(7, b => { var card = Screens.Find<ComboBox>(b, "paymentMethodComboBox"); card.SelectedIndex = card.FindStringExact("Visa"); });
+        TestKit.Exec("UPDATE tblEnumCardTypes SET PerSurcharge = 2 WHERE Description IN ('Visa', 'MasterCard'); UPDATE tblBookings SET BookingStatus = 'Full Paid'; UPDATE tblInvoices SET Received = NetAmount");
+        var edit = Screens.Open(new FormBookingViewEdit(refNo));
+        var cards = Screens.Find<ComboBox>(edit, "paymentMethodComboBox");
+        Screens.Run(() => cards.SelectedIndex = cards.FindStringExact("MasterCard"));
+        Screens.Click(edit, "btnBook");
+        Assert.Equal(1L, Value("SELECT COUNT(*) FROM tblInvoiceDetails d JOIN tblBookings b ON d.InvoiceNo = b.DepositInvRefNo WHERE d.InvDescription = 'Card Surcharge'"));
+        Assert.Equal(0L, Value("SELECT COUNT(*) FROM tblInvoices i WHERE i.NetAmount <> (SELECT COALESCE(SUM(d.NetAmount), 0) FROM tblInvoiceDetails d WHERE d.InvoiceNo = i.InvoiceNo)"));
+    }
 }
