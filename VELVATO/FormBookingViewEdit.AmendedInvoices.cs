@@ -354,14 +354,18 @@ namespace VELVATO
                         invoiceDetailsRow["Total"] = txtCardSurChargeDeposit.Text;
                         invoiceDetailsRow["Vat"] = 0;
                         invoiceDetailsRow["NetAmount"] = txtCardSurChargeDeposit.Text;
-                        tempSurcharge = Convert.ToDecimal(this.txtCardSurChargeDeposit.Text);
+                        tempSurcharge = this.depositSurcharge - Convert.ToDecimal(this.txtCardSurChargeDeposit.Text);
                         invoiceDetailsRow["HiddenExtra"] = "N";
                         invoiceDetailsRow["LineType"] = "Surcharge";
                         invoiceDetailsRow["ModifiedBy"] = Program.UserID;
                         invoiceDetailsRow["ModifiedDate"] = DateTime.Now;
 
                         tblInvoiceDetailsTableAdapter.Update(tblInvoiceDetailsDataTable);
-                        queriesTableAdapter.Register_Surcharge(this.txtDepositInvRefNo.Text, "Card Surcharge", tempSurcharge);
+                        if (this.depositSurcharge != Convert.ToDecimal(this.txtCardSurChargeDeposit.Text))
+                        {
+                            queriesTableAdapter.Register_Surcharge(this.txtDepositInvRefNo.Text, "Card Surcharge", tempSurcharge);
+                            this.depositSurcharge = Convert.ToDecimal(this.txtCardSurChargeDeposit.Text);
+                        }
                     }
                 }
 

@@ -566,4 +566,22 @@ public class BookingJobTests : IDisposable
         Assert.Equal(1L, Value("SELECT COUNT(*) FROM tblInvoiceDetails d JOIN tblBookings b ON d.InvoiceNo = b.DepositInvRefNo WHERE d.InvDescription = 'Card Surcharge'"));
         Assert.Equal(0L, Value("SELECT COUNT(*) FROM tblInvoices i WHERE i.NetAmount <> (SELECT COALESCE(SUM(d.NetAmount), 0) FROM tblInvoiceDetails d WHERE d.InvoiceNo = i.InvoiceNo)"));
     }
+
+    /// <summary>A provisional booking with part of its deposit paid, saved again with another card: the deposit's card surcharge is registered again only by what it changed, once.</summary>
+    [Fact]
+    public void ResavedBookingRegistersOnlyTheChangeOfItsDepositSurcharge()
+    {
+        Seed();
+        TestKit.Exec("UPDATE tblEnumCardTypes SET PerSurcharge = 2 WHERE Description IN ('Visa', 'MasterCard'); UPDATE tblEnumCardTypes SET PerSurcharge = 4 WHERE Description = 'Maestro'");
+        string refNo = Book(7, b => { var card = Screens.Find<ComboBox>(b, "paymentMethodComboBox"); card.SelectedIndex = card.FindStringExact("Visa"); });
+        TestKit.Exec("UPDATE tblInvoices SET Received = 100 WHERE InvoiceNo = (SELECT DepositInvRefNo FROM tblBookings)");
+        foreach (var card in new[] { "MasterCard", "Maestro" }) // the same surcharge, then a higher one
+        {
+            var edit = Screens.Open(new FormBookingViewEdit(refNo));
+            var cards = Screens.Find<ComboBox>(edit, "paymentMethodComboBox");
+            Screens.Run(() => cards.SelectedIndex = cards.FindStringExact(card));
+            Screens.Click(edit, "btnBook");
+            Assert.Equal(card == "MasterCard" ? 1L : 2L, Value("SELECT COUNT(*) FROM tblRegister r JOIN tblBookings b ON r.InvoiceNo = b.DepositInvRefNo WHERE r.ItemDescription = 'Card Surcharge'"));
+        }
+    }
 }
